@@ -1,0 +1,412 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using App.Layout;
+using App.Carousel;
+using System.Drawing;
+using System.Windows.Forms;
+using Resources;
+
+namespace Adapters
+{
+    /// <summary>
+    /// Hosts overlay widgets, sends swipe gestures to them first and to the configured handlers
+    /// second, and slides a named image across during show and hide.
+    /// </summary>
+    public class CanvasControl : BufferedCanvas
+    {
+        /// <summary>
+        /// int.MaxValue puts the clip edge off screen, so RenderContent skips the slide image until
+        /// an animation sets a value.
+        /// </summary>
+        protected int clipLeft = Int32.MaxValue;
+        private readonly List<Widget> overlays = new List<Widget>();
+        private readonly AnimationPlayer animationPlayer = new AnimationPlayer();
+        private readonly SwipeDetector swipeDetector = new SwipeDetector();
+        private bool isReady = false, isRendering = false;
+        public int ScrollOffset = 0;
+        private DragMode dragMode;
+        private int dragStart;
+        private Func<Point, bool> mouseDownPredicate;
+        private Func<Point, bool> mouseMovePredicate;
+        private Func<Point, bool> mouseUpPredicate;
+        private Func<Point, Point, int, Point, bool> dragHandler;
+        private Func<Point, Point, bool, Point, bool> moveHandler;
+        private Func<Point, Widget> itemSelector;
+        private Func<Point, Point, bool> pointFilter;
+        private Action refreshAction;
+        public CanvasControl()
+        {
+            // The same value, read back through DisposeBuffers, is given as Position to every show
+            // and hide animation.
+            this.SetDragStart(600);
+            // Every gesture reaches the control through these callbacks, so they must be set
+            // before any mouse event.
+            swipeDetector.Tapped = this.OnTapped;
+            swipeDetector.DoubleTapped = this.OnDoubleTapped;
+            swipeDetector.LongPressed = this.OnLongPressed;
+            swipeDetector.Flicked = this.DispatchMove;
+            swipeDetector.Slid = this.DispatchDrag;
+            swipeDetector.Pressed = this.HandleHit;
+            swipeDetector.Dragged = this.HandleRelease;
+        }
+        /// <summary>
+        /// Keeps a copy because RenderContent clears with backgroundColor, not base.BackColor.
+        /// </summary>
+        public override Color BackColor {
+            set
+            {
+                base.BackColor = value;
+                backgroundColor = value;
+            }
+        }
+        /// <summary>
+        /// Despite the name this only returns the drag mode; it touches no buffers.
+        /// </summary>
+        public DragMode EnsureBuffers() => dragMode;
+        public void SetDragMode(DragMode value) => dragMode = value;
+        /// <summary>
+        /// Despite the name this only returns the drag start value.
+        /// </summary>
+        public int DisposeBuffers() => dragStart;
+        public void SetDragStart(int value) => dragStart = value;
+        public Func<Point, bool> GetMouseDownPredicate() => mouseDownPredicate;
+        /// <summary>
+        /// Sets the predicate that OnTapped calls, although it is named like the other handler
+        /// setters.
+        /// </summary>
+        public void SetDragHandler(Func<Point, bool> value) => mouseDownPredicate = value;
+        public Func<Point, bool> GetMouseMovePredicate() => mouseMovePredicate;
+        public void SetMouseMovePredicate(Func<Point, bool> value) => mouseMovePredicate = value;
+        public Func<Point, bool> GetMouseUpPredicate() => mouseUpPredicate;
+        public void SetMouseUpPredicate(Func<Point, bool> value) => mouseUpPredicate = value;
+        public Func<Point, Point, int, Point, bool> GetDragHandler() => dragHandler;
+        public void SetDragHandler(Func<Point, Point, int, Point, bool> value) => dragHandler = value;
+        public Func<Point, Point, bool, Point, bool> GetMoveHandler() => moveHandler;
+        public void SetDragHandler(Func<Point, Point, bool, Point, bool> value) => moveHandler = value;
+        public Func<Point, Widget> GetItemSelector() => itemSelector;
+        /// <summary>
+        /// Selects a widget by point when no overlay claims a press.
+        /// </summary>
+        public void SetDragHandler(Func<Point, Widget> value) => itemSelector = value;
+        public Func<Point, Point, bool> GetPointFilter() => pointFilter;
+        public void SetDragHandler(Func<Point, Point, bool> value) => pointFilter = value;
+        private Color backgroundColor = Color.Black;
+        public Action GetRefreshAction() => refreshAction;
+        /// <summary>
+        /// Stores the action that CommitLayout runs after the hide animation; it does not draw.
+        /// </summary>
+        public void Draw(Action value) => refreshAction = value;
+        /// <summary>
+        /// Hooks the widget's render callback to this control so it can request frames itself.
+        /// </summary>
+        public void AddOverlay(Widget widget)
+        {
+            this.overlays.Add(widget);
+            this.needsRedraw = false;
+            widget.RenderCallback = this.RenderFrame;
+        }
+        public void RemoveOverlay(Widget widget)
+        {
+            this.overlays.Remove(widget);
+            this.needsRedraw = false;
+        }
+        public void ClearOverlays()
+        {
+            overlays.Clear();
+            this.needsRedraw = false;
+        }
+        public enum DragMode { Off, Horizontal, Vertical }
+        /// <summary>
+        /// Overlays are chosen by the original down point, not by from or to, so a drag stays with
+        /// the widget where it began.
+        /// </summary>
+        public void DispatchDrag(Point from, Point to, int distance)
+        {
+            bool handled = false;
+            foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(this.swipeDetector.DownPoint)))
+            {
+                // All points are converted to widget-local coordinates; the first widget that
+                // returns true stops the search.
+                if (widget.HitTestScaled(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), distance, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
+                {
+                    handled = true;
+                    break;
+                }
+            }
+            // The fallback handler runs only when no overlay handled the drag.
+            if (!handled)
+                if (GetDragHandler() != null)
+                    GetDragHandler()(from, to, distance, this.swipeDetector.DownPoint);
+        }
+        public void DispatchMove(Point from, Point to, bool horizontal)
+        {
+            bool handled = false;
+            foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(this.swipeDetector.DownPoint)))
+            {
+                if (widget.HitTestRotated(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), horizontal, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
+                {
+                    handled = true;
+                    break;
+                }
+            }
+            if (!handled)
+                if (this.GetMoveHandler() != null)
+                    this.GetMoveHandler()(from, to, horizontal, this.swipeDetector.DownPoint);
+        }
+        private Widget pressedWidget;
+        /// <summary>
+        /// Overlays get the first chance to claim the press; the item selector is asked only if
+        /// none did.
+        /// </summary>
+        public void HandleHit(Point point)
+        {
+            pressedWidget = null;
+            foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(point)))
+            {
+                pressedWidget = widget.FindAt(PointExtensions.SubtractPoint(point, widget.Location));
+                if (pressedWidget != null)
+                    break;
+            }
+            if (pressedWidget == null && GetItemSelector() != null)
+                pressedWidget = GetItemSelector()(point);
+        }
+        /// <summary>
+        /// Only a pressed widget that can take focus triggers the frame flip.
+        /// </summary>
+        public void HandleRelease(Point from, Point to)
+        {
+            if (pressedWidget != null)
+            {
+                bool canFocus = pressedWidget.CanFocus;
+                if (canFocus)
+                    this.swipeDetector.FrameFlipper();
+            }
+        }
+        /// <summary>
+        /// Builds a fresh player each time: overlay behaviors, an optional slide-in, and a timer
+        /// that renders once everything ends.
+        /// </summary>
+        public void PrepareDraw()
+        {
+            AnimationPlayer player = new AnimationPlayer();
+            foreach (var widget in this.overlays.Where(item => item.Behavior != null))
+            {
+                widget.Behavior.Position = this.DisposeBuffers();
+                player.Add(widget.Behavior);
+            }
+            if (this.EnsureBuffers() != DragMode.Off)
+            {
+                AnimationPlayer target = player;
+                EasedAnimation slide = new EasedAnimation(EasedAnimation.EasingFunctions.Linear);
+                slide.Position = this.DisposeBuffers();
+                // Vertical slides from -width to +width; horizontal from -width to -3×width.
+                slide.ToValue = this.EnsureBuffers() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
+                slide.FromValue = this.EnsureBuffers() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
+                slide.ValueChanged = ((int value) => this.SetClipLeftIn(value));
+                target.Add(slide);
+            }
+            {
+                AnimationPlayer target = player;
+                TimedAnimation timer = new TimedAnimation();
+                timer.Position = this.DisposeBuffers();
+                timer.OnCompleted = () => this.RenderFrame();
+                target.Add(timer);
+            }
+            player.Start();
+        }
+        /// <summary>
+        /// Mirrors PrepareDraw in reverse, but RunLoop runs before the clip reset and refresh that
+        /// follow.
+        /// </summary>
+        public void CommitLayout()
+        {
+            AnimationPlayer player = new AnimationPlayer();
+            foreach (var widget in this.overlays.Where(item => item.FallbackBehavior != null))
+            {
+                widget.FallbackBehavior.Position = this.DisposeBuffers();
+                player.Add(widget.FallbackBehavior);
+            }
+            if (this.EnsureBuffers() != DragMode.Off)
+            {
+                AnimationPlayer target = player;
+                EasedAnimation slide = new EasedAnimation(EasedAnimation.EasingFunctions.Linear);
+                slide.Position = this.DisposeBuffers();
+                slide.FromValue = this.EnsureBuffers() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
+                slide.ToValue = this.EnsureBuffers() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
+                slide.ValueChanged = ((int value) => this.SetClipLeftOut(value));
+                target.Add(slide);
+            }
+            {
+                AnimationPlayer target = player;
+                TimedAnimation timer = new TimedAnimation();
+                timer.Position = this.DisposeBuffers();
+                timer.OnCompleted = () => this.RenderAfterHide();
+                target.Add(timer);
+            }
+            player.RunLoop();
+            // Resetting the clip to int.MaxValue hides the slide image, and clearing isReady makes
+            // the next paint prepare a new show.
+            this.clipLeft = int.MaxValue;
+            this.isReady = false;
+            Action refresh = GetRefreshAction();
+            if (refresh != null)
+                refresh();
+        }
+        private void RenderAfterHide() { this.RenderFrame(); }
+        private void SetClipLeftOut(int value) => this.clipLeft = value;
+        private void SetClipLeftIn(int value) => this.clipLeft = value;
+        public void ResetDraw()
+        {
+            this.isReady = false;
+        }
+        /// <summary>
+        /// The first paint only starts the show animations; widgets are drawn from the next paint
+        /// on.
+        /// </summary>
+        protected override void RenderContent(PaintEventArgs e)
+        {
+            if (this.isReady)
+            {
+                e.Graphics.Clear(this.backgroundColor);
+                var surface = SurfaceRenderer.Create(bufferGraphics, backBuffer, new Rectangle(0, 0, backBuffer.Width, backBuffer.Height));
+                try
+                {
+                    ArrayExtensions.ForEach(this.overlays.ToArray(), widget =>
+                    {
+                        widget.Render(surface.ForWidget(widget.Location, widget.Transform));
+                    });
+                }
+                catch (Exception) { }
+                if (this.EnsureBuffers() != DragMode.Off)
+                    if (this.clipLeft < backBuffer.Width && this.clipLeft > -backBuffer.Width * 3)
+                        surface.DrawNamedImage(StringTable.GetString37(), RectangleScaleExtensions.ToDeviceRectangle(new Rectangle(this.clipLeft, 0, (backBuffer.Width + 1) * 3, backBuffer.Height + 1)));
+            }
+            else
+            {
+                PrepareDraw();
+                this.isReady = true;
+            }
+        }
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            var point = MouseExtensions.ToPoint(e);
+            // Mirrors the point inside the buffer; on a 100 px wide buffer x 0 becomes 99.
+            if (Display.IsMirroredX())
+                point.X = bufferWidth - point.X - 1;
+            if (Display.IsMirroredY())
+                point.Y = bufferHeight - point.Y - 1;
+            this.swipeDetector.Press(PointExtensions2.ToDevicePoint(point));
+            // In OnPress mode feedback plays on every press, even when no widget is hit.
+            if (AppSettings.GetFeedbackMode() == AppSettings.FeedbackMode.OnPress)
+                Display.GetFeedback().Play();
+            base.OnMouseDown(e);
+        }
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            var point = MouseExtensions.ToPoint(e);
+            if (Display.IsMirroredX())
+                point.X = bufferWidth - point.X - 1;
+            if (Display.IsMirroredY())
+                point.Y = bufferHeight - point.Y - 1;
+            this.swipeDetector.Move(PointExtensions2.ToDevicePoint(point));
+            base.OnMouseMove(e);
+        }
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            var point = MouseExtensions.ToPoint(e);
+            if (Display.IsMirroredX())
+                point.X = bufferWidth - point.X - 1;
+            if (Display.IsMirroredY())
+                point.Y = bufferHeight - point.Y - 1;
+            this.swipeDetector.Release(PointExtensions2.ToDevicePoint(point));
+            base.OnMouseUp(e);
+        }
+        /// <summary>
+        /// Double-checked flag under a lock drops a call that overlaps a frame already rendering
+        /// rather than queueing it; a nested call from the same thread is dropped as well.
+        /// </summary>
+        protected override void RenderFrame()
+        {
+            if (!isRendering)
+            {
+                lock (this)
+                {
+                    if (!isRendering)
+                    {
+                        isRendering = true;
+                        try
+                        {
+                            base.RenderFrame();
+                        }
+                        finally
+                        {
+                            isRendering = false;
+                        }
+                    }
+                }
+            }
+        }
+        private void OnLongPressed(Point point)
+        {
+            var handled = false;
+            // Records how long the press lasted before it is dispatched.
+            ScrollOffset = this.swipeDetector.ElapsedMs;
+            foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
+                if (widget.IsPointOver(PointExtensions.SubtractPoint(point, widget.Location)))
+                {
+                    handled = true;
+                    break;
+                }
+            if (!handled)
+                if (GetMouseUpPredicate() != null)
+                    GetMouseUpPredicate()(point);
+        }
+        /// <summary>
+        /// The work is marshalled to the UI thread with Invoke, which blocks until it finishes and
+        /// throws if the handle does not exist yet.
+        /// </summary>
+        private void OnTapped(Point point)
+        {
+            var handled = false;
+            ScrollOffset = this.swipeDetector.ElapsedMs;
+            Invoke((Action)(() =>
+            {
+                // In OnRelease mode feedback plays only when the earlier press found a widget.
+                if (pressedWidget != null && AppSettings.GetFeedbackMode() == AppSettings.FeedbackMode.OnRelease)
+                {
+                    Display.GetFeedback().Play();
+                }
+                foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
+                {
+                    if (widget.HitTest(PointExtensions.SubtractPoint(point, widget.Location)))
+                    {
+                        handled = true;
+                        break;
+                    }
+                }
+                if (!handled)
+                    if (this.GetMouseDownPredicate() != null)
+                    {
+                        // The predicate's result is stored but not used afterward.
+                        handled = this.GetMouseDownPredicate()(point);
+                    }
+            }));
+        }
+        private void OnDoubleTapped(Point point)
+        {
+            var handled = false;
+            foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
+            {
+                if (widget.ContainsPoint(PointExtensions.SubtractPoint(point, widget.Location)))
+                {
+                    handled = true;
+                    break;
+                }
+            }
+            if (!handled)
+                if (GetMouseMovePredicate() != null)
+                    GetMouseMovePredicate()(point);
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.Drawing;
+using App.Layout;
+
+namespace Adapters
+{
+	public class CanvasHost : ScrollBase
+	{
+		public CanvasControl Surface = new CanvasControl();
+
+		public CanvasHost() : this(false) { }
+		public CanvasHost(bool flag) : base(flag)
+		{
+			this.InitializeComponent();
+		}
+		#region Redéfinition
+
+		/// <summary>
+		/// The surface commits its layout before the base reset runs, so the base works with the
+		/// surface's settled layout.
+		/// </summary>
+		public override void ResetSurface()
+		{
+			Surface.CommitLayout();
+			base.ResetSurface();
+		}
+
+		protected override void ResetSurface(ScrollBase source)
+		{
+			Surface.CommitLayout();
+			base.ResetSurface(source);
+		}
+
+		#endregion
+
+		#region Partie auto-générée
+
+		private void InitializeComponent()
+		{
+			this.contentPanel.SuspendLayout();
+			// 
+			// Surface
+			// 
+			this.Surface.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+			this.Surface.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.Surface.BackColor = System.Drawing.Color.Black;
+			this.Surface.Location = new System.Drawing.Point(4, 4);
+			this.Surface.Name = "rb";
+			this.Surface.Size = new System.Drawing.Size(233, 261);
+			this.Surface.TabIndex = 0;
+			this.Surface.Text = "";
+			this.contentPanel.Controls.Add(this.Surface);
+			this.contentPanel.ResumeLayout(false);
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,497 @@
+using Adapters;
+using App.Layout;
+using Resources;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+// ReSharper disable once CheckNamespace
+namespace App.Carousel
+{
+    /// <summary>
+    /// Представляет прокручиваемую ленту плиток.
+    /// </summary>
+    public class CarouselPanel : Panel
+    {
+        #region Внутренние Поля
+
+        protected IAnimation CurrentCommand;
+
+        protected int RawOffset;
+        protected bool IsDragging;
+        protected int ItemIndex;
+        protected int SwipeDuration;
+
+        /// <summary>
+        /// Анимация для плиток.
+        /// </summary>
+        protected AnimationPlayer Animator = new AnimationPlayer();
+
+        protected int StartOffset = 0;
+
+        public int Duration = BaseDuration;
+        protected bool HasPendingSwipe = false;
+        private int itemWidth = 425;
+        #endregion
+
+        #region Свойства
+
+        private bool busy;
+
+        public bool GetBusy()
+        {
+            return busy;
+        }
+
+        protected void PassThrough(bool value)
+        {
+            busy = value;
+        }
+
+        private bool suspended;
+
+        public bool Suspended()
+        {
+            return suspended;
+        }
+
+        public void SetActive(bool value)
+        {
+            suspended = value;
+        }
+
+        public int Location()
+        {
+            return itemWidth;
+        }
+
+        public void Width(int value)
+        {
+            itemWidth = value;
+        }
+
+        private Panel backLayer;
+
+        public Panel Size()
+        {
+            return backLayer;
+        }
+
+        public void SetBackLayer(Panel value)
+        {
+            backLayer = value;
+        }
+
+        private Panel midLayer;
+
+        public Panel Width()
+        {
+            return midLayer;
+        }
+
+        public void SetMidLayer(Panel value)
+        {
+            midLayer = value;
+        }
+
+        private Panel track;
+
+        public Panel Height()
+        {
+            return track;
+        }
+
+        public void SetTrack(Panel value)
+        {
+            track = value;
+        }
+
+        private Action<CarouselPanel, CarouselItem> selectionChanged;
+
+        /// <summary>
+        /// Вызывается, когда выбор ячеек завершен.
+        /// </summary>
+        public void RenderCallback(Action<CarouselPanel, CarouselItem> value)
+        {
+            // This is a lock-free add: the combined delegate is only stored if no other thread
+            // replaced the field in the meantime, and otherwise the loop retries with the newer
+            // value.
+            Action<CarouselPanel, CarouselItem> temp;
+            Action<CarouselPanel, CarouselItem> curr = selectionChanged;
+            Action<CarouselPanel, CarouselItem> value2;
+            do
+            {
+                temp = curr;
+                value2 = (Action<CarouselPanel, CarouselItem>)Delegate.Combine(temp, value);
+                curr = System.Threading.Interlocked.CompareExchange(ref selectionChanged, value2, temp);
+            } while (curr != temp);
+        }
+
+        /// <summary>
+        /// This mirrors the add loop; removing a handler that was never added leaves the list
+        /// unchanged.
+        /// </summary>
+        public void RemoveChanged(Action<CarouselPanel, CarouselItem> value)
+        {
+            Action<CarouselPanel, CarouselItem> temp;
+            Action<CarouselPanel, CarouselItem> curr = selectionChanged;
+            Action<CarouselPanel, CarouselItem> value2;
+            do
+            {
+                temp = curr;
+                value2 = (Action<CarouselPanel, CarouselItem>)Delegate.Remove(temp, value);
+                curr = System.Threading.Interlocked.CompareExchange(ref selectionChanged, value2, temp);
+            } while (curr != temp);
+        }
+
+        /// <summary>
+        /// Возвращает смещение составляющих плиток.
+        /// </summary>
+        public int Transform()
+        {
+            return RawOffset;
+        }
+
+        /// <summary>
+        /// Возвращает смещение составляющих плиток.
+        /// </summary>
+        public void Height(int value)
+        {
+            // Every offset change immediately repositions all three layers, so the parallax always
+            // matches the offset.
+            RawOffset = value;
+            PassThrough();
+        }
+
+        /// <summary>
+        /// Возвращает положение, выбранного элемента.
+        /// </summary>
+        public int Behavior()
+        {
+            return ItemIndex;
+        }
+
+        /// <summary>
+        /// Возвращает положение, выбранного элемента.
+        /// </summary>
+        public void State(int value)
+        {
+            // An index out of range is ignored, but the panel still animates back to the current
+            // item, so a swipe past either end springs back.
+            if (value >= 0 && value < this.Height().ChildCount()) ItemIndex = value;
+
+            InteractionState.SetBusy(true);
+            this.PassThrough(true);
+
+            // Outside the valid range, e.g. offset -50, or above (5-1)*425=1700 for five tiles,
+            // the spring-back uses the sine-root curve, but only while Suspended is true.
+            Func<double, double> easing = this.Suspended() && !(this.Transform() >= 0 && this.Transform() <= (this.Height().ChildCount() - 1) * this.Location())
+                ? (Func<double, double>) EasedAnimation.EasingFunctions.SqrtSineNormalized
+                : EasedAnimation.EasingFunctions.EaseInOutSquare;
+
+            EasedAnimation x = new EasedAnimation(easing)
+                             {
+                                 FromValue = RawOffset,
+                                 ToValue = ItemIndex * itemWidth
+                             };
+            // A swipe uses its velocity-based duration once; the flag is cleared afterwards so
+            // later snaps use Duration.
+            x.Position(HasPendingSwipe ? SwipeDuration : Duration);
+            x.ValueChanged = new Action<int>(OnScrollAnimated);
+
+            this.RunAnimation(x);
+
+            HasPendingSwipe = false;
+
+            if (selectionChanged != null)
+            {
+                // Subscribers are notified when the animation starts, not when it finishes, and
+                // can receive null if the index is past the last child.
+                selectionChanged(this, FallbackBehavior());
+            }
+        }
+
+        public CarouselItem FallbackBehavior()
+        {
+            // Returns null rather than throwing when the track is empty or the index points past
+            // the end.
+            if (Behavior() >= this.Height().ChildCount())
+            {
+                return null;
+            }
+
+            return (CarouselItem)this.Height().GetChild(Behavior());
+        }
+
+        public void ScrollToItem(CarouselItem item)
+        {
+            // Nothing happens if the item is not on the track.
+            for (int i = 0; i < this.Height().ChildCount(); i++)
+            {
+                if (this.Height().GetChild(i) == item)
+                {
+                    State(i);
+                    return;
+                }
+            }
+        }
+        #endregion
+
+        #region Конструктор
+
+        public CarouselPanel()
+        {
+            // The Suspended flag, taken from AnimateOnLoad, is what switches on the edge damping
+            // and the spring-back easing.
+            this.SetActive(AnimateOnLoad);
+
+            this.SetBackLayer(new Panel());
+            this.SetMidLayer(new Panel());
+
+            Panel track = new Panel();
+            // The track sits 130 pixels down; AppendItem subtracts this offset from the panel
+            // height to get the tile height.
+            track.Location(new Point(0, 130));
+            track.Size(new Size(1800, 600));
+            track.Name(StringTable.GetString39());
+            this.SetTrack(track);
+
+            this.AddChild(this.Size());
+            this.AddChild(this.Width());
+            this.AddChild(this.Height());
+
+            // The show and hide animations slide the whole track in from, and out to, one track
+            // width to the left of the current offset.
+            this.RenderCallback();
+        }
+
+        #endregion
+
+        public static int BaseDuration = 600;
+
+        public static int MinSwipeDuration = 200;
+
+        public static bool AnimateOnLoad = true;
+
+        public void RenderCallback()
+        {
+            EasedAnimation show = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSquare);
+            show.FromValue = -((Widget)this.Height()).Size().Width;
+            show.ToValue = this.Transform();
+            show.ValueChanged = new Action<int>(OnShowAnimated);
+            ((Widget)this).Behavior(show);
+
+            EasedAnimation hide = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic);
+            hide.FromValue = this.Transform();
+            hide.ToValue = -((Widget)this.Height()).Size().Width;
+            hide.ValueChanged = new Action<int>(OnHideAnimated);
+            ((Widget)this).FallbackBehavior(hide);
+        }
+
+        private void OnScrollAnimated(int value)
+        {
+            this.Height(value);
+            this.Invalidate();
+        }
+
+        private void OnShowAnimated(int value)
+        {
+            this.Height(value);
+            this.Invalidate();
+        }
+
+        private void OnHideAnimated(int value)
+        {
+            this.Height(value);
+            this.Invalidate();
+        }
+
+        private void OnAnimationFinished()
+        {
+            this.PassThrough(false);
+            InteractionState.SetBusy(false);
+            // The offset is snapped to exactly ItemIndex*itemWidth when the animation ends, which
+            // removes any rounding left by the easing.
+            this.Height(ItemIndex * itemWidth);
+            this.Invalidate();
+        }
+
+        private void RunAnimation(IAnimation value)
+        {
+            if (CurrentCommand != null)
+            {
+                // Only one animation runs at a time; any earlier one is stopped and the player is
+                // cleared before the new one starts.
+                CurrentCommand.Stop();
+            }
+
+            CurrentCommand = value;
+            Animator.Shutdown();
+            Animator.Clear();
+            Animator.Add(CurrentCommand);
+            Animator.StartThread(new Action(OnAnimationFinished));
+        }
+
+        public override bool HitTestScaled(Point start, Point end, int velocity, Point origin)
+        {
+            if (CurrentCommand != null)
+            {
+                CurrentCommand.Stop();
+            }
+
+            if (!base.HitTestScaled(start, end, velocity, origin) && Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y)) //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
+            {
+                // A faster flick gives a longer duration, proportional to velocity, but never less
+                // than MinSwipeDuration, e.g. 600*v/runner floored at 200.
+                SwipeDuration = Math.Max(MinSwipeDuration, Duration * velocity / SwipeSettings.Default().AnimationRunner); //расчитываем время анимации в зависимости от силы удара
+                HasPendingSwipe = true;
+
+                // Dragging left, a negative deltaX, moves to the next item; dragging right moves
+                // to the previous one.
+                State(Behavior() + -Math.Sign(end.X - start.X));
+            }
+            else if (IsDragging)
+            {
+                IsDragging = false;
+                State(Behavior());
+            }
+            return true;
+        }
+
+        public override bool HitTest(Point point)
+        {
+            if (IsDragging)
+            {
+                IsDragging = false;
+                State(Behavior());
+            }
+            return base.HitTest(point);
+        }
+
+        public override bool HitTestRotated(Point start, Point end, bool value, Point origin)
+        {
+            if (CurrentCommand != null)
+            {
+                CurrentCommand.Stop();
+            }
+
+            if (!base.HitTestRotated(start, end, value, origin))
+            {
+                // A value of false means the drag is still in progress, and true means it has
+                // ended and should snap to the nearest item.
+                IsDragging = !value;
+                if (!value)
+                {
+                    this.PassThrough(true);
+                    InteractionState.SetBusy(true);
+                }
+
+                //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
+                if (Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y))
+                {
+                    var deltaX = end.X - start.X;
+
+                    //если плита последняя или первая, эффект меньше
+                    if (Suspended() && (Transform() <= 0 || Transform() >= (Height().ChildCount() - 1) * Location())) deltaX /= 10;
+
+                    this.Height(Transform() - deltaX);
+                    this.Invalidate();
+                }
+
+                if (value)
+                {
+                    State(Behavior());
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Добавляет объект динамического просмотра в состав.
+        /// </summary>
+        /// <param name="item">Добавляемый объект.</param>
+        public void AddItem(CarouselItem item)
+        {
+            this.AppendItem(item, false);
+        }
+
+        /// <summary>
+        /// Добавляет объект динамического просмотра в состав.
+        /// </summary>
+        /// <param name="item">Добавляемый объект.</param>
+        /// <param name="wide">Признак двойной ширины.</param>
+        public void AppendItem(CarouselItem item, bool wide)
+        {
+            // Adding a duplicate is ignored.
+            if (this.Height().Children().Contains(item))
+            {
+                return;
+            }
+
+            // A wide tile is twice the panel width, but tiles are still placed one itemWidth
+            // apart, so the empty filler Panel added after it reserves the second slot.
+            item.Size(new Size(((Widget)this).Size().Width * (wide ? 2 : 1), ((Widget)this).Size().Height - ((Widget)this.Height()).Location().Y));
+            item.Location(new Point(itemWidth * this.Height().ChildCount(), 0));
+
+            this.Height().AddChild(item);
+
+            if (wide) this.Height().AddChild(new Panel());
+
+            this.RenderCallback();
+        }
+
+        /// <summary>
+        /// Удаляет объект динамического просмотра из состава.
+        /// </summary>
+        /// <param name="item">Удаляемый объект.</param>
+        public void RemoveItem(CarouselItem item)
+        {
+            // The children are copied first so the list can be changed while it is being walked;
+            // once the item is found, the tiles after it are moved one slot to the left.
+            Widget[] children = this.Height().Children().ToArray();
+
+            var shift = 0;
+
+            for (int i = 0; i < children.Length; i++)
+            {
+                Widget child = children[i];
+
+                if (child == item)
+                {
+                    this.Height().RemoveChild(item);
+                    // The selection moves back one slot when the removed tile was at or before it,
+                    // but never below 0.
+                    if (Behavior() >= i && Behavior() > 0)
+                    {
+                        ItemIndex--;
+                        this.Height(Behavior() * itemWidth);
+                    }
+                    shift = 1;
+                }
+                else
+                {
+                    child.Location(new Point(itemWidth * (i - shift), 0));
+                }
+            }
+
+            this.RenderCallback();
+        }
+
+        protected void PassThrough()
+        {
+            // The middle layer moves in proportion to how far it can travel compared with the
+            // track; the back layer moves in proportion to the span of item positions.
+            double midRatio = (double)(((Widget)this.Width()).Size().Width - ((Widget)this).Size().Width) / (double)(((Widget)this.Height()).Size().Width - ((Widget)this).Size().Width);
+            double backRatio = (double)(((Widget)this.Size()).Size().Width - ((Widget)this).Size().Width) / (double)(itemWidth * (this.Height().ChildCount() - 1));
+
+            // With one item or fewer the back ratio divides by zero, and a back layer narrower
+            // than the panel gives a negative ratio; both cases pin the back layer at 0.
+            if (backRatio < 0 || double.IsNaN(backRatio) || double.IsInfinity(backRatio)) backRatio = 0;
+
+            ((Widget)this.Size()).Location(new Point((int)(-RawOffset * backRatio), 0));
+            ((Widget)this.Width()).Location(new Point((int)(-RawOffset * midRatio), ((Widget)this.Width()).Location().Y));
+            ((Widget)this.Height()).Location(new Point(-RawOffset, ((Widget)this.Height()).Location().Y));
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using Adapters;
+
+namespace App.Carousel
+{
+    /// <summary>
+    /// Runs several animations as one; setting Position pushes the same value to every member.
+    /// </summary>
+    public class AnimationGroup : List<IAnimation>, IAnimation
+    {
+        #region Définition
+
+        private int position;
+        private bool stopped;
+
+        public AnimationGroup(IEnumerable<IAnimation> animations) : base(animations) { }
+
+        #endregion
+
+        public int Position
+        {
+            get { return position; }
+            set
+            {
+                position = value;
+                ForEach(ApplyPosition);
+            }
+        }
+
+        public void Start()
+        {
+            ForEach(animation => animation.Start());
+        }
+
+        public bool Update()
+        {
+            if (stopped) return false;
+            bool running = false;
+            // Only the last member's result is kept, so the group reports running only while its
+            // last animation does.
+            ForEach(animation => running = animation.Update());
+            return running;
+        }
+
+        public void Stop()
+        {
+            // Members are not stopped; the group just stops updating them.
+            stopped = true;
+        }
+
+        private void ApplyPosition(IAnimation animation)
+        {
+            animation.Position = position;
+        }
+    }
+
+    /// <summary>
+    /// Fires OnCompleted on each update once CompleteAfterMs has passed, not only once.
+    /// </summary>
+    public class TimedAnimation : IAnimation
+    {
+        #region Définition
+
+        private int startTime;
+
+        #endregion
+        #region Logique implémentant les timers obsolètes
+
+        public void Start()
+        {
+            startTime = Environment.TickCount;
+            running = true;
+        }
+
+        public void Stop()
+        {
+            running = false;
+        }
+
+        public bool Update()
+        {
+            if (!running) return false;
+            int elapsed = Environment.TickCount - startTime;
+            if (elapsed >= CompleteAfterMs) OnCompleted();
+            // Keeps running while elapsed is within LoopAfterMs, or while LoopAfterMs is zero and
+            // elapsed is under Position.
+            running = !(LoopAfterMs != 0 || elapsed >= Position) || !(elapsed > LoopAfterMs);
+            return running;
+        }
+
+        #endregion
+        #region Paramètres
+
+        private bool running;
+
+        public Action OnCompleted { get; set; }
+
+        public int Position { get; set; }
+
+        public int CompleteAfterMs { get; set; }
+
+        public int LoopAfterMs { get; set; }
+
+        #endregion
+    }
+}

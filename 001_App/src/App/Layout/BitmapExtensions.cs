@@ -1,0 +1,25 @@
+namespace App.Layout
+{
+    using System.Drawing;
+    using System.Drawing.Imaging;
+
+    public static class BitmapExtensions
+    {
+        /// <summary>
+        /// The new size comes from ToLogicalPixels even though the name says device. The caller
+        /// owns both the returned Bitmap and the input.
+        /// </summary>
+        public static Bitmap ScaleToDevice(this Bitmap bitmap)
+        {
+            Bitmap scaled = new Bitmap(NumericExtensions.ToLogicalPixels(bitmap.Width), NumericExtensions.ToLogicalPixels(bitmap.Height));
+
+            using (Graphics graphics = Graphics.FromImage(scaled))
+            {
+                // The full source bitmap is stretched to fill the new size.
+                graphics.DrawImage(bitmap, new Rectangle(0, 0, scaled.Width, scaled.Height), new Rectangle(0, 0, bitmap.Width, bitmap.Height), GraphicsUnit.Pixel);
+            }
+
+            return scaled;
+        }
+    }
+}

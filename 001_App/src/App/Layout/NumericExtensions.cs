@@ -1,0 +1,30 @@
+namespace App.Layout
+{
+    using System.Drawing.Imaging;
+
+    /// <summary>
+    /// Logical/device scaling for int and double values. The actual factor comes from F.
+    /// </summary>
+    public static class NumericExtensions
+    {
+        public static int ToDevicePixels(this int value)
+        {
+            return F.B(value);
+        }
+
+        public static int ToLogicalPixels(this int value)
+        {
+            return F.a(value);
+        }
+
+        public static double ToDevicePixels(this double value)
+        {
+            return F.B(value);
+        }
+
+        public static double ToLogicalPixels(this double value)
+        {
+            return F.a(value);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Drawing;
+namespace App.Layout
+{
+    public class Transform2D
+    {
+        public float Offset = 0f;
+        public Point Origin = Point.Empty;
+        public float ScaleX = 1f;
+        public float ScaleY = 1f;
+        public Point Translation = Point.Empty;
+        /// <summary>
+        /// Defaults to 0, and Identity doesn't change it, so combining with Identity yields opacity
+        /// 0.
+        /// </summary>
+        public float Opacity = 0f;
+        public string Label = null;
+        public Transform2D() { }
+        public void SetUniformScale(float scale)
+        {
+            ScaleX = ScaleY = scale;
+        }
+        public static Transform2D Identity
+        {
+            get { return new Transform2D() { ScaleX = 1f, ScaleY = 1f }; }
+        }
+        public Transform2D Combine(Transform2D other)
+        {
+            // Scales and opacity multiply, for example 2 × 0.5 = 1. Offset, Origin and Label stay
+            // at their defaults.
+            Transform2D result = new Transform2D();
+            result.ScaleX = ScaleX * other.ScaleX;
+            result.ScaleY = ScaleY * other.ScaleY;
+            result.Translation = PointExtensions.SubtractPoint(other.Translation, Translation);
+            result.Opacity = Opacity * other.Opacity;
+            return result;
+        }
+    }
+}

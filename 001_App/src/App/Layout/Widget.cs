@@ -1,0 +1,321 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Drawing;
+using System.Collections;
+using Adapters;
+
+namespace App.Layout {
+  /// <summary>
+  /// Base of the element tree. Children are stored in z-order: later entries sit on top and are
+  /// tested first.
+  /// </summary>
+  public abstract class Widget {
+    private System.Drawing.Size size;
+    private System.Drawing.Point location;
+    private bool visible;
+    private const int StateActive = 0;
+    private const int StateInactive = 1;
+    private const int StateHidden = 2;
+    private System.Int32 state;
+    public abstract void Render(IDrawingContext drawingContext);
+    public event System.EventHandler Clicked;
+
+    protected readonly List<Widget> children = new List<Widget>();
+    /// <summary>
+    /// When true, HitTester runs before the children and a hit there stops the search. When false,
+    /// it runs only if no child handled the point.
+    /// </summary>
+    public bool hitTestFirst = false;
+    public Widget() {
+      Visible = true;
+    }
+    public event System.EventHandler<SizeChangedEventArgs> SizeChanged;
+    /// <summary>
+    /// Handlers are copied to a local first, so one unsubscribing between the check and the call
+    /// cannot cause a null call.
+    /// </summary>
+    void RaiseClicked() {
+      var handler = Clicked;
+      if (handler != null)
+        handler(this, new System.EventArgs());
+    }
+    public System.Drawing.Point Location {
+      get { return this.location; }
+      set {
+        if (this.location != value) {
+          var oldLocation = this.location;
+          this.location = value;
+          // The event is raised with null arguments, so handlers must not read the argument
+          // object.
+          if (this.LocationChanged != null && oldLocation != this.location)
+            this.LocationChanged(this, null);
+        }
+      }
+    }
+    public event System.EventHandler<SizeChangedEventArgs> LocationChanged;
+    public System.Drawing.Size Size {
+      get { return this.size; }
+      set {
+        if (this.size != value) {
+          // The old size is read before the field is overwritten so the event can report both
+          // values.
+          var oldSize = Size;
+          this.size = value;
+          if (this.SizeChanged != null) {
+            var args = new SizeChangedEventArgs();
+            args.SetNewSize(value);
+            args.SetOldSize(oldSize);
+            this.SizeChanged(this, args);
+          }
+        }
+      }
+    }
+    public System.Int32 Width {
+      get { return Size.Width; }
+      set { Size = new System.Drawing.Size(value, Size.Height); }
+    }
+    public System.Int32 Height {
+      get { return Size.Height; }
+      set { Size = new System.Drawing.Size(Size.Width, value); }
+    }
+    public J Transform { get; set; }
+    public virtual System.Drawing.Rectangle Bounds {
+      get { return new System.Drawing.Rectangle(Location.X, Location.Y, Size.Width, Size.Height); }
+    }
+    public IAnimation Behavior { get; set; }
+    public IAnimation FallbackBehavior { get; set; }
+    public System.Action RenderCallback { get; set; }
+    public System.Boolean PassThrough { get; set; }
+    public System.Func<System.Drawing.Point, bool> HitTester { get; set; }
+    public System.Func<System.Drawing.Point, bool> ContainsTester { get; set; }
+    public System.Func<System.Drawing.Point, bool> PointTester { get; set; }
+    public System.Func<System.Drawing.Point, System.Drawing.Point, int, System.Drawing.Point, bool> ClipTester { get; set; }
+    public System.Func<System.Drawing.Point, System.Drawing.Point, bool, System.Drawing.Point, bool> ChildTester { get; set; }
+    public System.Func<System.Drawing.Point, Widget> ChildFinder { get; set; }
+    public System.Func<System.Boolean> EnabledTester { get; set; }
+    public Widget Parent { get; set; }
+    public virtual System.Boolean Visible {
+      get { return this.visible; }
+      set {
+        if (this.visible == value) return;
+        this.visible = value;
+        this.Invalidate();
+      }
+    }
+
+    public IEnumerable<Widget> Children {
+      // Select wraps the list so callers cannot cast the result back to List and change it.
+      get { return this.children.Select(o => o); }
+    }
+    public System.Int32 ChildCount {
+      get { return this.children.Count; }
+    }
+    public string Name { get; set; }
+    public System.Boolean IsActive {
+      get { return this.State == StateActive; }
+      set { State = value ? StateActive : StateInactive; }
+    }
+    /// <summary>
+    /// Every assignment raises Clicked, even when the value is unchanged. Setting IsActive does the
+    /// same.
+    /// </summary>
+    public System.Int32 State {
+      get { return this.state; }
+      set {
+        state = value;
+        RaiseClicked();
+      }
+    }
+    public Widget this[System.Int32 index] {
+      get { return this.children[index]; }
+    }
+    public virtual void ToggleHandlers(System.Boolean enabled) {
+      if (enabled) {
+        ChildFinder = Press;
+        EnabledTester = Release;
+      }
+      else {
+        // Disabling replaces only ChildFinder, so EnabledTester keeps its earlier value.
+        ChildFinder = o => null;
+      }
+    }
+
+    /// <summary>
+    /// The child counts as visible only if its bounds overlap this widget's own area at the origin,
+    /// and this widget is in turn visible in its parent. A widget with no parent always returns
+    /// true.
+    /// </summary>
+    public bool IsVisibleIn(Widget child) {
+      if (Parent != null) {
+        var childBounds = child.Bounds;
+        return childBounds.IntersectsWith(new System.Drawing.Rectangle(0, 0, Size.Width, Size.Height)) && Parent.IsVisibleIn(this);
+      }
+      else
+        return true;
+    }
+
+    /// <summary>
+    /// Redraw is requested only when the whole parent chain shows this widget.
+    /// </summary>
+    public void Invalidate() {
+      if (RenderCallback != null && (Parent == null || Parent.IsVisibleIn(this)))
+        RenderCallback();
+    }
+
+    /// <summary>
+    /// Adds up Locations from the given widget upward, stopping at this widget or at a root. The
+    /// root's own Location is never added. For example, a child at (5,5) inside a parent at (10,0)
+    /// that sits in this widget gives (15,5).
+    /// </summary>
+    public System.Drawing.Point GetOffsetFrom(Widget widget) {
+      var offset = System.Drawing.Point.Empty;
+      while (widget.Parent != null && !ReferenceEquals(widget, this)) {
+        offset = PointExtensions.AddPoint(offset, widget.Location);
+        widget = widget.Parent;
+      }
+      return offset;
+    }
+
+    public virtual System.Drawing.Point ToLocal(System.Drawing.Point point) {
+      return point;
+    }
+
+    public virtual System.Boolean HitTest(System.Drawing.Point point) {
+      if (!Visible) return false;
+      var handled = false;
+      if (hitTestFirst && HitTester != null) {
+        handled = HitTester(ToLocal(point));
+        if (handled) return handled;
+      }
+      // Each child gets the point in its own coordinates: the parent-local point minus the child's
+      // Location.
+      handled = FindChild(ToLocal(point), o => o.HitTest(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
+      // PassThrough makes this widget report a hit even when no child matched.
+      handled |= PassThrough;
+      if (!handled && !hitTestFirst && HitTester != null)
+        handled = HitTester(ToLocal(point));
+      return handled;
+    }
+
+    public virtual System.Boolean ContainsPoint(System.Drawing.Point point) {
+      if (!Visible) return false;
+      var handled = FindChild(ToLocal(point), o => o.ContainsPoint(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
+      handled |= PassThrough;
+      if (!handled && ContainsTester != null)
+        handled = ContainsTester(ToLocal(point));
+      return handled;
+    }
+
+    public virtual System.Boolean IsPointOver(System.Drawing.Point point) {
+      var handled = FindChild(ToLocal(point), o => o.IsPointOver(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
+      handled |= PassThrough;
+      if (!handled && PointTester != null)
+        handled = PointTester(ToLocal(point));
+      return handled;
+    }
+
+    public virtual System.Boolean HitTestScaled(System.Drawing.Point start, System.Drawing.Point end, System.Int32 scale, System.Drawing.Point pivot) {
+      var handled = FindChild(ToLocal(pivot), o => o.HitTestScaled(PointExtensions.SubtractPoint(ToLocal(start), ToLocal(o.Location)), PointExtensions.SubtractPoint(ToLocal(end), ToLocal(o.Location)), scale, PointExtensions.SubtractPoint(ToLocal(pivot), ToLocal(o.Location))));
+      handled |= PassThrough;
+      if (!handled && ClipTester != null)
+        handled = ClipTester(ToLocal(start), ToLocal(end), scale, ToLocal(pivot));
+      return handled;
+    }
+
+    public virtual System.Boolean HitTestRotated(System.Drawing.Point start, System.Drawing.Point end, System.Boolean flag, System.Drawing.Point pivot) {
+      var handled = FindChild(ToLocal(pivot), o => o.HitTestRotated(PointExtensions.SubtractPoint(ToLocal(start), ToLocal(o.Location)), PointExtensions.SubtractPoint(ToLocal(end), ToLocal(o.Location)), flag, PointExtensions.SubtractPoint(ToLocal(pivot), ToLocal(o.Location))));
+      handled |= PassThrough;
+      if (!handled && ChildTester != null)
+        handled = ChildTester(ToLocal(start), ToLocal(end), flag, ToLocal(pivot));
+      return handled;
+    }
+
+    public virtual Widget FindAt(System.Drawing.Point point) {
+      if (!Visible) return null;
+      var found = FindChild(ToLocal(point), o => o.FindAt(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
+      if (found == null && ChildFinder != null)
+        found = ChildFinder(ToLocal(point));
+      // A PassThrough widget claims the point itself when nothing below or ChildFinder took it.
+      if (PassThrough && found == null) found = this;
+      return found;
+    }
+
+    public virtual System.Boolean CanFocus() {
+      if (!Visible) return false;
+      // Without EnabledTester a widget never accepts focus.
+      if (EnabledTester != null)
+        return EnabledTester();
+      else return false;
+    }
+    public virtual void OnLayoutX(System.Int32 value) { }
+
+    public virtual void OnLayoutY(System.Int32 value) { }
+
+    /// <summary>
+    /// Only active children whose bounds contain the point are tried. They are tried last-added
+    /// first, so the topmost wins and the search stops at the first match.
+    /// </summary>
+    protected virtual bool FindChild(Point point, Func<Widget, bool> test) {
+      bool found = false;
+      foreach (var child in children.Where(o => o.IsActive && o.Bounds.Contains(point)).Reverse()) {
+        if (test(child)) {
+          found = true;
+          break;
+        }
+      }
+      return found;
+    }
+
+    protected virtual Widget FindChild(Point point, Func<Widget, Widget> finder) {
+      Widget found = null;
+      foreach (var child in children.Where(o => o.IsActive && o.Bounds.Contains(point)).Reverse()) {
+        found = finder(child);
+        if (found != null) {
+          break;
+        }
+      }
+      return found;
+    }
+    public void PlaceBelow(Widget other) {
+      PlaceBelowWithGap(other, 0);
+    }
+    public void PlaceBelowWithGap(Widget other, System.Int32 gap) {
+      Location = new System.Drawing.Point(other.Location.X, other.Location.Y + other.Size.Height + gap);
+    }
+    public void PlaceLeftOf(Widget other) {
+      PlaceLeftOfWithGap(other, 0);
+    }
+    public void PlaceLeftOfWithGap(Widget other, System.Int32 gap) {
+      // Uses this widget's own width, so its right edge ends gap pixels before the other widget's
+      // left edge.
+      Location = new System.Drawing.Point(other.Location.X - Size.Width - gap, other.Location.Y);
+    }
+    public void PlaceRightOf(Widget other) {
+      PlaceRightOfWithGap(other, 0);
+    }
+    public void PlaceRightOfWithGap(Widget other, System.Int32 gap) {
+      Location = new System.Drawing.Point(other.Location.X + other.Size.Width + gap, other.Location.Y);
+    }
+    Widget Press(Point point) {
+      // Scales to 0.9 around the centre as press feedback. For a 100x40 widget the centre is
+      // (50,20), and integer division truncates odd sizes.
+      var pressedTransform = new J { a = 0.9f, B = 0.9f, nw = new Point(Size.Width / 2, Size.Height / 2) };
+      Transform = pressedTransform;
+      if (ModeController.a() == ModeController.PlatformKind.B)
+        CanvasFactory.D().A();
+      Invalidate();
+      // Returning this makes FindAt report the pressed widget as the target.
+      return this;
+    }
+    /// <summary>
+    /// Clears the press transform. Returning false means a release never grants focus through
+    /// CanFocus.
+    /// </summary>
+    bool Release() {
+      Transform = (J)null;
+      Invalidate();
+      return false;
+    }
+  }
+}

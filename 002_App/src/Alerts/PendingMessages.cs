@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Alerts
+{
+    public class PendingMessages
+    {
+        private static Queue<string> messages = new Queue<string>();
+    }
+}

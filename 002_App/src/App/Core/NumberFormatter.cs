@@ -1,0 +1,54 @@
+using System;
+
+namespace App.Core
+{
+    public partial class NumberFormatter
+    {
+        private readonly string unit;
+        private readonly bool unitIsKey;
+        public int Precision;
+        public bool Rounded;
+		public static int DefaultPrecision = 1;
+		/// <summary>
+		/// The unit is stored as given. unitIsKey decides whether FormatValue looks the unit up
+		/// again through ggp.C on every call.
+		/// </summary>
+		public NumberFormatter(string unit)
+		{
+			// Reads DefaultPrecision when the object is built, so a later change to the static
+			// does not reach formatters that already exist.
+			this.Precision = DefaultPrecision;
+			this.Rounded = true;
+			this.unit = unit;
+			this.unitIsKey = AppContext.ggp.B(unit);
+		}
+
+		public static string Format(double value, string unit)
+		{
+			return new NumberFormatter(AppContext.ggp.C(unit)).FormatValue(value);
+		}
+
+		/// <summary>
+		/// Like Format, but the given precision replaces DefaultPrecision for this one call.
+		/// </summary>
+		public static string FormatWithPrecision(double value, int precision, string unit)
+		{
+			return new NumberFormatter(AppContext.ggp.C(unit))
+			{
+				Precision = precision
+			}.FormatValue(value);
+		}
+
+		public string FormatValue(double value)
+		{
+			int length = this.Precision;
+			string text = this.unit;
+			if (this.unitIsKey)
+			{
+				text = AppContext.ggp.C(this.unit);
+			}
+			string format = AppContext.gic(text);
+			return this.A(value, length, this.Rounded, format);
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace App.Core
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    internal class Placeholder
+    {
+    }
+}

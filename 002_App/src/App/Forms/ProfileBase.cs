@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using App.Core;
+using App.Strings;
+using Controls;
+using hobd;
+
+namespace App.Forms
+{
+    public class ProfileBase : FormBase
+    {
+        protected DeviceData profile;
+        protected Dictionary<string, Control> controlsByName = new Dictionary<string, Control>();
+        protected Dictionary<string, string> namesByKey = new Dictionary<string, string>();
+        protected bool usesDefault;
+        protected bool dirty;
+
+        /// <summary>
+        /// A null profile name means the default profile, which also sets usesDefault. A name that
+        /// resolves to no profile throws, so profile is never null after construction.
+        /// </summary>
+        public ProfileBase(Form owner, string profileName) : base(owner)
+        {
+            var loc = profileName;
+            if (loc == null)
+            {
+                loc = AppContext.ggg.C();
+            }
+
+            usesDefault = loc == AppContext.ggg.C();
+            profile = AppContext.ggg.K(loc);
+            if (profile == null)
+            {
+                throw new ArgumentException(StringTable.ResourceText24041());
+            }
+
+            // Later keys overwrite earlier ones, so duplicate keys keep the last value.
+            foreach (var item in Presets.ReverseMap)
+            {
+                namesByKey[item.Key] = item.Value;
+            }
+        }
+
+        /// <summary>
+        /// Saving a profile not already marked with StringTable.ep() first copies it under a new
+        /// randomly suffixed name and marks the copy. The form then edits the copy, and the source
+        /// profile stays unchanged.
+        /// </summary>
+        protected virtual void SaveNewProfile()
+        {
+            if (profile.A() != StringTable.ep())
+            {
+                var newProfile = profile.h();
+                // Random gives no uniqueness guarantee, so two copies can end up with the same
+                // name.
+                newProfile.a(StringTable.ResourceText24042() + new Random().Next());
+                newProfile.A(StringTable.ep());
+                AppContext.ggg.b().Add(newProfile);
+                profile = newProfile;
+            }
+
+            ProfileRepository.S();
+        }
+
+        /// <summary>
+        /// Removes the profile by name, then calls AppContext.ggg.s() and AppContext.k(), in that
+        /// order.
+        /// </summary>
+        protected virtual void DeleteProfile()
+        {
+            AppContext.ggg.B(profile.a());
+            AppContext.ggg.s();
+            AppContext.k();
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using Controls;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using App.Core;
+using App.Strings;
+
+namespace App.Models
+{
+    public class DataSourcePanel : FormBase
+	{
+		
+		private ComboBox classCombo;
+		private TextBox firstValueBox;
+		private TextBox secondValueBox;
+
+		public DataSourcePanel(Form owner) : base(owner)
+		{
+			Build();        
+			HasChanges(true);		    
+		}
+
+		protected override void Dispose(bool disposing) 
+		{
+		    base.Dispose(disposing);
+		}
+
+		private void Build()
+		{
+            this.Name = StringTable.ResourceText23964();
+            var vb = (int)AppContext.ggg.R().G();
+		    // The hint and the second value appear only when the current source needs them.
+		    // Otherwise secondValueBox stays null.
+		    if (AppContext.ggg.R().f())
+                {
+		        AddLabel(StringTable.ResourceText23949());
+		        AddLabel(StringTable.LoadString2()).Text = Localize(DeviceData.A(DeviceData.gej[vb]));
+		    }
+		    this.firstValueBox = CreateTextBox(StringTable.EUt(), 1);
+            firstValueBox.Text = Extensions.FormatCompact(AppContext.ggg.l());
+		    System.Collections.Generic.List<string> items;
+            AppContext.ggk.B(StringTable.Ht());
+            if (AppContext.ggg.R().f())
+            {
+                AddSeparatorLabels();
+                AddLabel(StringTable.ResourceText23952());
+                var hintLabel = AddLabel(StringTable.LoadString2());
+                secondValueBox = CreateTextBox(StringTable.ResourceText23965(), 1);
+                secondValueBox.Text = Extensions.FormatCompact(AppContext.ggg.M());
+                hintLabel.Text = Localize(DeviceData.A(DeviceData.gek[vb]));
+            }
+
+		    items = Presets.Rates.ToList();
+		    // Looks for the saved rate among the presets. When it is not found, the index is -1,
+		    // and the editable combo shows the saved text as typed.
+		    var selectedIndex = items.FindIndex(item => item == AppContext.ggg.L());
+		    classCombo = AddComboBox(StringTable.ResourceText23966(), items.ToArray(), null);
+		    // DropDown, not DropDownList, so a rate that is not in the list can be typed in and
+		    // shown.
+		    classCombo.DropDownStyle = ComboBoxStyle.DropDown;
+		    classCombo.SelectedIndex = selectedIndex;
+		    if (selectedIndex < 0) classCombo.Text = AppContext.ggg.L();
+
+            AddDefaultButton(value => {
+                this.A();
+                DialogResult = DialogResult.OK;
+            });
+            ShowFallbackHelp();
+            HasChanges(true);
+		}
+
+	}
+}

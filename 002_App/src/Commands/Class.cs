@@ -1,0 +1,826 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Commands
+{
+    public partial class ThemeSettings
+    {
+        public const string AccentColorKey = "wp-accent-color";
+        public const string BackColorKey = "wp-back-color";
+        public const string PopupButtonKey = "PopupButton";
+        public const string BrightnessKey = "brightness";
+        public const string DarkBrightness = "dark";
+        public const string LightBrightness = "light";
+        private string accentColorName;
+        private string backColorName;
+        public Dictionary<string, b> Styles;
+        public Dictionary<string, int> Dimensions;
+        public Dictionary<string, string> ThemeStrings;
+        public Dictionary<string, Color> ThemeColors;
+        public Dictionary<string, string> ThemeValues;
+        public Color BackgroundColor;
+        public Color ForegroundColor;
+        public Color AccentColor;
+        public Color HighlightColor;
+        public Color BorderColor;
+        public Color ShadowColor;
+        public Color HoverColor;
+        public Color PressedColor;
+        public Color DisabledColor;
+        public string DefaultTheme;
+        public string SecondaryTheme;
+        public string TextColorName;
+        public string BorderColorName;
+        public int ItemHeight;
+        public int ItemWidth;
+        public int PaddingLeft;
+        public int PaddingTop;
+        public int PaddingRight;
+        public int PaddingBottom;
+        public int BorderWidth;
+        public int MarginLeft;
+        public int MarginTop;
+
+        public string GetAccentColorName()
+        {
+            return this.accentColorName;
+        }
+
+        public void SetAccentColorName(string value)
+        {
+            this.accentColorName = value;
+        }
+
+        public string GetBackColorName()
+        {
+            return this.backColorName;
+        }
+
+        public void SetBackColorName(string value)
+        {
+            this.backColorName = value;
+        }
+
+        public Color FadeColor(Color color, double transparency)
+        {
+            // Transparency is taken as a fraction in the range 0 to 1: 0 gives alpha 255 (opaque),
+            // 0.25 gives alpha 191, and 1 gives alpha 0. Values outside that range produce an
+            // alpha outside 0..255, which Color.FromArgb rejects with an ArgumentException.
+            return Color.FromArgb((int)(255d * (1d - transparency)), color.R, color.G, color.B);
+        }
+
+        public static int ParseHexColor(string value)
+        {
+            // Surrounding whitespace is removed first so that padded values still pass the prefix
+            // check below.
+            value = value.Trim();
+            if (value.StartsWith(global::App.Strings.StringTable.LoadString275()))
+            {
+                // Only the single leading prefix character is dropped; the rest must be pure hex
+                // digits, or uint.Parse throws FormatException (or OverflowException past eight
+                // digits).
+                value = value.Substring(1);
+                uint color = uint.Parse(value, System.Globalization.NumberStyles.HexNumber);
+                // A six-digit value such as RRGGBB has a zero top byte, so it is made fully
+                // opaque; for example 336699 becomes FF336699. Eight-digit values keep their own
+                // alpha, but an explicit alpha of 00 is also treated as opaque.
+                if (color >> 24 == 0u)
+                {
+                    color |= 0xFF000000u;
+                }
+                // The cast reinterprets the bits, so any opaque colour comes back as a negative
+                // int, in the same layout Color.ToArgb uses.
+                return (int)color;
+            }
+            // Any value without the prefix is rejected here, and the offending text is appended to
+            // the message.
+            throw new FormatException(global::App.Strings.StringTable.LoadString276() + value);
+        }
+
+        public static int ScaleDimension(int size)
+        {
+            // The size is multiplied by the global scale factor, and the result is clamped so no
+            // dimension falls below 6 pixels; for example 4 at scale 1 becomes 6, while 10 at
+            // scale 1.5 becomes 15.
+            float scaled = size * A();
+            if (scaled < 6f)
+            {
+                scaled = 6f;
+            }
+            // The cast truncates rather than rounds, so 10 at scale 1.25 gives 12.
+            return (int)scaled;
+        }
+
+        public static int ScaleBrightness(int color, double factor)
+        {
+            // Each of the three low bytes is multiplied by the factor and capped at 255, so one
+            // channel cannot carry into the next; for example 0x80 times 3 stays at 0xFF. The top
+            // byte (alpha) is always dropped, and a negative factor is not clamped.
+            return (int)Math.Min((color & 255) * factor, 255d) + (Math.Min(255, (int)((color >> 8 & 255) * factor)) << 8) + (Math.Min((int)((color >> 16 & 255) * factor), 255) << 16);
+        }
+
+        public string this[string key]
+        {
+            get
+            {
+                // A missing key returns null rather than throwing, so callers must be ready for
+                // null.
+                if (!ThemeValues.ContainsKey(key))
+                {
+                    return null;
+                }
+                return ThemeValues[key];
+            }
+        }
+
+        public static int AdjustBrightness(int color, double factor)
+        {
+            int red = color & 255;
+            int green = color >> 8 & 255;
+            int blue = color >> 16 & 255;
+            int alpha = color >> 24 & 255;
+            // A factor above 1 moves each channel toward 255 by the fraction (factor - 1); for
+            // example red 100 with factor 1.5 becomes 100 + 155 * 0.5 = 177. A factor of 2 or more
+            // gives white, and alpha is kept as it was.
+            if (factor > 1d)
+            {
+                return (int)Math.Min(red + (255 - red) * (factor - 1d), 255d) + ((int)Math.Min(green + (255 - green) * (factor - 1d), 255d) << 8) + ((int)Math.Min(blue + (255 - blue) * (factor - 1d), 255d) << 16) + (alpha << 24);
+            }
+            // A factor of 1 or less scales each channel down to channel * factor; for example red
+            // 200 with factor 0.5 becomes 100. A negative factor is clamped to 0, and alpha is
+            // unchanged.
+            return (int)Math.Max(red + -red * (1d - factor), 0d) + ((int)Math.Max(green + -green * (1d - factor), 0d) << 8) + ((int)Math.Max(blue + -blue * (1d - factor), 0d) << 16) + (alpha << 24);
+        }
+
+        public bool HasThemeValue(string key)
+        {
+            return ThemeValues.ContainsKey(key);
+        }
+
+        /// <summary>
+        /// This process-wide factor is read by ScaleDimension, so it must be set before any
+        /// dimensions are scaled.
+        /// </summary>
+        public static float Scale = 1f;
+    }
+}
+
+namespace Alerts
+{
+    public partial class EngineAlerts : global::Commands.d
+    {
+        private long lastCheckTime;
+        private const string CHECK_ENGINE_TROUBLE_CODE = "CheckEngine";
+        private const string TPMS_ERROR_TROUBLE_CODE = "TPMSErr";
+        private const string TPMS_WARNING_TROUBLE_CODE = "TPMSWarn";
+        private const string TPMS_NORMAL_TROUBLE_CODE = "TPMSNorm";
+        private const string TROUBLE_CODES_WARNING_TROUBLE_CODE = "Warning";
+
+        public void Initialize(edn view)
+        {
+            // The view is stored before the day check, so it is always kept even when setup
+            // returns early.
+            fhd = view;
+            // The rest of setup, including the settings-change subscriptions, runs only when the
+            // current day is Sunday; on any other day the alerts are not refreshed when settings
+            // change.
+            if (DateTime.Now.DayOfWeek != DayOfWeek.Sunday)
+            {
+                return;
+            }
+            this.B();
+            // The same handler is subscribed twice, once per event-args type, so any of these
+            // notifications triggers a re-check.
+            global::App.Core.AppContext.ggo.A(new EventHandler<global::App.Core.U>(this.OnSettingsChanged));
+            global::App.Core.AppContext.ggo.A(new EventHandler<EventArgs>(this.OnSettingsChanged));
+        }
+
+        public void RefreshAlerts()
+        {
+            this.C();
+        }
+
+        public void OnEngineStateChanged(hobd.Engine engine, int state)
+        {
+            this.C();
+        }
+
+        private static void RemoveAlertEntry()
+        {
+            global::Controls2.InteractionController.RemoveEntry(global::App.Strings.StringTable.EuR());
+        }
+
+        private void OnSettingsChanged(object sender, EventArgs e)
+        {
+            this.C();
+        }
+
+        public EngineAlerts()
+        {
+        }
+
+        [Serializable]
+        private sealed class AlertFilters
+        {
+            /// <summary>
+            /// These static delegate slots are cached on first use so that a filter delegate is not
+            /// allocated on every call.
+            /// </summary>
+            public static Func<global::App.Core.u, bool> FpFilter;
+            public static Func<global::App.Core.u, bool> EWhFilter;
+            public static Func<global::App.Core.u, bool> IdOrEWhFilter;
+            public static Func<global::App.Core.u, bool> IgFilter;
+            public static Func<global::App.Core.u, bool> IhFilter;
+            public static Func<global::App.Core.u, bool> IhOrIgFilter;
+            public static Func<global::App.Core.u, bool> FpFilterSecond;
+            public static readonly EngineAlerts.AlertFilters Instance = new EngineAlerts.AlertFilters();
+
+            public AlertFilters()
+            {
+            }
+
+            internal bool MatchesFp(global::App.Core.u alert)
+            {
+                return alert.A() == global::App.Strings.StringTable.fp();
+            }
+
+            internal bool MatchesEWh(global::App.Core.u alert)
+            {
+                return alert.A() == global::App.Strings.StringTable.ResourceText23935();
+            }
+
+            internal bool MatchesIdOrEWh(global::App.Core.u alert)
+            {
+                return alert.A() == global::App.Strings.StringTable.Id() || alert.A() == global::App.Strings.StringTable.ResourceText23935();
+            }
+
+            internal bool MatchesIg(global::App.Core.u alert)
+            {
+                return alert.A() == global::App.Strings.StringTable.Ig();
+            }
+
+            internal bool MatchesIh(global::App.Core.u alert)
+            {
+                return alert.A() == global::App.Strings.StringTable.Ih();
+            }
+
+            internal bool MatchesIhOrIg(global::App.Core.u alert)
+            {
+                return alert.A() == global::App.Strings.StringTable.Ih() || alert.A() == global::App.Strings.StringTable.Ig();
+            }
+
+            /// <summary>
+            /// This gives the same result as MatchesFp.
+            /// </summary>
+            internal bool MatchesFpStrict(global::App.Core.u alert)
+            {
+                return alert.A() == global::App.Strings.StringTable.fp();
+            }
+        }
+    }
+}
+
+namespace Controls2
+{
+    public partial class VehicleMenu : global::Commands.d
+    {
+        internal const string EnterMissingTripCommand = "EnterMissingTrip";
+        internal const string ShowConfigurationCommand = "ShowConfigurationElementPerSection";
+        internal const string PortSettingsCommand = "PortSettings";
+        internal const string VehicleProfilesCommand = "VehicleProfiles";
+        internal const string VehicleNewProfileCommand = "VehicleNewProfile";
+        internal const string VehicleSettingsCommand = "VehicleSettings";
+        internal const string FuelCalibrationCommand = "FuelCalibration";
+        internal const string VehicleEcuSettingsCommand = "VehicleECUSettings";
+        internal const string NewMaintenanceCommand = "NewMaintenance";
+        internal const string NewFuelingCommand = "NewFueling";
+        internal const string ChangeLiterCostCommand = "ChangeLiterCost";
+        internal const string SetupOdometerCommand = "SetupOdometer";
+        internal const string PurchaseCommand = "Purchase";
+        internal const string SelectVehicleProfileCommand = "SelectVehicleProfile";
+
+        public VehicleMenu()
+        {
+        }
+
+        public void OnEngineChanged(hobd.Engine engine, int state)
+        {
+        }
+
+        public void ResetActiveProfile()
+        {
+            fib = null;
+        }
+
+        public void OnActivated()
+        {
+        }
+
+        public void RegisterCommands(Alerts.edn view)
+        {
+            VehicleMenu.MenuContext context = new VehicleMenu.MenuContext();
+            context.fic = view;
+            context.Owner = this;
+            // The view is also stored on the menu itself; ResetActiveProfile clears it again.
+            fib = context.fic;
+            var commands = context.fic.exe;
+            commands[global::App.Strings.StringTable.EUU()] = new Func<global::Commands.D, global::Commands.c>(context.A);
+            commands[global::App.Strings.StringTable.EUr()] = new Func<global::Commands.D, global::Commands.c>(context.a);
+            commands[global::App.Strings.StringTable.EUs()] = new Func<global::Commands.D, global::Commands.c>(context.B);
+            commands[global::App.Strings.StringTable.EUV()] = new Func<global::Commands.D, global::Commands.c>(context.b);
+            commands[global::App.Strings.StringTable.EA()] = new Func<global::Commands.D, global::Commands.c>(context.C);
+            commands[global::App.Strings.StringTable.EUT()] = new Func<global::Commands.D, global::Commands.c>(context.c);
+            commands[global::App.Strings.StringTable.EuW()] = new Func<global::Commands.D, global::Commands.c>(context.SyncProfileDirectories);
+            commands[global::App.Strings.StringTable.Euw()] = new Func<global::Commands.D, global::Commands.c>(context.ShowSettingsDialog);
+            // This key shares the same handler delegate as the one registered just above, so both
+            // commands run the same directory sync.
+            commands[global::App.Strings.StringTable.EuX()] = commands[global::App.Strings.StringTable.EuW()];
+            commands[global::App.Strings.StringTable.Eux()] = new Func<global::Commands.D, global::Commands.c>(context.StartRecalibration);
+            commands[global::App.Strings.StringTable.EUv()] = new Func<global::Commands.D, global::Commands.c>(context.RefreshVehicleView);
+            // Entries from the shared action dispatcher are registered last, so if a key is
+            // already taken they replace the built-in handler registered above.
+            foreach (KeyValuePair<string, Action<Alerts.edn, object>> action in global::Commands.ActionDispatcher.A().fjc)
+            {
+                // A separate invoker is created for each pair so that each delegate captures its
+                // own entry rather than the loop variable.
+                VehicleMenu.CommandInvoker invoker = new VehicleMenu.CommandInvoker();
+                invoker.Context = context;
+                invoker.fik = action;
+                invoker.Context.fic.exe[invoker.fik.Key] = new Func<global::Commands.D, global::Commands.c>(invoker.InvokeCommand);
+            }
+        }
+
+        private sealed partial class MenuContext
+        {
+            public VehicleMenu Owner;
+            public Action Completion;
+
+            public MenuContext()
+            {
+            }
+
+            internal global::Commands.c SyncProfileDirectories(global::Commands.D command)
+            {
+                VehicleMenu.ProgressState state = new VehicleMenu.ProgressState() { Context = this };
+                // The directory is copied only when the two locations differ, since copying a
+                // folder onto itself would make no sense. The strings are compared by value, so
+                // differences in case or a trailing separator still count as different.
+                if (global::App.Core.AppContext.b() != global::App.Core.AppContext.C())
+                {
+                    global::App.Core.Extensions.CopyDirectory(new DirectoryInfo(Path.Combine(global::App.Core.AppContext.b(), global::App.Strings.StringTable.EsY())), new DirectoryInfo(Path.Combine(global::App.Core.AppContext.C(), global::App.Strings.StringTable.EsY())));
+                }
+                state.Worker = new global::App.Forms.ReportJsonFile();
+                // The progress callback is created once and cached in a static field; every later
+                // run reuses the same delegate.
+                state.Worker.ioq = VehicleMenu.StaticCallbacks.ProgressCallback ?? (VehicleMenu.StaticCallbacks.ProgressCallback = new Action<int>(VehicleMenu.StaticCallbacks.Instance.A));
+                // The work runs on a new foreground thread, so the UI is not blocked. The command
+                // returns null at once, before the work has finished.
+                new System.Threading.Thread(new System.Threading.ThreadStart(state.A)).Start();
+                return null;
+            }
+
+            internal global::Commands.c ShowSettingsDialog(global::Commands.D command)
+            {
+                fic.A(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBl()), global::App.Strings.StringTable.eBM());
+                return null;
+            }
+
+            internal global::Commands.c StartRecalibration(global::Commands.D command)
+            {
+                fic.A(VehicleMenu.StaticCallbacks.RecalibrateCallback ?? (VehicleMenu.StaticCallbacks.RecalibrateCallback = new Action(VehicleMenu.StaticCallbacks.Instance.PromptDeleteAll)));
+                return null;
+            }
+
+            internal global::Commands.c RefreshVehicleView(global::Commands.D command)
+            {
+                Owner.B();
+                return null;
+            }
+        }
+
+        private sealed partial class SaveConfirmation
+        {
+            public VehicleMenu.MenuContext MenuContext;
+
+            public SaveConfirmation()
+            {
+            }
+
+            internal void OnSaveConfirmed(DialogResult result)
+            {
+                // Any other result, including Cancel and closing the dialog, leaves everything
+                // unchanged.
+                if (result == DialogResult.OK)
+                {
+                    fif.a();
+                    MenuContext.fic.F();
+                }
+            }
+        }
+
+        private sealed partial class ProgressState
+        {
+            public global::App.Forms.ReportJsonFile Worker;
+            public VehicleMenu.MenuContext Context;
+
+            public ProgressState()
+            {
+            }
+        }
+
+        private sealed class ErrorDisplay
+        {
+            public Exception Error;
+
+            public ErrorDisplay()
+            {
+            }
+
+            internal void ShowError()
+            {
+                // The same localized text serves as the message prefix and the caption, with the
+                // exception message appended to the prefix.
+                global::Alerts.MessageDialogs.ShowMessage(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBN()) + Error.Message, global::App.Core.AppContext.e(global::App.Strings.StringTable.eBN()));
+            }
+        }
+
+        private sealed partial class CommandInvoker
+        {
+            public VehicleMenu.MenuContext Context;
+
+            public CommandInvoker()
+            {
+            }
+
+            internal global::Commands.c InvokeCommand(global::Commands.D command)
+            {
+                // The dispatcher's action receives the view and the command. Its result is not
+                // used, and the command always reports null.
+                fik.Value(Context.fic, command);
+                return null;
+            }
+        }
+
+        [Serializable]
+        private sealed partial class StaticCallbacks
+        {
+            public static Action NoOpCallback;
+            public static Action<DialogResult> NoOpResultCallback;
+            public static Action<int> ProgressCallback;
+            public static Action<DialogResult> ConfirmDeleteCallback;
+            public static Action RecalibrateCallback;
+            public static Func<object, string> DisplayNameSelector;
+            public static Func<object, string> DisplayLabelSelector;
+            public static Func<global::App.Core.DeviceData, bool> SelectableFilter;
+            public static readonly VehicleMenu.StaticCallbacks Instance = new VehicleMenu.StaticCallbacks();
+
+            public StaticCallbacks()
+            {
+            }
+
+            internal void NoOpAction()
+            {
+            }
+
+            internal void NoOpResult(DialogResult result)
+            {
+            }
+
+            internal void PromptDeleteAll()
+            {
+                global::Alerts.MessageDialogs.ShowYesNo(global::App.Strings.StringTable.eBO(), global::App.Core.AppContext.e(global::App.Strings.StringTable.EUy()), ConfirmDeleteCallback ?? (ConfirmDeleteCallback = new Action<DialogResult>(Instance.DeleteAllData)));
+            }
+
+            /// <summary>
+            /// Deletion happens only when the user answers Yes.
+            /// </summary>
+            internal void DeleteAllData(DialogResult result)
+            {
+                if (result == DialogResult.Yes)
+                {
+                    try
+                    {
+                        // Both folders are deleted recursively. If the first delete throws, the
+                        // second is skipped, and every exception is swallowed, so the user gets no
+                        // report of a partial or failed wipe.
+                        Directory.Delete(Path.Combine(global::App.Core.AppContext.C(), global::App.Strings.StringTable.fa()), true);
+                        Directory.Delete(Path.Combine(global::App.Core.AppContext.C(), global::App.Strings.StringTable.EsY()), true);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+            }
+
+            internal string GetDisplayName(object item)
+            {
+                // This cast throws InvalidCastException if the item is not a DeviceData.
+                return ((global::App.Core.DeviceData)item).a();
+            }
+
+            internal string GetDisplayLabel(object item)
+            {
+                global::App.Core.DeviceData device = (global::App.Core.DeviceData)item;
+                return device.B() + global::App.Strings.StringTable.LoadString4() + device.b();
+            }
+
+            internal bool IsSelectableProfile(global::App.Core.DeviceData device)
+            {
+                // A profile is selectable either when its type matches a fixed value or when it is
+                // the profile currently active.
+                return device.A() == global::App.Strings.StringTable.ep() || device.a() == global::App.Core.AppContext.ggg.C();
+            }
+        }
+
+        private sealed class ResetHandler
+        {
+            public global::Commands.y ActiveVehicle;
+
+            public ResetHandler()
+            {
+            }
+
+            internal void ResetSelectedProfile(object item)
+            {
+                global::App.Core.DeviceData device = (global::App.Core.DeviceData)item;
+                // The active vehicle is acted on before the new profile is stored, saved and
+                // applied, and these steps run in this order.
+                ActiveVehicle.q();
+                global::App.Core.AppContext.ggg.B(device.a());
+                global::App.Core.AppContext.ggg.s();
+                global::App.Core.AppContext.k();
+            }
+        }
+    }
+
+    public partial class MissingTripTracker : global::Commands.d
+    {
+        /// <summary>
+        /// This value is two minutes expressed in milliseconds (2 * 60 * 1000 = 120000).
+        /// </summary>
+        private const int MissingTripResetTime = 2 * 60 * 1000;
+        private bool shouldRestoreMissingTrip;
+        private bool effectivelyEnterMissingTrip;
+        private int previousState;
+        public const string NoMissingTripKey = "no-missing-trip";
+
+        public void OnEngineStatusChanged(hobd.Engine engine, int state)
+        {
+            StateChanged(engine, state);
+        }
+
+        public void ResetTrip()
+        {
+            fjh = null;
+            this.B();
+        }
+
+        public void Arm()
+        {
+            effectivelyEnterMissingTrip = true;
+        }
+
+        private static bool ShouldMissingTripBeNormalized(double idealValue, double currentTotalFuel)
+        {
+            double vehicleDistance = idealValue + GetMissingTrip();
+            // The comparison needs at least 1 unit of combined distance, and a gap larger than the
+            // session tolerance; anything within the tolerance is left alone.
+            return vehicleDistance >= 1d && Math.Abs(currentTotalFuel - vehicleDistance) > global::App.Core.Session.gmz;
+        }
+
+        private static void NormalizeMissingTrip(double idealValue)
+        {
+            // The value stored is the ideal value minus the missing trip, so that adding the
+            // missing trip back later gives the ideal value again.
+            global::App.Core.Session.B(idealValue - GetMissingTrip());
+        }
+
+        private static double GetMissingTrip()
+        {
+            return global::App.Core.AppContext.ggk.B(global::App.Strings.StringTable.gF()).d();
+        }
+
+        private void TryEnterMissingTrip(double displayFuel)
+        {
+            TryEnterMissingTrip(displayFuel, null);
+        }
+
+        private void TryEnterMissingTrip(double displayFuel, Action okAction)
+        {
+            MissingTripDialog dialog = new MissingTripDialog();
+            dialog.Owner = this;
+            dialog.Mileage = displayFuel;
+            // The dialog is not shown when there is no view, when the tracker has not been armed,
+            // or when the user has previously declined, which is recorded by the stored flag that
+            // MissingTripDialog sets on cancel.
+            if (fjh == null || !effectivelyEnterMissingTrip || global::App.Core.AppContext.ggg.i(global::App.Strings.StringTable.EVB()) == global::App.Strings.StringTable.LoadString235())
+                return;
+
+            // When no action is given, a shared no-op is used, so OnDialogClosed can always call
+            // OnConfirm without a null check.
+            dialog.OnConfirm = okAction ?? MissingTripCallbacks.PendingCallback ?? (MissingTripCallbacks.PendingCallback = new Action(MissingTripCallbacks.Instance.DoNothing));
+            fjh.A(new Action(dialog.A));
+            this.B();
+        }
+
+        private void StateChanged(hobd.Engine engine, int state)
+        {
+            // Only OBD2 engines are tracked; for any other engine, even the last state is not
+            // recorded.
+            if (!(engine is hobd.OBD2Engine))
+                return;
+
+            previousState = state;
+            // The restore is attempted only once it has been requested and the engine reports
+            // state 3. The flag is cleared before the prompt, so a failing prompt is not retried.
+            if (!shouldRestoreMissingTrip || state != 3)
+                return;
+
+            double previousMissingValue = global::App.Core.AppContext.ggk.B(global::App.Strings.StringTable.uC()).d();
+            shouldRestoreMissingTrip = false;
+            TryEnterMissingTrip(previousMissingValue, null);
+        }
+
+        public MissingTripTracker()
+        {
+        }
+
+        private sealed partial class MissingTripDialog
+        {
+            public MissingTripTracker Owner;
+            public double Mileage;
+            public Action OnConfirm;
+            public Action<DialogResult> OnCancel;
+
+            public MissingTripDialog()
+            {
+            }
+
+            internal void OnDialogClosed(DialogResult result)
+            {
+                if (result == DialogResult.OK)
+                {
+                    OnConfirm();
+                    return;
+                }
+                // Any result other than OK stores the decline flag, which suppresses every later
+                // missing-trip prompt.
+                global::App.Core.AppContext.ggg.A(global::App.Strings.StringTable.EVB(), global::App.Strings.StringTable.LoadString235());
+            }
+        }
+
+        [Serializable]
+        private sealed class MissingTripCallbacks
+        {
+            public static Action PendingCallback;
+            public static readonly MissingTripTracker.MissingTripCallbacks Instance = new MissingTripTracker.MissingTripCallbacks();
+
+            public MissingTripCallbacks()
+            {
+            }
+
+            internal void DoNothing()
+            {
+            }
+        }
+    }
+
+    public partial class SetupPrompts : global::Commands.d
+    {
+        public void OnEngineChanged(hobd.Engine engine, int state)
+        {
+            this.CheckPrompts();
+        }
+
+        public void CheckPrompts()
+        {
+            // Each prompt is queued at most once per process, because the "shown" flags are
+            // static. The flag is set when the prompt is queued, not when it is answered.
+            if (!vehiclePromptShown && global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.ggg.a()))
+            {
+                fjx.A(new Action<Action>(this.PromptVehicleSetup));
+                vehiclePromptShown = true;
+            }
+            if (!settingPromptShown && global::App.Core.AppContext.ggg.i(global::App.Strings.StringTable.EVb()) == null)
+            {
+                // The welcome prompt is queued only when the setting has never been stored,
+                // meaning its value is null; an empty stored value does not count as missing.
+                fjx.A(SetupPrompts.StaticPrompts.Callback ?? (SetupPrompts.StaticPrompts.Callback = new Action<Action>(SetupPrompts.StaticPrompts.Instance.ShowWelcome)));
+                settingPromptShown = true;
+            }
+            // The profile prompt needs a vehicle to be set first, so on the first run it can be
+            // queued in the same pass as the vehicle prompt, right after it.
+            if (!profilePromptShown && !global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.ggg.a()) && global::App.Core.AppContext.ggg.C() == global::App.Strings.StringTable.Ev())
+            {
+                fjx.A(new Action<Action>(this.PromptProfileSetup));
+                profilePromptShown = true;
+            }
+        }
+
+        public void Attach(Alerts.edn view)
+        {
+            fjx = view;
+            // Attaching checks the prompts immediately, so pending prompts show as soon as a view
+            // is present.
+            this.CheckPrompts();
+        }
+
+        public void Detach()
+        {
+            fjx = null;
+        }
+
+        public void OnActivated()
+        {
+        }
+
+        public SetupPrompts()
+        {
+        }
+
+        private static bool vehiclePromptShown = false;
+        /// <summary>
+        /// This is computed once when the type is initialized: if the condition is false, the
+        /// welcome prompt is treated as already shown and never appears.
+        /// </summary>
+        private static bool settingPromptShown = !global::App.Core.AppContext.e();
+        private static bool profilePromptShown = false;
+
+        private void PromptVehicleSetup(Action next)
+        {
+            SetupPrompts.VehiclePromptState state = new SetupPrompts.VehiclePromptState();
+            state.Owner = this;
+            state.Next = next;
+            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.e(global::App.Strings.StringTable.EVC()), global::App.Core.AppContext.e(global::App.Strings.StringTable.EVc()), new Action<DialogResult>(state.A));
+        }
+
+        private void PromptProfileSetup(Action next)
+        {
+            SetupPrompts.ProfilePromptState state = new SetupPrompts.ProfilePromptState();
+            state.Owner = this;
+            state.Next = next;
+            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.e(global::App.Strings.StringTable.EVD()), global::App.Core.AppContext.e(global::App.Strings.StringTable.EVd()), new Action<DialogResult>(state.A));
+        }
+
+        private sealed partial class VehiclePromptState
+        {
+            public Action Next;
+            public SetupPrompts Owner;
+
+            public VehiclePromptState()
+            {
+            }
+        }
+
+        private sealed class AcknowledgeState
+        {
+            public Action Next;
+
+            public AcknowledgeState()
+            {
+            }
+
+            internal void OnClosed(DialogResult result)
+            {
+                // Every result advances to the next queued prompt, so closing the dialog does not
+                // stall the queue.
+                Next();
+            }
+        }
+
+        private sealed partial class ProfilePromptState
+        {
+            public Action Next;
+            public SetupPrompts Owner;
+
+            public ProfilePromptState()
+            {
+            }
+        }
+
+        [Serializable]
+        private sealed class StaticPrompts
+        {
+            public static Action<Action> Callback;
+            public static readonly SetupPrompts.StaticPrompts Instance = new SetupPrompts.StaticPrompts();
+
+            public StaticPrompts()
+            {
+            }
+
+            internal void ShowWelcome(Action next)
+            {
+                SetupPrompts.AcknowledgeState state = new SetupPrompts.AcknowledgeState();
+                state.Next = next;
+                // The setting is stored and saved before the dialog is shown, so the welcome
+                // message counts as seen even if the app closes while it is still open.
+                global::App.Core.AppContext.ggg.A(global::App.Strings.StringTable.EVb(), global::App.Strings.StringTable.ResourceText24140());
+                global::App.Core.AppContext.ggg.s();
+                global::Alerts.MessageDialogs.ShowOk(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBP()), global::App.Core.AppContext.e(global::App.Strings.StringTable.eBp()), new Action<DialogResult>(state.OnClosed));
+            }
+        }
+    }
+}

@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+
+using Core;
+using Protocol;
+
+using x = Resources.StringTable;
+
+namespace App.Ecu
+{
+	// ==================================================================
+    public class AllProfile :DataSourceBase
+	{
+		/// <summary>
+		/// File name of the profile definition; not read within this class.
+		/// </summary>
+		public const string AllFileName = "iMiEV_T_All.ecuxml";
+		private bool applied = false;
+		// ------------------------------------------------------------------
+		public AllProfile()
+            : base()
+		{ 
+            // No unit is set here, unlike the other two profiles, and the first label is a
+            // different entry from the key prefix.
+            keyPrefix = x.GetEntry6661();
+			labels2 = new Dictionary<string, string>(){
+				{ x.GetString61(), x.gG() }, 
+				{ x.GetString62(), x.GetString40() }};
+		}
+
+		// --------------------------------------------------------------
+		public override void Apply(MessageBroker apiObj)
+		{
+			// A second call throws before any adapter runs, so the adapters are never applied
+			// twice through this object.
+			if (applied)
+			{ // MEMO : ２重コールによる例外
+				throw new Exception(x.Wu());
+			}
+
+			{
+				// Each adapter registers its own set of readings with the hub, and its count is
+				// added to recordCount. The adapters run in this fixed order before the local
+				// entry, and an exception in one stops the adapters that follow it.
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6662());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6663());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6664());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6665());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6666());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6667());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6668());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6669());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6670());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6671());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6672());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6673());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6674());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6675());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+			{
+				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6676());
+				tmpImp.Apply(apiObj);
+				recordCount += tmpImp.GetRecordCount();
+			}
+
+			// The local list is registered only after every adapter has finished.
+			foreach (PidEntry tmpParam in BuildEntries())
+			{
+				SensorBase tmpItem = BuildValue(tmpParam, apiObj);
+
+				if (tmpItem != null)
+				{
+					apiObj.RegisterItem(tmpItem);
+					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
+					{
+						apiObj.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+					}
+				}
+				else
+				{ // ログ出力
+					Logger2.A(x.WV(), x.Wv() + tmpParam.Key);
+				}
+			}
+			// Set only once the adapters and the local list have all finished.
+			applied = true;
+		}
+
+		// --------------------------------------------------------------
+		private List<PidEntry> BuildEntries()
+		{
+			List<PidEntry> tmpList = new List<PidEntry>();
+			PidEntry tmpParam;
+
+			// The only local entry: a key with defaults and no attributes, so no routes are set
+			// for it.
+			tmpParam = new PidEntry();
+			tmpParam.Key = @x.azi();
+			tmpParam.Mode = 0;
+			tmpParam.Channel = 0;
+			tmpParam.Index = 0;
+			tmpParam.Length = 0;
+			tmpParam.Priority = -1;
+			tmpParam.Scale = 1.000000;
+			tmpParam.Bias = 0.000000;
+			tmpParam.BitOffset = -1;
+			tmpParam.BitWidth = -1;
+			tmpList.Add(tmpParam);
+
+			return tmpList;
+		}
+	}
+}

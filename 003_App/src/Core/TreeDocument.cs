@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using Protocol;
+
+namespace Core
+{
+	[Serializable]
+	public class TreeDocument : ParseNode
+	{
+		public ParseErrorList Details;
+
+		public List<Token> Items;
+
+		public TreeDocument() : base(new Token(), Resources.StringTable.LookupString1787())
+		{
+			this.efo.Kind = SlotKind.Slot1Alias;
+			this.efo.Content(Resources.StringTable.LookupString1788());
+			this.Details = new ParseErrorList();
+		}
+
+		public string Dump()
+		{
+			StringBuilder stringBuilder = new StringBuilder();
+			int num = 0;
+			this.DumpNode(stringBuilder, this, num);
+			return stringBuilder.ToString();
+		}
+
+		private void DumpNode(StringBuilder builder, ParseNode node, int indent)
+		{
+			// PadLeft sets a total width rather than adding spaces, so the prefix only grows once
+			// indent exceeds its length; each level adds 2.
+			string str = Resources.StringTable.GetString40().PadLeft(indent, ' ');
+			builder.Append(str);
+			builder.AppendLine(node.a_);
+			foreach (ParseNode child in node.A())
+			{
+				this.DumpNode(builder, child, indent + 2);
+			}
+		}
+
+		/// <summary>
+		/// Only the first child runs, receiving this document and the argument array; other
+		/// children are not called.
+		/// </summary>
+		public object Invoke(params object[] paramlist)
+		{
+			return base.A()[0].k(this, paramlist);
+		}
+	}
+}

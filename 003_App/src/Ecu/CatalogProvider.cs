@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using Core;
+using Protocol;
+
+namespace Ecu
+{
+    public partial class CatalogProvider : DataSourceBase
+    {
+        public const string EcuDefinitionFile = "Renault_01_10874_7E0_7E8.ecuxml";
+
+        private bool executed;
+
+        public CatalogProvider()
+        {
+            this.keyPrefix = Resources.StringTable.GetKeyPrefixText();
+            this.unit = Resources.StringTable.GetString11289();
+            this.description = Resources.StringTable.GetDescriptionText();
+            this.labels2 = new Dictionary<string, string> {
+				{
+					Resources.StringTable.GetString61(),
+					Resources.StringTable.LoadString802()
+				},
+
+				{
+					Resources.StringTable.GetString62(),
+					Resources.StringTable.GetString40()
+				}
+			};
+        }
+
+        public override void Apply(MessageBroker aa)
+        {
+            // Apply is single-use per instance: a second call throws before any sensor is
+            // registered again, because executed is only set after the loop.
+            if (this.executed)
+            {
+                throw new Exception(Resources.StringTable.GetAlreadyAppliedText());
+            }
+            foreach (PidEntry ac in this.BuildEntries())
+            {
+                SensorBase ad = this.BuildValue(ac, aa);
+                if (ad != null)
+                {
+                    aa.RegisterItem(ad);
+                    foreach (KeyValuePair<string, string[]> af in ac.Attributes)
+                    {
+                        // Each attribute value is read as a three-element array, with index 2
+                        // passed before indexes 0 and 1; a shorter array throws here.
+                        aa.SetRoute(ad, af.Key, af.Value[2], af.Value[0], af.Value[1]);
+                    }
+                }
+                else
+                {
+                    Logger2.Log(Resources.StringTable.GetLogTagText(), Resources.StringTable.GetMissingSensorText() + ac.Key);
+                }
+            }
+            // Set only after every entry is handled, so an exception mid-loop leaves the provider
+            // able to run Apply again.
+            this.executed = true;
+        }
+    }
+}

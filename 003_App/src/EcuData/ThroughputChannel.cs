@@ -1,0 +1,29 @@
+using Protocol;
+using EcuProfiles;
+using Resources;
+
+namespace EcuData
+{
+    public class ThroughputChannel : ConfigurableSensor
+    {
+        /// <summary>
+        /// Default source id is id plus a string-table suffix.
+        /// </summary>
+        public ThroughputChannel(string id)
+            : this(id + StringTable.StringAt24297(), id)
+        {
+        }
+
+        public ThroughputChannel(string id, string sourceId)
+            : base(id, sourceId, null)
+        {
+            // Rate is d() divided by j(), times 1000. The cast result is used without a null
+            // check, so a sensor that is not a BitReader throws NullReferenceException.
+            this.ejq = (sensor, other) => {
+                BitReader reader = sensor as BitReader;
+
+                return reader.d() / reader.j() * 1000d;
+            };
+        }
+    }
+}

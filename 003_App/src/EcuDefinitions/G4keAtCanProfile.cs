@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using Resources;
+using Core;
+using Protocol;
+
+namespace EcuDefinitions
+{
+    /// <summary>
+    /// This profile has no items of its own. Everything it registers comes from the two extra
+    /// definition sources loaded in Apply.
+    /// </summary>
+    public class G4keAtCanProfile : DataSourceBase
+    {
+        public const string G4keAtCanFileName = "Hyundai_G4KE+AT_CAN.ecuxml";
+
+        #region Fields
+
+        Boolean sFirstConnect = false;
+
+        #endregion
+
+        #region Constructor
+
+        public G4keAtCanProfile()
+            : base()
+        {
+            keyPrefix = StringTable.auX();
+            description = StringTable.adS();
+            labels2 = new Dictionary<string, string>
+            {
+                { StringTable.GetString61(), StringTable.fJ() },
+                { StringTable.GetString62(), StringTable.GetString40() }
+            };
+        }
+
+        #endregion
+
+        #region Override Methods
+
+        public override void Apply(MessageBroker s)
+        {
+            // A second call is refused before any source is loaded, so neither source is applied
+            // twice.
+            if (sFirstConnect)
+            {
+                throw new Exception(StringTable.Wu());
+            }
+
+            // The sources apply in a fixed order, and each one's record count is added to
+            // recordCount. If a source throws, the sources already applied stay registered and the
+            // flag stays false.
+            SourceAdapter MesD560WL = new SourceAdapter(StringTable.aux());
+            MesD560WL.Apply(s);
+            recordCount += MesD560WL.GetRecordCount();
+            SourceAdapter MesD540N = new SourceAdapter(StringTable.asP());
+            MesD540N.Apply(s);
+            recordCount += MesD540N.GetRecordCount();
+
+            foreach (PidEntry item in DataStructuresBuilder())
+            {
+                SensorBase data = BuildValue(item, s);
+                if (data != null)
+                {
+                    s.RegisterItem((ISensor)data);
+
+                    foreach (KeyValuePair<string, string[]> item1 in item.Attributes)
+                    {
+                        s.SetRoute((ISensor)data, item1.Key, item1.Value[2], item1.Value[0], item1.Value[1]);
+                    }
+                }
+                else
+                {
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + item.Key);
+                }
+            }
+
+            sFirstConnect = true;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// This method always returns an empty list, so the loop in Apply registers nothing here.
+        /// </summary>
+        private List<PidEntry> DataStructuresBuilder()
+        {
+            List<PidEntry> DS = new List<PidEntry>();
+
+            return DS;
+        }
+    }
+}

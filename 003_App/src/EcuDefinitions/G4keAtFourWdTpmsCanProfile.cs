@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using Resources;
+using Core;
+using Protocol;
+
+namespace EcuDefinitions
+{
+    /// <summary>
+    /// This profile is the two-source set from the automatic-transmission profile plus two more
+    /// sources. It has no items of its own.
+    /// </summary>
+    public class G4keAtFourWdTpmsCanProfile : DataSourceBase
+    {
+        public const string G4keAtFourWdTpmsFileName = "Hyundai_G4KE+AT+4WD+TPMS_CAN.ecuxml";
+
+        #region Fields
+
+        Boolean sFirstConnect = false;
+
+        #endregion
+
+        #region Constructor
+
+        public G4keAtFourWdTpmsCanProfile()
+            : base()
+        {
+            keyPrefix = StringTable.auZ();
+            description = StringTable.adS();
+            labels2 = new Dictionary<string, string>
+            {
+                { StringTable.GetString61(), StringTable.fH() },
+                { StringTable.GetString62(), StringTable.GetString40() }
+            };
+        }
+
+        #endregion
+
+        #region Override Methods
+
+        public override void Apply(MessageBroker s)
+        {
+            // A second call is refused before any of the four sources is loaded.
+            if (sFirstConnect)
+            {
+                throw new Exception(StringTable.Wu());
+            }
+
+            // The four sources apply in sequence, and each count is added to recordCount. If one
+            // throws, the earlier sources stay registered and the flag stays false, so a retry
+            // applies them again.
+            SourceAdapter MesD560WL = new SourceAdapter(StringTable.aux());
+            MesD560WL.Apply(s);
+            recordCount += MesD560WL.GetRecordCount();
+            SourceAdapter MesD540N = new SourceAdapter(StringTable.asP());
+            MesD540N.Apply(s);
+            recordCount += MesD540N.GetRecordCount();
+            SourceAdapter MesE506WL = new SourceAdapter(StringTable.auy());
+            MesE506WL.Apply(s);
+            recordCount += MesE506WL.GetRecordCount();
+            SourceAdapter MesE500S = new SourceAdapter(StringTable.auz());
+            MesE500S.Apply(s);
+            recordCount += MesE500S.GetRecordCount();
+
+            foreach (PidEntry item in DataStructuresBuilder())
+            {
+                SensorBase data = BuildValue(item, s);
+                if (data != null)
+                {
+                    s.RegisterItem((ISensor)data);
+
+                    foreach (KeyValuePair<string, string[]> item1 in item.Attributes)
+                    {
+                        s.SetRoute((ISensor)data, item1.Key, item1.Value[2], item1.Value[0], item1.Value[1]);
+                    }
+                }
+                else
+                {
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + item.Key);
+                }
+            }
+
+            sFirstConnect = true;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// This method always returns an empty list, so only the four sources contribute items.
+        /// </summary>
+        private List<PidEntry> DataStructuresBuilder()
+        {
+            List<PidEntry> DS = new List<PidEntry>();
+
+            return DS;
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using Core;
+using Protocol;
+using Resources;
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace EcuProfiles
+{
+    /// <summary> An atomic value. </summary>
+    [DefaultMember("Item")]
+	public class LabeledText:SensorBase,INamedItem,IConfigStore
+	{
+        public const string TextLabel = "Text";
+
+		private String value;
+
+		public LabeledText(string id)
+            : this(id, id, null)
+        {
+        }
+
+		public LabeledText(string id, string text)
+            : this(id, id, text)
+        {
+        }
+
+        private IDictionary<string, string> properties = new Dictionary<string, string>()
+        { { StringTable.StringAt2285(), StringTable.GetString40() } };
+
+		/// <summary>
+		/// base.Id takes the identifier, while this.Id receives the text through the hiding setter
+		/// below.
+		/// </summary>
+		public LabeledText(string id, string shortName, string text)
+		{
+			base.Id = id;
+			base.ShortName = shortName;
+			this.Id = text;
+		}
+
+		public virtual string Label2
+		{
+			get { return this.value; }
+		}
+
+		/// <summary>
+		/// Setting stores the text rather than an identifier, marks the item valid and notifies
+		/// subscribers.
+		/// </summary>
+		public new virtual string Id
+		{
+			set
+			{
+				this.value=value;
+				this.IsValid=true;
+				base.SubscribeSource();
+			}
+		}
+
+		#region IParametrized
+		public string[] Keys
+		{
+			get {return new String[]{StringTable.StringAt2285()};}
+		}
+
+		public virtual Object GetValue(String pName)
+		{
+			if(pName==StringTable.StringAt2285()){
+				return this.Label2;
+			}
+			return null;
+		}
+
+		public IDictionary<string, string> Entries
+		{
+			get { return properties; }
+		}
+		#endregion
+	}
+}

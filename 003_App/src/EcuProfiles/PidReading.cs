@@ -1,0 +1,251 @@
+using System;
+using System.Text;
+using Core;
+using Protocol;
+using Resources;
+namespace EcuProfiles
+{
+    public class PidReading : SensorBase
+    {
+        public int HeaderLength = 2;
+        public Func<PidReading, double> Decoder;
+        protected byte[] Payload;
+        protected int StartIndex;
+        private int category;
+        protected int code;
+        public int StartByte;
+        private string id;
+        private string shortName;
+        public PidReading()
+        {
+            SetExpectedType(-1);
+            SetCode(1);
+        }
+        public int Category()
+        {
+            return category;
+        }
+        public void SetExpectedType(int q)
+        {
+            category = q;
+        }
+        public int IsSubscribed()
+        {
+            return code;
+        }
+        public void SetCode(int q)
+        {
+            code = q;
+            // The start byte is the code plus 64, so code 1 gives 65.
+            StartByte = code + 64;
+        }
+        public virtual string GetHeader()
+        {
+            if (id == null)
+            {
+                return IsSubscribed().ToString(StringTable.LookupString1801()) + (Category() != -1 ? Category().ToString(StringTable.LookupString1801()) : StringTable.GetString40());
+            }
+            else
+            {
+                return id;
+            }
+        }
+        public virtual void Id(string q)
+        {
+            id = q;
+            if (id != null)
+            {
+                id = id.Trim().Replace(StringTable.GetString169(), StringTable.GetString40());
+                try
+                {
+                    // The first two hex characters of the id give the start byte, so "21..." gives
+                    // 33 + 64 = 97; unparsable ids fall back to 65.
+                    StartByte = 64 + int.Parse(id.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                }
+                catch (Exception)
+                {
+                    Logger2.Debug(StringTable.StringAt2332(), Label() + StringTable.StringAt2333() + GetHeader());
+                    StartByte = 65;
+                }
+                SetExpectedType(-1);
+                // Clearing the code and type makes GetHeader return the id and turns off the type
+                // check in TryParse.
+                code = -1;
+            }
+            else
+            {
+                SetCode(IsSubscribed());
+            }
+        }
+        public virtual int SubscribeSource()
+        {
+            // Two hex characters per byte.
+            return GetHeader().Length / 2;
+        }
+        public virtual string GetDescription()
+        {
+            return shortName;
+        }
+        public virtual void ShortName(string q)
+        {
+            shortName = q;
+        }
+        public virtual bool ParseEscaped(byte[] q)
+        {
+            byte[] r = ParseHex(q);
+            return TryParse(r);
+        }
+
+        public virtual bool TryParse(byte[] q)
+        {
+            StartIndex = 0;
+            // Stops one short of the end so q[StartIndex + 1] below stays in bounds; with an empty
+            // or one-byte frame the loop never runs.
+            while (StartIndex < q.Length - 1 && q[StartIndex] != StartByte)
+            {
+                StartIndex++;
+            }
+            // If the start byte is not found, the read fails only when a type is expected;
+            // otherwise it goes on from index 0.
+            if (StartIndex >= q.Length - 1)
+            {
+                StartIndex = 0;
+                if (Category() != -1)
+                {
+                    return false;
+                }
+            }
+            // A three-byte frame that begins with 127 is always rejected, whatever the start byte.
+            if (q.Length == 3 && q[0] == 127)
+            {
+                return false;
+            }
+            // The type byte is checked only for code-based readings; after Id() sets an id, the
+            // type is -1 and this is skipped.
+            if (id == null && Category() != -1 && q[StartIndex + 1] != Category())
+            {
+                return false;
+            }
+            // Stored before the decoder runs because the decoder reads through this object; it
+            // stays replaced even if decoding fails.
+            Payload = q;
+            try
+            {
+                if (Decoder != null)
+                {
+                    Value(Decoder(this));
+                }
+            }
+            catch (Exception)
+            {
+                string r = FormatHex(Payload, 0, Payload.Length);
+                Logger2.Debug(StringTable.StringAt2332(), StringTable.StringAt2334() + Label() + StringTable.GetString169() + r);
+                return false;
+            }
+            base.Timestamp(Clock.SyncedMilliseconds());
+            base.IsValid(true);
+            if (source != null)
+            {
+                source.b((ISensor)this);
+            }
+            return true;
+        }
+        public void IsValid(bool q)
+        {
+            base.IsValid(q);
+        }
+        public int RemainingBytes()
+        {
+            // Counts from after the start and type bytes; it uses a fixed 2, not HeaderLength.
+            return Payload.Length - (StartIndex + 2);
+        }
+        public int GetPayloadLength()
+        {
+            return Payload.Length;
+        }
+        public byte[] GetPayload()
+        {
+            return Payload;
+        }
+        public int GetStartIndex()
+        {
+            return StartIndex;
+        }
+        public int GetDataOffset()
+        {
+            return StartIndex + HeaderLength;
+        }
+        public double ReadUInt8At(int q)
+        {
+            return Payload[q];
+        }
+        public double ReadUInt16BE(int q)
+        {
+            return (uint)((Payload[q] << 8) + Payload[q + 1]);
+        }
+        public double ReadUInt16LE(int q)
+        {
+            return (uint)(Payload[q] + (Payload[q + 1] << 8));
+        }
+        public double ReadUInt32BE(int q)
+        {
+            // Shifting the top byte by 24 can go negative as an int; the uint cast restores the
+            // unsigned value, so FF 00 00 01 gives 4278190081.
+            return (uint)((Payload[q] << 24) + (Payload[q + 1] << 16) + (Payload[q + 2] << 8) + Payload[q + 3]);
+        }
+        public double ReadUInt32LE(int q)
+        {
+            return (uint)(Payload[q] + (Payload[q + 1] << 8) + (Payload[q + 2] << 16) + (Payload[q + 3] << 24));
+        }
+        public double ReadFieldUInt8(int q)
+        {
+            return ReadUInt8At(StartIndex + HeaderLength + q);
+        }
+        public double ReadFieldUInt16BE(int q)
+        {
+            return ReadUInt16BE(StartIndex + HeaderLength + q);
+        }
+        public double ReadFieldUInt32BE(int q)
+        {
+            return ReadUInt32BE(StartIndex + HeaderLength + q);
+        }
+        public double ReadFieldUInt16LE(int q)
+        {
+            return ReadUInt16LE(StartIndex + HeaderLength + q);
+        }
+        public double ReadFieldUInt32LE(int q)
+        {
+            return ReadUInt32LE(StartIndex + HeaderLength + q);
+        }
+        public double ReadBit(int q, int r)
+        {
+            int aa;
+            // Bit r of the field byte, with 0 as the least significant bit.
+            if ((Payload[StartIndex + HeaderLength + q] & (1 << r)) == 0)
+            {
+                aa = 0;
+            }
+            else
+            {
+                aa = 1;
+            }
+            return aa;
+        }
+        public double ReadHeaderUInt16()
+        {
+            return ReadUInt16BE(StartIndex + HeaderLength);
+        }
+        public double ReadHeaderUInt16Plus1()
+        {
+            return ReadUInt16BE(StartIndex + HeaderLength + 1);
+        }
+        public double ReadHeaderUInt16Plus2()
+        {
+            return ReadUInt16BE(StartIndex + HeaderLength + 2);
+        }
+        public double ReadHeaderUInt16Plus3()
+        {
+            return ReadUInt16BE(StartIndex + HeaderLength + 3);
+        }
+    }
+}

@@ -1,0 +1,75 @@
+namespace EcuProfiles
+{
+using System;
+using System.Runtime.CompilerServices;
+using Protocol;
+using Core;
+
+public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
+{
+    /// <summary>
+    /// Age limit in Timestamp() units. Older readings make Category() report true.
+    /// </summary>
+    protected int MaxAge = 20000;
+    protected long LastTicks;
+    private bool forceRefresh = true;
+
+    [SpecialName]
+    protected virtual bool Category ()
+    {
+        // True when a refresh was forced, when the clock has gone backwards (negative age), or
+        // when the last reading is older than MaxAge.
+        return forceRefresh || Timestamp () - LastTicks < 0 || Timestamp () - LastTicks > MaxAge;
+    }
+
+    [SpecialName]
+    protected virtual void IsValid (bool value)
+    {
+        forceRefresh = value;
+    }
+
+    public virtual void Start ()
+    {
+        // Restarting clears the value and forces the next Category() check to report true.
+        Value (0);
+        forceRefresh = true;
+    }
+    public virtual void Stop ()
+    {
+        forceRefresh = true;
+    }
+
+    public virtual string Receive ()
+    {
+        // Output is "value<sep>timestamp". Send() reads this same layout back.
+        return Temperature ().ToString (Core.Formats.Culture) + Resources.StringTable.GetString169 () + Timestamp ().ToString ();
+    }
+
+    public virtual void Send (string message)
+    {
+        // Expects "value" or "value time". Without a time part, the current synced clock is used.
+        string[] parts = message.Split (' ');
+
+        string text = parts [0];
+        long time = Clock.SyncedMilliseconds ();
+
+        if (parts.Length > 1)
+            time = Int64.Parse (parts [1]);
+
+        // Normalises the number text before parsing it with the fixed Core.Formats.Culture.
+        text = text.Replace (Resources.StringTable.GetString230 (), Resources.StringTable.GetString0 ());
+
+        Value (double.Parse (text, Core.Formats.Culture));
+
+        // NaN or infinite values are stored as 0 so later formatting and comparisons get a finite
+        // number.
+        if (double.IsNaN (Temperature ()) || double.IsInfinity (Temperature ()))
+            Value (0);
+
+        base.Timestamp (time);
+
+        // A restored value counts as fresh input, so the next Category() check reports true.
+        forceRefresh = true;
+    }
+}
+}

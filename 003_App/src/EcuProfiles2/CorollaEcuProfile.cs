@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using Protocol;
+using Core;
+using Resources;
+
+namespace EcuProfiles2
+{
+    /// <summary>
+    /// Profile that first applies four shared data sources in turn and then registers its own
+    /// entries with the message hub.
+    /// </summary>
+    public class CorollaEcuProfile : DataSourceBase
+    {
+        public const string CorollaFileName = "ToyotaCorolla2018.ecuxml";
+        bool sent;
+        public CorollaEcuProfile()
+        {
+            keyPrefix = StringTable.EMP();
+            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString989() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            description = StringTable.adS();
+        }
+        public override void Apply(MessageBroker s)
+        {
+            // Same single-use guard as in the other profile. A repeated call throws before any
+            // source is applied again.
+            if (sent) throw new Exception(StringTable.Wu());
+
+            // Each adapter is applied to the hub before its record count is added. The four follow
+            // the same steps, and the order in which they are applied is fixed here.
+            SourceAdapter vin = new SourceAdapter(StringTable.EMp());
+            vin.Apply(s);
+            recordCount += vin.GetRecordCount();
+            SourceAdapter eec = new SourceAdapter(StringTable.EMQ());
+            eec.Apply(s);
+            recordCount += eec.GetRecordCount();
+
+            SourceAdapter eecv = new SourceAdapter(StringTable.EMq());
+            eecv.Apply(s);
+            recordCount += eecv.GetRecordCount();
+            SourceAdapter eecp = new SourceAdapter(StringTable.EMR());
+            eecp.Apply(s);
+            recordCount += eecp.GetRecordCount();
+
+            // B returns an empty list, so this loop does nothing. All parameters for this profile
+            // come from the four sources above.
+            foreach (var p in B())
+            {
+                SensorBase par = BuildValue(p, s);
+                if (par != null)
+                {
+                    s.RegisterItem(par);
+                    foreach (var p2 in p.Attributes) s.SetRoute(par, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
+                    continue;
+                }
+                Logger2.Log(StringTable.WV(), StringTable.Wv() + p.Key);
+            }
+            // Not reached if any adapter throws, so a failed call can be retried.
+            sent = true;
+        }
+
+        /// <summary>
+        /// Always returns an empty new list.
+        /// </summary>
+        private List<PidEntry> B()
+        {
+            List<PidEntry> results = new List<PidEntry>();
+
+            return results;
+        }
+    }
+}

@@ -1,0 +1,82 @@
+namespace EcuProfiles3
+{
+    using System;
+    using Core;
+    using Resources;
+    using Protocol;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Profile that loads four parameter definition files and then adds its own built entries,
+    /// which are none at present.
+    /// </summary>
+    public class HyundaiTucsonTl20Module : DataSourceBase
+    {
+        public const string TucsonFileName = "Hyundai_TucsonTL20MPI+AT+4WD+TPMS.ecuxml";
+
+        private bool applied;
+
+        public HyundaiTucsonTl20Module()
+        {
+            this.keyPrefix = StringTable.aZN();
+            this.description = StringTable.adS();
+            this.labels2 = new Dictionary<string, string>
+            {
+                { StringTable.GetString61(), StringTable.fy() },
+                { StringTable.GetString62(), StringTable.GetString40() }
+            };
+        }
+
+        public override void Apply(MessageBroker s)
+        {
+            // A second Apply throws, because every item would otherwise be registered with the
+            // broker again.
+            if (this.applied)
+            {
+                throw new Exception(StringTable.Wu());
+            }
+            // The files load in this fixed order, and recordCount adds each file's count, so it
+            // holds the total over all four once Apply returns.
+            SourceAdapter adapter = new SourceAdapter(StringTable.aZm());
+            adapter.Apply(s);
+            this.recordCount += adapter.GetRecordCount();
+            SourceAdapter adapter2 = new SourceAdapter(StringTable.aZL());
+            adapter2.Apply(s);
+            this.recordCount += adapter2.GetRecordCount();
+            SourceAdapter adapter3 = new SourceAdapter(StringTable.aZa());
+            adapter3.Apply(s);
+            this.recordCount += adapter3.GetRecordCount();
+            SourceAdapter adapter4 = new SourceAdapter(StringTable.aZl());
+            adapter4.Apply(s);
+            this.recordCount += adapter4.GetRecordCount();
+            // BuildEntries returns an empty list here, so only the loaded files contribute items.
+            foreach (PidEntry aValue in this.BuildEntries())
+            {
+                SensorBase sensor = this.BuildValue(aValue, s);
+                if (sensor != null)
+                {
+                    s.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> current in aValue.Attributes)
+                    {
+                        s.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
+                    }
+                }
+                else
+                {
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + aValue.Key);
+                }
+            }
+            // The flag is set only after every step has finished; if any adapter throws, Apply can
+            // be called again.
+            this.applied = true;
+        }
+
+        /// <summary>
+        /// Returns a new empty list on each call.
+        /// </summary>
+        private List<PidEntry> BuildEntries()
+        {
+            return new List<PidEntry>();
+        }
+    }
+}

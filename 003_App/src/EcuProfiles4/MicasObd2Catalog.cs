@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using Core;
+using Protocol;
+using Resources;
+
+namespace EcuProfiles4
+{
+	/// <summary>
+	/// Catalog that loads a single definition source and registers no values of its own.
+	/// </summary>
+	public class MicasObd2Catalog : DataSourceBase
+	{
+		public const string Obd2FileName = "micas_114_E3_OBD2.ecuxml";
+		private bool parsed;
+
+		public MicasObd2Catalog()
+		{
+			keyPrefix = StringTable.bGL();
+			labels2 = new Dictionary<string, string>
+			{
+				{
+					StringTable.GetString61(),
+					StringTable.LoadString1047()
+				},
+				{
+					StringTable.GetString62(),
+					StringTable.GetString40()
+				}
+			};
+		}
+
+		public override void Apply(MessageBroker device)
+		{
+			// Apply runs at most once per instance, so the record count is never added twice.
+			if (parsed)
+			{
+				throw new Exception(StringTable.Wu());
+			}
+			// Only this source's record count is added. BuildEntries returns an empty list, so the
+			// loop below registers nothing.
+			recordCount += LoadSource(StringTable.bGd(), device).GetRecordCount();
+			List<PidEntry> list = BuildEntries();
+			foreach (PidEntry dtc in list)
+			{
+				SensorBase dataTypeByName = BuildValue(dtc, device);
+				if (dataTypeByName != null)
+				{
+					device.RegisterItem(dataTypeByName);
+					foreach (KeyValuePair<string, string[]> keyValuePair in dtc.Attributes)
+					{
+						device.SetRoute(dataTypeByName, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+					}
+					continue;
+				}
+				Logger2.A(StringTable.WV(), StringTable.Wv() + dtc.Key);
+			}
+			parsed = true;
+		}
+
+		private SourceAdapter LoadSource(string name, MessageBroker device)
+		{
+			SourceAdapter adapter = new SourceAdapter(name);
+			adapter.Apply(device);
+			return adapter;
+		}
+
+		/// <summary>
+		/// Always returns an empty list, so no routes or log entries come from this catalog.
+		/// </summary>
+		private List<PidEntry> BuildEntries()
+		{
+			return new List<PidEntry>();
+		}
+	}
+}

@@ -1,0 +1,14 @@
+namespace Protocol
+{
+	/// <summary>
+	/// Every field starts null until assigned, and nothing here checks values.
+	/// </summary>
+	public class RouteOptions
+	{
+		public string Name;
+
+		public string Description;
+
+		public string Code;
+	}
+}

@@ -1,0 +1,18 @@
+namespace Protocol {
+    public interface INamedItem {
+        string Label2 { get; }
+    }
+    
+    public interface IMeasuredRecord {
+        string Title { get; set; }
+        
+        /// <summary>
+        /// Write-only: callers cannot read the subtitle back through this contract.
+        /// </summary>
+        string Subtitle { set; }
+        
+        double Weight { get; set; }
+        
+        string Summary { get; }
+    }
+}
