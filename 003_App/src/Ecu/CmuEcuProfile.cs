@@ -13,7 +13,7 @@ namespace Ecu {
 		public CmuEcuProfile() {
 			keyPrefix=Resources.StringTable.LookupString10880();
 			unit=Resources.StringTable.StringAt6082();
-			description=Resources.StringTable.StringEntry7438();
+			description=Resources.StringTable.GetString7438();
 			// As in the other profile, the GetString61 label reuses the keyPrefix string, and
 			// GetString62 maps to GetString40.
 			labels2=new global::System.Collections.Generic.Dictionary<string,string>{{Resources.StringTable.GetString61(),Resources.StringTable.LookupString10880()},{Resources.StringTable.GetString62(),Resources.StringTable.GetString40()}};
@@ -43,48 +43,48 @@ namespace Ecu {
 		/// </summary>
 		global::System.Collections.Generic.List<Protocol.PidEntry> CreateEntries() {
 			global::System.Collections.Generic.List<Protocol.PidEntry> entries=new global::System.Collections.Generic.List<Protocol.PidEntry>();
-			Protocol.PidEntry first=new Protocol.PidEntry{Key=Resources.StringTable.StringEntry5376(),Mode=0,Channel=0,Index=0,Length=0,Priority=-1,Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			Protocol.PidEntry first=new Protocol.PidEntry{Key=Resources.StringTable.GetString5376(),Mode=0,Channel=0,Index=0,Length=0,Priority=-1,Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			Protocol.PidEntry entry=first;
 			entries.Add(entry);
 			// This definition is identical to the matching entry in BmuEcuProfile, so changes to
 			// one should be reflected in the other.
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringEntry3042(),Mode=0,Channel=0,Source=Resources.StringTable.GetString2396(),Index=0,Length=0,Priority=2,Multiplier=Resources.StringTable.GetString2397(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.GetString3042(),Mode=0,Channel=0,Source=Resources.StringTable.GetString2396(),Index=0,Length=0,Priority=2,Multiplier=Resources.StringTable.GetString2397(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
 			// Every remaining entry uses Transform StringEntry3042 with Format StringEntry2916.
 			// Each one differs only in Key, Variable and its pair of route strings.
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6083(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10881(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6085(),Resources.StringTable.StringAt6086(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6083(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10881(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6085(),Resources.StringTable.StringAt6086(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
 			// This entry's Variable, LookupString10870, is also used by one BmuEcuProfile entry.
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6087(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10870(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6089(),Resources.StringTable.StringAt6090(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6087(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10870(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6089(),Resources.StringTable.StringAt6090(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6091(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10882(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6093(),Resources.StringTable.StringAt6094(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6091(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10882(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6093(),Resources.StringTable.StringAt6094(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6095(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10883(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6097(),Resources.StringTable.StringAt6098(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6095(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10883(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6097(),Resources.StringTable.StringAt6098(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6099(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10884(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6101(),Resources.StringTable.StringAt6102(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6099(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10884(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6101(),Resources.StringTable.StringAt6102(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6103(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10885(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6105(),Resources.StringTable.StringAt6106(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6103(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10885(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6105(),Resources.StringTable.StringAt6106(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6107(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10886(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6109(),Resources.StringTable.StringAt6110(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6107(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10886(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6109(),Resources.StringTable.StringAt6110(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6111(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10887(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6113(),Resources.StringTable.StringAt6114(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6111(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10887(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6113(),Resources.StringTable.StringAt6114(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6115(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10888(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6117(),Resources.StringTable.StringAt6118(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6115(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10888(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6117(),Resources.StringTable.StringAt6118(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6119(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10889(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6121(),Resources.StringTable.StringAt6122(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6119(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10889(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6121(),Resources.StringTable.StringAt6122(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
-			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6123(),Mode=0,Channel=0,Transform=Resources.StringTable.StringEntry3042(),Variable=Resources.StringTable.LookupString10890(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
-			new[]{Resources.StringTable.StringAt6125(),Resources.StringTable.StringAt6126(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.StringEntry2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
+			entry=new Protocol.PidEntry{Key=Resources.StringTable.StringAt6123(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.LookupString10890(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),
+			new[]{Resources.StringTable.StringAt6125(),Resources.StringTable.StringAt6126(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2916(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
 			return entries;
 		}

@@ -145,7 +145,7 @@ namespace Ecu
 			pid.Index = 0;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = StringTable.GetString1712();
+			pid.Format = StringTable.GetText1712();
 			pid.Scale = 1.0;
 			pid.Bias = 0.0;
 			pid.BitOffset = -1;
@@ -287,7 +287,7 @@ namespace Ecu
 			pid.Index = 0;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = StringTable.GetString1728();
+			pid.Format = StringTable.GetText1728();
 			pid.Scale = 1.0;
 			pid.Bias = 0.0;
 			pid.BitOffset = -1;
@@ -428,7 +428,7 @@ namespace Ecu
 			pid.Index = 0;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = StringTable.GetString1716();
+			pid.Format = StringTable.GetText1716();
 			pid.Scale = 1.0;
 			pid.Bias = 0.0;
 			pid.BitOffset = -1;
@@ -446,7 +446,7 @@ namespace Ecu
 			pid.Index = 0;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = StringTable.GetString1712();
+			pid.Format = StringTable.GetText1712();
 			pid.Scale = 1.0;
 			pid.Bias = 0.0;
 			pid.BitOffset = -1;
@@ -481,7 +481,7 @@ namespace Ecu
 			pid.Index = 0;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = StringTable.GetString1705();
+			pid.Format = StringTable.GetText1705();
 			pid.Scale = 1.0;
 			pid.Bias = 0.0;
 			pid.BitOffset = -1;
@@ -1217,7 +1217,7 @@ namespace Ecu
 			pid.Index = 0;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = StringTable.GetString2293();
+			pid.Format = StringTable.StringAt2293();
 			pid.Scale = 1.0;
 			pid.Bias = 0.0;
 			pid.BitOffset = -1;
@@ -1620,7 +1620,7 @@ namespace Ecu
 			pid.Index = 0;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = StringTable.GetString1705();
+			pid.Format = StringTable.GetText1705();
 			pid.Scale = 1.0;
 			pid.Bias = 0.0;
 			pid.BitOffset = -1;
@@ -1778,7 +1778,7 @@ namespace Ecu
 			pid.Index = 0;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = StringTable.GetString1724();
+			pid.Format = StringTable.GetText1724();
 			pid.Scale = 1.0;
 			pid.Bias = 0.0;
 			pid.BitOffset = -1;
@@ -2058,7 +2058,7 @@ namespace Ecu
 			pid.Index = 0;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = StringTable.GetString1728();
+			pid.Format = StringTable.GetText1728();
 			pid.Scale = 1.0;
 			pid.Bias = 0.0;
 			pid.BitOffset = -1;

@@ -65,12 +65,12 @@ namespace Ecu
 				// unchanged.
 				throw new
 
-				global::System.Exception(global::Resources.StringTable.LoadString2329());
+				global::System.Exception(global::Resources.StringTable.GetString2329());
 			}
 
 			// The adapter is applied before the table entries, so its items are registered ahead
 			// of them. Its record count is added to the running total, never replacing it.
-			global::Core.SourceAdapter adapter = new global::Core.SourceAdapter(global::Resources.StringTable.LoadString2402());
+			global::Core.SourceAdapter adapter = new global::Core.SourceAdapter(global::Resources.StringTable.GetString2402());
 			adapter.Apply(broker);
 			recordCount += adapter.GetRecordCount();
 
@@ -106,7 +106,7 @@ namespace Ecu
 
 				else
 
-				global::Protocol.Logger2.LogMessage(global::Resources.StringTable.LoadString2330(), global::Resources.StringTable.LoadString2331() + entry.Key);
+				global::Protocol.Logger2.LogMessage(global::Resources.StringTable.GetString2330(), global::Resources.StringTable.GetString2331() + entry.Key);
 			}
 
 			applied = true;
@@ -152,7 +152,7 @@ namespace Ecu
 			global::Protocol.PidEntry
 			pid = new global::Protocol.PidEntry
 			();
-			pid.Key = global::Resources.StringTable.LoadString1936();
+			pid.Key = global::Resources.StringTable.GetString1936();
 
 			pid.Mode
 			= 0;
@@ -169,7 +169,7 @@ namespace Ecu
 			pid.Index = 9;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1716();
+			pid.Format = global::Resources.StringTable.GetText1716();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10712();
 
@@ -184,7 +184,7 @@ namespace Ecu
 			//INTAKE_AIR_TEMPERATURE_(°C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LookupString3055();
+			pid.Key = global::Resources.StringTable.GetString3055();
 
 			pid.Mode
 			= 0;
@@ -203,7 +203,7 @@ namespace Ecu
 			pid.Index = 9;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1953();
+			pid.Format = global::Resources.StringTable.GetString1953();
 
 			pid.Multiplier = global::Resources.StringTable.LoadString2410();
 
@@ -220,7 +220,7 @@ namespace Ecu
 			//INTAKE_MANIFOLD_AIR_TEMPERATURE_(°C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString2083();
+			pid.Key = global::Resources.StringTable.GetString2083();
 
 			pid.Mode
 			= 0;
@@ -233,9 +233,9 @@ namespace Ecu
 			pid.Index = 10;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1953();
+			pid.Format = global::Resources.StringTable.GetString1953();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2412();
+			pid.Multiplier = global::Resources.StringTable.GetString2412();
 
 			// A Scale of 0.1 with no offset: a raw 250 gives 25.
 			pid.Scale = 0.10000000000000001;
@@ -248,7 +248,7 @@ namespace Ecu
 			//EGR_TEMPERATURE_(°C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString2411();
+			pid.Key = global::Resources.StringTable.GetString2411();
 
 			pid.Mode
 			= 0;
@@ -261,7 +261,7 @@ namespace Ecu
 			pid.Index = 11;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1953();
+			pid.Format = global::Resources.StringTable.GetString1953();
 
 			pid.Multiplier = global::Resources.StringTable.LoadString2410();
 
@@ -275,7 +275,7 @@ namespace Ecu
 			//CATALYST_TEMP_B1_S1_(°C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1945();
+			pid.Key = global::Resources.StringTable.GetString1945();
 
 			pid.Mode
 			= 0;
@@ -288,7 +288,7 @@ namespace Ecu
 			pid.Index = 12;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1712();
+			pid.Format = global::Resources.StringTable.GetText1712();
 
 			pid.Multiplier = global::Resources.StringTable.LoadString2452();
 
@@ -304,7 +304,7 @@ namespace Ecu
 			//CATALYST_TEMP_B1_S2_(°C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString2409();
+			pid.Key = global::Resources.StringTable.GetString2409();
 
 			pid.Mode
 			= 0;
@@ -317,7 +317,7 @@ namespace Ecu
 			pid.Index = 13;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1953();
+			pid.Format = global::Resources.StringTable.GetString1953();
 
 			pid.Multiplier = global::Resources.StringTable.LoadString2410();
 
@@ -331,7 +331,7 @@ namespace Ecu
 			//AMBIENT_AIR_TEMPERATURE_(C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1923();
+			pid.Key = global::Resources.StringTable.GetString1923();
 
 			pid.Mode
 			= 0;
@@ -344,7 +344,7 @@ namespace Ecu
 			pid.Index = 14;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1712();
+			pid.Format = global::Resources.StringTable.GetText1712();
 
 			pid.Multiplier = global::Resources.StringTable.LoadString2452();
 
@@ -358,7 +358,7 @@ namespace Ecu
 			//CHG_AIR_TEMPERATURE_SENSOR
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1921();
+			pid.Key = global::Resources.StringTable.GetString1921();
 
 			pid.Mode
 			= 0;
@@ -371,9 +371,9 @@ namespace Ecu
 			pid.Index = 16;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString2420();
+			pid.Format = global::Resources.StringTable.GetString2420();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2421();
+			pid.Multiplier = global::Resources.StringTable.GetString2421();
 
 			// The Scale equals 100/256, so a raw 256 gives 100 and a raw 128 gives 50.
 			pid.Scale = 0.390625;
@@ -386,7 +386,7 @@ namespace Ecu
 			//REGEN_AIR_TEMPERATURE_(°C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1942();
+			pid.Key = global::Resources.StringTable.GetString1942();
 
 			pid.Mode
 			= 0;
@@ -399,9 +399,9 @@ namespace Ecu
 			pid.Index = 15;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString2094();
+			pid.Format = global::Resources.StringTable.GetString2094();
 
-			pid.Multiplier = global::Resources.StringTable.LookupString3316();
+			pid.Multiplier = global::Resources.StringTable.GetString3316();
 
 			// The Scale equals 180/256 and the offset is −90, so a raw 0 gives −90, a raw 128
 			// gives 0 and a raw 256 gives 90.
@@ -415,7 +415,7 @@ namespace Ecu
 			//CATALYST_TEMP_B1_S3_(C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LookupString2953();
+			pid.Key = global::Resources.StringTable.LoadString2953();
 
 			pid.Mode
 			= 0;
@@ -430,7 +430,7 @@ namespace Ecu
 			pid.Index = 19;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString2094();
+			pid.Format = global::Resources.StringTable.GetString2094();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10713();
 
@@ -446,7 +446,7 @@ namespace Ecu
 			//Catalyst_Temp_B1S4
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LookupString2956();
+			pid.Key = global::Resources.StringTable.LoadString2956();
 
 			pid.Mode
 			= 0;
@@ -459,7 +459,7 @@ namespace Ecu
 			pid.Index = 20;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString2094();
+			pid.Format = global::Resources.StringTable.GetString2094();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10713();
 
@@ -471,7 +471,7 @@ namespace Ecu
 			entries.Add(entry);
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LookupString2954();
+			pid.Key = global::Resources.StringTable.LoadString2954();
 
 			pid.Mode
 			= 0;
@@ -484,7 +484,7 @@ namespace Ecu
 			pid.Index = 21;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString2094();
+			pid.Format = global::Resources.StringTable.GetString2094();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10713();
 
@@ -496,7 +496,7 @@ namespace Ecu
 			entries.Add(entry);
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LookupString2955();
+			pid.Key = global::Resources.StringTable.LoadString2955();
 
 			pid.Mode
 			= 0;
@@ -509,7 +509,7 @@ namespace Ecu
 			pid.Index = 22;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString2094();
+			pid.Format = global::Resources.StringTable.GetString2094();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10713();
 
@@ -523,7 +523,7 @@ namespace Ecu
 			//Intake_Air_Temp_Sensor_2
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LookupString3048();
+			pid.Key = global::Resources.StringTable.GetString3048();
 
 			pid.Mode
 			= 0;
@@ -536,7 +536,7 @@ namespace Ecu
 			pid.Index = 23;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1953();
+			pid.Format = global::Resources.StringTable.GetString1953();
 
 			pid.Multiplier = global::Resources.StringTable.LoadString2410();
 
@@ -550,7 +550,7 @@ namespace Ecu
 			//Intake_Manif_Air_Temp_2
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1950();
+			pid.Key = global::Resources.StringTable.GetString1950();
 
 			pid.Mode
 			= 0;
@@ -563,9 +563,9 @@ namespace Ecu
 			pid.Index = 24;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString2420();
+			pid.Format = global::Resources.StringTable.GetString2420();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2421();
+			pid.Multiplier = global::Resources.StringTable.GetString2421();
 
 			pid.Scale = 0.390625;
 			pid.Bias = 0;
@@ -577,7 +577,7 @@ namespace Ecu
 			//THROTTLE_ACTUATOR_CONTROL_%
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1796();
+			pid.Key = global::Resources.StringTable.GetString1796();
 
 			pid.Mode
 			= 0;
@@ -590,9 +590,9 @@ namespace Ecu
 			pid.Index = 25;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1728();
+			pid.Format = global::Resources.StringTable.GetText1728();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2340();
+			pid.Multiplier = global::Resources.StringTable.GetString2340();
 
 			// A Scale of 1 with no offset, so the raw value passes through unchanged.
 			pid.Scale = 1;
@@ -605,7 +605,7 @@ namespace Ecu
 			//BATTERY_VOLTAGE
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1938();
+			pid.Key = global::Resources.StringTable.GetString1938();
 
 			pid.Mode
 			= 0;
@@ -618,7 +618,7 @@ namespace Ecu
 			pid.Index = 26;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1939();
+			pid.Format = global::Resources.StringTable.GetString1939();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10714();
 
@@ -633,7 +633,7 @@ namespace Ecu
 			//Engine_Load
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString2154();
+			pid.Key = global::Resources.StringTable.GetString2154();
 
 			pid.Mode
 			= 0;
@@ -646,7 +646,7 @@ namespace Ecu
 			pid.Index = 27;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1828();
+			pid.Format = global::Resources.StringTable.GetString1828();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10715();
 
@@ -661,7 +661,7 @@ namespace Ecu
 			//Intake_Air_Mass_Kg_per_Hr_or_g_per_s
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1952();
+			pid.Key = global::Resources.StringTable.GetString1952();
 
 			pid.Mode
 			= 0;
@@ -674,7 +674,7 @@ namespace Ecu
 			pid.Index = 31;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1953();
+			pid.Format = global::Resources.StringTable.GetString1953();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10716();
 
@@ -689,7 +689,7 @@ namespace Ecu
 			//Aux_Demand
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LookupString3095();
+			pid.Key = global::Resources.StringTable.GetString3095();
 
 			pid.Mode
 			= 0;
@@ -698,14 +698,14 @@ namespace Ecu
 			global::Protocol.PidEntry target20 = pid;
 			attributes = new global::System.Collections.Generic.Dictionary<string, string []>();
 			// This route fills slots 0 and 1 and leaves slot 2 null.
-			attributes.Add(global::Resources.StringTable.GetString62(), new string [] {global::Resources.StringTable.LookupString3097(), global::Resources.StringTable.LookupString3098(), null});
+			attributes.Add(global::Resources.StringTable.GetString62(), new string [] {global::Resources.StringTable.GetString3097(), global::Resources.StringTable.GetString3098(), null});
 			target20.Attributes = attributes;
 			pid.Index = 28;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LookupString3094();
+			pid.Format = global::Resources.StringTable.GetString3094();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2340();
+			pid.Multiplier = global::Resources.StringTable.GetString2340();
 
 			pid.Scale = 1;
 			pid.Bias = 0;
@@ -717,7 +717,7 @@ namespace Ecu
 			//Baro_Press_Sensor
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LookupString3231();
+			pid.Key = global::Resources.StringTable.GetString3231();
 
 			pid.Mode
 			= 0;
@@ -732,7 +732,7 @@ namespace Ecu
 			pid.Priority = -1;
 			pid.Format = global::Resources.StringTable.GetString40();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2412();
+			pid.Multiplier = global::Resources.StringTable.GetString2412();
 
 			pid.Scale = 0.10000000000000001;
 			pid.Bias = 0;

@@ -58,12 +58,12 @@ namespace Ecu
 			{
 				throw new
 
-				global::System.Exception(global::Resources.StringTable.LoadString2329());
+				global::System.Exception(global::Resources.StringTable.GetString2329());
 			}
 
 			// The adapter's record count is added to the running total before any table entry is
 			// processed.
-			global::Core.SourceAdapter adapter = new global::Core.SourceAdapter(global::Resources.StringTable.LoadString2402());
+			global::Core.SourceAdapter adapter = new global::Core.SourceAdapter(global::Resources.StringTable.GetString2402());
 			adapter.Apply(broker);
 			recordCount += adapter.GetRecordCount();
 
@@ -97,7 +97,7 @@ namespace Ecu
 
 				else
 
-				global::Protocol.Logger2.LogMessage(global::Resources.StringTable.LoadString2330(), global::Resources.StringTable.LoadString2331() + entry.Key);
+				global::Protocol.Logger2.LogMessage(global::Resources.StringTable.GetString2330(), global::Resources.StringTable.GetString2331() + entry.Key);
 			}
 
 			applied = true;
@@ -140,7 +140,7 @@ namespace Ecu
 			global::Protocol.PidEntry
 			pid = new global::Protocol.PidEntry
 			();
-			pid.Key = global::Resources.StringTable.LoadString2083();
+			pid.Key = global::Resources.StringTable.GetString2083();
 
 			pid.Mode
 			= 0;
@@ -156,9 +156,9 @@ namespace Ecu
 			pid.Index = 11;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1824();
+			pid.Format = global::Resources.StringTable.GetString1824();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2412();
+			pid.Multiplier = global::Resources.StringTable.GetString2412();
 
 			// A Scale of 0.1 with no offset: a raw 250 gives 25.
 			pid.Scale = 0.10000000000000001;
@@ -171,7 +171,7 @@ namespace Ecu
 			//EGR_TEMPERATURE_(°C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString2411();
+			pid.Key = global::Resources.StringTable.GetString2411();
 
 			pid.Mode
 			= 0;
@@ -184,7 +184,7 @@ namespace Ecu
 			pid.Index = 12;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1953();
+			pid.Format = global::Resources.StringTable.GetString1953();
 
 			pid.Multiplier = global::Resources.StringTable.LoadString2410();
 
@@ -199,7 +199,7 @@ namespace Ecu
 			//CATALYST_TEMP_B1_S1_(°C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1945();
+			pid.Key = global::Resources.StringTable.GetString1945();
 
 			pid.Mode
 			= 0;
@@ -212,7 +212,7 @@ namespace Ecu
 			pid.Index = 12;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1712();
+			pid.Format = global::Resources.StringTable.GetText1712();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10718();
 
@@ -229,7 +229,7 @@ namespace Ecu
 			//CATALYST_TEMP_B2_S1_(°C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString2409();
+			pid.Key = global::Resources.StringTable.GetString2409();
 
 			pid.Mode
 			= 0;
@@ -242,7 +242,7 @@ namespace Ecu
 			pid.Index = 13;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1953();
+			pid.Format = global::Resources.StringTable.GetString1953();
 
 			pid.Multiplier = global::Resources.StringTable.LoadString2410();
 
@@ -256,7 +256,7 @@ namespace Ecu
 			//AMBIENT_AIR_TEMPERATURE_(C)
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1923();
+			pid.Key = global::Resources.StringTable.GetString1923();
 
 			pid.Mode
 			= 0;
@@ -269,7 +269,7 @@ namespace Ecu
 			pid.Index = 13;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1712();
+			pid.Format = global::Resources.StringTable.GetText1712();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10719();
 
@@ -287,7 +287,7 @@ namespace Ecu
 			//Battery_Voltage
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1938();
+			pid.Key = global::Resources.StringTable.GetString1938();
 
 			pid.Mode
 			= 0;
@@ -300,9 +300,9 @@ namespace Ecu
 			pid.Index = 20;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1939();
+			pid.Format = global::Resources.StringTable.GetString1939();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2616();
+			pid.Multiplier = global::Resources.StringTable.GetString2616();
 
 			// Scale 32 with no offset: a raw 0.5 gives 16.
 			pid.Scale = 32;
@@ -315,7 +315,7 @@ namespace Ecu
 			//THROTTLE_ACTUATOR_CONTROL_%
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1796();
+			pid.Key = global::Resources.StringTable.GetString1796();
 
 			pid.Mode
 			= 0;
@@ -328,9 +328,9 @@ namespace Ecu
 			pid.Index = 37;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1728();
+			pid.Format = global::Resources.StringTable.GetText1728();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2340();
+			pid.Multiplier = global::Resources.StringTable.GetString2340();
 
 			pid.Scale = 1;
 			pid.Bias = 0;
@@ -342,7 +342,7 @@ namespace Ecu
 			//Engine_Load_-_Relatif_13_Bit
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString2154();
+			pid.Key = global::Resources.StringTable.GetString2154();
 
 			pid.Mode
 			= 0;
@@ -355,7 +355,7 @@ namespace Ecu
 			pid.Index = 21;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1828();
+			pid.Format = global::Resources.StringTable.GetString1828();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10720();
 
@@ -370,7 +370,7 @@ namespace Ecu
 			//INTAKE AIR MASS SENSOR
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString2539();
+			pid.Key = global::Resources.StringTable.GetString2539();
 
 			pid.Mode
 			= 0;
@@ -379,12 +379,12 @@ namespace Ecu
 			global::Protocol.PidEntry target9 = pid;
 			attributes = new global::System.Collections.Generic.Dictionary<string, string []>();
 			// This route fills slots 0 and 1 and leaves slot 2 null.
-			attributes.Add(global::Resources.StringTable.GetString62(), new string[] {global::Resources.StringTable.LoadString2541(), global::Resources.StringTable.LoadString2542(), null});
+			attributes.Add(global::Resources.StringTable.GetString62(), new string[] {global::Resources.StringTable.GetString2541(), global::Resources.StringTable.GetString2542(), null});
 			target9.Attributes = attributes;
 			pid.Index = 28;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1939();
+			pid.Format = global::Resources.StringTable.GetString1939();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10721();
 
@@ -399,7 +399,7 @@ namespace Ecu
 			//Intake_Air_Mass_Kg_per_Hr_or_g_per_s
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1952();
+			pid.Key = global::Resources.StringTable.GetString1952();
 
 			pid.Mode
 			= 0;
@@ -412,9 +412,9 @@ namespace Ecu
 			pid.Index = 29;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString1953();
+			pid.Format = global::Resources.StringTable.GetString1953();
 
-			pid.Multiplier = global::Resources.StringTable.LookupString9021();
+			pid.Multiplier = global::Resources.StringTable.CachedString9021();
 
 			// A raw 1000 gives 19.5.
 			pid.Scale = 0.0195;
@@ -427,7 +427,7 @@ namespace Ecu
 			//Intake_Manif_Air_Temp
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1950();
+			pid.Key = global::Resources.StringTable.GetString1950();
 
 			pid.Mode
 			= 0;
@@ -440,7 +440,7 @@ namespace Ecu
 			pid.Index = 38;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString2420();
+			pid.Format = global::Resources.StringTable.GetString2420();
 
 			pid.Multiplier = global::Resources.StringTable.LoadString2618();
 
@@ -453,7 +453,7 @@ namespace Ecu
 			entries.Add(entry);
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString1942();
+			pid.Key = global::Resources.StringTable.GetString1942();
 
 			pid.Mode
 			= 0;
@@ -466,7 +466,7 @@ namespace Ecu
 			pid.Index = 15;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LoadString2094();
+			pid.Format = global::Resources.StringTable.GetString2094();
 
 			pid.Multiplier = global::Resources.StringTable.LookupString10722();
 
@@ -588,7 +588,7 @@ namespace Ecu
 			//Aux_Demand
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LookupString3095();
+			pid.Key = global::Resources.StringTable.GetString3095();
 
 			pid.Mode
 			= 0;
@@ -598,14 +598,14 @@ namespace Ecu
 			attributes = new global::System.Collections.Generic.Dictionary<string, string []>();
 			// Slots 0 and 1 are filled and slot 2 is null. Slot 1 uses the same string as the
 			// matching entry in the X16XEL profile, while slot 0 uses a different one.
-			attributes.Add(global::Resources.StringTable.GetString62(), new string[] {global::Resources.StringTable.LookupString3318(), global::Resources.StringTable.LookupString3098(), null});
+			attributes.Add(global::Resources.StringTable.GetString62(), new string[] {global::Resources.StringTable.GetString3318(), global::Resources.StringTable.GetString3098(), null});
 			target17.Attributes = attributes;
 			pid.Index = 30;
 			pid.Length = 0;
 			pid.Priority = -1;
-			pid.Format = global::Resources.StringTable.LookupString3094();
+			pid.Format = global::Resources.StringTable.GetString3094();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2340();
+			pid.Multiplier = global::Resources.StringTable.GetString2340();
 
 			pid.Scale = 1;
 			pid.Bias = 0;
@@ -617,7 +617,7 @@ namespace Ecu
 			//Long_Term_FT_-_Bank_1
 
 			pid = new global::Protocol.PidEntry();
-			pid.Key = global::Resources.StringTable.LoadString2348();
+			pid.Key = global::Resources.StringTable.GetString2348();
 
 			pid.Mode
 			= 0;
@@ -632,7 +632,7 @@ namespace Ecu
 			pid.Priority = -1;
 			pid.Format = global::Resources.StringTable.GetString28();
 
-			pid.Multiplier = global::Resources.StringTable.LoadString2340();
+			pid.Multiplier = global::Resources.StringTable.GetString2340();
 
 			pid.Scale = 1;
 			pid.Bias = 0;

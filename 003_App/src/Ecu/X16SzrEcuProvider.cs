@@ -36,7 +36,7 @@ namespace Ecu
         {
             if (applied)
             {
-                throw new System.Exception(Resources.StringTable.LoadString2329());
+                throw new System.Exception(Resources.StringTable.GetString2329());
             }
             // Entries are processed in list order. This means the entries that others refer to
             // through Group or Transform are registered before the entries that name them.
@@ -60,7 +60,7 @@ namespace Ecu
                 }
                 else
                 {
-                    global::Protocol.Logger2.Log(Resources.StringTable.LoadString2330(), Resources.StringTable.LoadString2331() + entry.Key);
+                    global::Protocol.Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
                 }
             }
             // This is reached only when the whole loop finishes without an exception.
@@ -95,14 +95,14 @@ namespace Ecu
             // this entry must stay ahead of them.
             global::Protocol.PidEntry entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString7521(),
+                Key = Resources.StringTable.GetString7521(),
                 Mode = 0,
                 Channel = 0,
-                Source = Resources.StringTable.LoadString3041(),
+                Source = Resources.StringTable.CachedText3041(),
                 Index = 0,
                 Length = 0,
                 Priority = 2,
-                Multiplier = Resources.StringTable.LoadString2397(),
+                Multiplier = Resources.StringTable.GetString2397(),
                 Scale = 1d,
                 Bias = 0d,
                 BitOffset = -1,
@@ -113,11 +113,11 @@ namespace Ecu
             // three constant entries, and the rest read at a single index with Length 0.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString7522(),
+                Key = Resources.StringTable.GetString7522(),
                 Mode = 0,
                 Channel = 0,
-                Group = Resources.StringTable.LoadString7521(),
-                Transform = Resources.StringTable.LoadString7521(),
+                Group = Resources.StringTable.GetString7521(),
+                Transform = Resources.StringTable.GetString7521(),
                 IsConstant = true,
                 Index = 0,
                 Length = 17,
@@ -135,8 +135,8 @@ namespace Ecu
                 Key = Resources.StringTable.LoadString7793(),
                 Mode = 0,
                 Channel = 0,
-                Group = Resources.StringTable.LoadString7521(),
-                Transform = Resources.StringTable.LoadString7521(),
+                Group = Resources.StringTable.GetString7521(),
+                Transform = Resources.StringTable.GetString7521(),
                 IsConstant = true,
                 Index = 52,
                 Length = 6,
@@ -151,11 +151,11 @@ namespace Ecu
             // the two overlap.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString7791(),
+                Key = Resources.StringTable.LookupString7791(),
                 Mode = 0,
                 Channel = 0,
-                Group = Resources.StringTable.LoadString7521(),
-                Transform = Resources.StringTable.LoadString7521(),
+                Group = Resources.StringTable.GetString7521(),
+                Transform = Resources.StringTable.GetString7521(),
                 IsConstant = true,
                 Index = 58,
                 Length = 6,
@@ -168,10 +168,10 @@ namespace Ecu
             entries.Add(entry);
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString2116(),
+                Key = Resources.StringTable.GetString2116(),
                 Mode = 0,
                 Channel = 0,
-                Source = Resources.StringTable.LoadString2358(),
+                Source = Resources.StringTable.GetString2358(),
                 Index = 0,
                 Length = 0,
                 Priority = -1,
@@ -184,11 +184,11 @@ namespace Ecu
             // This is the only entry here with a Reference. It also has a Source of its own.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString2110(),
+                Key = Resources.StringTable.GetString2110(),
                 Mode = 0,
                 Channel = 0,
-                Reference = Resources.StringTable.LoadString2359(),
-                Source = Resources.StringTable.LoadString2461(),
+                Reference = Resources.StringTable.GetString2359(),
+                Source = Resources.StringTable.GetString2461(),
                 Index = 0,
                 Length = 0,
                 Priority = -1,
@@ -202,14 +202,14 @@ namespace Ecu
             // and a Multiplier, matching the entry registered with Priority 2 above.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString3042(),
+                Key = Resources.StringTable.GetString3042(),
                 Mode = 0,
                 Channel = 0,
-                Source = Resources.StringTable.LoadString2396(),
+                Source = Resources.StringTable.GetString2396(),
                 Index = 0,
                 Length = 0,
                 Priority = 2,
-                Multiplier = Resources.StringTable.LoadString2397(),
+                Multiplier = Resources.StringTable.GetString2397(),
                 Scale = 1d,
                 Bias = 0d,
                 BitOffset = -1,
@@ -225,15 +225,15 @@ namespace Ecu
             // Scale 0.004078 with Bias 0 turns a raw 200 into 200 × 0.004078 = 0.8156.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString1936(),
+                Key = Resources.StringTable.GetString1936(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 7,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString1716(),
+                Format = Resources.StringTable.GetText1716(),
                 Multiplier = Resources.StringTable.LookupString10712(),
                 Scale = 0.004078,
                 Bias = 0d,
@@ -249,15 +249,15 @@ namespace Ecu
             // 0.01953125 (1/51.2). A raw 256 becomes 256 × 0.01953125 = 5.0.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString3055(),
+                Key = Resources.StringTable.GetString3055(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 7,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString1953(),
+                Format = Resources.StringTable.GetString1953(),
                 Multiplier = Resources.StringTable.LoadString2410(),
                 Scale = 0.01953125,
                 Bias = 0d,
@@ -272,16 +272,16 @@ namespace Ecu
             // Scale 0.1 turns a raw 123 into 12.3.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString2083(),
+                Key = Resources.StringTable.GetString2083(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 8,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString1953(),
-                Multiplier = Resources.StringTable.LoadString2412(),
+                Format = Resources.StringTable.GetString1953(),
+                Multiplier = Resources.StringTable.GetString2412(),
                 Scale = 0.1,
                 Bias = 0d,
                 BitOffset = -1,
@@ -295,15 +295,15 @@ namespace Ecu
             // This uses the same 1/51.2 scaling as the other index-7 entry. A raw 128 gives 2.5.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString2409(),
+                Key = Resources.StringTable.GetString2409(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 11,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString1953(),
+                Format = Resources.StringTable.GetString1953(),
                 Multiplier = Resources.StringTable.LoadString2410(),
                 Scale = 0.01953125,
                 Bias = 0d,
@@ -319,15 +319,15 @@ namespace Ecu
             // 35.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString1923(),
+                Key = Resources.StringTable.GetString1923(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 12,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString1712(),
+                Format = Resources.StringTable.GetText1712(),
                 Multiplier = Resources.StringTable.LoadString2452(),
                 Scale = 0.75,
                 Bias = -40d,
@@ -342,16 +342,16 @@ namespace Ecu
             // Scale 0.390625 is 100/256, so a raw 255 gives about 99.6 and a raw 128 gives 50.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString1921(),
+                Key = Resources.StringTable.GetString1921(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 14,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString2420(),
-                Multiplier = Resources.StringTable.LoadString2421(),
+                Format = Resources.StringTable.GetString2420(),
+                Multiplier = Resources.StringTable.GetString2421(),
                 Scale = 0.390625,
                 Bias = 0d,
                 BitOffset = -1,
@@ -366,16 +366,16 @@ namespace Ecu
             // 0.703125 − 90 = 0.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString1942(),
+                Key = Resources.StringTable.GetString1942(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 13,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString2094(),
-                Multiplier = Resources.StringTable.LoadString3316(),
+                Format = Resources.StringTable.GetString2094(),
+                Multiplier = Resources.StringTable.GetString3316(),
                 Scale = 0.703125,
                 Bias = -90d,
                 BitOffset = -1,
@@ -395,12 +395,12 @@ namespace Ecu
                 Key = Resources.StringTable.LoadString2953(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 17,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString2094(),
+                Format = Resources.StringTable.GetString2094(),
                 Multiplier = Resources.StringTable.LookupString10713(),
                 Scale = 0.3515625,
                 Bias = 0d,
@@ -417,12 +417,12 @@ namespace Ecu
                 Key = Resources.StringTable.LoadString2956(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 18,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString2094(),
+                Format = Resources.StringTable.GetString2094(),
                 Multiplier = Resources.StringTable.LookupString10713(),
                 Scale = 0.3515625,
                 Bias = 0d,
@@ -439,12 +439,12 @@ namespace Ecu
                 Key = Resources.StringTable.LoadString2954(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 19,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString2094(),
+                Format = Resources.StringTable.GetString2094(),
                 Multiplier = Resources.StringTable.LookupString10713(),
                 Scale = 0.3515625,
                 Bias = 0d,
@@ -461,12 +461,12 @@ namespace Ecu
                 Key = Resources.StringTable.LoadString2955(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 20,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString2094(),
+                Format = Resources.StringTable.GetString2094(),
                 Multiplier = Resources.StringTable.LookupString10713(),
                 Scale = 0.3515625,
                 Bias = 0d,
@@ -481,15 +481,15 @@ namespace Ecu
             // This repeats the 1/51.2 scaling used at index 7. A raw 51 gives about 0.996.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString3048(),
+                Key = Resources.StringTable.GetString3048(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 21,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString1953(),
+                Format = Resources.StringTable.GetString1953(),
                 Multiplier = Resources.StringTable.LoadString2410(),
                 Scale = 0.01953125,
                 Bias = 0d,
@@ -504,16 +504,16 @@ namespace Ecu
             // This is the same 100/256 scaling as index 14. A raw 64 gives 25.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString1950(),
+                Key = Resources.StringTable.GetString1950(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 22,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString2420(),
-                Multiplier = Resources.StringTable.LoadString2421(),
+                Format = Resources.StringTable.GetString2420(),
+                Multiplier = Resources.StringTable.GetString2421(),
                 Scale = 0.390625,
                 Bias = 0d,
                 BitOffset = -1,
@@ -527,16 +527,16 @@ namespace Ecu
             // Scale 1 and Bias 0 pass the raw value through unchanged.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString1796(),
+                Key = Resources.StringTable.GetString1796(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 23,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString1728(),
-                Multiplier = Resources.StringTable.LoadString2340(),
+                Format = Resources.StringTable.GetText1728(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1d,
                 Bias = 0d,
                 BitOffset = -1,
@@ -550,15 +550,15 @@ namespace Ecu
             // Scale 25 turns a raw 40 into 1000.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString1938(),
+                Key = Resources.StringTable.GetString1938(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 24,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString1939(),
+                Format = Resources.StringTable.GetString1939(),
                 Multiplier = Resources.StringTable.LookupString10714(),
                 Scale = 25d,
                 Bias = 0d,
@@ -573,15 +573,15 @@ namespace Ecu
             // Scale 0.08515625 turns a raw 100 into 8.515625.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString2154(),
+                Key = Resources.StringTable.GetString2154(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 25,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString1828(),
+                Format = Resources.StringTable.GetString1828(),
                 Multiplier = Resources.StringTable.LookupString10715(),
                 Scale = 0.08515625,
                 Bias = 0d,
@@ -593,20 +593,20 @@ namespace Ecu
             // the first text, then the second.
             attributes = new Dictionary<string, string[]>
             {
-                { Resources.StringTable.GetString62(), new string[3] { Resources.StringTable.LoadString3097(), Resources.StringTable.LoadString3098(), null } }
+                { Resources.StringTable.GetString62(), new string[3] { Resources.StringTable.GetString3097(), Resources.StringTable.GetString3098(), null } }
             };
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString3095(),
+                Key = Resources.StringTable.GetString3095(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 26,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString3094(),
-                Multiplier = Resources.StringTable.LoadString2340(),
+                Format = Resources.StringTable.GetString3094(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1d,
                 Bias = 0d,
                 BitOffset = -1,
@@ -620,15 +620,15 @@ namespace Ecu
             // Scale 0.00442 turns a raw 1000 into 4.42.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString1952(),
+                Key = Resources.StringTable.GetString1952(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 29,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LoadString1953(),
+                Format = Resources.StringTable.GetString1953(),
                 Multiplier = Resources.StringTable.LookupString10716(),
                 Scale = 0.00442,
                 Bias = 0d,
@@ -644,16 +644,16 @@ namespace Ecu
             // turns a raw 50 into 5.
             entry = new global::Protocol.PidEntry
             {
-                Key = Resources.StringTable.LoadString3231(),
+                Key = Resources.StringTable.GetString3231(),
                 Mode = 0,
                 Channel = 0,
-                Transform = Resources.StringTable.LoadString3042(),
+                Transform = Resources.StringTable.GetString3042(),
                 Attributes = attributes,
                 Index = 35,
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Multiplier = Resources.StringTable.LoadString2412(),
+                Multiplier = Resources.StringTable.GetString2412(),
                 Scale = 0.1,
                 Bias = 0d,
                 BitOffset = -1,

@@ -34,11 +34,11 @@ namespace Ecu
         {
             if (applied)
             {
-                throw new System.Exception(StringTable.LoadString2329());
+                throw new System.Exception(StringTable.GetString2329());
             }
             // The adapter is created fresh on every Apply. Nothing else in this class keeps a
             // reference to it.
-            Core.SourceAdapter adapter = new Core.SourceAdapter(StringTable.LoadString2402());
+            Core.SourceAdapter adapter = new Core.SourceAdapter(StringTable.GetString2402());
             adapter.Apply(broker);
             // The adapter's count is added to recordCount and does not replace it. This keeps any
             // records counted earlier on this provider.
@@ -60,7 +60,7 @@ namespace Ecu
                 }
                 else
                 {
-                    global::Protocol.Logger2.Log(StringTable.LoadString2330(), StringTable.LoadString2331() + entry.Key);
+                    global::Protocol.Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
                 }
             }
             // This runs only after both the adapter and every built entry have been handled.
@@ -94,7 +94,7 @@ namespace Ecu
             // order, so list order and read position do not match.
             Protocol.PidEntry entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString2083(),
+                Key = StringTable.GetString2083(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -105,8 +105,8 @@ namespace Ecu
                 Index = 32,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1953(),
-                Multiplier = StringTable.LoadString2405(),
+                Format = StringTable.GetString1953(),
+                Multiplier = StringTable.GetString2405(),
                 Scale = 0.25,
                 Bias = 0d,
                 BitOffset = -1,
@@ -127,7 +127,7 @@ namespace Ecu
                 Index = 47,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1953(),
+                Format = StringTable.GetString1953(),
                 Multiplier = StringTable.LoadString2410(),
                 Scale = 0.01953125,
                 Bias = 0d,
@@ -139,7 +139,7 @@ namespace Ecu
             // 10.
             entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString1947(),
+                Key = StringTable.GetString1947(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -150,7 +150,7 @@ namespace Ecu
                 Index = 48,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString2305(),
+                Format = StringTable.GetString2305(),
                 Offset = StringTable.LookupString10733(),
                 Scale = 0.025,
                 Bias = 0d,
@@ -160,7 +160,7 @@ namespace Ecu
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString3257(),
+                Key = StringTable.GetString3257(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -171,8 +171,8 @@ namespace Ecu
                 Index = 51,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1934(),
-                Multiplier = StringTable.LoadString2340(),
+                Format = StringTable.GetString1934(),
+                Multiplier = StringTable.GetString2340(),
                 Scale = 1d,
                 Bias = 0d,
                 BitOffset = -1,
@@ -193,8 +193,8 @@ namespace Ecu
                 Index = 52,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1934(),
-                Multiplier = StringTable.LoadString2340(),
+                Format = StringTable.GetString1934(),
+                Multiplier = StringTable.GetString2340(),
                 Scale = 1d,
                 Bias = 0d,
                 BitOffset = -1,
@@ -203,7 +203,7 @@ namespace Ecu
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString2081(),
+                Key = StringTable.GetString2081(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -214,8 +214,8 @@ namespace Ecu
                 Index = 69,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1934(),
-                Multiplier = StringTable.LoadString2340(),
+                Format = StringTable.GetString1934(),
+                Multiplier = StringTable.GetString2340(),
                 Scale = 1d,
                 Bias = 0d,
                 BitOffset = -1,
@@ -226,7 +226,7 @@ namespace Ecu
             // a raw 0 gives -40.
             entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString1945(),
+                Key = StringTable.GetString1945(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -237,7 +237,7 @@ namespace Ecu
                 Index = 45,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1712(),
+                Format = StringTable.GetText1712(),
                 Multiplier = StringTable.LoadString2452(),
                 Scale = 0.75,
                 Bias = -40d,
@@ -247,7 +247,7 @@ namespace Ecu
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString1923(),
+                Key = StringTable.GetString1923(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -258,7 +258,7 @@ namespace Ecu
                 Index = 43,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1712(),
+                Format = StringTable.GetText1712(),
                 Multiplier = StringTable.LoadString2452(),
                 Scale = 0.75,
                 Bias = -40d,
@@ -268,7 +268,7 @@ namespace Ecu
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString2660(),
+                Key = StringTable.GetString2660(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -279,7 +279,7 @@ namespace Ecu
                 Index = 65,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1712(),
+                Format = StringTable.GetText1712(),
                 Multiplier = StringTable.LoadString2452(),
                 Scale = 0.75,
                 Bias = -40d,
@@ -291,7 +291,7 @@ namespace Ecu
             // that value twice, after a null.
             entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString2315(),
+                Key = StringTable.GetString2315(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -302,8 +302,8 @@ namespace Ecu
                 Index = 66,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString2317(),
-                Multiplier = StringTable.LoadString2340(),
+                Format = StringTable.StringAt2317(),
+                Multiplier = StringTable.GetString2340(),
                 Scale = 1d,
                 Bias = 0d,
                 BitOffset = -1,
@@ -324,8 +324,8 @@ namespace Ecu
                 Index = 35,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1939(),
-                Offset = StringTable.LoadString2368(),
+                Format = StringTable.GetString1939(),
+                Offset = StringTable.GetString2368(),
                 Scale = 0.0625,
                 Bias = 0d,
                 BitOffset = -1,
@@ -335,7 +335,7 @@ namespace Ecu
             // Scale 0.125 (1/8) turns a raw 80 into 10.
             entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString1938(),
+                Key = StringTable.GetString1938(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -346,8 +346,8 @@ namespace Ecu
                 Index = 33,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1939(),
-                Offset = StringTable.LoadString3254(),
+                Format = StringTable.GetString1939(),
+                Offset = StringTable.GetString3254(),
                 Scale = 0.125,
                 Bias = 0d,
                 BitOffset = -1,
@@ -369,8 +369,8 @@ namespace Ecu
                 Index = 38,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1939(),
-                Multiplier = StringTable.LoadString2340(),
+                Format = StringTable.GetString1939(),
+                Multiplier = StringTable.GetString2340(),
                 Scale = 1d,
                 Bias = 0d,
                 BitOffset = -1,
@@ -379,7 +379,7 @@ namespace Ecu
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString1796(),
+                Key = StringTable.GetString1796(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -390,8 +390,8 @@ namespace Ecu
                 Index = 39,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1728(),
-                Multiplier = StringTable.LoadString2340(),
+                Format = StringTable.GetText1728(),
+                Multiplier = StringTable.GetString2340(),
                 Scale = 1d,
                 Bias = 0d,
                 BitOffset = -1,
@@ -400,7 +400,7 @@ namespace Ecu
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = StringTable.LoadString2089(),
+                Key = StringTable.GetString2089(),
                 Mode = 0,
                 Channel = 0,
                 Group = StringTable.LoadString1886(),
@@ -411,7 +411,7 @@ namespace Ecu
                 Index = 46,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LoadString1712(),
+                Format = StringTable.GetText1712(),
                 Multiplier = StringTable.LoadString2452(),
                 Scale = 0.75,
                 Bias = -40d,

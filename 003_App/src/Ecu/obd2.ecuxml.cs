@@ -31,7 +31,7 @@ namespace Ecu
         {
             if (this.applied)
             {
-                throw new Exception(Resources.StringTable.LoadString2329());
+                throw new Exception(Resources.StringTable.GetString2329());
             }
             // B builds a fresh list on every call, so nothing from an earlier Apply is shared with
             // this one.
@@ -54,7 +54,7 @@ namespace Ecu
                 }
                 else
                 {
-                    Logger2.Log(Resources.StringTable.LoadString2330(), Resources.StringTable.LoadString2331() + entry.Key);
+                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
                 }
             }
             // The flag is set only after every entry has been tried, whether its sensor was built
@@ -72,7 +72,7 @@ namespace Ecu
             PidEntry added;
             
             PidEntry entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString2348();
+            entry.Key = Resources.StringTable.GetString2348();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Target = Resources.StringTable.LoadString1919();
@@ -80,13 +80,13 @@ namespace Ecu
             // so the assignment changes entry itself.
             PidEntry attributed1 = entry;attributed1.Attributes = new Dictionary<string, string[]>()
             {
-                { Resources.StringTable.GetString40(), new string[]{Resources.StringTable.LookupString3307(), null, null} },
-                { Resources.StringTable.GetString62(), new string[]{Resources.StringTable.LookupString3308(), null, null} }
+                { Resources.StringTable.GetString40(), new string[]{Resources.StringTable.GetString3307(), null, null} },
+                { Resources.StringTable.GetString62(), new string[]{Resources.StringTable.GetString3308(), null, null} }
             };
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             // This is the only entry with a non-negative BitOffset. Every other entry uses -1 for
@@ -130,7 +130,7 @@ namespace Ecu
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -154,7 +154,7 @@ namespace Ecu
             entry.Index = 3;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             // A Bias of -40 with Scale 1 shifts the raw value down by 40, so a raw 0 gives -40 and
             // a raw 100 gives 60.
@@ -176,7 +176,7 @@ namespace Ecu
             entry.Index = 4;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = -40.0;
             entry.BitOffset = -1;
@@ -196,7 +196,7 @@ namespace Ecu
             entry.Index = 5;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Offset = Resources.StringTable.LookupString3551();
+            entry.Offset = Resources.StringTable.GetString3551();
             // Scale 0.1 is applied before the -40 Bias, so a raw 650 gives 65.0 - 40 = 25.0.
             entry.Scale = 0.1;
             entry.Bias = -40.0;
@@ -217,7 +217,7 @@ namespace Ecu
             entry.Index = 7;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Offset = Resources.StringTable.LookupString3551();
+            entry.Offset = Resources.StringTable.GetString3551();
             entry.Scale = 0.1;
             entry.Bias = -40.0;
             entry.BitOffset = -1;
@@ -238,7 +238,7 @@ namespace Ecu
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -258,7 +258,7 @@ namespace Ecu
             entry.Index = 3;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = -40.0;
             entry.BitOffset = -1;
@@ -278,7 +278,7 @@ namespace Ecu
             entry.Index = 4;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = -40.0;
             entry.BitOffset = -1;
@@ -298,7 +298,7 @@ namespace Ecu
             entry.Index = 5;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Offset = Resources.StringTable.LookupString3551();
+            entry.Offset = Resources.StringTable.GetString3551();
             entry.Scale = 0.1;
             entry.Bias = -40.0;
             entry.BitOffset = -1;
@@ -318,7 +318,7 @@ namespace Ecu
             entry.Index = 7;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Offset = Resources.StringTable.LookupString3551();
+            entry.Offset = Resources.StringTable.GetString3551();
             entry.Scale = 0.1;
             entry.Bias = -40.0;
             entry.BitOffset = -1;
@@ -339,7 +339,7 @@ namespace Ecu
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -359,7 +359,7 @@ namespace Ecu
             entry.Index = 3;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = -40.0;
             entry.BitOffset = -1;
@@ -379,7 +379,7 @@ namespace Ecu
             entry.Index = 4;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = -40.0;
             entry.BitOffset = -1;
@@ -399,7 +399,7 @@ namespace Ecu
             entry.Index = 5;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = -40.0;
             entry.BitOffset = -1;
@@ -419,7 +419,7 @@ namespace Ecu
             entry.Index = 6;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = -40.0;
             entry.BitOffset = -1;
@@ -428,7 +428,7 @@ namespace Ecu
             entries.Add(added);
             
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LookupString7522();
+            entry.Key = Resources.StringTable.GetString7522();
             // These three entries use Channel 9 and are marked IsConstant, with Modes 2, 4 and 10
             // telling them apart.
             entry.Mode = 2;
@@ -448,7 +448,7 @@ namespace Ecu
             entries.Add(added);
             
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LookupString7793();
+            entry.Key = Resources.StringTable.LoadString7793();
             entry.Mode = 4;
             entry.Channel = 9;
             entry.IsConstant = true;PidEntry attributed19 = entry;attributed19.Attributes = new Dictionary<string, string[]>()
@@ -487,7 +487,7 @@ namespace Ecu
             entry.Key = Resources.StringTable.LookupString10693();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Target = Resources.StringTable.LoadString1936();
+            entry.Target = Resources.StringTable.GetString1936();
             PidEntry attributed21 = entry;attributed21.Attributes = new Dictionary<string, string[]>()
             {
                 { Resources.StringTable.GetString40(), new string[]{Resources.StringTable.LookupString10694(), Resources.StringTable.LookupString10695(), null} }
@@ -495,8 +495,8 @@ namespace Ecu
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1716();
-            entry.Multiplier = Resources.StringTable.LookupString2801();
+            entry.Format = Resources.StringTable.GetText1716();
+            entry.Multiplier = Resources.StringTable.GetString2801();
             // Scale 0.01 turns a raw 1234 into 12.34.
             entry.Scale = 0.01;
             entry.Bias = 0.0;

@@ -25,7 +25,7 @@ namespace Ecu
         {
             if (this.applied)
             {
-                throw new Exception(Resources.StringTable.LoadString2329());
+                throw new Exception(Resources.StringTable.GetString2329());
             }
             foreach (PidEntry entry in this.B())
             {
@@ -42,7 +42,7 @@ namespace Ecu
                 }
                 else
                 {
-                    Logger2.Log(Resources.StringTable.LoadString2330(), Resources.StringTable.LoadString2331() + entry.Key);
+                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
                 }
             }
             this.applied = true;
@@ -53,12 +53,12 @@ namespace Ecu
             List<PidEntry> entries = new List<PidEntry>();
             
             PidEntry first = new PidEntry();
-            first.Key = Resources.StringTable.LoadString2110();
+            first.Key = Resources.StringTable.GetString2110();
             first.Mode = 0;
             first.Channel = 0;
             // The first two entries differ only in Key and Reference, and both share the same
             // Label.
-            first.Reference = Resources.StringTable.LoadString2359();
+            first.Reference = Resources.StringTable.GetString2359();
             first.Label = Resources.StringTable.LookupString4787();
             first.Index = 0;
             first.Length = 0;
@@ -71,10 +71,10 @@ namespace Ecu
             entries.Add(added);
             
             PidEntry second = new PidEntry();
-            second.Key = Resources.StringTable.LoadString2112();
+            second.Key = Resources.StringTable.GetString2112();
             second.Mode = 0;
             second.Channel = 0;
-            second.Reference = Resources.StringTable.LoadString2613();
+            second.Reference = Resources.StringTable.GetString2613();
             second.Label = Resources.StringTable.LookupString4787();
             second.Index = 0;
             second.Length = 0;
@@ -90,12 +90,12 @@ namespace Ecu
             third.Key = Resources.StringTable.LoadString1886();
             third.Mode = 0;
             third.Channel = 0;
-            third.Source = Resources.StringTable.LoadString2396();
+            third.Source = Resources.StringTable.GetString2396();
             third.Label = Resources.StringTable.LookupString4787();
             third.Index = 0;
             third.Length = 0;
             third.Priority = -1;
-            third.Multiplier = Resources.StringTable.LoadString2362();
+            third.Multiplier = Resources.StringTable.GetString2362();
             // Scale is 0 here, unlike every other entry, so the Scale-then-Bias arithmetic
             // described for the OBD-II profile would give 0 plus Bias.
             third.Scale = 0.0;

@@ -16,8 +16,8 @@ namespace Ecu
         public OpelMokkaAtProfile()
         {
             this.keyPrefix = Resources.StringTable.LookupString10697();
-            this.unit = Resources.StringTable.LookupString3103();
-            this.description = Resources.StringTable.LookupString3104();
+            this.unit = Resources.StringTable.GetString3103();
+            this.description = Resources.StringTable.GetString3104();
             this.labels2 = new Dictionary<string, string>();
             this.labels2.Add(Resources.StringTable.GetString61(), Resources.StringTable.LoadString736());
             this.labels2.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
@@ -27,7 +27,7 @@ namespace Ecu
         {
             if (this.applied)
             {
-                throw new Exception(Resources.StringTable.LoadString2329());
+                throw new Exception(Resources.StringTable.GetString2329());
             }
             foreach (PidEntry entry in this.B())
             {
@@ -42,7 +42,7 @@ namespace Ecu
                 }
                 else
                 {
-                    Logger2.Log(Resources.StringTable.LoadString2330(), Resources.StringTable.LoadString2331() + entry.Key);
+                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
                 }
             }
             this.applied = true;
@@ -73,16 +73,16 @@ namespace Ecu
             entries.Add(added);
             
             PidEntry firstSource = new PidEntry();
-            firstSource.Key = Resources.StringTable.LookupString4372();
+            firstSource.Key = Resources.StringTable.PooledString4372();
             firstSource.Mode = 0;
             firstSource.Channel = 0;
-            firstSource.Source = Resources.StringTable.LookupString3105();
+            firstSource.Source = Resources.StringTable.GetString3105();
             firstSource.Index = 0;
             firstSource.Length = 0;
             // Both Source entries use Priority 3, while every other entry in these profiles uses
             // -1.
             firstSource.Priority = 3;
-            firstSource.Multiplier = Resources.StringTable.LookupString3292();
+            firstSource.Multiplier = Resources.StringTable.GetString3292();
             firstSource.Scale = 1.0;
             firstSource.Bias = 0.0;
             firstSource.BitOffset = -1;
@@ -91,13 +91,13 @@ namespace Ecu
             entries.Add(added);
             
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString2140();
+            entry.Key = Resources.StringTable.GetString2140();
             entry.Mode = 0;
             entry.Channel = 0;
             // Transform has to match firstSource's Key, and both come from the same lookup. The
             // source is added to the list before this entry.
-            entry.Transform = Resources.StringTable.LookupString4372();
-            entry.Variable = Resources.StringTable.LookupString3180();
+            entry.Transform = Resources.StringTable.PooledString4372();
+            entry.Variable = Resources.StringTable.GetString3180();
             PidEntry attributed1 = entry;
             // All three slots of this array are null, so SetRoute receives null for every value
             // except the key.
@@ -108,7 +108,7 @@ namespace Ecu
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1712();
+            entry.Format = Resources.StringTable.GetText1712();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -124,7 +124,7 @@ namespace Ecu
             secondSource.Index = 0;
             secondSource.Length = 0;
             secondSource.Priority = 3;
-            secondSource.Multiplier = Resources.StringTable.LookupString3292();
+            secondSource.Multiplier = Resources.StringTable.GetString3292();
             secondSource.Scale = 1.0;
             secondSource.Bias = 0.0;
             secondSource.BitOffset = -1;
@@ -133,13 +133,13 @@ namespace Ecu
             entries.Add(added);
             
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LookupString2782();
+            entry.Key = Resources.StringTable.GetString2782();
             entry.Mode = 0;
             entry.Channel = 0;
             // This entry links to secondSource's Key in the same way the first transform links to
             // firstSource.
             entry.Transform = Resources.StringTable.LookupString10699();
-            entry.Variable = Resources.StringTable.LoadString2479();
+            entry.Variable = Resources.StringTable.GetString2479();
             PidEntry attributed2 = entry;
             attributed2.Attributes = new Dictionary<string, string[]>()
             {
@@ -157,13 +157,13 @@ namespace Ecu
             entries.Add(added);
             
             PidEntry variable1 = new PidEntry();
-            variable1.Key = Resources.StringTable.LoadString2178();
+            variable1.Key = Resources.StringTable.GetString2178();
             variable1.Mode = 0;
             variable1.Channel = 0;
             // Target equals the Key of the second transform entry. The three entries below point
             // at it and differ only in Key and Variable.
-            variable1.Target = Resources.StringTable.LookupString2782();
-            variable1.Variable = Resources.StringTable.LookupString4392();
+            variable1.Target = Resources.StringTable.GetString2782();
+            variable1.Variable = Resources.StringTable.PooledString4392();
             variable1.Index = 0;
             variable1.Length = 0;
             variable1.Priority = -1;
@@ -175,11 +175,11 @@ namespace Ecu
             entries.Add(added);
             
             PidEntry variable2 = new PidEntry();
-            variable2.Key = Resources.StringTable.LookupString3149();
+            variable2.Key = Resources.StringTable.GetString3149();
             variable2.Mode = 0;
             variable2.Channel = 0;
-            variable2.Target = Resources.StringTable.LookupString2782();
-            variable2.Variable = Resources.StringTable.LookupString2786();
+            variable2.Target = Resources.StringTable.GetString2782();
+            variable2.Variable = Resources.StringTable.GetString2786();
             variable2.Index = 0;
             variable2.Length = 0;
             variable2.Priority = -1;
@@ -191,11 +191,11 @@ namespace Ecu
             entries.Add(added);
             
             PidEntry variable3 = new PidEntry();
-            variable3.Key = Resources.StringTable.LoadString1799();
+            variable3.Key = Resources.StringTable.GetString1799();
             variable3.Mode = 0;
             variable3.Channel = 0;
-            variable3.Target = Resources.StringTable.LookupString2782();
-            variable3.Variable = Resources.StringTable.LookupString3150();
+            variable3.Target = Resources.StringTable.GetString2782();
+            variable3.Variable = Resources.StringTable.GetString3150();
             variable3.Index = 0;
             variable3.Length = 0;
             variable3.Priority = -1;

@@ -189,7 +189,7 @@ namespace Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.GetString1728(),
+				Format = StringTable.GetText1728(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -401,7 +401,7 @@ namespace Ecu2
 			// Entries with no Format set keep whatever PidEntry defaults to.
 			entry = new PidEntry
 			{
-				Key = StringTable.GetString15577(),
+				Key = StringTable.LoadString15577(),
 				Mode = 0,
 				Channel = 0,
 				Transform = StringTable.GetCachedString18189(),
@@ -412,7 +412,7 @@ namespace Ecu2
 						StringTable.GetString40(),
 						new string[]
 						{
-							StringTable.GetString15579(),
+							StringTable.LoadString15579(),
 							null,
 							null
 						}
@@ -421,7 +421,7 @@ namespace Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.GetString15580(),
+							StringTable.LoadString15580(),
 							null,
 							null
 						}
@@ -543,7 +543,7 @@ namespace Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.GetString1712(),
+				Format = StringTable.GetText1712(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -594,7 +594,7 @@ namespace Ecu2
 				Mode = 0,
 				Channel = 0,
 				Transform = StringTable.GetCachedString18206(),
-				Variable = StringTable.GetString4272(),
+				Variable = StringTable.PooledString4272(),
 				Attributes = new Dictionary<string, string[]>
 				{
 					{
@@ -656,7 +656,7 @@ namespace Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.GetString1705(),
+				Format = StringTable.GetText1705(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,

@@ -46,7 +46,7 @@ namespace Ecu2
         public override void Apply(MessageBroker broker)
         {
             if (applied)
-                throw new Exception(StringTable.StringAt2329());
+                throw new Exception(StringTable.GetString2329());
 
             foreach (PidEntry entry in BuildEntries())
             {
@@ -72,7 +72,7 @@ namespace Ecu2
                 }
                 // entry.Key is appended to the message, and a null key concatenates as an empty
                 // string.
-                Logger2.Debug(StringTable.StringAt2330(), StringTable.StringAt2331() + entry.Key);
+                Logger2.Debug(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
             }
             // Set only after the loop ends. If BuildValue, RegisterItem or SetRoute throws, the
             // flag stays false. A later call then starts again from the first entry and calls
@@ -109,7 +109,7 @@ namespace Ecu2
 
             var entry2 = new PidEntry
             {
-                Key = StringTable.StringAt2116(),
+                Key = StringTable.GetString2116(),
                 Mode = 0,
                 Channel = 0,
                 Source = StringTable.GetString3252(),
@@ -126,7 +126,7 @@ namespace Ecu2
             // The only entry that sets Reference and Alias.
             var entry3 = new PidEntry
             {
-                Key = StringTable.StringAt2110(),
+                Key = StringTable.GetString2110(),
                 Mode = 0,
                 Channel = 0,
                 Reference = StringTable.GetString3250(),
@@ -255,7 +255,7 @@ namespace Ecu2
 
             var entry9 = new PidEntry
             {
-                Key = StringTable.LookupString1923(),
+                Key = StringTable.GetString1923(),
                 Mode = 0,
                 Channel = 0,
                 Transform = StringTable.CachedString20902(),
@@ -277,7 +277,7 @@ namespace Ecu2
 
             var entry10 = new PidEntry
             {
-                Key = StringTable.LookupString1945(),
+                Key = StringTable.GetString1945(),
                 Mode = 0,
                 Channel = 0,
                 Transform = StringTable.CachedString20902(),
@@ -299,7 +299,7 @@ namespace Ecu2
 
             var entry11 = new PidEntry
             {
-                Key = StringTable.StringAt2083(),
+                Key = StringTable.GetString2083(),
                 Mode = 0,
                 Channel = 0,
                 Transform = StringTable.CachedString20902(),
@@ -311,7 +311,7 @@ namespace Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LookupString1953(),
+                Format = StringTable.GetString1953(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -377,7 +377,7 @@ namespace Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.LookupString1934(),
+                Format = StringTable.GetString1934(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -450,7 +450,7 @@ namespace Ecu2
 
             var entry18 = new PidEntry
             {
-                Key = StringTable.StringAt2315(),
+                Key = StringTable.GetString2315(),
                 Mode = 0,
                 Channel = 0,
                 Transform = StringTable.GetString8596(),

@@ -515,7 +515,7 @@ namespace Ecu2
 			list.Add(item18);
 			global::Protocol.PidEntry item19 = new global::Protocol.PidEntry
 			{
-				Key = global::Resources.StringTable.GetString4223(),
+				Key = global::Resources.StringTable.PooledString4223(),
 				Mode = 0,
 				Channel = 0,
 				Transform = global::Resources.StringTable.GetString17900(),
@@ -526,8 +526,8 @@ namespace Ecu2
 						global::Resources.StringTable.GetString62(),
 						new string[]
 						{
-							global::Resources.StringTable.GetString4224(),
-							global::Resources.StringTable.GetString4225(),
+							global::Resources.StringTable.PooledString4224(),
+							global::Resources.StringTable.PooledString4225(),
 							null
 						}
 					}
@@ -630,7 +630,7 @@ namespace Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = global::Resources.StringTable.GetString1712(),
+				Format = global::Resources.StringTable.GetText1712(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -668,7 +668,7 @@ namespace Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = global::Resources.StringTable.GetString1716(),
+				Format = global::Resources.StringTable.GetText1716(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -692,7 +692,7 @@ namespace Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = global::Resources.StringTable.GetString1712(),
+				Format = global::Resources.StringTable.GetText1712(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -754,7 +754,7 @@ namespace Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = global::Resources.StringTable.GetString1716(),
+				Format = global::Resources.StringTable.GetText1716(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -878,7 +878,7 @@ namespace Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = global::Resources.StringTable.GetString1728(),
+				Format = global::Resources.StringTable.GetText1728(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,

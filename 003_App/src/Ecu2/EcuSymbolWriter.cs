@@ -201,7 +201,7 @@ namespace Ecu2
         m8.Index = 0;
         m8.Length = 0;
         m8.Priority = -1;
-        m8.Format = Resources.StringTable.GetString1712();
+        m8.Format = Resources.StringTable.GetText1712();
         m8.Scale = 1.0;
         m8.Bias = 0.0;
         m8.BitOffset = -1;
@@ -237,7 +237,7 @@ namespace Ecu2
         m9.Index = 0;
         m9.Length = 0;
         m9.Priority = -1;
-        m9.Format = Resources.StringTable.GetString1712();
+        m9.Format = Resources.StringTable.GetText1712();
         m9.Scale = 1.0;
         m9.Bias = 0.0;
         m9.BitOffset = -1;
@@ -923,7 +923,7 @@ namespace Ecu2
         m34.Index = 0;
         m34.Length = 0;
         m34.Priority = -1;
-        m34.Format = Resources.StringTable.GetString1712();
+        m34.Format = Resources.StringTable.GetText1712();
         m34.Scale = 1.0;
         m34.Bias = 0.0;
         m34.BitOffset = -1;
@@ -959,7 +959,7 @@ namespace Ecu2
         m35.Index = 0;
         m35.Length = 0;
         m35.Priority = -1;
-        m35.Format = Resources.StringTable.GetString1705();
+        m35.Format = Resources.StringTable.GetText1705();
         m35.Scale = 1.0;
         m35.Bias = 0.0;
         m35.BitOffset = -1;

@@ -35,10 +35,10 @@ namespace Ecu2
         {
             // A second call throws instead of registering the same sensors and routes again.
             if (applied)
-                throw new Exception(Resources.StringTable.StringAt2329());
+                throw new Exception(Resources.StringTable.GetString2329());
             // The adapter goes into the same broker before any entry of this table. Its record
             // count is added to recordCount, not assigned over it.
-            Core.SourceAdapter adapter = new Core.SourceAdapter(Resources.StringTable.StringAt2402());
+            Core.SourceAdapter adapter = new Core.SourceAdapter(Resources.StringTable.GetString2402());
             adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
 
@@ -61,7 +61,7 @@ namespace Ecu2
                         broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                 }
                 else
-                    Protocol.Logger2.Debug(Resources.StringTable.StringAt2330(), Resources.StringTable.StringAt2331() + entry.Key);
+                    Protocol.Logger2.Debug(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
             }
 
             // Set only after the loop finishes. If BuildValue, RegisterItem or SetRoute throws
@@ -98,10 +98,10 @@ namespace Ecu2
             // Transform, Index or scaling beyond 1.
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.StringAt2110(),
+                Key = Resources.StringTable.GetString2110(),
                 Mode = 0,
                 Channel = 0,
-                Reference = Resources.StringTable.StringAt2359(),
+                Reference = Resources.StringTable.GetString2359(),
                 Source = Resources.StringTable.CachedString20940(),
                 Index = 0,
                 Length = 0,
@@ -115,7 +115,7 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.StringAt2112(),
+                Key = Resources.StringTable.GetString2112(),
                 Mode = 0,
                 Channel = 0,
                 Reference = Resources.StringTable.GetString2613(),
@@ -132,14 +132,14 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.CachedString7521(),
+                Key = Resources.StringTable.GetString7521(),
                 Mode = 0,
                 Channel = 0,
                 Source = Resources.StringTable.CachedText3041(),
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Multiplier = Resources.StringTable.StringAt2362(),
+                Multiplier = Resources.StringTable.GetString2362(),
                 Scale = 0,
                 Bias = 0,
                 BitOffset = -1,
@@ -155,7 +155,7 @@ namespace Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Multiplier = Resources.StringTable.StringAt2362(),
+                Multiplier = Resources.StringTable.GetString2362(),
                 Scale = 0,
                 Bias = 0,
                 BitOffset = -1,
@@ -175,7 +175,7 @@ namespace Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = 2,
-                Multiplier = Resources.StringTable.StringAt2397(),
+                Multiplier = Resources.StringTable.GetString2397(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -195,7 +195,7 @@ namespace Ecu2
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetText1712(),
-                Multiplier = Resources.StringTable.StringAt2340(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = -50,
                 BitOffset = -1,
@@ -301,7 +301,7 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.StringAt2081(),
+                Key = Resources.StringTable.GetString2081(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.CachedString7530(),
@@ -339,7 +339,7 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.LookupString1923(),
+                Key = Resources.StringTable.GetString1923(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.CachedString7530(),
@@ -348,7 +348,7 @@ namespace Ecu2
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetText1712(),
-                Multiplier = Resources.StringTable.StringAt2340(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = -50,
                 BitOffset = -1,
@@ -357,7 +357,7 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.LookupString1945(),
+                Key = Resources.StringTable.GetString1945(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.CachedString7530(),
@@ -366,7 +366,7 @@ namespace Ecu2
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetText1712(),
-                Multiplier = Resources.StringTable.StringAt2340(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = -50,
                 BitOffset = -1,
@@ -375,7 +375,7 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.StringAt2083(),
+                Key = Resources.StringTable.GetString2083(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.CachedString7530(),
@@ -383,7 +383,7 @@ namespace Ecu2
                 Index = 18,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LookupString1953(),
+                Format = Resources.StringTable.GetString1953(),
                 Multiplier = Resources.StringTable.GetString2412(),
                 Scale = 0.1,
                 Bias = 0,
@@ -394,7 +394,7 @@ namespace Ecu2
             // Scale 11.75: raw 100 gives 1175.
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.LookupString1947(),
+                Key = Resources.StringTable.GetString1947(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.CachedString7530(),
@@ -412,7 +412,7 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.LookupString1796(),
+                Key = Resources.StringTable.GetString1796(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.CachedString7530(),
@@ -421,7 +421,7 @@ namespace Ecu2
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetText1728(),
-                Multiplier = Resources.StringTable.StringAt2340(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -432,7 +432,7 @@ namespace Ecu2
             // stay after it so it is registered first.
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.CachedText2782(),
+                Key = Resources.StringTable.GetString2782(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.CachedString7530(),
@@ -441,7 +441,7 @@ namespace Ecu2
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Multiplier = Resources.StringTable.StringAt2340(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -452,10 +452,10 @@ namespace Ecu2
             // 0.
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.StringAt2178(),
+                Key = Resources.StringTable.GetString2178(),
                 Mode = 0,
                 Channel = 0,
-                Target = Resources.StringTable.CachedText2782(),
+                Target = Resources.StringTable.GetString2782(),
                 Variable = Resources.StringTable.CachedText2784(),
                 Index = 0,
                 Length = 0,
@@ -471,8 +471,8 @@ namespace Ecu2
                 Key = Resources.StringTable.GetString3149(),
                 Mode = 0,
                 Channel = 0,
-                Target = Resources.StringTable.CachedText2782(),
-                Variable = Resources.StringTable.CachedText2786(),
+                Target = Resources.StringTable.GetString2782(),
+                Variable = Resources.StringTable.GetString2786(),
                 Index = 0,
                 Length = 0,
                 Priority = -1,
@@ -484,10 +484,10 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.LookupString1799(),
+                Key = Resources.StringTable.GetString1799(),
                 Mode = 0,
                 Channel = 0,
-                Target = Resources.StringTable.CachedText2782(),
+                Target = Resources.StringTable.GetString2782(),
                 Variable = Resources.StringTable.CachedText2787(),
                 Index = 0,
                 Length = 0,
@@ -505,11 +505,11 @@ namespace Ecu2
                 Key = Resources.StringTable.GetString3128(),
                 Mode = 0,
                 Channel = 0,
-                Source = Resources.StringTable.CachedText2828(),
+                Source = Resources.StringTable.GetString2828(),
                 Index = 0,
                 Length = 0,
                 Priority = 2,
-                Multiplier = Resources.StringTable.StringAt2397(),
+                Multiplier = Resources.StringTable.GetString2397(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -519,7 +519,7 @@ namespace Ecu2
             // Scale 0.5 halves the raw value: raw 255 gives 127.5.
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.StringAt2315(),
+                Key = Resources.StringTable.GetString2315(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.GetString3128(),
@@ -527,7 +527,7 @@ namespace Ecu2
                 Index = 2,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.StringAt2316(),
+                Format = Resources.StringTable.GetString2316(),
                 Multiplier = Resources.StringTable.GetString2429(),
                 Scale = 0.5,
                 Bias = 0,
@@ -556,7 +556,7 @@ namespace Ecu2
             // Scale 32: raw 100 gives 3200. Index 27 of this group uses the same scale.
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.LookupString1938(),
+                Key = Resources.StringTable.GetString1938(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.GetString3128(),
@@ -564,7 +564,7 @@ namespace Ecu2
                 Index = 3,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LookupString1939(),
+                Format = Resources.StringTable.GetString1939(),
                 Multiplier = Resources.StringTable.GetString2616(),
                 Scale = 32,
                 Bias = 0,
@@ -680,7 +680,7 @@ namespace Ecu2
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Multiplier = Resources.StringTable.StringAt2340(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = 0,
@@ -698,7 +698,7 @@ namespace Ecu2
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Multiplier = Resources.StringTable.StringAt2340(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = 0,
@@ -717,7 +717,7 @@ namespace Ecu2
                 Index = 17,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.StringAt2094(),
+                Format = Resources.StringTable.GetString2094(),
                 Multiplier = Resources.StringTable.CachedString20956(),
                 Scale = 1.4098,
                 Bias = -180,
@@ -735,7 +735,7 @@ namespace Ecu2
                 Index = 18,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.StringAt2094(),
+                Format = Resources.StringTable.GetString2094(),
                 Multiplier = Resources.StringTable.CachedString20956(),
                 Scale = 1.4098,
                 Bias = -180,
@@ -755,7 +755,7 @@ namespace Ecu2
                 Index = 19,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.StringAt2316(),
+                Format = Resources.StringTable.GetString2316(),
                 Multiplier = Resources.StringTable.GetString2412(),
                 Scale = 0.1,
                 Bias = 0,
@@ -773,7 +773,7 @@ namespace Ecu2
                 Index = 20,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.StringAt2316(),
+                Format = Resources.StringTable.GetString2316(),
                 Multiplier = Resources.StringTable.GetString2412(),
                 Scale = 0.1,
                 Bias = 0,
@@ -884,7 +884,7 @@ namespace Ecu2
                 Index = 27,
                 Length = 0,
                 Priority = -1,
-                Format = Resources.StringTable.LookupString1939(),
+                Format = Resources.StringTable.GetString1939(),
                 Multiplier = Resources.StringTable.GetString2616(),
                 Scale = 32,
                 Bias = 0,
@@ -993,7 +993,7 @@ namespace Ecu2
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Multiplier = Resources.StringTable.StringAt2340(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = 0,
@@ -1005,16 +1005,16 @@ namespace Ecu2
             // 35, 37, 39, 41, 43.
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.ResourceString5107(),
+                Key = Resources.StringTable.GetString5107(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.GetString3128(),
-                Attributes = new Dictionary<string, string[]>() { { Resources.StringTable.GetString62(), new string[] { Resources.StringTable.ResourceString5109(), null, null } } },
+                Attributes = new Dictionary<string, string[]>() { { Resources.StringTable.GetString62(), new string[] { Resources.StringTable.GetString5109(), null, null } } },
                 Index = 35,
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Offset = Resources.StringTable.StringAt2340(),
+                Offset = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -1023,16 +1023,16 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.ResourceString5110(),
+                Key = Resources.StringTable.GetString5110(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.GetString3128(),
-                Attributes = new Dictionary<string, string[]>() { { Resources.StringTable.GetString62(), new string[] { Resources.StringTable.ResourceString5112(), null, null } } },
+                Attributes = new Dictionary<string, string[]>() { { Resources.StringTable.GetString62(), new string[] { Resources.StringTable.GetString5112(), null, null } } },
                 Index = 37,
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Offset = Resources.StringTable.StringAt2340(),
+                Offset = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -1041,16 +1041,16 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.ResourceString5113(),
+                Key = Resources.StringTable.GetString5113(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.GetString3128(),
-                Attributes = new Dictionary<string, string[]>() { { Resources.StringTable.GetString62(), new string[] { Resources.StringTable.ResourceString5114(), null, null } } },
+                Attributes = new Dictionary<string, string[]>() { { Resources.StringTable.GetString62(), new string[] { Resources.StringTable.GetString5114(), null, null } } },
                 Index = 39,
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Offset = Resources.StringTable.StringAt2340(),
+                Offset = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -1059,16 +1059,16 @@ namespace Ecu2
             entries.Add(entry);
             entry = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.ResourceString5115(),
+                Key = Resources.StringTable.GetString5115(),
                 Mode = 0,
                 Channel = 0,
                 Transform = Resources.StringTable.GetString3128(),
-                Attributes = new Dictionary<string, string[]>() { { Resources.StringTable.GetString62(), new string[] { Resources.StringTable.ResourceString5116(), null, null } } },
+                Attributes = new Dictionary<string, string[]>() { { Resources.StringTable.GetString62(), new string[] { Resources.StringTable.GetString5116(), null, null } } },
                 Index = 41,
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Offset = Resources.StringTable.StringAt2340(),
+                Offset = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -1086,7 +1086,7 @@ namespace Ecu2
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Offset = Resources.StringTable.StringAt2340(),
+                Offset = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -1104,7 +1104,7 @@ namespace Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = 2,
-                Multiplier = Resources.StringTable.StringAt2397(),
+                Multiplier = Resources.StringTable.GetString2397(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,
@@ -1123,7 +1123,7 @@ namespace Ecu2
                 Group = Resources.StringTable.GetString3401(),
                 Transform = Resources.StringTable.GetString3401(),
                 IsText = true,
-                Attributes = new Dictionary<string, string[]>() { { Resources.StringTable.GetString62(), new string[] { Resources.StringTable.CachedString20986(), Resources.StringTable.CachedString7527(), null } } },
+                Attributes = new Dictionary<string, string[]>() { { Resources.StringTable.GetString62(), new string[] { Resources.StringTable.CachedString20986(), Resources.StringTable.GetString7527(), null } } },
                 Index = 0,
                 Length = 3,
                 Priority = -1,
@@ -1167,7 +1167,7 @@ namespace Ecu2
                 Length = 0,
                 Priority = -1,
                 Format = Resources.StringTable.GetString40(),
-                Multiplier = Resources.StringTable.StringAt2340(),
+                Multiplier = Resources.StringTable.GetString2340(),
                 Scale = 1,
                 Bias = 0,
                 BitOffset = -1,

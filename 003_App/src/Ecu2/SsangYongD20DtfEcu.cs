@@ -35,7 +35,7 @@ namespace Ecu2
 			// the broker again.
 			if (applied)
 			{
-				throw new Exception(Resources.StringTable.StringAt2329());
+				throw new Exception(Resources.StringTable.GetString2329());
 			}
 			// The adapter is applied to the broker before any reading below is built or
 			// registered.
@@ -62,7 +62,7 @@ namespace Ecu2
 				}
 				else
 				{
-					Protocol.Logger2.Debug(Resources.StringTable.StringAt2330(), Resources.StringTable.StringAt2331() + entry.Key);
+					Protocol.Logger2.Debug(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
 				}
 			}
 			// The flag is set only after every entry has been handled. An exception part way
@@ -102,7 +102,7 @@ namespace Ecu2
 			// entry already added unchanged.
 			entry = new Protocol.PidEntry
 			{
-				Key = Resources.StringTable.StringAt2116(),
+				Key = Resources.StringTable.GetString2116(),
 				Mode = 0,
 				Channel = 0,
 				Source = Resources.StringTable.GetString3252(),
@@ -118,7 +118,7 @@ namespace Ecu2
 			// The only entry that sets Reference and Alias as well as Source.
 			entry = new Protocol.PidEntry
 			{
-				Key = Resources.StringTable.StringAt2110(),
+				Key = Resources.StringTable.GetString2110(),
 				Mode = 0,
 				Channel = 0,
 				Reference = Resources.StringTable.GetString3250(),
@@ -257,7 +257,7 @@ namespace Ecu2
 			entries.Add(entry);
 			entry = new Protocol.PidEntry
 			{
-				Key = Resources.StringTable.LookupString1923(),
+				Key = Resources.StringTable.GetString1923(),
 				Mode = 0,
 				Channel = 0,
 				Transform = Resources.StringTable.CachedString20902(),
@@ -283,7 +283,7 @@ namespace Ecu2
 			entries.Add(entry);
 			entry = new Protocol.PidEntry
 			{
-				Key = Resources.StringTable.LookupString1945(),
+				Key = Resources.StringTable.GetString1945(),
 				Mode = 0,
 				Channel = 0,
 				Transform = Resources.StringTable.CachedString20902(),
@@ -309,7 +309,7 @@ namespace Ecu2
 			entries.Add(entry);
 			entry = new Protocol.PidEntry
 			{
-				Key = Resources.StringTable.StringAt2083(),
+				Key = Resources.StringTable.GetString2083(),
 				Mode = 0,
 				Channel = 0,
 				Transform = Resources.StringTable.CachedString20902(),
@@ -326,7 +326,7 @@ namespace Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = Resources.StringTable.LookupString1953(),
+				Format = Resources.StringTable.GetString1953(),
 				Scale = 1,
 				Bias = 0,
 				BitOffset = -1,
@@ -404,7 +404,7 @@ namespace Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = Resources.StringTable.LookupString1934(),
+				Format = Resources.StringTable.GetString1934(),
 				Scale = 1,
 				Bias = 0,
 				BitOffset = -1,
@@ -482,7 +482,7 @@ namespace Ecu2
 			entries.Add(entry);
 			entry = new Protocol.PidEntry
 			{
-				Key = Resources.StringTable.StringAt2315(),
+				Key = Resources.StringTable.GetString2315(),
 				Mode = 0,
 				Channel = 0,
 				Transform = Resources.StringTable.GetString8596(),

@@ -35,11 +35,11 @@ namespace Ecu2
       // This check runs before any broker call, so a repeated call leaves the broker untouched.
       if (this.applied)
       {
-        throw new Exception(StringTable.StringAt2329());
+        throw new Exception(StringTable.GetString2329());
       }
       // The adapter goes to the broker before this catalog's own entries. Its record count is
       // added to recordCount rather than replacing it.
-      SourceAdapter adapter = new SourceAdapter(StringTable.StringAt2402());
+      SourceAdapter adapter = new SourceAdapter(StringTable.GetString2402());
       adapter.Apply(broker);
       this.recordCount += adapter.GetRecordCount();
       foreach (PidEntry entry in this.BuildEntries())
@@ -60,7 +60,7 @@ namespace Ecu2
         }
         else
         {
-          Logger2.Debug(StringTable.StringAt2330(), StringTable.StringAt2331() + entry.Key);
+          Logger2.Debug(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
         }
       }
       // The flag is set only after the loop ends. If anything above throws, it stays false, and a
@@ -93,10 +93,10 @@ namespace Ecu2
       // This entry and the next share Source and Alias and differ only in Reference.
       entries.Add(new PidEntry()
       {
-        Key = StringTable.StringAt2110(),
+        Key = StringTable.GetString2110(),
         Mode = 0,
         Channel = 0,
-        Reference = StringTable.StringAt2359(),
+        Reference = StringTable.GetString2359(),
         Source = StringTable.CachedString7520(),
         Index = 0,
         Length = 0,
@@ -109,7 +109,7 @@ namespace Ecu2
       });
       entries.Add(new PidEntry()
       {
-        Key = StringTable.StringAt2112(),
+        Key = StringTable.GetString2112(),
         Mode = 0,
         Channel = 0,
         Reference = StringTable.GetString2613(),
@@ -127,14 +127,14 @@ namespace Ecu2
       // Multiplier.
       entries.Add(new PidEntry()
       {
-        Key = StringTable.CachedString7521(),
+        Key = StringTable.GetString7521(),
         Mode = 0,
         Channel = 0,
         Source = StringTable.CachedText3041(),
         Index = 0,
         Length = 0,
         Priority = -1,
-        Multiplier = StringTable.StringAt2362(),
+        Multiplier = StringTable.GetString2362(),
         Scale = 0,
         Bias = 0,
         BitOffset = -1,
@@ -149,7 +149,7 @@ namespace Ecu2
         Index = 0,
         Length = 0,
         Priority = -1,
-        Multiplier = StringTable.StringAt2362(),
+        Multiplier = StringTable.GetString2362(),
         Scale = 0,
         Bias = 0,
         BitOffset = -1,
@@ -167,7 +167,7 @@ namespace Ecu2
         Index = 0,
         Length = 0,
         Priority = 2,
-        Multiplier = StringTable.StringAt2397(),
+        Multiplier = StringTable.GetString2397(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,
@@ -180,7 +180,7 @@ namespace Ecu2
         Mode = 0,
         Channel = 0,
         Transform = StringTable.CachedString7530(),
-        Variable = StringTable.GetCachedString5041(),
+        Variable = StringTable.GetString5041(),
         Attributes = new Dictionary<string, string[]>()
         {
           { StringTable.GetString40(), new string[3] }
@@ -242,7 +242,7 @@ namespace Ecu2
         Mode = 0,
         Channel = 0,
         Transform = StringTable.CachedString7530(),
-        Variable = StringTable.GetCachedString4624(),
+        Variable = StringTable.GetString4624(),
         Attributes = new Dictionary<string, string[]>()
         {
           { StringTable.GetString62(), new string[] { StringTable.GetCachedString4825(), StringTable.GetCachedString4826(), null } }
@@ -298,11 +298,11 @@ namespace Ecu2
       });
       entries.Add(new PidEntry()
       {
-        Key = StringTable.LookupString1923(),
+        Key = StringTable.GetString1923(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.CachedString7530(),
-        Variable = StringTable.GetCachedString5048(),
+        Variable = StringTable.GetString5048(),
         Attributes = new Dictionary<string, string[]>()
         {
           { StringTable.GetString40(), new string[3] }
@@ -318,7 +318,7 @@ namespace Ecu2
       });
       entries.Add(new PidEntry()
       {
-        Key = StringTable.LookupString1945(),
+        Key = StringTable.GetString1945(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.CachedString7530(),
@@ -338,7 +338,7 @@ namespace Ecu2
       });
       entries.Add(new PidEntry()
       {
-        Key = StringTable.StringAt2083(),
+        Key = StringTable.GetString2083(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.CachedString7530(),
@@ -350,7 +350,7 @@ namespace Ecu2
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1953(),
+        Format = StringTable.GetString1953(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,
@@ -358,11 +358,11 @@ namespace Ecu2
       });
       entries.Add(new PidEntry()
       {
-        Key = StringTable.LookupString1796(),
+        Key = StringTable.GetString1796(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.CachedString7530(),
-        Variable = StringTable.GetCachedString4675(),
+        Variable = StringTable.GetString4675(),
         Attributes = new Dictionary<string, string[]>()
         {
           { StringTable.GetString40(), new string[3] }
@@ -383,11 +383,11 @@ namespace Ecu2
         Key = StringTable.GetString3128(),
         Mode = 0,
         Channel = 0,
-        Source = StringTable.CachedText2828(),
+        Source = StringTable.GetString2828(),
         Index = 0,
         Length = 0,
         Priority = 2,
-        Multiplier = StringTable.StringAt2397(),
+        Multiplier = StringTable.GetString2397(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,
@@ -415,7 +415,7 @@ namespace Ecu2
       });
       entries.Add(new PidEntry()
       {
-        Key = StringTable.StringAt2315(),
+        Key = StringTable.GetString2315(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.GetString3128(),
@@ -456,7 +456,7 @@ namespace Ecu2
       // The same Key and Format appear in both DSI catalogs, each fed from a different source.
       entries.Add(new PidEntry()
       {
-        Key = StringTable.LookupString1938(),
+        Key = StringTable.GetString1938(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.GetString3128(),
@@ -468,7 +468,7 @@ namespace Ecu2
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1939(),
+        Format = StringTable.GetString1939(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,

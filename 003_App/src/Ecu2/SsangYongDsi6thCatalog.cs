@@ -33,7 +33,7 @@ namespace Ecu2
     {
       if (this.applied)
       {
-        throw new Exception(StringTable.StringAt2329());
+        throw new Exception(StringTable.GetString2329());
       }
       SourceAdapter adapter = new SourceAdapter(StringTable.CachedString20998());
       adapter.Apply(broker);
@@ -51,7 +51,7 @@ namespace Ecu2
         }
         else
         {
-          Logger2.Debug(StringTable.StringAt2330(), StringTable.StringAt2331() + entry.Key);
+          Logger2.Debug(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
         }
       }
       // The flag is set only at the end, so a throw part-way leaves the instance open to another
@@ -79,7 +79,7 @@ namespace Ecu2
       // match the entries with the same key in the other two catalogs.
       entries.Add(new PidEntry()
       {
-        Key = StringTable.LookupString1938(),
+        Key = StringTable.GetString1938(),
         Mode = 0,
         Channel = 0,
         Source = StringTable.GetString11281(),
@@ -91,7 +91,7 @@ namespace Ecu2
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1939(),
+        Format = StringTable.GetString1939(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,

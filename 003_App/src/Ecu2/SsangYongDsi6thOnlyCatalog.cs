@@ -35,7 +35,7 @@ namespace Ecu2
     {
       if (this.applied)
       {
-        throw new Exception(StringTable.StringAt2329());
+        throw new Exception(StringTable.GetString2329());
       }
       foreach (PidEntry entry in this.BuildEntries())
       {
@@ -52,7 +52,7 @@ namespace Ecu2
         }
         else
         {
-          Logger2.Debug(StringTable.StringAt2330(), StringTable.StringAt2331() + entry.Key);
+          Logger2.Debug(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
         }
       }
       // The flag is set only after every entry is processed. An exception above leaves it false,
@@ -85,7 +85,7 @@ namespace Ecu2
         Key = StringTable.CachedString21001(),
         Mode = 0,
         Channel = 0,
-        Source = StringTable.StringAt2358(),
+        Source = StringTable.GetString2358(),
         Index = 0,
         Length = 0,
         Priority = -1,
@@ -99,7 +99,7 @@ namespace Ecu2
         Key = StringTable.CachedString21002(),
         Mode = 0,
         Channel = 0,
-        Source = StringTable.StringAt2395(),
+        Source = StringTable.GetString2395(),
         Index = 0,
         Length = 0,
         Priority = -1,
@@ -114,8 +114,8 @@ namespace Ecu2
         Key = StringTable.CachedString21003(),
         Mode = 0,
         Channel = 0,
-        Reference = StringTable.StringAt2359(),
-        Source = StringTable.GetCachedString4553(),
+        Reference = StringTable.GetString2359(),
+        Source = StringTable.GetString4553(),
         Index = 0,
         Length = 0,
         Priority = -1,
@@ -130,7 +130,7 @@ namespace Ecu2
         Key = StringTable.CachedString21005(),
         Mode = 0,
         Channel = 0,
-        Reference = StringTable.StringAt2359(),
+        Reference = StringTable.GetString2359(),
         Source = StringTable.GetString2461(),
         Index = 0,
         Length = 0,
@@ -146,7 +146,7 @@ namespace Ecu2
         Key = StringTable.CachedString21006(),
         Mode = 0,
         Channel = 0,
-        Reference = StringTable.StringAt2359(),
+        Reference = StringTable.GetString2359(),
         Source = StringTable.CachedString7520(),
         Index = 0,
         Length = 0,
@@ -163,11 +163,11 @@ namespace Ecu2
         Key = StringTable.CachedString21007(),
         Mode = 0,
         Channel = 0,
-        Source = StringTable.CachedText2803(),
+        Source = StringTable.GetString2803(),
         Index = 0,
         Length = 0,
         Priority = 2,
-        Multiplier = StringTable.StringAt2397(),
+        Multiplier = StringTable.GetString2397(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,
@@ -175,7 +175,7 @@ namespace Ecu2
       });
       entries.Add(new PidEntry()
       {
-        Key = StringTable.StringAt2083(),
+        Key = StringTable.GetString2083(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.CachedString21007(),
@@ -187,7 +187,7 @@ namespace Ecu2
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1953(),
+        Format = StringTable.GetString1953(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,
@@ -195,7 +195,7 @@ namespace Ecu2
       });
       entries.Add(new PidEntry()
       {
-        Key = StringTable.StringAt2140(),
+        Key = StringTable.GetString2140(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.CachedString21007(),
@@ -240,7 +240,7 @@ namespace Ecu2
         Mode = 0,
         Channel = 0,
         Transform = StringTable.CachedString21007(),
-        Variable = StringTable.GetCachedString5042(),
+        Variable = StringTable.GetString5042(),
         Attributes = new Dictionary<string, string[]>()
         {
           { StringTable.GetString40(), new string[] { StringTable.CachedString21011(), StringTable.CachedString21011(), null } }
@@ -257,19 +257,19 @@ namespace Ecu2
       // attribute key, with two different strings in slots 0 and 1.
       entries.Add(new PidEntry()
       {
-        Key = StringTable.LookupString1938(),
+        Key = StringTable.GetString1938(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.CachedString21007(),
         Variable = StringTable.GetCachedString4856(),
         Attributes = new Dictionary<string, string[]>()
         {
-          { StringTable.GetString62(), new string[] { StringTable.CachedString21012(), StringTable.GetCachedString4940(), null } }
+          { StringTable.GetString62(), new string[] { StringTable.CachedString21012(), StringTable.GetString4940(), null } }
         },
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1939(),
+        Format = StringTable.GetString1939(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,
@@ -291,7 +291,7 @@ namespace Ecu2
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1939(),
+        Format = StringTable.GetString1939(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,
@@ -311,7 +311,7 @@ namespace Ecu2
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1939(),
+        Format = StringTable.GetString1939(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,
@@ -331,7 +331,7 @@ namespace Ecu2
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1939(),
+        Format = StringTable.GetString1939(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,
@@ -351,7 +351,7 @@ namespace Ecu2
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1939(),
+        Format = StringTable.GetString1939(),
         Scale = 1,
         Bias = 0,
         BitOffset = -1,

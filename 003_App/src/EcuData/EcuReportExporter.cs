@@ -38,7 +38,7 @@ namespace EcuData
 			// later call runs the whole list again, including items that were already registered.
 			if( IsPopulated )
 			{
-				throw new Exception( Res.StringAt2329() );
+				throw new Exception( Res.GetString2329() );
 			}
 
 			SourceAdapter extractor = 
@@ -87,7 +87,7 @@ namespace EcuData
 				{
 					// Only the key is logged. The item's attributes are not applied, and nothing
 					// is thrown.
-					Logger2.Debug( Res.StringAt2330(), Res.StringAt2331() + dataItem.Key );
+					Logger2.Debug( Res.GetString2330(), Res.GetString2331() + dataItem.Key );
 				}
 			}
 
@@ -126,7 +126,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 4;
@@ -147,7 +147,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 1;
@@ -168,7 +168,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 2;
@@ -189,7 +189,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 3;
@@ -210,7 +210,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 4;
@@ -231,7 +231,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 5;
@@ -252,7 +252,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 6;
@@ -275,7 +275,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 0;
@@ -296,7 +296,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 1;
@@ -317,7 +317,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 2;
@@ -338,7 +338,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 2;
@@ -359,7 +359,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 3;
@@ -380,7 +380,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 4;
@@ -401,7 +401,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 5;
@@ -422,7 +422,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 6;
@@ -432,13 +432,13 @@ namespace EcuData
 
 				{
 					PidEntry dataItem = new PidEntry();
-					dataItem.Key = Res.StringAt2348();
+					dataItem.Key = Res.GetString2348();
 					dataItem.Mode = 0;
 					dataItem.Channel = 0;
 					// This entry has a Group and no Target, and it has a Format. Its BitOffset of
 					// 2 is combined with a nonzero Index, unlike the Target entries, which all use
 					// Index 0.
-					dataItem.Group = Res.LookupString1886();
+					dataItem.Group = Res.LoadString1886();
 					dataItem.Attributes = new Dictionary<String, String[]>();
 					// An all-null three-element array satisfies the indexing in Apply. SetRoute
 					// then receives null for all three values under this key.
@@ -447,7 +447,7 @@ namespace EcuData
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
 					dataItem.Format = Res.GetString28();
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 2;
@@ -460,7 +460,7 @@ namespace EcuData
 					dataItem.Key = Res.GetCachedText23896();
 					dataItem.Mode = 0;
 					dataItem.Channel = 0;
-					dataItem.Group = Res.LookupString1886();
+					dataItem.Group = Res.LoadString1886();
 					dataItem.Attributes = new Dictionary<String, String[]>();
 					// Only element 0 is set. SetRoute receives null for both element 2 and element
 					// 1.
@@ -468,7 +468,7 @@ namespace EcuData
 					dataItem.Index = 84;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					// This entry has both BitOffset and BitWidth at -1, and shares Index 84 with
@@ -491,7 +491,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 0;
@@ -510,7 +510,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 1;
@@ -529,7 +529,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 2;
@@ -548,7 +548,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 3;
@@ -567,7 +567,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 4;
@@ -586,7 +586,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 5;
@@ -605,7 +605,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 6;
@@ -624,7 +624,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 7;
@@ -645,7 +645,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 0;
@@ -664,7 +664,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 1;
@@ -683,7 +683,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 2;
@@ -702,7 +702,7 @@ namespace EcuData
 					dataItem.Index = 0;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Multiplier = Res.StringAt2230();
+					dataItem.Multiplier = Res.GetString2230();
 					dataItem.Scale = 1.0;
 					dataItem.Bias = 0.0;
 					dataItem.BitOffset = 3;
@@ -715,7 +715,7 @@ namespace EcuData
 					dataItem.Key = Res.GetString23768();
 					dataItem.Mode = 0;
 					dataItem.Channel = 0;
-					dataItem.Group = Res.LookupString1886();
+					dataItem.Group = Res.LoadString1886();
 					dataItem.Attributes = new Dictionary<String, String[]>();
 					dataItem.Attributes.Add( Res.GetString62(), 
 						new String[]{ Res.GetCachedText23920(), 
@@ -740,7 +740,7 @@ namespace EcuData
 					dataItem.Key = Res.GetCachedText23921();
 					dataItem.Mode = 0;
 					dataItem.Channel = 0;
-					dataItem.Group = Res.LookupString1886();
+					dataItem.Group = Res.LoadString1886();
 					dataItem.Attributes = new Dictionary<String, String[]>();
 					dataItem.Attributes.Add( Res.GetString62(), 
 						new String[]{ Res.GetCachedText23922(), 
@@ -748,7 +748,7 @@ namespace EcuData
 					dataItem.Index = 43;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Format = Res.StringAt2094();
+					dataItem.Format = Res.GetString2094();
 					dataItem.Offset = Res.GetCachedText23924();
 					// 0.74609375 is exactly 191/256, so this scale has an exact double value.
 					dataItem.Scale = 0.74609375;
@@ -760,17 +760,17 @@ namespace EcuData
 
 				{
 					PidEntry dataItem = new PidEntry();
-					dataItem.Key = Res.LookupString1945();
+					dataItem.Key = Res.GetString1945();
 					dataItem.Mode = 0;
 					dataItem.Channel = 0;
-					dataItem.Group = Res.LookupString1886();
+					dataItem.Group = Res.LoadString1886();
 					dataItem.Attributes = new Dictionary<String, String[]>();
 					dataItem.Attributes.Add( Res.GetString40(), new String[3] );
 					dataItem.Index = 45;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
 					dataItem.Format = Res.GetText1712();
-					dataItem.Multiplier = Res.GetString2452();
+					dataItem.Multiplier = Res.LoadString2452();
 					// This entry and the next share Scale 0.75 and Bias -48.0. For a raw value r,
 					// r * 0.75 - 48 gives -48 at r = 0 and 0 at r = 64.
 					dataItem.Scale = 0.75;
@@ -785,7 +785,7 @@ namespace EcuData
 					dataItem.Key = Res.CachedText2840();
 					dataItem.Mode = 0;
 					dataItem.Channel = 0;
-					dataItem.Group = Res.LookupString1886();
+					dataItem.Group = Res.LoadString1886();
 					dataItem.Attributes = new Dictionary<String, String[]>();
 					dataItem.Attributes.Add( Res.GetString62(), 
 						new String[]{ Res.GetCachedText23925(), 
@@ -794,7 +794,7 @@ namespace EcuData
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
 					dataItem.Format = Res.GetText1712();
-					dataItem.Multiplier = Res.GetString2452();
+					dataItem.Multiplier = Res.LoadString2452();
 					dataItem.Scale = 0.75;
 					dataItem.Bias = -48.0;
 					dataItem.BitOffset = -1;
@@ -807,7 +807,7 @@ namespace EcuData
 					dataItem.Key = Res.GetCachedText23926();
 					dataItem.Mode = 0;
 					dataItem.Channel = 0;
-					dataItem.Group = Res.LookupString1886();
+					dataItem.Group = Res.LoadString1886();
 					dataItem.Attributes = new Dictionary<String, String[]>();
 					dataItem.Attributes.Add( Res.GetString62(), 
 						new String[]{ Res.GetCachedText23927(), 
@@ -831,7 +831,7 @@ namespace EcuData
 					dataItem.Key = Res.GetCachedText23930();
 					dataItem.Mode = 0;
 					dataItem.Channel = 0;
-					dataItem.Group = Res.LookupString1886();
+					dataItem.Group = Res.LoadString1886();
 					dataItem.Attributes = new Dictionary<String, String[]>();
 					dataItem.Attributes.Add( Res.GetString62(), 
 						new String[]{ Res.GetCachedText23931(), 
@@ -839,7 +839,7 @@ namespace EcuData
 					dataItem.Index = 48;
 					dataItem.Length = 0;
 					dataItem.Priority = -1;
-					dataItem.Format = Res.LookupString1828();
+					dataItem.Format = Res.GetString1828();
 					dataItem.Multiplier = Res.GetCachedString5065();
 					// 0.05 has no exact double form, so values scaled by it may show rounding
 					// error.
@@ -855,7 +855,7 @@ namespace EcuData
 					dataItem.Key = Res.CachedText2843();
 					dataItem.Mode = 0;
 					dataItem.Channel = 0;
-					dataItem.Group = Res.LookupString1886();
+					dataItem.Group = Res.LoadString1886();
 					dataItem.Attributes = new Dictionary<String, String[]>();
 					dataItem.Attributes.Add( Res.GetString62(), 
 						new String[]{ Res.GetCachedText23933(), 

@@ -34,10 +34,10 @@ namespace EcuData {
 			// The guard depends only on this instance's flag. A new instance can be applied again
 			// to the same broker.
 			if (applied) {
-				throw new Exception(StringTable.StringAt2329());
+				throw new Exception(StringTable.GetString2329());
 			}
 			// Both adapters are applied to the broker before any entry here is built.
-			SourceAdapter firstAdapter = new SourceAdapter(StringTable.StringAt2402());
+			SourceAdapter firstAdapter = new SourceAdapter(StringTable.GetString2402());
 			firstAdapter.Apply(broker);
 			// The counts are added to whatever recordCount already holds. The field is not reset
 			// here.
@@ -62,7 +62,7 @@ namespace EcuData {
 				} else {
 					// A null from BuildValue skips the entry. Nothing is registered and no routes
 					// are set for it, and the key is logged at debug level.
-					Logger2.Debug(StringTable.StringAt2330(), StringTable.StringAt2331() + entry.Key);
+					Logger2.Debug(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
 				}
 			}
 			// The flag is set only after every entry has been processed. If a call throws partway,
@@ -95,14 +95,14 @@ namespace EcuData {
 			// Sets Source instead of Group or Target. Scale 0.0 goes with Multiplier StringAt2362,
 			// as it does in the next entry.
 			list.Add(new PidEntry() {
-				Key = StringTable.StringAt2360(),
+				Key = StringTable.GetString2360(),
 				Mode = 0,
 				Channel = 0,
-				Source = StringTable.StringAt2361(),
+				Source = StringTable.GetString2361(),
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2362(),
+				Multiplier = StringTable.GetString2362(),
 				Scale = 0.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -116,7 +116,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2362(),
+				Multiplier = StringTable.GetString2362(),
 				Scale = 0.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -128,14 +128,14 @@ namespace EcuData {
 				Key = StringTable.PooledString4343(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.PooledString4345(), StringTable.PooledString4345(), null } }
 				},
 				Index = 2,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2340(),
+				Multiplier = StringTable.GetString2340(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -147,7 +147,7 @@ namespace EcuData {
 				Key = StringTable.CachedText2840(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedString4758(), StringTable.GetCachedString4759(), null } }
 				},
@@ -155,7 +155,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetText1712(),
-				Multiplier = StringTable.GetString2452(),
+				Multiplier = StringTable.LoadString2452(),
 				Scale = 0.75,
 				Bias = -48.0,
 				BitOffset = -1,
@@ -163,10 +163,10 @@ namespace EcuData {
 			});
 			// An empty three-slot array, so the routes for this key get three nulls.
 			list.Add(new PidEntry() {
-				Key = StringTable.LookupString1923(),
+				Key = StringTable.GetString1923(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
@@ -174,17 +174,17 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetText1712(),
-				Multiplier = StringTable.GetString2452(),
+				Multiplier = StringTable.LoadString2452(),
 				Scale = 0.75,
 				Bias = -48.0,
 				BitOffset = -1,
 				BitWidth = -1
 			});
 			list.Add(new PidEntry() {
-				Key = StringTable.LookupString1945(),
+				Key = StringTable.GetString1945(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
@@ -192,24 +192,24 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetText1712(),
-				Multiplier = StringTable.GetString2452(),
+				Multiplier = StringTable.LoadString2452(),
 				Scale = 0.75,
 				Bias = -48.0,
 				BitOffset = -1,
 				BitWidth = -1
 			});
 			list.Add(new PidEntry() {
-				Key = StringTable.StringAt2083(),
+				Key = StringTable.GetString2083(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
 				Index = 6,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1953(),
+				Format = StringTable.GetString1953(),
 				Multiplier = StringTable.GetCachedText23936(),
 				Scale = 0.073765,
 				Bias = 0.0,
@@ -217,10 +217,10 @@ namespace EcuData {
 				BitWidth = -1
 			});
 			list.Add(new PidEntry() {
-				Key = StringTable.LookupString1796(),
+				Key = StringTable.GetString1796(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
@@ -235,10 +235,10 @@ namespace EcuData {
 				BitWidth = -1
 			});
 			list.Add(new PidEntry() {
-				Key = StringTable.LookupString1950(),
+				Key = StringTable.GetString1950(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
@@ -246,24 +246,24 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString2420(),
-				Multiplier = StringTable.TextValue8970(),
+				Multiplier = StringTable.GetString8970(),
 				Scale = 0.392,
 				Bias = 0.0,
 				BitOffset = -1,
 				BitWidth = -1
 			});
 			list.Add(new PidEntry() {
-				Key = StringTable.LookupString1938(),
+				Key = StringTable.GetString1938(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
 				Index = 9,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1939(),
+				Format = StringTable.GetString1939(),
 				Multiplier = StringTable.GetCachedString4791(),
 				Scale = 40.0,
 				Bias = 0.0,
@@ -271,17 +271,17 @@ namespace EcuData {
 				BitWidth = -1
 			});
 			list.Add(new PidEntry() {
-				Key = StringTable.LookupString1947(),
+				Key = StringTable.GetString1947(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
 				Index = 10,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.StringAt2305(),
+				Format = StringTable.GetString2305(),
 				Offset = StringTable.GetString2412(),
 				Scale = 0.1,
 				Bias = 0.0,
@@ -291,18 +291,18 @@ namespace EcuData {
 			// IsSigned is set, so this Index is read as signed. The next entry is signed with the
 			// same Scale.
 			list.Add(new PidEntry() {
-				Key = StringTable.LookupString1942(),
+				Key = StringTable.GetString1942(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
 				Index = 12,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.StringAt2094(),
-				Multiplier = StringTable.GetString2452(),
+				Format = StringTable.GetString2094(),
+				Multiplier = StringTable.LoadString2452(),
 				IsSigned = true,
 				Scale = 0.75,
 				Bias = 0.0,
@@ -313,15 +313,15 @@ namespace EcuData {
 				Key = StringTable.GetString23793(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetString23794(), StringTable.GetString23795(), null } }
 				},
 				Index = 13,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.StringAt2094(),
-				Multiplier = StringTable.GetString2452(),
+				Format = StringTable.GetString2094(),
+				Multiplier = StringTable.LoadString2452(),
 				IsSigned = true,
 				Scale = 0.75,
 				Bias = 0.0,
@@ -330,10 +330,10 @@ namespace EcuData {
 			});
 			// 0.0234375 is exactly 3/128, so it is held without rounding.
 			list.Add(new PidEntry() {
-				Key = StringTable.LookupString1921(),
+				Key = StringTable.GetString1921(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[] { StringTable.GetCachedString4789(), StringTable.GetCachedString4790(), null } }
 				},
@@ -341,7 +341,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString2420(),
-				Offset = StringTable.CachedText2870(),
+				Offset = StringTable.LoadString2870(),
 				Scale = 0.0234375,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -351,7 +351,7 @@ namespace EcuData {
 				Key = StringTable.GetCachedText23930(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedText23931(), StringTable.GetCachedText23937(), null } }
 				},
@@ -359,7 +359,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString2420(),
-				Multiplier = StringTable.GetString2452(),
+				Multiplier = StringTable.LoadString2452(),
 				Scale = 0.75,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -370,7 +370,7 @@ namespace EcuData {
 				Key = StringTable.CachedText2843(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.CachedText2844(), StringTable.CachedText2845(), null } }
 				},
@@ -384,17 +384,17 @@ namespace EcuData {
 				BitWidth = -1
 			});
 			list.Add(new PidEntry() {
-				Key = StringTable.StringAt2154(),
+				Key = StringTable.GetString2154(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
 				Index = 18,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1828(),
+				Format = StringTable.GetString1828(),
 				Offset = StringTable.GetCachedText23938(),
 				Scale = 0.01332,
 				Bias = 0.0,
@@ -405,14 +405,14 @@ namespace EcuData {
 				Key = StringTable.GetString2539(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetString2541(), StringTable.GetString2542(), null } }
 				},
 				Index = 20,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1939(),
+				Format = StringTable.GetString1939(),
 				Multiplier = StringTable.GetCachedString4577(),
 				Scale = 10.0,
 				Bias = 0.0,
@@ -423,7 +423,7 @@ namespace EcuData {
 				Key = StringTable.GetString3095(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetString23830(), StringTable.GetString23831(), null } }
 				},
@@ -431,7 +431,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString3094(),
-				Multiplier = StringTable.StringAt2340(),
+				Multiplier = StringTable.GetString2340(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -441,14 +441,14 @@ namespace EcuData {
 				Key = StringTable.GetString23834(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedText23939(), StringTable.GetString23836(), null } }
 				},
 				Index = 22,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.StringAt2305(),
+				Format = StringTable.GetString2305(),
 				Offset = StringTable.GetCachedText23940(),
 				Scale = 0.001563,
 				Bias = 0.0,
@@ -460,7 +460,7 @@ namespace EcuData {
 				Key = StringTable.GetCachedText23941(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedText23942(), StringTable.GetCachedText23943(), null } }
 				},
@@ -476,17 +476,17 @@ namespace EcuData {
 				BitWidth = -1
 			});
 			list.Add(new PidEntry() {
-				Key = StringTable.LookupString1952(),
+				Key = StringTable.GetString1952(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
 				Index = 26,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1953(),
+				Format = StringTable.GetString1953(),
 				Multiplier = StringTable.GetCachedString4805(),
 				Scale = 0.00521,
 				Bias = -0.2,
@@ -499,7 +499,7 @@ namespace EcuData {
 				Key = StringTable.GetString2514(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetString23634(), StringTable.GetString23635(), null } }
 				},
@@ -515,7 +515,7 @@ namespace EcuData {
 			// Targets the Key of the Index 27 entry just above, so that entry must stay before
 			// this one. Index 0 here does not address the group.
 			list.Add(new PidEntry() {
-				Key = StringTable.LookupString1925(),
+				Key = StringTable.GetString1925(),
 				Mode = 0,
 				Channel = 0,
 				Target = StringTable.GetString2514(),
@@ -534,10 +534,10 @@ namespace EcuData {
 			});
 			// 0.00024414 is 1/4096 (0.000244140625) cut to eight decimals.
 			list.Add(new PidEntry() {
-				Key = StringTable.StringAt2087(),
+				Key = StringTable.GetString2087(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetString23784(), StringTable.GetString23785(), null } }
 				},
@@ -555,7 +555,7 @@ namespace EcuData {
 				Key = StringTable.CachedText2904(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.CachedText2905(), StringTable.CachedText2906(), null } }
 				},
@@ -573,14 +573,14 @@ namespace EcuData {
 				Key = StringTable.GetCachedText23945(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedText23946(), StringTable.GetCachedText23947(), null } }
 				},
 				Index = 32,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1953(),
+				Format = StringTable.GetString1953(),
 				Offset = StringTable.CachedString9021(),
 				Scale = 0.0195,
 				Bias = 0.0,
@@ -591,7 +591,7 @@ namespace EcuData {
 				Key = StringTable.GetCachedText23948(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedText23949(), StringTable.GetCachedText23950(), null } }
 				},
@@ -611,7 +611,7 @@ namespace EcuData {
 				Key = StringTable.CachedText2941(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetString23806(), StringTable.GetString23807(), null } }
 				},
@@ -619,7 +619,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.StringAt2340(),
+				Offset = StringTable.GetString2340(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -629,7 +629,7 @@ namespace EcuData {
 				Key = StringTable.CachedText2944(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetString23810(), StringTable.GetString23811(), null } }
 				},
@@ -637,7 +637,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.StringAt2340(),
+				Offset = StringTable.GetString2340(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -647,7 +647,7 @@ namespace EcuData {
 				Key = StringTable.CachedText2947(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetString23812(), StringTable.GetString23813(), null } }
 				},
@@ -655,7 +655,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.StringAt2340(),
+				Offset = StringTable.GetString2340(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -665,7 +665,7 @@ namespace EcuData {
 				Key = StringTable.CachedText2950(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetString23808(), StringTable.GetString23809(), null } }
 				},
@@ -673,7 +673,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.StringAt2340(),
+				Offset = StringTable.GetString2340(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -683,7 +683,7 @@ namespace EcuData {
 				Key = StringTable.GetString23814(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetString23815(), StringTable.GetString23816(), null } }
 				},
@@ -691,7 +691,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.StringAt2340(),
+				Offset = StringTable.GetString2340(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -701,7 +701,7 @@ namespace EcuData {
 				Key = StringTable.GetCachedText23953(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedText23954(), StringTable.GetCachedText23955(), null } }
 				},
@@ -716,10 +716,10 @@ namespace EcuData {
 				BitWidth = -1
 			});
 			list.Add(new PidEntry() {
-				Key = StringTable.StringAt2096(),
+				Key = StringTable.GetString2096(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
@@ -738,14 +738,14 @@ namespace EcuData {
 				Key = StringTable.CachedText2895(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedText23957(), StringTable.GetCachedText23844(), null } }
 				},
 				Index = 59,
 				Length = 0,
 				Priority = -1,
-				Offset = StringTable.CachedText2884(),
+				Offset = StringTable.LoadString2884(),
 				Scale = 0.000030517578125,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -756,7 +756,7 @@ namespace EcuData {
 				Key = StringTable.GetString23840(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedText23958(), StringTable.GetCachedText23959(), null } }
 				},
@@ -775,10 +775,10 @@ namespace EcuData {
 			// 4 directly instead of going through a Target entry. The Target entry for bit 4 of
 			// that parent reads the same bit again.
 			list.Add(new PidEntry() {
-				Key = StringTable.StringAt2348(),
+				Key = StringTable.GetString2348(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString40(), new string[3] }
 				},
@@ -786,7 +786,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString28(),
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 4,
@@ -799,14 +799,14 @@ namespace EcuData {
 				Key = StringTable.GetCachedString4839(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedString4840(), null, null } }
 				},
 				Index = 64,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -825,7 +825,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 0,
@@ -844,7 +844,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 1,
@@ -861,7 +861,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 2,
@@ -878,7 +878,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 3,
@@ -895,7 +895,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 4,
@@ -912,7 +912,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 5,
@@ -929,7 +929,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 6,
@@ -946,7 +946,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 7,
@@ -958,14 +958,14 @@ namespace EcuData {
 				Key = StringTable.GetCachedString4843(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedString4844(), null, null } }
 				},
 				Index = 65,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -984,7 +984,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2362(),
+				Multiplier = StringTable.GetString2362(),
 				Scale = 0.0,
 				Bias = 0.0,
 				BitOffset = 1,
@@ -1001,7 +1001,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 3,
@@ -1018,7 +1018,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 4,
@@ -1035,7 +1035,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 5,
@@ -1052,7 +1052,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 6,
@@ -1069,7 +1069,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 7,
@@ -1082,14 +1082,14 @@ namespace EcuData {
 				Key = StringTable.GetCachedString4848(),
 				Mode = 0,
 				Channel = 0,
-				Group = StringTable.LookupString1886(),
+				Group = StringTable.LoadString1886(),
 				Attributes = new Dictionary<string, string[]>() {
 					{ StringTable.GetString62(), new string[] { StringTable.GetCachedString4840(), null, null } }
 				},
 				Index = 54,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = -1,
@@ -1106,7 +1106,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 0,
@@ -1123,7 +1123,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 2,
@@ -1140,7 +1140,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 5,
@@ -1157,7 +1157,7 @@ namespace EcuData {
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Multiplier = StringTable.StringAt2230(),
+				Multiplier = StringTable.GetString2230(),
 				Scale = 1.0,
 				Bias = 0.0,
 				BitOffset = 6,
@@ -1176,7 +1176,7 @@ namespace EcuData {
 				Index = 2,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1953(),
+				Format = StringTable.GetString1953(),
 				Offset = StringTable.GetCachedText23973(),
 				Scale = 0.0176,
 				Bias = 0.0,
@@ -1194,7 +1194,7 @@ namespace EcuData {
 				Index = 4,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1953(),
+				Format = StringTable.GetString1953(),
 				Multiplier = StringTable.GetCachedText23974(),
 				Scale = 0.019558824,
 				Bias = 0.0,
@@ -1213,7 +1213,7 @@ namespace EcuData {
 				Index = 5,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1953(),
+				Format = StringTable.GetString1953(),
 				Offset = StringTable.TextValue8751(),
 				Scale = 0.004885,
 				Bias = 0.0,
@@ -1231,7 +1231,7 @@ namespace EcuData {
 				Index = 7,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1953(),
+				Format = StringTable.GetString1953(),
 				Offset = StringTable.GetCachedText23975(),
 				Scale = 0.000076,
 				Bias = 0.0,
@@ -1249,7 +1249,7 @@ namespace EcuData {
 				Index = 9,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1953(),
+				Format = StringTable.GetString1953(),
 				Offset = StringTable.TextValue8751(),
 				Scale = 0.004885,
 				Bias = 0.0,
@@ -1269,7 +1269,7 @@ namespace EcuData {
 				Index = 11,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LookupString1953(),
+				Format = StringTable.GetString1953(),
 				Multiplier = StringTable.TextValue8956(),
 				Scale = 0.01952,
 				Bias = 0.0,
@@ -1288,7 +1288,7 @@ namespace EcuData {
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.TextValue8756(),
-				Offset = StringTable.StringAt2397(),
+				Offset = StringTable.GetString2397(),
 				Scale = 2.0,
 				Bias = 0.0,
 				BitOffset = -1,

@@ -34,7 +34,7 @@ namespace EcuData
             // adds its count to recordCount a second time.
             if (this.applied)
             {
-                throw new Exception(Resources.StringTable.StringAt2329());
+                throw new Exception(Resources.StringTable.GetString2329());
             }
 
             var adapter = new SourceAdapter(Resources.StringTable.GetCachedText23996());
@@ -54,7 +54,7 @@ namespace EcuData
                 }
                 else
                 {
-                    Logger2.Debug(Resources.StringTable.StringAt2330(), Resources.StringTable.StringAt2331() + entry.Key);
+                    Logger2.Debug(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
                 }
             }
 

@@ -34,7 +34,7 @@ namespace EcuData
         {
             if (this.applied)
             {
-                throw new Exception(Resources.StringTable.StringAt2329());
+                throw new Exception(Resources.StringTable.GetString2329());
             }
 
             var adapter = new SourceAdapter(Resources.StringTable.GetText1533());
@@ -59,7 +59,7 @@ namespace EcuData
                 }
                 else
                 {
-                    Logger2.Debug(Resources.StringTable.StringAt2330(), Resources.StringTable.StringAt2331() + entry.Key);
+                    Logger2.Debug(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
                 }
             }
 
@@ -90,7 +90,7 @@ namespace EcuData
                     Index = 0,
                     Length = 0,
                     Priority = -1,
-                    Multiplier = Resources.StringTable.StringAt2230(),
+                    Multiplier = Resources.StringTable.GetString2230(),
                     Scale = 1,
                     Bias = 0,
                     BitOffset = 0,
@@ -107,14 +107,14 @@ namespace EcuData
                     Key = Resources.StringTable.GetCachedText23860(),
                     Mode = 0,
                     Channel = 0,
-                    Group = Resources.StringTable.LookupString1886(),
+                    Group = Resources.StringTable.LoadString1886(),
                     Attributes = new Dictionary<string, string[]>() {
                         {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.GetCachedString4844(), null, null } }
                     },
                     Index = 66,
                     Length = 0,
                     Priority = -1,
-                    Multiplier = Resources.StringTable.StringAt2230(),
+                    Multiplier = Resources.StringTable.GetString2230(),
                     Scale = 1,
                     Bias = 0,
                     BitOffset = -1,
@@ -136,7 +136,7 @@ namespace EcuData
                     Index = 0,
                     Length = 0,
                     Priority = -1,
-                    Multiplier = Resources.StringTable.StringAt2362(),
+                    Multiplier = Resources.StringTable.GetString2362(),
                     Scale = 0,
                     Bias = 0,
                     BitOffset = 1,
@@ -156,7 +156,7 @@ namespace EcuData
                     Index = 0,
                     Length = 0,
                     Priority = -1,
-                    Multiplier = Resources.StringTable.StringAt2230(),
+                    Multiplier = Resources.StringTable.GetString2230(),
                     Scale = 1,
                     Bias = 0,
                     BitOffset = 1,
@@ -176,7 +176,7 @@ namespace EcuData
                     Index = 0,
                     Length = 0,
                     Priority = -1,
-                    Multiplier = Resources.StringTable.StringAt2230(),
+                    Multiplier = Resources.StringTable.GetString2230(),
                     Scale = 1,
                     Bias = 0,
                     BitOffset = 2,
@@ -196,7 +196,7 @@ namespace EcuData
                     Index = 0,
                     Length = 0,
                     Priority = -1,
-                    Multiplier = Resources.StringTable.StringAt2230(),
+                    Multiplier = Resources.StringTable.GetString2230(),
                     Scale = 1,
                     Bias = 0,
                     BitOffset = 3,
@@ -211,14 +211,14 @@ namespace EcuData
                     Key = Resources.StringTable.GetString23669(),
                     Mode = 0,
                     Channel = 0,
-                    Group = Resources.StringTable.LookupString1886(),
+                    Group = Resources.StringTable.LoadString1886(),
                     Attributes = new Dictionary<string, string[]>() {
                         {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.CachedString20971(), Resources.StringTable.GetCachedText23984(), null } }
                     },
                     Index = 67,
                     Length = 0,
                     Priority = -1,
-                    Format = Resources.StringTable.LookupString1939(),
+                    Format = Resources.StringTable.GetString1939(),
                     Multiplier = Resources.StringTable.GetCachedString4577(),
                     Scale = 10,
                     Bias = 0,
@@ -232,17 +232,17 @@ namespace EcuData
             ret.Add(
                 new PidEntry
                 {
-                    Key = Resources.StringTable.LookupString1962(),
+                    Key = Resources.StringTable.GetString1962(),
                     Mode = 0,
                     Channel = 0,
-                    Group = Resources.StringTable.LookupString1886(),
+                    Group = Resources.StringTable.LoadString1886(),
                     Attributes = new Dictionary<string, string[]>() {
                         {Resources.StringTable.GetString40(), new string[3] }
                     },
                     Index = 68,
                     Length = 0,
                     Priority = -1,
-                    Format = Resources.StringTable.LookupString1953(),
+                    Format = Resources.StringTable.GetString1953(),
                     Multiplier = Resources.StringTable.GetCachedString4805(),
                     Scale = 0.00521,
                     Bias = -0.2,
@@ -256,14 +256,14 @@ namespace EcuData
                     Key = Resources.StringTable.GetString23628(),
                     Mode = 0,
                     Channel = 0,
-                    Group = Resources.StringTable.LookupString1886(),
+                    Group = Resources.StringTable.LoadString1886(),
                     Attributes = new Dictionary<string, string[]>() {
                         {Resources.StringTable.GetString40(), new string[3] }
                     },
                     Index = 69,
                     Length = 0,
                     Priority = -1,
-                    Format = Resources.StringTable.LookupString1794(),
+                    Format = Resources.StringTable.LoadString1794(),
                     Multiplier = Resources.StringTable.CachedText3016(),
                     Scale = 0.004,
                     Bias = 0,
@@ -278,15 +278,15 @@ namespace EcuData
                     Key = Resources.StringTable.GetCachedText23985(),
                     Mode = 0,
                     Channel = 0,
-                    Group = Resources.StringTable.LookupString1886(),
+                    Group = Resources.StringTable.LoadString1886(),
                     Attributes = new Dictionary<string, string[]>() {
                         {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.GetCachedText23986(), Resources.StringTable.GetCachedText23987(), null } }
                     },
                     Index = 70,
                     Length = 0,
                     Priority = -1,
-                    Format = Resources.StringTable.LookupString1794(),
-                    Multiplier = Resources.StringTable.CachedText2801(),
+                    Format = Resources.StringTable.LoadString1794(),
+                    Multiplier = Resources.StringTable.GetString2801(),
                     IsSigned = true,
                     Scale = 0.01,
                     Bias = 0,
@@ -302,14 +302,14 @@ namespace EcuData
                     Key = Resources.StringTable.GetCachedText23988(),
                     Mode = 0,
                     Channel = 0,
-                    Group = Resources.StringTable.LookupString1886(),
+                    Group = Resources.StringTable.LoadString1886(),
                     Attributes = new Dictionary<string, string[]>() {
                         {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.GetCachedText23989(), Resources.StringTable.GetCachedText23989(), null } }
                     },
                     Index = 71,
                     Length = 0,
                     Priority = -1,
-                    Format = Resources.StringTable.LookupString1794(),
+                    Format = Resources.StringTable.LoadString1794(),
                     Multiplier = Resources.StringTable.GetCachedString4788(),
                     Scale = 0.00390625,
                     Bias = 0,
@@ -326,7 +326,7 @@ namespace EcuData
                     Key = Resources.StringTable.GetCachedText23926(),
                     Mode = 0,
                     Channel = 0,
-                    Group = Resources.StringTable.LookupString1886(),
+                    Group = Resources.StringTable.LoadString1886(),
                     Attributes = new Dictionary<string, string[]>() {
                         {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.GetCachedText23927(), Resources.StringTable.GetCachedText23990(), null } }
                     },
@@ -346,7 +346,7 @@ namespace EcuData
             ret.Add(
                 new PidEntry
                 {
-                    Key = Resources.StringTable.TextValue8738(),
+                    Key = Resources.StringTable.GetString8738(),
                     Mode = 0,
                     Channel = 0,
                     Group = Resources.StringTable.GetString2462(),
@@ -356,7 +356,7 @@ namespace EcuData
                     Index = 12,
                     Length = 0,
                     Priority = -1,
-                    Format = Resources.StringTable.LookupString1953(),
+                    Format = Resources.StringTable.GetString1953(),
                     Offset = Resources.StringTable.TextValue8751(),
                     Scale = 0.004885,
                     Bias = 0,
@@ -378,7 +378,7 @@ namespace EcuData
                     Length = 0,
                     Priority = -1,
                     Format = Resources.StringTable.TextValue8756(),
-                    Offset = Resources.StringTable.StringAt2397(),
+                    Offset = Resources.StringTable.GetString2397(),
                     Scale = 2,
                     Bias = 0,
                     BitOffset = -1,

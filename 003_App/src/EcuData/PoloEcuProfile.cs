@@ -81,7 +81,7 @@ namespace EcuData
 		{
 			global::System.Collections.Generic.List<PidEntry> entries = new global::System.Collections.Generic.List<PidEntry>();
 			PidEntry entry = new PidEntry();
-			entry.Key = StringTable.GetString1886();
+			entry.Key = StringTable.LoadString1886();
 			entry.Mode = 0;
 			entry.Channel = 0;
 			entry.Source = StringTable.GetString2396();
@@ -104,7 +104,7 @@ namespace EcuData
 			entry.Mode = 0;
 			entry.Channel = 0;
 			// Names the Key of the Source entry just above.
-			entry.Group = StringTable.GetString1886();
+			entry.Group = StringTable.LoadString1886();
 			entry.Variable = StringTable.StringAt24283();
 			global::System.Collections.Generic.Dictionary<string, string[]> attributes = new global::System.Collections.Generic.Dictionary<string, string[]>();
 			attributes.Add(StringTable.GetString40(), new string[3]);
@@ -245,7 +245,7 @@ namespace EcuData
 			entry.Key = StringTable.StringAt24061();
 			entry.Mode = 0;
 			entry.Channel = 0;
-			entry.Source = StringTable.StringAt2961();
+			entry.Source = StringTable.GetString2961();
 			entry.Label = StringTable.StringAt24282();
 			entry.Index = 0;
 			entry.Length = 0;
@@ -269,7 +269,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = -1;
-			entry.Format = StringTable.GetString1712();
+			entry.Format = StringTable.GetText1712();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -287,7 +287,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = -1;
-			entry.Format = StringTable.GetString1712();
+			entry.Format = StringTable.GetText1712();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -315,7 +315,7 @@ namespace EcuData
 			entry.Key = StringTable.StringAt24292();
 			entry.Mode = 0;
 			entry.Channel = 0;
-			entry.Source = StringTable.StringAt3024();
+			entry.Source = StringTable.LoadString3024();
 			entry.Label = StringTable.StringAt24282();
 			entry.Index = 0;
 			entry.Length = 0;
@@ -338,7 +338,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = -1;
-			entry.Format = StringTable.GetString1728();
+			entry.Format = StringTable.GetText1728();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -372,7 +372,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = -1;
-			entry.Format = StringTable.GetString1712();
+			entry.Format = StringTable.GetText1712();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -390,7 +390,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = -1;
-			entry.Format = StringTable.StringAt3268();
+			entry.Format = StringTable.GetString3268();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;

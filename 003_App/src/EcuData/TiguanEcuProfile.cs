@@ -102,7 +102,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = 3;
-			entry.Multiplier = StringTable.StringAt3292();
+			entry.Multiplier = StringTable.GetString3292();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -118,7 +118,7 @@ namespace EcuData
 			global::System.Collections.Generic.Dictionary<string, string[]> attributes = new global::System.Collections.Generic.Dictionary<string, string[]>();
 			attributes.Add(StringTable.GetString62(), new string[3]
 			{
-				StringTable.StringAt3085(),
+				StringTable.GetString3085(),
 				StringTable.StringAt24266(),
 				null
 			});
@@ -140,7 +140,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = 3;
-			entry.Multiplier = StringTable.StringAt3292();
+			entry.Multiplier = StringTable.GetString3292();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -158,7 +158,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = -1;
-			entry.Format = StringTable.GetString1724();
+			entry.Format = StringTable.GetText1724();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -172,7 +172,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = 3;
-			entry.Multiplier = StringTable.StringAt3292();
+			entry.Multiplier = StringTable.GetString3292();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -190,7 +190,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = -1;
-			entry.Format = StringTable.GetString1708();
+			entry.Format = StringTable.GetText1708();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -216,7 +216,7 @@ namespace EcuData
 			// The only entry in this profile with a non-zero Length; every other entry uses 0.
 			entry.Length = 15;
 			entry.Priority = -1;
-			entry.Format = StringTable.GetString1708();
+			entry.Format = StringTable.GetText1708();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -230,7 +230,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = 3;
-			entry.Multiplier = StringTable.StringAt3292();
+			entry.Multiplier = StringTable.GetString3292();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -265,7 +265,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = 3;
-			entry.Multiplier = StringTable.StringAt3292();
+			entry.Multiplier = StringTable.GetString3292();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -288,7 +288,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = -1;
-			entry.Format = StringTable.GetString1596();
+			entry.Format = StringTable.GetText1596();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -302,7 +302,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = 3;
-			entry.Multiplier = StringTable.StringAt3292();
+			entry.Multiplier = StringTable.GetString3292();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;
@@ -313,7 +313,7 @@ namespace EcuData
 			entry.Mode = 0;
 			entry.Channel = 0;
 			entry.Transform = StringTable.StringAt24279();
-			entry.Variable = StringTable.StringAt4272();
+			entry.Variable = StringTable.PooledString4272();
 			attributes = new global::System.Collections.Generic.Dictionary<string, string[]>();
 			// Slots 0 and 1 hold the same string here, unlike the other routed entries.
 			attributes.Add(StringTable.GetString62(), new string[3]
@@ -326,7 +326,7 @@ namespace EcuData
 			entry.Index = 0;
 			entry.Length = 0;
 			entry.Priority = -1;
-			entry.Format = StringTable.GetString1705();
+			entry.Format = StringTable.GetText1705();
 			entry.Scale = 1.0;
 			entry.Bias = 0.0;
 			entry.BitOffset = -1;

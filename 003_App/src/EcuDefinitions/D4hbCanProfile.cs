@@ -238,7 +238,7 @@ namespace EcuDefinitions {
             uiSettings5.Index = 0;
             uiSettings5.Length = 0;
             uiSettings5.Priority = -1;
-            uiSettings5.Format = StringTable.GetString1712();
+            uiSettings5.Format = StringTable.GetText1712();
             uiSettings5.Scale = 1.0;
             uiSettings5.Bias = 0.0;
             uiSettings5.BitOffset = -1;
@@ -247,7 +247,7 @@ namespace EcuDefinitions {
             // Its Key, GetString4094, is the Transform for every entry that follows, so this entry
             // must stay before them.
             PidEntry uiSettings6 = new PidEntry();
-            uiSettings6.Key = StringTable.GetString4094();
+            uiSettings6.Key = StringTable.PooledString4094();
             uiSettings6.Mode = 0;
             uiSettings6.Channel = 0;
             uiSettings6.Source = StringTable.GetString2364();
@@ -264,7 +264,7 @@ namespace EcuDefinitions {
             uiSettings5.Key = StringTable.GetString4628();
             uiSettings5.Mode = 0;
             uiSettings5.Channel = 0;
-            uiSettings5.Transform = StringTable.GetString4094();
+            uiSettings5.Transform = StringTable.PooledString4094();
             uiSettings5.Variable = StringTable.GetString4629();
             // Route under the GetString62 key. Elements 0 and 1 are given and element 2 is null,
             // so SetRoute gets null first, then the two strings.
@@ -292,7 +292,7 @@ namespace EcuDefinitions {
             uiSettings5.Key = StringTable.GetString2087();
             uiSettings5.Mode = 0;
             uiSettings5.Channel = 0;
-            uiSettings5.Transform = StringTable.GetString4094();
+            uiSettings5.Transform = StringTable.PooledString4094();
             uiSettings5.Variable = StringTable.GetString4632();
             // Elements 0 and 1 are the same string, so SetRoute receives it twice. This entry sets
             // no Format.
@@ -319,7 +319,7 @@ namespace EcuDefinitions {
             uiSettings5.Key = StringTable.GetString4634();
             uiSettings5.Mode = 0;
             uiSettings5.Channel = 0;
-            uiSettings5.Transform = StringTable.GetString4094();
+            uiSettings5.Transform = StringTable.PooledString4094();
             uiSettings5.Variable = StringTable.GetString4635();
             uiSettings5.Attributes = new Dictionary<string,string[]>
             {
@@ -335,7 +335,7 @@ namespace EcuDefinitions {
             uiSettings5.Index = 0;
             uiSettings5.Length = 0;
             uiSettings5.Priority = -1;
-            uiSettings5.Format = StringTable.GetString1712();
+            uiSettings5.Format = StringTable.GetText1712();
             uiSettings5.Scale = 1.0;
             uiSettings5.Bias = 0.0;
             uiSettings5.BitOffset = -1;
@@ -345,7 +345,7 @@ namespace EcuDefinitions {
             uiSettings5.Key = StringTable.GetString4638();
             uiSettings5.Mode = 0;
             uiSettings5.Channel = 0;
-            uiSettings5.Transform = StringTable.GetString4094();
+            uiSettings5.Transform = StringTable.PooledString4094();
             uiSettings5.Variable = StringTable.GetString4639();
             uiSettings5.Attributes = new Dictionary<string,string[]>
             {
@@ -371,7 +371,7 @@ namespace EcuDefinitions {
             uiSettings5.Key = StringTable.GetString4642();
             uiSettings5.Mode = 0;
             uiSettings5.Channel = 0;
-            uiSettings5.Transform = StringTable.GetString4094();
+            uiSettings5.Transform = StringTable.PooledString4094();
             // The Variable GetString4643 is also used by the entry at GetString4646. The two
             // entries differ in key and route strings.
             uiSettings5.Variable = StringTable.GetString4643();
@@ -399,7 +399,7 @@ namespace EcuDefinitions {
             uiSettings5.Key = StringTable.GetString4646();
             uiSettings5.Mode = 0;
             uiSettings5.Channel = 0;
-            uiSettings5.Transform = StringTable.GetString4094();
+            uiSettings5.Transform = StringTable.PooledString4094();
             uiSettings5.Variable = StringTable.GetString4643();
             uiSettings5.Attributes = new Dictionary<string,string[]>
             {
@@ -425,7 +425,7 @@ namespace EcuDefinitions {
             uiSettings5.Key = StringTable.GetString2091();
             uiSettings5.Mode = 0;
             uiSettings5.Channel = 0;
-            uiSettings5.Transform = StringTable.GetString4094();
+            uiSettings5.Transform = StringTable.PooledString4094();
             uiSettings5.Variable = StringTable.GetString4649();
             uiSettings5.Attributes = new Dictionary<string,string[]>
             {
@@ -436,7 +436,7 @@ namespace EcuDefinitions {
             uiSettings5.Index = 0;
             uiSettings5.Length = 0;
             uiSettings5.Priority = -1;
-            uiSettings5.Format = StringTable.GetString1712();
+            uiSettings5.Format = StringTable.GetText1712();
             uiSettings5.Scale = 1.0;
             uiSettings5.Bias = 0.0;
             uiSettings5.BitOffset = -1;
@@ -446,7 +446,7 @@ namespace EcuDefinitions {
             uiSettings5.Key = StringTable.GetString4650();
             uiSettings5.Mode = 0;
             uiSettings5.Channel = 0;
-            uiSettings5.Transform = StringTable.GetString4094();
+            uiSettings5.Transform = StringTable.PooledString4094();
             uiSettings5.Variable = StringTable.GetString4651();
             uiSettings5.Attributes = new Dictionary<string,string[]>
             {
@@ -472,8 +472,8 @@ namespace EcuDefinitions {
             uiSettings5.Key = StringTable.GetString4654();
             uiSettings5.Mode = 0;
             uiSettings5.Channel = 0;
-            uiSettings5.Transform = StringTable.GetString4094();
-            uiSettings5.Variable = StringTable.GetString4390();
+            uiSettings5.Transform = StringTable.PooledString4094();
+            uiSettings5.Variable = StringTable.PooledString4390();
             // Route strings 0 and 1 are the same here as well, and no Format is set.
             uiSettings5.Attributes = new Dictionary<string,string[]>
             {

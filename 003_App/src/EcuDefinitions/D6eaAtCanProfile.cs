@@ -130,7 +130,7 @@ namespace EcuDefinitions {
 			uiSettings5.Index = 0;
 			uiSettings5.Length = 0;
 			uiSettings5.Priority = -1;
-			uiSettings5.Format = StringTable.GetString1712();
+			uiSettings5.Format = StringTable.GetText1712();
 			uiSettings5.Scale = 1.0;
 			uiSettings5.Bias = 0.0;
 			uiSettings5.BitOffset = -1;
@@ -161,7 +161,7 @@ namespace EcuDefinitions {
 			uiSettings5.BitWidth = -1;
 			list.Add(uiSettings5);
 			uiSettings5 = new PidEntry();
-			uiSettings5.Key = StringTable.GetString4223();
+			uiSettings5.Key = StringTable.PooledString4223();
 			uiSettings5.Mode = 0;
 			uiSettings5.Channel = 0;
 			uiSettings5.Transform = StringTable.GetString3363();
@@ -172,8 +172,8 @@ namespace EcuDefinitions {
 				{
 					StringTable.GetString62(),new[]
 					{
-						StringTable.GetString4224(),
-						StringTable.GetString4225(),
+						StringTable.PooledString4224(),
+						StringTable.PooledString4225(),
 						null
 					}
 				}

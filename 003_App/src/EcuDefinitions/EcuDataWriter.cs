@@ -31,8 +31,8 @@ namespace EcuDefinitions
         public EcuDataWriter()
         {
             this.keyPrefix = StringTable.GetString4940();
-            this.unit = StringTable.GetString4122();
-            this.description = StringTable.GetString4123();
+            this.unit = StringTable.PooledString4122();
+            this.description = StringTable.PooledString4123();
             // Two label pairs are set here. The keys GetString61 and GetString62 are also the only
             // keys that entry Attributes use below, together with GetString40, which appears here
             // as a value.
@@ -178,12 +178,12 @@ namespace EcuDefinitions
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString3094();
-            item.Variable = StringTable.GetString4138();
+            item.Variable = StringTable.PooledString4138();
             item.Attributes = new Dictionary<string, string[]>
             {
                 {
                     StringTable.GetString62(),
-                    new string[] { StringTable.GetString4139(), StringTable.GetString4140(), null }
+                    new string[] { StringTable.PooledString4139(), StringTable.PooledString4140(), null }
                 },
             };
             item.Index = 0;
@@ -197,16 +197,16 @@ namespace EcuDefinitions
             listTable.Add(item);
 
             item = new PidEntry();
-            item.Key = StringTable.GetString4141();
+            item.Key = StringTable.PooledString4141();
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString3094();
-            item.Variable = StringTable.GetString4142();
+            item.Variable = StringTable.PooledString4142();
             item.Attributes = new Dictionary<string, string[]>
             {
                 {
                     StringTable.GetString62(),
-                    new string[] { StringTable.GetString4143(), StringTable.GetString4144(), null }
+                    new string[] { StringTable.PooledString4143(), StringTable.PooledString4144(), null }
                 },
             };
             item.Index = 0;
@@ -226,7 +226,7 @@ namespace EcuDefinitions
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString3094();
-            item.Variable = StringTable.GetString4145();
+            item.Variable = StringTable.PooledString4145();
             item.Attributes = new Dictionary<string, string[]>
             {
                 {
@@ -273,13 +273,13 @@ namespace EcuDefinitions
             {
                 {
                     StringTable.GetString62(),
-                    new string[] { StringTable.GetString2970(), StringTable.GetString4179(), null }
+                    new string[] { StringTable.GetString2970(), StringTable.PooledString4179(), null }
                 },
             };
             item.Index = 0;
             item.Length = 0;
             item.Priority = -1;
-            item.Format = StringTable.GetString4180();
+            item.Format = StringTable.PooledString4180();
             item.Scale = 1.0;
             item.Bias = 0.0;
             item.BitOffset = -1;
@@ -296,13 +296,13 @@ namespace EcuDefinitions
             {
                 {
                     StringTable.GetString62(),
-                    new string[] { StringTable.GetString2979(), StringTable.GetString4182(), null }
+                    new string[] { StringTable.GetString2979(), StringTable.PooledString4182(), null }
                 },
             };
             item.Index = 0;
             item.Length = 0;
             item.Priority = -1;
-            item.Format = StringTable.GetString4180();
+            item.Format = StringTable.PooledString4180();
             item.Scale = 1.0;
             item.Bias = 0.0;
             item.BitOffset = -1;
@@ -314,18 +314,18 @@ namespace EcuDefinitions
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString4941();
-            item.Variable = StringTable.GetString4282();
+            item.Variable = StringTable.PooledString4282();
             item.Attributes = new Dictionary<string, string[]>
             {
                 {
                     StringTable.GetString62(),
-                    new string[] { StringTable.GetString2973(), StringTable.GetString4184(), null }
+                    new string[] { StringTable.GetString2973(), StringTable.PooledString4184(), null }
                 },
             };
             item.Index = 0;
             item.Length = 0;
             item.Priority = -1;
-            item.Format = StringTable.GetString4180();
+            item.Format = StringTable.PooledString4180();
             item.Scale = 1.0;
             item.Bias = 0.0;
             item.BitOffset = -1;
@@ -337,18 +337,18 @@ namespace EcuDefinitions
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString4941();
-            item.Variable = StringTable.GetString4286();
+            item.Variable = StringTable.PooledString4286();
             item.Attributes = new Dictionary<string, string[]>
             {
                 {
                     StringTable.GetString62(),
-                    new string[] { StringTable.GetString2976(), StringTable.GetString4186(), null }
+                    new string[] { StringTable.GetString2976(), StringTable.PooledString4186(), null }
                 },
             };
             item.Index = 0;
             item.Length = 0;
             item.Priority = -1;
-            item.Format = StringTable.GetString4180();
+            item.Format = StringTable.PooledString4180();
             item.Scale = 1.0;
             item.Bias = 0.0;
             item.BitOffset = -1;
@@ -371,7 +371,7 @@ namespace EcuDefinitions
             item.Index = 0;
             item.Length = 0;
             item.Priority = -1;
-            item.Format = StringTable.GetString4180();
+            item.Format = StringTable.PooledString4180();
             item.Scale = 1.0;
             item.Bias = 0.0;
             item.BitOffset = -1;
@@ -383,7 +383,7 @@ namespace EcuDefinitions
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString4941();
-            item.Variable = StringTable.GetString4178();
+            item.Variable = StringTable.PooledString4178();
             item.Attributes = new Dictionary<string, string[]>
             {
                 {
@@ -394,7 +394,7 @@ namespace EcuDefinitions
             item.Index = 0;
             item.Length = 0;
             item.Priority = -1;
-            item.Format = StringTable.GetString4180();
+            item.Format = StringTable.PooledString4180();
             item.Scale = 1.0;
             item.Bias = 0.0;
             item.BitOffset = -1;
@@ -406,7 +406,7 @@ namespace EcuDefinitions
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString4941();
-            item.Variable = StringTable.GetString4181();
+            item.Variable = StringTable.PooledString4181();
             item.Attributes = new Dictionary<string, string[]>
             {
                 {
@@ -417,7 +417,7 @@ namespace EcuDefinitions
             item.Index = 0;
             item.Length = 0;
             item.Priority = -1;
-            item.Format = StringTable.GetString4180();
+            item.Format = StringTable.PooledString4180();
             item.Scale = 1.0;
             item.Bias = 0.0;
             item.BitOffset = -1;
@@ -429,7 +429,7 @@ namespace EcuDefinitions
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString4941();
-            item.Variable = StringTable.GetString4183();
+            item.Variable = StringTable.PooledString4183();
             item.Attributes = new Dictionary<string, string[]>
             {
                 {
@@ -440,7 +440,7 @@ namespace EcuDefinitions
             item.Index = 0;
             item.Length = 0;
             item.Priority = -1;
-            item.Format = StringTable.GetString4180();
+            item.Format = StringTable.PooledString4180();
             item.Scale = 1.0;
             item.Bias = 0.0;
             item.BitOffset = -1;
@@ -698,7 +698,7 @@ namespace EcuDefinitions
             {
                 {
                     StringTable.GetString62(),
-                    new string[] { StringTable.GetString2908(), StringTable.GetString2909(), null }
+                    new string[] { StringTable.CachedText2908(), StringTable.GetString2909(), null }
                 },
             };
             item.Index = 0;
@@ -735,7 +735,7 @@ namespace EcuDefinitions
             listTable.Add(item);
 
             item = new PidEntry();
-            item.Key = StringTable.GetString2904();
+            item.Key = StringTable.CachedText2904();
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString3397();
@@ -744,7 +744,7 @@ namespace EcuDefinitions
             {
                 {
                     StringTable.GetString62(),
-                    new string[] { StringTable.GetString2905(), StringTable.GetString2906(), null }
+                    new string[] { StringTable.CachedText2905(), StringTable.CachedText2906(), null }
                 },
             };
             item.Index = 0;
@@ -775,7 +775,7 @@ namespace EcuDefinitions
             listTable.Add(item);
 
             item = new PidEntry();
-            item.Key = StringTable.GetString4160();
+            item.Key = StringTable.PooledString4160();
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString2470();
@@ -784,7 +784,7 @@ namespace EcuDefinitions
             {
                 {
                     StringTable.GetString62(),
-                    new string[] { StringTable.GetString4162(), StringTable.GetString4163(), null }
+                    new string[] { StringTable.PooledString4162(), StringTable.PooledString4163(), null }
                 },
             };
             item.Index = 0;
@@ -800,22 +800,22 @@ namespace EcuDefinitions
             // The Variable GetString4278 here is not in the same number range as the other
             // Variables in this group, and that is kept as written.
             item = new PidEntry();
-            item.Key = StringTable.GetString4168();
+            item.Key = StringTable.PooledString4168();
             item.Mode = 0;
             item.Channel = 0;
             item.Transform = StringTable.GetString2470();
-            item.Variable = StringTable.GetString4278();
+            item.Variable = StringTable.PooledString4278();
             item.Attributes = new Dictionary<string, string[]>
             {
                 {
                     StringTable.GetString62(),
-                    new string[] { StringTable.GetString4170(), StringTable.GetString4171(), null }
+                    new string[] { StringTable.PooledString4170(), StringTable.PooledString4171(), null }
                 },
             };
             item.Index = 0;
             item.Length = 0;
             item.Priority = -1;
-            item.Format = StringTable.GetString4172();
+            item.Format = StringTable.PooledString4172();
             item.Scale = 1.0;
             item.Bias = 0.0;
             item.BitOffset = -1;

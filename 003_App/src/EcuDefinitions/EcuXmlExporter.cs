@@ -169,7 +169,7 @@ namespace EcuDefinitions
             list.Add(entry_4);
 
             PidEntry entry_5 = new PidEntry();
-            entry_5.Key = StringTable.GetString4077();
+            entry_5.Key = StringTable.PooledString4077();
             entry_5.Mode = 0;
             entry_5.Channel = 0;
             // Target names entry_4's Key. BitOffset 3 here and 4 in entry_6 pick different bits
@@ -181,8 +181,8 @@ namespace EcuDefinitions
                     StringTable.GetString62(),
                     new string[]
                     {
-                        StringTable.GetString4078(),
-                        StringTable.GetString4079(),
+                        StringTable.PooledString4078(),
+                        StringTable.PooledString4079(),
                         null
                     }
                 }
@@ -198,7 +198,7 @@ namespace EcuDefinitions
             list.Add(entry_5);
 
             PidEntry entry_6 = new PidEntry();
-            entry_6.Key = StringTable.GetString4080();
+            entry_6.Key = StringTable.PooledString4080();
             entry_6.Mode = 0;
             entry_6.Channel = 0;
             entry_6.Target = StringTable.GetString4771();
@@ -208,8 +208,8 @@ namespace EcuDefinitions
                     StringTable.GetString62(),
                     new string[]
                     {
-                        StringTable.GetString4081(),
-                        StringTable.GetString4082(),
+                        StringTable.PooledString4081(),
+                        StringTable.PooledString4082(),
                         null
                     }
                 }
@@ -244,7 +244,7 @@ namespace EcuDefinitions
             list.Add(entry_7);
 
             PidEntry entry_8 = new PidEntry();
-            entry_8.Key = StringTable.GetString4083();
+            entry_8.Key = StringTable.PooledString4083();
             entry_8.Mode = 0;
             entry_8.Channel = 0;
             // Entries 8, 9 and 10 all target entry_7's Key with BitOffsets 1, 3 and 4. Entries 5
@@ -256,8 +256,8 @@ namespace EcuDefinitions
                     StringTable.GetString62(),
                     new string[]
                     {
-                        StringTable.GetString4084(),
-                        StringTable.GetString4085(),
+                        StringTable.PooledString4084(),
+                        StringTable.PooledString4085(),
                         null
                     }
                 }
@@ -348,7 +348,7 @@ namespace EcuDefinitions
             list.Add(entry_11);
 
             PidEntry entry_12 = new PidEntry();
-            entry_12.Key = StringTable.GetString4094();
+            entry_12.Key = StringTable.PooledString4094();
             entry_12.Mode = 0;
             entry_12.Channel = 0;
             entry_12.Source = StringTable.GetString2364();
@@ -366,7 +366,7 @@ namespace EcuDefinitions
             entry_13.Key = StringTable.GetString3055();
             entry_13.Mode = 0;
             entry_13.Channel = 0;
-            entry_13.Transform = StringTable.GetString4094();
+            entry_13.Transform = StringTable.PooledString4094();
             entry_13.Attributes = new Dictionary<string, string[]>
             {
                 {StringTable.GetString40(), new string[3]}
@@ -388,7 +388,7 @@ namespace EcuDefinitions
             entry_14.Key = StringTable.GetString1936();
             entry_14.Mode = 0;
             entry_14.Channel = 0;
-            entry_14.Transform = StringTable.GetString4094();
+            entry_14.Transform = StringTable.PooledString4094();
             entry_14.Attributes = new Dictionary<string, string[]>
             {
                 {StringTable.GetString40(), new string[3]}
@@ -397,7 +397,7 @@ namespace EcuDefinitions
             entry_14.Length = 0;
             entry_14.Priority = -1;
             entry_14.Format = StringTable.GetString1934();
-            entry_14.Shift = StringTable.GetString4788();
+            entry_14.Shift = StringTable.GetCachedString4788();
             // 0.00390625 is 1/256. Raw 256 gives 1.0 and raw 128 gives 0.5.
             entry_14.Scale = 0.00390625;
             entry_14.Bias = 0;
@@ -409,7 +409,7 @@ namespace EcuDefinitions
             entry_15.Key = StringTable.GetString3048();
             entry_15.Mode = 0;
             entry_15.Channel = 0;
-            entry_15.Transform = StringTable.GetString4094();
+            entry_15.Transform = StringTable.PooledString4094();
             entry_15.Attributes = new Dictionary<string, string[]>
             {
                 {StringTable.GetString40(), new string[3]}
@@ -418,7 +418,7 @@ namespace EcuDefinitions
             entry_15.Length = 0;
             entry_15.Priority = -1;
             entry_15.Format = StringTable.GetString1953();
-            entry_15.Multiplier = StringTable.GetString2410();
+            entry_15.Multiplier = StringTable.LoadString2410();
             // 0.01953125 is 5/256. Raw 256 gives 5.0 and raw 100 gives 1.953125.
             entry_15.Scale = 0.01953125;
             entry_15.Bias = 0;
@@ -430,7 +430,7 @@ namespace EcuDefinitions
             entry_16.Key = StringTable.GetString1950();
             entry_16.Mode = 0;
             entry_16.Channel = 0;
-            entry_16.Transform = StringTable.GetString4094();
+            entry_16.Transform = StringTable.PooledString4094();
             entry_16.Attributes = new Dictionary<string, string[]>
             {
                 {StringTable.GetString40(), new string[3]}
@@ -451,7 +451,7 @@ namespace EcuDefinitions
             entry_17.Key = StringTable.GetString2083();
             entry_17.Mode = 0;
             entry_17.Channel = 0;
-            entry_17.Transform = StringTable.GetString4094();
+            entry_17.Transform = StringTable.PooledString4094();
             entry_17.Attributes = new Dictionary<string, string[]>
             {
                 {StringTable.GetString40(), new string[3]}
@@ -472,7 +472,7 @@ namespace EcuDefinitions
             entry_18.Key = StringTable.GetString1923();
             entry_18.Mode = 0;
             entry_18.Channel = 0;
-            entry_18.Transform = StringTable.GetString4094();
+            entry_18.Transform = StringTable.PooledString4094();
             entry_18.Attributes = new Dictionary<string, string[]>
             {
                 {StringTable.GetString40(), new string[3]}
@@ -480,8 +480,8 @@ namespace EcuDefinitions
             entry_18.Index = 31;
             entry_18.Length = 0;
             entry_18.Priority = -1;
-            entry_18.Format = StringTable.GetString1712();
-            entry_18.Multiplier = StringTable.GetString2452();
+            entry_18.Format = StringTable.GetText1712();
+            entry_18.Multiplier = StringTable.LoadString2452();
             // With Bias -48, raw 0 gives -48, raw 64 gives 0 and raw 100 gives 27 (100 × 0.75 −
             // 48). Entries 19 and 27 use the same pair, so change them together if one changes.
             entry_18.Scale = 0.75;
@@ -494,7 +494,7 @@ namespace EcuDefinitions
             entry_19.Key = StringTable.GetString1945();
             entry_19.Mode = 0;
             entry_19.Channel = 0;
-            entry_19.Transform = StringTable.GetString4094();
+            entry_19.Transform = StringTable.PooledString4094();
             entry_19.Attributes = new Dictionary<string, string[]>
             {
                 {StringTable.GetString40(), new string[3]}
@@ -504,8 +504,8 @@ namespace EcuDefinitions
             entry_19.Index = 33;
             entry_19.Length = 0;
             entry_19.Priority = -1;
-            entry_19.Format = StringTable.GetString1712();
-            entry_19.Multiplier = StringTable.GetString2452();
+            entry_19.Format = StringTable.GetText1712();
+            entry_19.Multiplier = StringTable.LoadString2452();
             entry_19.Scale = 0.75;
             entry_19.Bias = -48;
             entry_19.BitOffset = -1;
@@ -516,7 +516,7 @@ namespace EcuDefinitions
             entry_20.Key = StringTable.GetString2154();
             entry_20.Mode = 0;
             entry_20.Channel = 0;
-            entry_20.Transform = StringTable.GetString4094();
+            entry_20.Transform = StringTable.PooledString4094();
             entry_20.Attributes = new Dictionary<string, string[]>
             {
                 {
@@ -546,7 +546,7 @@ namespace EcuDefinitions
             entry_21.Key = StringTable.GetString3072();
             entry_21.Mode = 0;
             entry_21.Channel = 0;
-            entry_21.Transform = StringTable.GetString4094();
+            entry_21.Transform = StringTable.PooledString4094();
             entry_21.Attributes = new Dictionary<string, string[]>
             {
                 {
@@ -574,7 +574,7 @@ namespace EcuDefinitions
             entry_22.Key = StringTable.GetString3076();
             entry_22.Mode = 0;
             entry_22.Channel = 0;
-            entry_22.Transform = StringTable.GetString4094();
+            entry_22.Transform = StringTable.PooledString4094();
             entry_22.Attributes = new Dictionary<string, string[]>
             {
                 {
@@ -603,7 +603,7 @@ namespace EcuDefinitions
             entry_23.Key = StringTable.GetString3080();
             entry_23.Mode = 0;
             entry_23.Channel = 0;
-            entry_23.Transform = StringTable.GetString4094();
+            entry_23.Transform = StringTable.PooledString4094();
             entry_23.Attributes = new Dictionary<string, string[]>
             {
                 {
@@ -663,7 +663,7 @@ namespace EcuDefinitions
             entry_25.Length = 0;
             entry_25.Priority = -1;
             entry_25.Format = StringTable.GetString1939();
-            entry_25.Multiplier = StringTable.GetString4577();
+            entry_25.Multiplier = StringTable.GetCachedString4577();
             // A Scale above 1 widens the raw range. Raw 50 gives 500.
             entry_25.Scale = 10;
             entry_25.Bias = 0;
@@ -704,8 +704,8 @@ namespace EcuDefinitions
             entry_27.Index = 35;
             entry_27.Length = 0;
             entry_27.Priority = -1;
-            entry_27.Format = StringTable.GetString1712();
-            entry_27.Multiplier = StringTable.GetString2452();
+            entry_27.Format = StringTable.GetText1712();
+            entry_27.Multiplier = StringTable.LoadString2452();
             entry_27.Scale = 0.75;
             entry_27.Bias = -48;
             entry_27.BitOffset = -1;
@@ -733,7 +733,7 @@ namespace EcuDefinitions
             entry_28.Length = 0;
             entry_28.Priority = -1;
             entry_28.Format = StringTable.GetString2094();
-            entry_28.Multiplier = StringTable.GetString2452();
+            entry_28.Multiplier = StringTable.LoadString2452();
             // IsSigned is set only on entries 28 to 31. For these, the same 0.75 scale maps raw
             // -20 to -15 and raw 20 to 15. They sit on consecutive Index 38 to 41 under one
             // Transform and carry their labels under GetString40 rather than GetString62.
@@ -765,7 +765,7 @@ namespace EcuDefinitions
             entry_29.Length = 0;
             entry_29.Priority = -1;
             entry_29.Format = StringTable.GetString2094();
-            entry_29.Multiplier = StringTable.GetString2452();
+            entry_29.Multiplier = StringTable.LoadString2452();
             entry_29.IsSigned = true;
             entry_29.Scale = 0.75;
             entry_29.Bias = 0;
@@ -794,7 +794,7 @@ namespace EcuDefinitions
             entry_30.Length = 0;
             entry_30.Priority = -1;
             entry_30.Format = StringTable.GetString2094();
-            entry_30.Multiplier = StringTable.GetString2452();
+            entry_30.Multiplier = StringTable.LoadString2452();
             entry_30.IsSigned = true;
             entry_30.Scale = 0.75;
             entry_30.Bias = 0;
@@ -823,7 +823,7 @@ namespace EcuDefinitions
             entry_31.Length = 0;
             entry_31.Priority = -1;
             entry_31.Format = StringTable.GetString2094();
-            entry_31.Multiplier = StringTable.GetString2452();
+            entry_31.Multiplier = StringTable.LoadString2452();
             entry_31.IsSigned = true;
             entry_31.Scale = 0.75;
             entry_31.Bias = 0;
@@ -843,8 +843,8 @@ namespace EcuDefinitions
             entry_32.Index = 46;
             entry_32.Length = 0;
             entry_32.Priority = -1;
-            entry_32.Format = StringTable.GetString1728();
-            entry_32.Multiplier = StringTable.GetString4792();
+            entry_32.Format = StringTable.GetText1728();
+            entry_32.Multiplier = StringTable.GetCachedString4792();
             // Raw 200 gives 250 and raw 4 gives 5.
             entry_32.Scale = 1.25;
             entry_32.Bias = 0;

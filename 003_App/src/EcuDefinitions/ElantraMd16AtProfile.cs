@@ -24,7 +24,7 @@ namespace EcuDefinitions
         {
             keyPrefix = Resources.StringTable.GetString4739();
             unit = Resources.StringTable.GetString4667();
-            description = Resources.StringTable.GetString4123();
+            description = Resources.StringTable.PooledString4123();
             labels2 = new Dictionary<string, string>()
             {
                 {Resources.StringTable.GetString61(),Resources.StringTable.GetString4740()},
@@ -118,9 +118,9 @@ Multiplier = Resources.StringTable.GetString2501(), Scale = 1.0, Bias = 0.0, Bit
 BitOffset = -1, BitWidth = -1 };
             entry = next;
             entries.Add(entry);
-            next = new Protocol.PidEntry { Key = Resources.StringTable.GetString4275(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3415(), Attributes =
+            next = new Protocol.PidEntry { Key = Resources.StringTable.PooledString4275(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3415(), Attributes =
                 new Dictionary<string, string[]>
-                { {Resources.StringTable.GetString62(),new [] {Resources.StringTable.GetString4276(),Resources.StringTable.GetString4277(),null}}},
+                { {Resources.StringTable.GetString62(),new [] {Resources.StringTable.PooledString4276(),Resources.StringTable.PooledString4277(),null}}},
                 Variable = Resources.StringTable.GetString2835(), Index = 0, Length = 0, Priority = -1, Scale = 1.0, Bias = 0.0, BitOffset = -1, BitWidth = -1 };
             entry = next;
             entries.Add(entry);
@@ -182,15 +182,15 @@ BitOffset = -1, BitWidth = -1 };
             };
             entries.Add(entry);
             // Reads position 9 with Scale 0.25, for example a raw 200 gives 50.0.
-            next = new Protocol.PidEntry { Key = Resources.StringTable.GetString4285(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3415(), Attributes =
+            next = new Protocol.PidEntry { Key = Resources.StringTable.PooledString4285(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3415(), Attributes =
                 new Dictionary<string, string[]>
-                {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.GetString4287(), Resources.StringTable.GetString4287(), null}}},
+                {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.PooledString4287(), Resources.StringTable.PooledString4287(), null}}},
                 Index = 9, Length = 0, Priority = -1, Format = Resources.StringTable.GetString1939(), Offset = Resources.StringTable.GetString2509(), Scale = 0.25, Bias = 0.0,
 BitOffset = -1, BitWidth = -1 };
             entry = next;
             entries.Add(entry);
-            next = new Protocol.PidEntry { Key = Resources.StringTable.GetString4288(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3415(), Attributes =
-                new Dictionary<string, string[]> {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.GetString4290(), Resources.StringTable.GetString4290(), null}}},
+            next = new Protocol.PidEntry { Key = Resources.StringTable.PooledString4288(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3415(), Attributes =
+                new Dictionary<string, string[]> {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.PooledString4290(), Resources.StringTable.PooledString4290(), null}}},
 
 
                 Index = 11, Length = 0, Priority = -1, Format = Resources.StringTable.GetString1939(), Offset = Resources.StringTable.GetString2509(), Scale = 0.25, Bias = 0.0,
@@ -199,9 +199,9 @@ BitOffset = -1, BitWidth = -1 };
             entries.Add(entry);
             // Scale 0.25 with Bias -512.0, for example a raw 4096 gives 4096 * 0.25 - 512 = 512.
             // This assumes the bias is added after scaling.
-            next = new Protocol.PidEntry { Key = Resources.StringTable.GetString4281(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3415(), Attributes =
+            next = new Protocol.PidEntry { Key = Resources.StringTable.PooledString4281(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3415(), Attributes =
                 new Dictionary<string, string[]>
-                {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.GetString4283(), Resources.StringTable.GetString4284(), null}}},
+                {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.PooledString4283(), Resources.StringTable.PooledString4284(), null}}},
 
                 Index = 16, Length = 0, Priority = -1, Format = Resources.StringTable.GetString1939(), Offset = Resources.StringTable.GetString2509(), Scale = 0.25, Bias = -512.0,
 BitOffset = -1, BitWidth = -1 };

@@ -17,7 +17,7 @@ namespace EcuDefinitions
         {
             keyPrefix = Resources.StringTable.GetString4745();
             unit = Resources.StringTable.GetString4746();
-            description = Resources.StringTable.GetString4123();
+            description = Resources.StringTable.PooledString4123();
             labels2 = new Dictionary<string, string>()
             {
                 {Resources.StringTable.GetString61(),Resources.StringTable.GetString554()},
@@ -93,7 +93,7 @@ Format = Resources.StringTable.GetString3153(), Multiplier = Resources.StringTab
             // index 2 without going out of range.
             next = new Protocol.PidEntry { Key = Resources.StringTable.GetString4753(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3094(), Attributes =
                 new Dictionary<string, string[]>
-                    {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.GetString4253(), Resources.StringTable.GetString4754(), null}}}, Index = 3, Length = 0,
+                    {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.PooledString4253(), Resources.StringTable.GetString4754(), null}}}, Index = 3, Length = 0,
 Priority = -1, Format = Resources.StringTable.GetString2198(), Offset = Resources.StringTable.GetString2516(), IsSigned = true, Scale = 0.1, Bias = 0.0, BitOffset = -1, BitWidth = -1 };
             entry = next;
             entries.Add(entry);
@@ -106,8 +106,8 @@ Format = Resources.StringTable.GetString40(), Multiplier = Resources.StringTable
             entries.Add(entry);
             next = new Protocol.PidEntry { Key = Resources.StringTable.GetString4757(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3094(), Attributes =
                 new Dictionary<string, string[]>
-                    {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.GetString4758(), null, null}}}, Index = 6, Length = 0, Priority = -1,
-Format = Resources.StringTable.GetString4759(), Offset = Resources.StringTable.GetString2516(), IsSigned = true, Scale = 0.1, Bias = 0.0, BitOffset = -1, BitWidth = -1 };
+                    {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.GetCachedString4758(), null, null}}}, Index = 6, Length = 0, Priority = -1,
+Format = Resources.StringTable.GetCachedString4759(), Offset = Resources.StringTable.GetString2516(), IsSigned = true, Scale = 0.1, Bias = 0.0, BitOffset = -1, BitWidth = -1 };
             entry = next;
             entries.Add(entry);
             next = new Protocol.PidEntry { Key = Resources.StringTable.GetString4760(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3094(), Attributes =
@@ -149,13 +149,13 @@ Priority = -1, Format = Resources.StringTable.GetString2524(), Scale = 1.0, Bias
             next = new Protocol.PidEntry { Key = Resources.StringTable.GetString4774(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3094(), Attributes =
                 new Dictionary<string, string[]>
                     {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.GetString4776(), null, null}}}, Variable = Resources.StringTable.GetString4775(), Index = 0, Length = 0,
-Priority = -1, Format = Resources.StringTable.GetString1728(), Scale = 1.0, Bias = 0.0, BitOffset = -1, BitWidth = -1 };
+Priority = -1, Format = Resources.StringTable.GetText1728(), Scale = 1.0, Bias = 0.0, BitOffset = -1, BitWidth = -1 };
             entry = next;
             entries.Add(entry);
             next = new Protocol.PidEntry { Key = Resources.StringTable.GetString4777(), Mode = 0, Channel = 0, Transform = Resources.StringTable.GetString3094(), Attributes =
                 new Dictionary<string, string[]>
                     {{Resources.StringTable.GetString62(), new [] {Resources.StringTable.GetString4779(), null, null}}}, Variable = Resources.StringTable.GetString4778(), Index = 0, Length = 0,
-Priority = -1, Format = Resources.StringTable.GetString1728(), Scale = 1.0, Bias = 0.0, BitOffset = -1, BitWidth = -1 };
+Priority = -1, Format = Resources.StringTable.GetText1728(), Scale = 1.0, Bias = 0.0, BitOffset = -1, BitWidth = -1 };
             entry = next;
             entries.Add(entry);
             // Position 20 is shared by three entries, each reading its own bits: offset 4 width 2,

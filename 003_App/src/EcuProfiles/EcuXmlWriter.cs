@@ -99,7 +99,7 @@ namespace EcuProfiles
             entry2.Attributes = attributes2;
             entry2.Mode = 0;
             entry2.Channel = 0;
-            entry2.Group = StringTable.GetString1886();
+            entry2.Group = StringTable.LoadString1886();
             entry2.Index = 0x18;
             entry2.Length = 0;
             entry2.Priority = -1;
@@ -148,7 +148,7 @@ namespace EcuProfiles
                 Key = StringTable.GetString2083(),
                 Mode = 0,
                 Channel = 0,
-                Group = StringTable.GetString1886(),
+                Group = StringTable.LoadString1886(),
                 Index = 0x21,
                 Length = 0,
                 Priority = -1,
@@ -166,7 +166,7 @@ namespace EcuProfiles
             entry6.Attributes = attributes6;
             entry6.Mode = 0;
             entry6.Channel = 0;
-            entry6.Group = StringTable.GetString1886();
+            entry6.Group = StringTable.LoadString1886();
             entry6.Index = 0x22;
             entry6.Length = 0;
             entry6.Priority = -1;
@@ -185,11 +185,11 @@ namespace EcuProfiles
             entry7.Attributes = attributes7;
             entry7.Mode = 0;
             entry7.Channel = 0;
-            entry7.Group = StringTable.GetString1886();
+            entry7.Group = StringTable.LoadString1886();
             entry7.Index = 0x26;
             entry7.Length = 0;
             entry7.Priority = -1;
-            entry7.Format = StringTable.GetString1728();
+            entry7.Format = StringTable.GetText1728();
             entry7.Multiplier = StringTable.GetString2340();
             entry7.Scale = 1.0;
             entry7.Bias = 0.0;
@@ -203,7 +203,7 @@ namespace EcuProfiles
             entry8.Attributes = attributes8;
             entry8.Mode = 0;
             entry8.Channel = 0;
-            entry8.Group = StringTable.GetString1886();
+            entry8.Group = StringTable.LoadString1886();
             entry8.Index = 0x27;
             entry8.Length = 0;
             entry8.Priority = -1;
@@ -224,7 +224,7 @@ namespace EcuProfiles
             entry9.Attributes = attributes9;
             entry9.Mode = 0;
             entry9.Channel = 0;
-            entry9.Group = StringTable.GetString1886();
+            entry9.Group = StringTable.LoadString1886();
             // The decimal 40 equals 0x28 and falls between 0x27 and 0x29 in the sequence.
             entry9.Index = 40;
             entry9.Length = 0;
@@ -245,11 +245,11 @@ namespace EcuProfiles
             entry10.Attributes = attributes10;
             entry10.Mode = 0;
             entry10.Channel = 0;
-            entry10.Group = StringTable.GetString1886();
+            entry10.Group = StringTable.LoadString1886();
             entry10.Index = 0x29;
             entry10.Length = 0;
             entry10.Priority = -1;
-            entry10.Format = StringTable.GetString1712();
+            entry10.Format = StringTable.GetText1712();
             entry10.Multiplier = StringTable.GetString2340();
             entry10.Scale = 1.0;
             // Entries at 0x29, 0x2b, 0x2c and 0x2f share a scale of 1.0 and a bias of -40.0. A raw
@@ -266,7 +266,7 @@ namespace EcuProfiles
             entry11.Attributes = attributes11;
             entry11.Mode = 0;
             entry11.Channel = 0;
-            entry11.Group = StringTable.GetString1886();
+            entry11.Group = StringTable.LoadString1886();
             entry11.Index = 0x2a;
             entry11.Length = 0;
             entry11.Priority = -1;
@@ -284,11 +284,11 @@ namespace EcuProfiles
             entry12.Attributes = attributes12;
             entry12.Mode = 0;
             entry12.Channel = 0;
-            entry12.Group = StringTable.GetString1886();
+            entry12.Group = StringTable.LoadString1886();
             entry12.Index = 0x2b;
             entry12.Length = 0;
             entry12.Priority = -1;
-            entry12.Format = StringTable.GetString1712();
+            entry12.Format = StringTable.GetText1712();
             entry12.Multiplier = StringTable.GetString2340();
             entry12.Scale = 1.0;
             entry12.Bias = -40.0;
@@ -302,11 +302,11 @@ namespace EcuProfiles
             entry13.Attributes = attributes13;
             entry13.Mode = 0;
             entry13.Channel = 0;
-            entry13.Group = StringTable.GetString1886();
+            entry13.Group = StringTable.LoadString1886();
             entry13.Index = 0x2c;
             entry13.Length = 0;
             entry13.Priority = -1;
-            entry13.Format = StringTable.GetString1712();
+            entry13.Format = StringTable.GetText1712();
             entry13.Multiplier = StringTable.GetString2340();
             entry13.Scale = 1.0;
             entry13.Bias = -40.0;
@@ -320,11 +320,11 @@ namespace EcuProfiles
             entry14.Attributes = attributes14;
             entry14.Mode = 0;
             entry14.Channel = 0;
-            entry14.Group = StringTable.GetString1886();
+            entry14.Group = StringTable.LoadString1886();
             entry14.Index = 0x2f;
             entry14.Length = 0;
             entry14.Priority = -1;
-            entry14.Format = StringTable.GetString1712();
+            entry14.Format = StringTable.GetText1712();
             entry14.Multiplier = StringTable.GetString2340();
             entry14.Scale = 1.0;
             entry14.Bias = -40.0;
@@ -338,7 +338,7 @@ namespace EcuProfiles
             entry15.Attributes = attributes15;
             entry15.Mode = 0;
             entry15.Channel = 0;
-            entry15.Group = StringTable.GetString1886();
+            entry15.Group = StringTable.LoadString1886();
             entry15.Index = 0x30;
             entry15.Length = 0;
             entry15.Priority = -1;
@@ -358,7 +358,7 @@ namespace EcuProfiles
             entry16.Attributes = attributes16;
             entry16.Mode = 0;
             entry16.Channel = 0;
-            entry16.Group = StringTable.GetString1886();
+            entry16.Group = StringTable.LoadString1886();
             entry16.Index = 0x37;
             entry16.Length = 0;
             entry16.Priority = -1;
@@ -376,7 +376,7 @@ namespace EcuProfiles
             entry17.Attributes = attributes17;
             entry17.Mode = 0;
             entry17.Channel = 0;
-            entry17.Group = StringTable.GetString1886();
+            entry17.Group = StringTable.LoadString1886();
             entry17.Index = 0x38;
             entry17.Length = 0;
             entry17.Priority = -1;
@@ -394,7 +394,7 @@ namespace EcuProfiles
             entry18.Attributes = attributes18;
             entry18.Mode = 0;
             entry18.Channel = 0;
-            entry18.Group = StringTable.GetString1886();
+            entry18.Group = StringTable.LoadString1886();
             entry18.Index = 0x39;
             entry18.Length = 0;
             entry18.Priority = -1;
@@ -414,7 +414,7 @@ namespace EcuProfiles
             entry19.Attributes = attributes19;
             entry19.Mode = 0;
             entry19.Channel = 0;
-            entry19.Group = StringTable.GetString1886();
+            entry19.Group = StringTable.LoadString1886();
             entry19.Index = 0x3a;
             entry19.Length = 0;
             entry19.Priority = -1;
@@ -432,7 +432,7 @@ namespace EcuProfiles
             entry20.Attributes = attributes20;
             entry20.Mode = 0;
             entry20.Channel = 0;
-            entry20.Group = StringTable.GetString1886();
+            entry20.Group = StringTable.LoadString1886();
             entry20.Index = 0x3b;
             entry20.Length = 0;
             entry20.Priority = -1;
@@ -450,7 +450,7 @@ namespace EcuProfiles
             entry21.Attributes = attributes21;
             entry21.Mode = 0;
             entry21.Channel = 0;
-            entry21.Group = StringTable.GetString1886();
+            entry21.Group = StringTable.LoadString1886();
             entry21.Index = 0x3d;
             entry21.Length = 0;
             entry21.Priority = -1;
@@ -468,7 +468,7 @@ namespace EcuProfiles
             entry22.Attributes = attributes22;
             entry22.Mode = 0;
             entry22.Channel = 0;
-            entry22.Group = StringTable.GetString1886();
+            entry22.Group = StringTable.LoadString1886();
             entry22.Index = 0x42;
             entry22.Length = 0;
             entry22.Priority = -1;
@@ -488,7 +488,7 @@ namespace EcuProfiles
             entry23.Attributes = attributes23;
             entry23.Mode = 0;
             entry23.Channel = 0;
-            entry23.Group = StringTable.GetString1886();
+            entry23.Group = StringTable.LoadString1886();
             entry23.Index = 0x44;
             entry23.Length = 0;
             entry23.Priority = -1;
@@ -508,7 +508,7 @@ namespace EcuProfiles
             entry24.Attributes = attributes24;
             entry24.Mode = 0;
             entry24.Channel = 0;
-            entry24.Group = StringTable.GetString1886();
+            entry24.Group = StringTable.LoadString1886();
             entry24.Index = 0x51;
             entry24.Length = 0;
             entry24.Priority = -1;
@@ -528,7 +528,7 @@ namespace EcuProfiles
             entry25.Attributes = attributes25;
             entry25.Mode = 0;
             entry25.Channel = 0;
-            entry25.Group = StringTable.GetString1886();
+            entry25.Group = StringTable.LoadString1886();
             entry25.Index = 0x53;
             entry25.Length = 0;
             entry25.Priority = -1;
@@ -546,7 +546,7 @@ namespace EcuProfiles
             entry26.Attributes = attributes26;
             entry26.Mode = 0;
             entry26.Channel = 0;
-            entry26.Group = StringTable.GetString1886();
+            entry26.Group = StringTable.LoadString1886();
             entry26.Index = 0x54;
             entry26.Length = 0;
             entry26.Priority = -1;
@@ -564,7 +564,7 @@ namespace EcuProfiles
             entry27.Attributes = attributes27;
             entry27.Mode = 0;
             entry27.Channel = 0;
-            entry27.Group = StringTable.GetString1886();
+            entry27.Group = StringTable.LoadString1886();
             entry27.Index = 0x57;
             entry27.Length = 0;
             entry27.Priority = -1;
@@ -582,12 +582,12 @@ namespace EcuProfiles
             entry28.Attributes = attributes28;
             entry28.Mode = 0;
             entry28.Channel = 0;
-            entry28.Group = StringTable.GetString1886();
+            entry28.Group = StringTable.LoadString1886();
             entry28.Index = 0x5c;
             entry28.Length = 0;
             entry28.Priority = -1;
-            entry28.Format = StringTable.GetString1712();
-            entry28.Multiplier = StringTable.GetString2452();
+            entry28.Format = StringTable.GetText1712();
+            entry28.Multiplier = StringTable.LoadString2452();
             // A scale of 0.75 with a bias of -48.0 maps raw 64 to 0, if the bias is added after
             // scaling.
             entry28.Scale = 0.75;
@@ -602,7 +602,7 @@ namespace EcuProfiles
             entry29.Attributes = attributes29;
             entry29.Mode = 0;
             entry29.Channel = 0;
-            entry29.Group = StringTable.GetString1886();
+            entry29.Group = StringTable.LoadString1886();
             entry29.Index = 0x5d;
             entry29.Length = 0;
             entry29.Priority = -1;
@@ -622,12 +622,12 @@ namespace EcuProfiles
             entry30.Attributes = attributes30;
             entry30.Mode = 0;
             entry30.Channel = 0;
-            entry30.Group = StringTable.GetString1886();
+            entry30.Group = StringTable.LoadString1886();
             // The decimal 100 equals 0x64. Entries 30 and 31 set Width rather than Multiplier.
             entry30.Index = 100;
             entry30.Length = 0;
             entry30.Priority = -1;
-            entry30.Format = StringTable.GetString1705();
+            entry30.Format = StringTable.GetText1705();
             entry30.Width = StringTable.GetString2340();
             entry30.Scale = 1.0;
             entry30.Bias = 0.0;
@@ -641,7 +641,7 @@ namespace EcuProfiles
             entry31.Attributes = attributes31;
             entry31.Mode = 0;
             entry31.Channel = 0;
-            entry31.Group = StringTable.GetString1886();
+            entry31.Group = StringTable.LoadString1886();
             entry31.Index = 0x68;
             entry31.Length = 0;
             entry31.Priority = -1;

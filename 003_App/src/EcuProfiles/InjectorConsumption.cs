@@ -42,7 +42,7 @@ namespace EcuProfiles
 		{
 			this.SetInjectorCount=0;
 			this.Id=StringTable.StringAt2286();
-			this.ShortName=StringTable.StringAt2096();
+			this.ShortName=StringTable.GetString2096();
 			this.Description=StringTable.GetText1724();
 		}
 
@@ -68,8 +68,8 @@ namespace EcuProfiles
 
         protected override void OnStart()
         {
-            injectorsOpenningIdValue = source.FindItem(StringTable.StringAt2154());
-            rpmIdValue = source.FindItem(StringTable.LookupString1938());
+            injectorsOpenningIdValue = source.FindItem(StringTable.GetString2154());
+            rpmIdValue = source.FindItem(StringTable.GetString1938());
             // If either input is missing nothing is subscribed, so this value never updates.
             if (injectorsOpenningIdValue == null)
             {

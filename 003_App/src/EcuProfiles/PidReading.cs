@@ -139,7 +139,7 @@ namespace EcuProfiles
             catch (Exception)
             {
                 string r = FormatHex(Payload, 0, Payload.Length);
-                Logger2.Debug(StringTable.StringAt2332(), StringTable.StringAt2334() + Label() + StringTable.GetString169() + r);
+                Logger2.Debug(StringTable.StringAt2332(), StringTable.GetString2334() + Label() + StringTable.GetString169() + r);
                 return false;
             }
             base.Timestamp(Clock.SyncedMilliseconds());

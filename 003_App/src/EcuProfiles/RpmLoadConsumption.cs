@@ -43,7 +43,7 @@ namespace EcuProfiles
 		{
 			this.SetPriority=0;
 			this.Id=StringTable.StringAt2295();
-			this.ShortName=StringTable.StringAt2096();
+			this.ShortName=StringTable.GetString2096();
 			this.Description=StringTable.GetText1724();
 		}
 		#endregion
@@ -91,12 +91,12 @@ namespace EcuProfiles
 
         protected override void OnStart()
         {
-            instFuelValue = source.FindItem(StringTable.LookupString1921());
+            instFuelValue = source.FindItem(StringTable.GetString1921());
             source.SubscribeWithPriority(instFuelValue, HandleUpdate, GetPriority);
             // RPM is subscribed only when a coefficient curve was configured.
             if (pidsMassCoeffs != null)
             {
-                instRPMValue = source.FindItem(StringTable.LookupString1938());
+                instRPMValue = source.FindItem(StringTable.GetString1938());
                 source.SubscribeWithPriority(instRPMValue, HandleUpdate, GetPriority);
             }
         }

@@ -86,7 +86,7 @@ namespace EcuProfiles2
         {
           List<PidEntry> entries = new List<PidEntry>();
           PidEntry entry1 = new PidEntry();
-          entry1.Key = StringTable.GetString20861();
+          entry1.Key = StringTable.CachedString20861();
           entry1.Mode = 0;
           entry1.Channel = (byte) 0;
           entry1.Index = 0;
@@ -107,7 +107,7 @@ namespace EcuProfiles2
           // This entry combines Reference, Source and Alias. It is the only entry in this profile
           // that sets Alias.
           entry2.Reference = StringTable.GetString2359();
-          entry2.Source = StringTable.GetString4342();
+          entry2.Source = StringTable.PooledString4342();
           entry2.Index = 0;
           entry2.Length = 0;
           entry2.Priority = -1;
@@ -122,7 +122,7 @@ namespace EcuProfiles2
           entry3.Key = StringTable.GetString2116();
           entry3.Mode = 0;
           entry3.Channel = (byte) 0;
-          entry3.Source = StringTable.GetString2390();
+          entry3.Source = StringTable.StringAt2390();
           entry3.Index = 0;
           entry3.Length = 0;
           entry3.Priority = -1;
@@ -264,7 +264,7 @@ namespace EcuProfiles2
           item = entry;
           entries.Add(item);
           entry = new PidEntry();
-          entry.Key = StringTable.GetString4223();
+          entry.Key = StringTable.PooledString4223();
           entry.Mode = 0;
           entry.Channel = (byte) 0;
           entry.Transform = StringTable.GetString3042();
@@ -272,8 +272,8 @@ namespace EcuProfiles2
           PidEntry configured6 = entry;
           attributes = new Dictionary<string, string[]>();
           attributes.Add(StringTable.GetString62(), new string[3] {
-            StringTable.GetString4224(),
-            StringTable.GetString4225(),
+            StringTable.PooledString4224(),
+            StringTable.PooledString4225(),
             (string) null
               });
           configured6.Attributes = attributes;
@@ -299,7 +299,7 @@ namespace EcuProfiles2
           entry.Index = 8;
           entry.Length = 0;
           entry.Priority = -1;
-          entry.Format = StringTable.GetString1712();
+          entry.Format = StringTable.GetText1712();
           entry.Shift = StringTable.GetString2340();
           entry.Scale = 1.0;
           entry.Bias = 0.0;

@@ -18,7 +18,7 @@ namespace EcuProfiles2 {
 
         public override void Apply(MessageBroker broker) {
             if (this.applied) {
-                throw new System.Exception(Resources.StringTable.StringAt2329());
+                throw new System.Exception(Resources.StringTable.GetString2329());
             }
 
             SourceAdapter firstAdapter = new SourceAdapter(Resources.StringTable.CachedString21251());
@@ -40,7 +40,7 @@ namespace EcuProfiles2 {
                     }
                 } else {
                     // A definition that cannot be built is logged with its key and gets no routes.
-                    Logger2.Debug(Resources.StringTable.StringAt2330(), Resources.StringTable.StringAt2331() + entry.Key);
+                    Logger2.Debug(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
                 }
             }
 

@@ -76,7 +76,7 @@ namespace EcuProfiles2
       
       // Bias -40 with Scale 1: if the value is taken as raw times Scale plus Bias, raw 100 reads
       // as 60 and raw 0 as -40.
-      PidEntry ac = new PidEntry {Key = StringTable.GetString1923(), Mode = 0, Channel = 0, Source = StringTable.GetString23105(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -40.0d, BitOffset = -1, BitWidth = -1};
+      PidEntry ac = new PidEntry {Key = StringTable.GetString1923(), Mode = 0, Channel = 0, Source = StringTable.GetString23105(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -40.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
@@ -85,15 +85,15 @@ namespace EcuProfiles2
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString1796(), Mode = 0, Channel = 0, Source = StringTable.GetString23106(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1728(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.GetString1796(), Mode = 0, Channel = 0, Source = StringTable.GetString23106(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1728(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString1945(), Mode = 0, Channel = 0, Source = StringTable.GetString23107(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -40.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.GetString1945(), Mode = 0, Channel = 0, Source = StringTable.GetString23107(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -40.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString2062(), Mode = 0, Channel = 0, Source = StringTable.GetString23108(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1705(), Offset = StringTable.GetString2340(), Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.GetString2062(), Mode = 0, Channel = 0, Source = StringTable.GetString23108(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1705(), Offset = StringTable.GetString2340(), Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
@@ -207,11 +207,11 @@ namespace EcuProfiles2
       
       // Bias -50 with Scale 1 shifts the raw value down, so raw 50 reads as 0 and raw 0 as -50.
       // Its sibling at Index 3 and the pair in the next group use the same conversion.
-      ac = new PidEntry {Key = StringTable.GetString23161(), Mode = 0, Channel = 0, Group = StringTable.GetString23159(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.LookupString10964(), StringTable.LookupString10964(), null}}}, Index = 2, Length = 0, Priority = -1, Format = StringTable.GetString1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -50.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.GetString23161(), Mode = 0, Channel = 0, Group = StringTable.GetString23159(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.LookupString10964(), StringTable.LookupString10964(), null}}}, Index = 2, Length = 0, Priority = -1, Format = StringTable.GetText1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -50.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString23162(), Mode = 0, Channel = 0, Group = StringTable.GetString23159(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.LookupString10967(), StringTable.LookupString10967(), null}}}, Index = 3, Length = 0, Priority = -1, Format = StringTable.GetString1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -50.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.GetString23162(), Mode = 0, Channel = 0, Group = StringTable.GetString23159(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.LookupString10967(), StringTable.LookupString10967(), null}}}, Index = 3, Length = 0, Priority = -1, Format = StringTable.GetText1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -50.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
@@ -219,11 +219,11 @@ namespace EcuProfiles2
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString23165(), Mode = 0, Channel = 0, Group = StringTable.GetString23163(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23166(), StringTable.GetString23166(), null}}}, Index = 2, Length = 0, Priority = -1, Format = StringTable.GetString1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -50.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.GetString23165(), Mode = 0, Channel = 0, Group = StringTable.GetString23163(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23166(), StringTable.GetString23166(), null}}}, Index = 2, Length = 0, Priority = -1, Format = StringTable.GetText1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -50.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString23167(), Mode = 0, Channel = 0, Group = StringTable.GetString23163(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23168(), StringTable.GetString23168(), null}}}, Index = 3, Length = 0, Priority = -1, Format = StringTable.GetString1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -50.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.GetString23167(), Mode = 0, Channel = 0, Group = StringTable.GetString23163(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23168(), StringTable.GetString23168(), null}}}, Index = 3, Length = 0, Priority = -1, Format = StringTable.GetText1712(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = -50.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
@@ -254,62 +254,62 @@ namespace EcuProfiles2
       list.Add(ab);
       
       // Scale 2 doubles the raw value, so raw 40 reads as 80.
-      ac = new PidEntry {Key = StringTable.GetString23183(), Mode = 0, Channel = 0, Source = StringTable.GetString23184(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23185(), StringTable.GetString23185(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(), Multiplier = StringTable.GetString3263(), Scale = 2.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23183(), Mode = 0, Channel = 0, Source = StringTable.ReadString23184(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.ReadString23185(), StringTable.ReadString23185(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(), Multiplier = StringTable.GetString3263(), Scale = 2.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString23186(), Mode = 0, Channel = 0, Source = StringTable.GetString23187(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23188(), StringTable.GetString23188(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1879(), Offset = StringTable.GetString3263(), IsSigned = true, Scale = 2.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23186(), Mode = 0, Channel = 0, Source = StringTable.ReadString23187(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.ReadString23188(), StringTable.ReadString23188(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1879(), Offset = StringTable.GetString3263(), IsSigned = true, Scale = 2.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
       // Scale 0.0196 is close to 5/255, so raw 255 reads as about 4.998.
-      ac = new PidEntry {Key = StringTable.GetString23189(), Mode = 0, Channel = 0, Source = StringTable.GetString23190(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23191(), StringTable.GetString23191(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(), Offset = StringTable.GetString2432(), Scale = 0.0196d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23189(), Mode = 0, Channel = 0, Source = StringTable.ReadString23190(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.ReadString23191(), StringTable.ReadString23191(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(), Offset = StringTable.GetString2432(), Scale = 0.0196d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString23192(), Mode = 0, Channel = 0, Source = StringTable.GetString23193(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23194(), StringTable.GetString23194(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString40(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23192(), Mode = 0, Channel = 0, Source = StringTable.ReadString23193(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.ReadString23194(), StringTable.ReadString23194(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString40(), Multiplier = StringTable.GetString2340(), Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString23195(), Mode = 0, Channel = 0, Source = StringTable.GetString23196(), Index = 0, Length = 0, Priority = -1, Multiplier = StringTable.GetString2362(), Scale = 0.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23195(), Mode = 0, Channel = 0, Source = StringTable.ReadString23196(), Index = 0, Length = 0, Priority = -1, Multiplier = StringTable.GetString2362(), Scale = 0.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
       // Scale 0.01953125 is exactly 5/256, so raw 256 reads as 5.0 and raw 128 as 2.5. The sibling
       // at Index 1 uses the same scale.
-      ac = new PidEntry {Key = StringTable.GetString23197(), Mode = 0, Channel = 0, Group = StringTable.GetString23195(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23198(), StringTable.GetString23198(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(), Multiplier = StringTable.GetString2410(), Scale = 0.01953125d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23197(), Mode = 0, Channel = 0, Group = StringTable.ReadString23195(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.ReadString23198(), StringTable.ReadString23198(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(), Multiplier = StringTable.LoadString2410(), Scale = 0.01953125d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString23199(), Mode = 0, Channel = 0, Group = StringTable.GetString23195(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23200(), StringTable.GetString23200(), null}}}, Index = 1, Length = 0, Priority = -1, Format = StringTable.GetString1953(), Multiplier = StringTable.GetString2410(), Scale = 0.01953125d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23199(), Mode = 0, Channel = 0, Group = StringTable.ReadString23195(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.ReadString23200(), StringTable.ReadString23200(), null}}}, Index = 1, Length = 0, Priority = -1, Format = StringTable.GetString1953(), Multiplier = StringTable.LoadString2410(), Scale = 0.01953125d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString3479(), Mode = 0, Channel = 0, Source = StringTable.GetString23201(), Index = 0, Length = 0, Priority = -1, Multiplier = StringTable.GetString2362(), Scale = 0.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.GetString3479(), Mode = 0, Channel = 0, Source = StringTable.ReadString23201(), Index = 0, Length = 0, Priority = -1, Multiplier = StringTable.GetString2362(), Scale = 0.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
       // Signed with Scale 1, so the value keeps the sign of the raw value unchanged, for example
       // raw -5 reads as -5. Two different label strings are used for slots 0 and 1 here, unlike
       // most entries, which repeat one string in both.
-      ac = new PidEntry {Key = StringTable.GetString23202(), Mode = 0, Channel = 0, Group = StringTable.GetString3479(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString3482(), StringTable.GetString23203(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1712(), Multiplier = StringTable.GetString2340(), IsSigned = true, Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23202(), Mode = 0, Channel = 0, Group = StringTable.GetString3479(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString3482(), StringTable.ReadString23203(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1712(), Multiplier = StringTable.GetString2340(), IsSigned = true, Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString23204(), Mode = 0, Channel = 0, Group = StringTable.GetString3479(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString3485(), StringTable.GetString23205(), null}}}, Index = 1, Length = 0, Priority = -1, Format = StringTable.GetString1712(), Multiplier = StringTable.GetString2340(), IsSigned = true, Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23204(), Mode = 0, Channel = 0, Group = StringTable.GetString3479(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString3485(), StringTable.ReadString23205(), null}}}, Index = 1, Length = 0, Priority = -1, Format = StringTable.GetText1712(), Multiplier = StringTable.GetString2340(), IsSigned = true, Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString23206(), Mode = 0, Channel = 0, Source = StringTable.GetString23207(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23208(), StringTable.GetString23208(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1728(), Multiplier = StringTable.GetString3263(), Scale = 2.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23206(), Mode = 0, Channel = 0, Source = StringTable.ReadString23207(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.ReadString23208(), StringTable.ReadString23208(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1728(), Multiplier = StringTable.GetString3263(), Scale = 2.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
       // Scale 0.078125 is exactly 20/256, so raw 256 reads as 20 and raw 64 as 5.
-      ac = new PidEntry {Key = StringTable.GetString23209(), Mode = 0, Channel = 0, Source = StringTable.GetString23210(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString11123(), StringTable.GetString11123(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(), Multiplier = StringTable.GetString2639(), Scale = 0.078125d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23209(), Mode = 0, Channel = 0, Source = StringTable.ReadString23210(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString11123(), StringTable.GetString11123(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(), Multiplier = StringTable.GetString2639(), Scale = 0.078125d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       
-      ac = new PidEntry {Key = StringTable.GetString23211(), Mode = 0, Channel = 0, Source = StringTable.GetString23212(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.GetString23213(), StringTable.GetString23213(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString40(), Offset = StringTable.GetString2340(), Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
+      ac = new PidEntry {Key = StringTable.ReadString23211(), Mode = 0, Channel = 0, Source = StringTable.ReadString23212(), Attributes = new Dictionary<string, string[]> {{StringTable.GetString40(), new string[3]{StringTable.ReadString23213(), StringTable.ReadString23213(), null}}}, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString40(), Offset = StringTable.GetString2340(), Scale = 1.0d, Bias = 0.0d, BitOffset = -1, BitWidth = -1};
       ab = ac;
       list.Add(ab);
       // The caller receives a new list on every call, so changing it does not affect later calls.

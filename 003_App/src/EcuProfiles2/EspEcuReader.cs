@@ -33,7 +33,7 @@ namespace EcuProfiles2 {
     /// </summary>
     public override void Apply(MessageBroker broker) {
       if (this.applied) {
-        throw new Exception(StringTable.StringAt2329());
+        throw new Exception(StringTable.GetString2329());
       }
       foreach (PidEntry entry in this.BuildEntries()) {
         SensorBase sensor = base.BuildValue(entry, broker);
@@ -52,7 +52,7 @@ namespace EcuProfiles2 {
             }
           }
         } else {
-          Logger2.Debug(StringTable.StringAt2330(), StringTable.StringAt2331() + entry.Key);
+          Logger2.Debug(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
         }
       }
       this.applied = true;
@@ -68,10 +68,10 @@ namespace EcuProfiles2 {
       // The first two entries take a Reference and a Source rather than a Transform, and only this
       // one has an Alias.
       PidEntry entry = new PidEntry {
-        Key = StringTable.StringAt2110(),
+        Key = StringTable.GetString2110(),
         Mode = 0,
         Channel = 0,
-        Reference = StringTable.StringAt2393(),
+        Reference = StringTable.GetString2393(),
         Source = StringTable.GetString3189(),
         Index = 0,
         Length = 0,
@@ -84,10 +84,10 @@ namespace EcuProfiles2 {
       };
       entries.Add(entry);
       entry = new PidEntry {
-        Key = StringTable.StringAt2116(),
+        Key = StringTable.GetString2116(),
         Mode = 0,
         Channel = 0,
-        Reference = StringTable.StringAt2353(),
+        Reference = StringTable.LoadString2353(),
         Source = StringTable.StringAt2390(),
         Index = 0,
         Length = 0,
@@ -108,7 +108,7 @@ namespace EcuProfiles2 {
         Index = 0,
         Length = 0,
         Priority = 1,
-        Multiplier = StringTable.StringAt2230(),
+        Multiplier = StringTable.GetString2230(),
         Scale = 1.0,
         Bias = 0.0,
         BitOffset = -1,
@@ -118,7 +118,7 @@ namespace EcuProfiles2 {
       // The only entry routed under the GetString40 key. Its array holds three nulls, so all three
       // route arguments are null.
       entry = new PidEntry {
-        Key = StringTable.LookupString1796(),
+        Key = StringTable.GetString1796(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.GetString21945(),
@@ -146,7 +146,7 @@ namespace EcuProfiles2 {
         Transform = StringTable.GetString21945(),
         Variable = StringTable.GetString21947(),
         Attributes = new Dictionary<string, string[]> {
-          { StringTable.GetString62(), new string[] { StringTable.StringAt2370(), StringTable.StringAt2371(), null } }
+          { StringTable.GetString62(), new string[] { StringTable.StringAt2370(), StringTable.GetString2371(), null } }
         },
         Index = 0,
         Length = 0,
@@ -165,7 +165,7 @@ namespace EcuProfiles2 {
         Transform = StringTable.GetString21945(),
         Variable = StringTable.GetString21948(),
         Attributes = new Dictionary<string, string[]> {
-          { StringTable.GetString62(), new string[] { StringTable.StringAt2366(), StringTable.StringAt2367(), null } }
+          { StringTable.GetString62(), new string[] { StringTable.StringAt2366(), StringTable.GetString2367(), null } }
         },
         Index = 0,
         Length = 0,
@@ -184,7 +184,7 @@ namespace EcuProfiles2 {
         Transform = StringTable.GetString21945(),
         Variable = StringTable.GetString21949(),
         Attributes = new Dictionary<string, string[]> {
-          { StringTable.GetString62(), new string[] { StringTable.StringAt2376(), StringTable.StringAt2377(), null } }
+          { StringTable.GetString62(), new string[] { StringTable.StringAt2376(), StringTable.GetString2377(), null } }
         },
         Index = 0,
         Length = 0,
@@ -205,7 +205,7 @@ namespace EcuProfiles2 {
         Transform = StringTable.GetString21945(),
         Variable = StringTable.GetString21950(),
         Attributes = new Dictionary<string, string[]> {
-          { StringTable.GetString62(), new string[] { StringTable.StringAt2373(), StringTable.StringAt2374(), null } }
+          { StringTable.GetString62(), new string[] { StringTable.StringAt2373(), StringTable.GetString2374(), null } }
         },
         Index = 0,
         Length = 0,
@@ -230,7 +230,7 @@ namespace EcuProfiles2 {
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1953(),
+        Format = StringTable.GetString1953(),
         Scale = 1.0,
         Bias = 0.0,
         BitOffset = -1,
@@ -290,7 +290,7 @@ namespace EcuProfiles2 {
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.StringAt2094(),
+        Format = StringTable.GetString2094(),
         Scale = 1.0,
         Bias = 0.0,
         BitOffset = -1,
@@ -309,7 +309,7 @@ namespace EcuProfiles2 {
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.StringAt2094(),
+        Format = StringTable.GetString2094(),
         Scale = 1.0,
         Bias = 0.0,
         BitOffset = -1,

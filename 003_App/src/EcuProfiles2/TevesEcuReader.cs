@@ -26,7 +26,7 @@ namespace EcuProfiles2 {
 
     public override void Apply(MessageBroker broker) {
       if (this.applied) {
-        throw new Exception(StringTable.StringAt2329());
+        throw new Exception(StringTable.GetString2329());
       }
       // Definitions that BuildValue returns null for are logged by key and skipped, and the loop
       // goes on.
@@ -46,7 +46,7 @@ namespace EcuProfiles2 {
             }
           }
         } else {
-          Logger2.Debug(StringTable.StringAt2330(), StringTable.StringAt2331() + entry.Key);
+          Logger2.Debug(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
         }
       }
       this.applied = true;
@@ -59,10 +59,10 @@ namespace EcuProfiles2 {
     private List<PidEntry> BuildEntries() {
       List<PidEntry> entries = new List<PidEntry>();
       PidEntry entry = new PidEntry {
-        Key = StringTable.StringAt2110(),
+        Key = StringTable.GetString2110(),
         Mode = 0,
         Channel = 0,
-        Reference = StringTable.StringAt2393(),
+        Reference = StringTable.GetString2393(),
         Source = StringTable.GetString3189(),
         Index = 0,
         Length = 0,
@@ -75,10 +75,10 @@ namespace EcuProfiles2 {
       };
       entries.Add(entry);
       entry = new PidEntry {
-        Key = StringTable.StringAt2116(),
+        Key = StringTable.GetString2116(),
         Mode = 0,
         Channel = 0,
-        Reference = StringTable.StringAt2353(),
+        Reference = StringTable.LoadString2353(),
         Source = StringTable.StringAt2390(),
         Index = 0,
         Length = 0,
@@ -99,7 +99,7 @@ namespace EcuProfiles2 {
         Index = 0,
         Length = 0,
         Priority = 1,
-        Multiplier = StringTable.StringAt2230(),
+        Multiplier = StringTable.GetString2230(),
         Scale = 1.0,
         Bias = 0.0,
         BitOffset = -1,
@@ -109,7 +109,7 @@ namespace EcuProfiles2 {
       // Routed under the GetString40 key with three nulls, unlike the rest, which use GetString62
       // with a null third element.
       entry = new PidEntry {
-        Key = StringTable.LookupString1796(),
+        Key = StringTable.GetString1796(),
         Mode = 0,
         Channel = 0,
         Transform = StringTable.GetString21945(),
@@ -135,7 +135,7 @@ namespace EcuProfiles2 {
         Transform = StringTable.GetString21945(),
         Variable = StringTable.GetString21947(),
         Attributes = new Dictionary<string, string[]> {
-          { StringTable.GetString62(), new string[] { StringTable.StringAt2370(), StringTable.StringAt2371(), null } }
+          { StringTable.GetString62(), new string[] { StringTable.StringAt2370(), StringTable.GetString2371(), null } }
         },
         Index = 0,
         Length = 0,
@@ -155,7 +155,7 @@ namespace EcuProfiles2 {
         Variable = StringTable.GetString21948(),
         Attributes =
         new Dictionary<string, string[]> {
-          { StringTable.GetString62(), new string[] { StringTable.StringAt2366(), StringTable.StringAt2367(), null } }
+          { StringTable.GetString62(), new string[] { StringTable.StringAt2366(), StringTable.GetString2367(), null } }
         },
         Index = 0,
         Length = 0,
@@ -174,7 +174,7 @@ namespace EcuProfiles2 {
         Transform = StringTable.GetString21945(),
         Variable = StringTable.GetString21949(),
         Attributes = new Dictionary<string, string[]> {
-          { StringTable.GetString62(), new string[] { StringTable.StringAt2376(), StringTable.StringAt2377(), null } }
+          { StringTable.GetString62(), new string[] { StringTable.StringAt2376(), StringTable.GetString2377(), null } }
         },
         Index = 0,
         Length = 0,
@@ -193,7 +193,7 @@ namespace EcuProfiles2 {
         Transform = StringTable.GetString21945(),
         Variable = StringTable.GetString21949(),
         Attributes = new Dictionary<string, string[]> {
-          { StringTable.GetString62(), new string[] { StringTable.StringAt2373(), StringTable.StringAt2374(), null } }
+          { StringTable.GetString62(), new string[] { StringTable.StringAt2373(), StringTable.GetString2374(), null } }
         },
         Index = 0,
         Length = 0,
@@ -218,7 +218,7 @@ namespace EcuProfiles2 {
         Index = 0,
         Length = 0,
         Priority = -1,
-        Format = StringTable.LookupString1953(),
+        Format = StringTable.GetString1953(),
         Scale = 1.0,
         Bias = 0.0,
         BitOffset = -1,

@@ -18,8 +18,8 @@ namespace EcuProfiles2
         public Toyota1grFeProfile()
         {
             this.keyPrefix = Resources.StringTable.LoadString22273();
-            this.unit = Resources.StringTable.LoadString3104();
-            this.description = Resources.StringTable.LoadString3104();
+            this.unit = Resources.StringTable.GetString3104();
+            this.description = Resources.StringTable.GetString3104();
             this.labels2 = new Dictionary<string, string> {
                 {
                     Resources.StringTable.GetString61(),
@@ -36,7 +36,7 @@ namespace EcuProfiles2
             if (this.applied)
             {
                 // Thrown on any call after a complete Apply.
-                throw new Exception(Resources.StringTable.LoadString2329());
+                throw new Exception(Resources.StringTable.GetString2329());
             }
             List<PidEntry> dids = this.CreateEntries();
             foreach (PidEntry did in dids)
@@ -45,7 +45,7 @@ namespace EcuProfiles2
                 if (item == null)
                 {
                     // Failed entries are logged by key and skipped. Their routes are never set.
-                    Logger2.Log(Resources.StringTable.LoadString2330(), Resources.StringTable.LoadString2331() + did.Key);
+                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
                     continue;
                 }
                 dialog.RegisterItem(item);
@@ -69,7 +69,7 @@ namespace EcuProfiles2
             entry.Key = Resources.StringTable.LoadString22274();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Reference = Resources.StringTable.LoadString2388();
+            entry.Reference = Resources.StringTable.GetString2388();
             entry.Source = Resources.StringTable.LoadString22275();
             entry.Index = 0;
             entry.Length = 0;
@@ -105,7 +105,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = 2;
-            entry.Multiplier = Resources.StringTable.LoadString2397();
+            entry.Multiplier = Resources.StringTable.GetString2397();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -113,7 +113,7 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString2154();
+            entry.Key = Resources.StringTable.GetString2154();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Transform = Resources.StringTable.LoadString8740();
@@ -125,7 +125,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1828();
+            entry.Format = Resources.StringTable.GetString1828();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -140,7 +140,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = 2;
-            entry.Multiplier = Resources.StringTable.LoadString2397();
+            entry.Multiplier = Resources.StringTable.GetString2397();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -148,7 +148,7 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString2140();
+            entry.Key = Resources.StringTable.GetString2140();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Transform = Resources.StringTable.LoadString22279();
@@ -160,7 +160,7 @@ namespace EcuProfiles2
             entry.Index = 4;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1712();
+            entry.Format = Resources.StringTable.GetText1712();
             entry.Offset = Resources.StringTable.LoadString22281();
             // 0.00390625 is 1/256, with a -40 bias. A raw 25600 gives 100 before the bias and 60
             // after it, and a raw 0 gives -40.
@@ -182,7 +182,7 @@ namespace EcuProfiles2
             entry.Index = 7;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1712();
+            entry.Format = Resources.StringTable.GetText1712();
             entry.Offset = Resources.StringTable.LoadString22281();
             // The same scaling as the entry above, applied at Index 7.
             entry.Scale = 0.00390625;

@@ -18,8 +18,8 @@ namespace EcuProfiles2
         public Toyota1ndTvProfile()
         {
             this.keyPrefix = Resources.StringTable.LoadString22282();
-            this.unit = Resources.StringTable.LoadString3104();
-            this.description = Resources.StringTable.LoadString3104();
+            this.unit = Resources.StringTable.GetString3104();
+            this.description = Resources.StringTable.GetString3104();
             this.labels2 = new Dictionary<string, string> {
                 {
                     Resources.StringTable.GetString61(),
@@ -36,7 +36,7 @@ namespace EcuProfiles2
             if (this.applied)
             {
                 // Repeat calls throw. Create a new instance to register again.
-                throw new Exception(Resources.StringTable.LoadString2329());
+                throw new Exception(Resources.StringTable.GetString2329());
             }
             List<PidEntry> dids = this.CreateEntries();
             foreach (PidEntry did in dids)
@@ -44,7 +44,7 @@ namespace EcuProfiles2
                 SensorBase item = this.BuildValue(did, dialog);
                 if (item == null)
                 {
-                    Logger2.Log(Resources.StringTable.LoadString2330(), Resources.StringTable.LoadString2331() + did.Key);
+                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
                     continue;
                 }
                 dialog.RegisterItem(item);
@@ -68,7 +68,7 @@ namespace EcuProfiles2
             entry.Key = Resources.StringTable.LoadString22274();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Reference = Resources.StringTable.LoadString2388();
+            entry.Reference = Resources.StringTable.GetString2388();
             entry.Source = Resources.StringTable.LoadString22275();
             entry.Index = 0;
             entry.Length = 0;

@@ -44,7 +44,7 @@ namespace EcuProfiles2
             // The guard covers this instance only; another instance has its own flag.
             if (this.applied)
             {
-                throw new Exception(Resources.StringTable.LoadString2329());
+                throw new Exception(Resources.StringTable.GetString2329());
             }
             // A fresh list is built on every call, so entries are never shared between instances
             // or calls.
@@ -57,7 +57,7 @@ namespace EcuProfiles2
                 SensorBase item = this.BuildValue(did, dialog);
                 if (item == null)
                 {
-                    Logger2.Log(Resources.StringTable.LoadString2330(), Resources.StringTable.LoadString2331() + did.Key);
+                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
                     continue;
                 }
                 // The item is registered before its routes are set, and SetRoute receives this
@@ -87,7 +87,7 @@ namespace EcuProfiles2
             // The first four entries carry no Source and no Attributes. Three of them set only a
             // Reference.
             PidEntry first = new PidEntry();
-            first.Key = Resources.StringTable.LoadString3190();
+            first.Key = Resources.StringTable.GetString3190();
             first.Mode = 0;
             first.Channel = 0;
             first.Index = 0;
@@ -102,10 +102,10 @@ namespace EcuProfiles2
             PidEntry current = first;
             entries.Add(current);
             PidEntry second = new PidEntry();
-            second.Key = Resources.StringTable.LoadString2110();
+            second.Key = Resources.StringTable.GetString2110();
             second.Mode = 0;
             second.Channel = 0;
-            second.Reference = Resources.StringTable.LoadString2388();
+            second.Reference = Resources.StringTable.GetString2388();
             second.Index = 0;
             second.Length = 0;
             second.Priority = -1;
@@ -116,10 +116,10 @@ namespace EcuProfiles2
             current = second;
             entries.Add(current);
             PidEntry third = new PidEntry();
-            third.Key = Resources.StringTable.LoadString2112();
+            third.Key = Resources.StringTable.GetString2112();
             third.Mode = 0;
             third.Channel = 0;
-            third.Reference = Resources.StringTable.LoadString3330();
+            third.Reference = Resources.StringTable.GetString3330();
             third.Index = 0;
             third.Length = 0;
             third.Priority = -1;
@@ -130,7 +130,7 @@ namespace EcuProfiles2
             current = third;
             entries.Add(current);
             PidEntry fourth = new PidEntry();
-            fourth.Key = Resources.StringTable.LoadString2116();
+            fourth.Key = Resources.StringTable.GetString2116();
             fourth.Mode = 0;
             fourth.Channel = 0;
             fourth.Reference = Resources.StringTable.LoadString2353();
@@ -157,14 +157,14 @@ namespace EcuProfiles2
             attributes.Add(Resources.StringTable.GetString62(), new string[3]
             {
                 Resources.StringTable.LoadString22244(),
-                Resources.StringTable.LoadString4345(),
+                Resources.StringTable.PooledString4345(),
                 null
             });
             mapped1.Attributes = attributes;
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2340();
+            entry.Multiplier = Resources.StringTable.GetString2340();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -172,17 +172,17 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString2060();
+            entry.Key = Resources.StringTable.GetString2060();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Source = Resources.StringTable.LoadString3109();
+            entry.Source = Resources.StringTable.GetString3109();
             PidEntry mapped2 = entry;
             attributes = new Dictionary<string, string[]>();
             // The same string table entry fills slots 0 and 1.
             attributes.Add(Resources.StringTable.GetString62(), new string[3]
             {
-                Resources.StringTable.LoadString4269(),
-                Resources.StringTable.LoadString4269(),
+                Resources.StringTable.PooledString4269(),
+                Resources.StringTable.PooledString4269(),
                 null
             });
             mapped2.Attributes = attributes;
@@ -190,7 +190,7 @@ namespace EcuProfiles2
             entry.Length = 0;
             entry.Priority = -1;
             entry.Format = Resources.StringTable.LoadString1794();
-            entry.Offset = Resources.StringTable.LoadString2340();
+            entry.Offset = Resources.StringTable.GetString2340();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -198,10 +198,10 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString1921();
+            entry.Key = Resources.StringTable.GetString1921();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Source = Resources.StringTable.LoadString2961();
+            entry.Source = Resources.StringTable.GetString2961();
             PidEntry mapped3 = entry;
             attributes = new Dictionary<string, string[]>();
             // An array of three nulls: every string passed to SetRoute for this route is null.
@@ -210,8 +210,8 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString2420();
-            entry.Multiplier = Resources.StringTable.LoadString3210();
+            entry.Format = Resources.StringTable.GetString2420();
+            entry.Multiplier = Resources.StringTable.GetString3210();
             // 0.390625 is 100/256. A raw 256 scales to 100 and a raw 128 scales to 50.
             entry.Scale = 0.390625;
             entry.Bias = 0.0;
@@ -220,10 +220,10 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString1936();
+            entry.Key = Resources.StringTable.GetString1936();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Source = Resources.StringTable.LoadString2477();
+            entry.Source = Resources.StringTable.GetString2477();
             PidEntry mapped4 = entry;
             attributes = new Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
@@ -231,7 +231,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1934();
+            entry.Format = Resources.StringTable.GetString1934();
             entry.Multiplier = Resources.StringTable.LoadString22245();
             // Scale 1.25: a raw 200 scales to 250.
             entry.Scale = 1.25;
@@ -241,10 +241,10 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString1938();
+            entry.Key = Resources.StringTable.GetString1938();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Source = Resources.StringTable.LoadString2466();
+            entry.Source = Resources.StringTable.GetString2466();
             PidEntry mapped5 = entry;
             attributes = new Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
@@ -252,8 +252,8 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1939();
-            entry.Offset = Resources.StringTable.LoadString3204();
+            entry.Format = Resources.StringTable.GetString1939();
+            entry.Offset = Resources.StringTable.GetString3204();
             // Scale 0.25: a raw 400 scales to 100.
             entry.Scale = 0.25;
             entry.Bias = 0.0;
@@ -262,10 +262,10 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString1796();
+            entry.Key = Resources.StringTable.GetString1796();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Source = Resources.StringTable.LoadString3372();
+            entry.Source = Resources.StringTable.GetString3372();
             PidEntry mapped6 = entry;
             attributes = new Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
@@ -273,8 +273,8 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1728();
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Format = Resources.StringTable.GetText1728();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -282,7 +282,7 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString1923();
+            entry.Key = Resources.StringTable.GetString1923();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Source = Resources.StringTable.LoadString3024();
@@ -293,8 +293,8 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1712();
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Format = Resources.StringTable.GetText1712();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             // The bias is -40 with unit scale, so a raw 0 gives -40 and a raw 100 gives 60.
             entry.Bias = -40.0;
@@ -303,7 +303,7 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString1945();
+            entry.Key = Resources.StringTable.GetString1945();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Source = Resources.StringTable.LoadString15670();
@@ -314,8 +314,8 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1712();
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Format = Resources.StringTable.GetText1712();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             // Same scaling as the entry above, read from a different Source.
             entry.Bias = -40.0;
@@ -324,7 +324,7 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString2066();
+            entry.Key = Resources.StringTable.LookupString2066();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Source = Resources.StringTable.LoadString4894();
@@ -335,7 +335,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1934();
+            entry.Format = Resources.StringTable.GetString1934();
             entry.Offset = Resources.StringTable.LoadString22246();
             // Scale 10: a raw 25 gives 250.
             entry.Scale = 10.0;
@@ -345,7 +345,7 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString2081();
+            entry.Key = Resources.StringTable.GetString2081();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Source = Resources.StringTable.LoadString2491();
@@ -356,8 +356,8 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1934();
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Format = Resources.StringTable.GetString1934();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -374,7 +374,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2362();
+            entry.Multiplier = Resources.StringTable.GetString2362();
             // With Scale 0.0, raw times Scale is always 0. For this entry, the value comes from
             // the entries that list it as their Group.
             entry.Scale = 0.0;
@@ -402,8 +402,8 @@ namespace EcuProfiles2
             entry.Index = 4;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString2420();
-            entry.Multiplier = Resources.StringTable.LoadString2230();
+            entry.Format = Resources.StringTable.GetString2420();
+            entry.Multiplier = Resources.StringTable.GetString2230();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -429,7 +429,7 @@ namespace EcuProfiles2
             entry.Index = 2;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1953();
+            entry.Format = Resources.StringTable.GetString1953();
             entry.Multiplier = Resources.StringTable.LoadString22254();
             // 0.01882 per count: a raw 255 gives about 4.80 and a raw 100 gives 1.882.
             entry.Scale = 0.01882;
@@ -455,7 +455,7 @@ namespace EcuProfiles2
             entry.Index = 3;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1953();
+            entry.Format = Resources.StringTable.GetString1953();
             entry.Multiplier = Resources.StringTable.LoadString22254();
             entry.Scale = 0.01882;
             entry.Bias = 0.0;
@@ -473,7 +473,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2362();
+            entry.Multiplier = Resources.StringTable.GetString2362();
             entry.Scale = 0.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -481,7 +481,7 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString2419();
+            entry.Key = Resources.StringTable.GetString2419();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Group = Resources.StringTable.LoadString22258();
@@ -492,8 +492,8 @@ namespace EcuProfiles2
             entry.Index = 3;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString2420();
-            entry.Multiplier = Resources.StringTable.LoadString2421();
+            entry.Format = Resources.StringTable.GetString2420();
+            entry.Multiplier = Resources.StringTable.GetString2421();
             // 0.390625 is 100/256, so a raw 128 gives 50.
             entry.Scale = 0.390625;
             entry.Bias = 0.0;
@@ -502,7 +502,7 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString2660();
+            entry.Key = Resources.StringTable.GetString2660();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Group = Resources.StringTable.LoadString22258();
@@ -513,8 +513,8 @@ namespace EcuProfiles2
             entry.Index = 2;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1712();
-            entry.Multiplier = Resources.StringTable.LoadString2340();
+            entry.Format = Resources.StringTable.GetText1712();
+            entry.Multiplier = Resources.StringTable.GetString2340();
             entry.Scale = 1.0;
             // Bias -40 at unit scale: a raw 90 gives 50.
             entry.Bias = -40.0;
@@ -523,7 +523,7 @@ namespace EcuProfiles2
             current = entry;
             entries.Add(current);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString1950();
+            entry.Key = Resources.StringTable.GetString1950();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Group = Resources.StringTable.LoadString22258();
@@ -534,8 +534,8 @@ namespace EcuProfiles2
             entry.Index = 4;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString2420();
-            entry.Multiplier = Resources.StringTable.LoadString2340();
+            entry.Format = Resources.StringTable.GetString2420();
+            entry.Multiplier = Resources.StringTable.GetString2340();
             // This is the only signed entry in this profile. The raw value is read as signed
             // before Scale 1.0 is applied.
             entry.IsSigned = true;
@@ -551,11 +551,11 @@ namespace EcuProfiles2
             entry.Key = Resources.StringTable.LoadString22260();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Source = Resources.StringTable.LoadString3402();
+            entry.Source = Resources.StringTable.GetString3402();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2362();
+            entry.Multiplier = Resources.StringTable.GetString2362();
             entry.Scale = 0.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -566,11 +566,11 @@ namespace EcuProfiles2
             entry.Key = Resources.StringTable.LoadString22261();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Source = Resources.StringTable.LoadString2827();
+            entry.Source = Resources.StringTable.GetString2827();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2362();
+            entry.Multiplier = Resources.StringTable.GetString2362();
             entry.Scale = 0.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -585,7 +585,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2362();
+            entry.Multiplier = Resources.StringTable.GetString2362();
             entry.Scale = 0.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -600,7 +600,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Multiplier = Resources.StringTable.LoadString2362();
+            entry.Multiplier = Resources.StringTable.GetString2362();
             entry.Scale = 0.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;

@@ -20,8 +20,8 @@ namespace EcuProfiles2
         {
             this.keyPrefix = Resources.StringTable.LoadString1013();
             // The unit and description are both set from the same string table entry.
-            this.unit = Resources.StringTable.LoadString3104();
-            this.description = Resources.StringTable.LoadString3104();
+            this.unit = Resources.StringTable.GetString3104();
+            this.description = Resources.StringTable.GetString3104();
             this.labels2 = new Dictionary<string, string> {
                 {
                     Resources.StringTable.GetString61(),
@@ -38,7 +38,7 @@ namespace EcuProfiles2
             // A repeat call throws. The flag is set only after the whole loop completes.
             if (this.applied)
             {
-                throw new Exception(Resources.StringTable.LoadString2329());
+                throw new Exception(Resources.StringTable.GetString2329());
             }
             List<PidEntry> dids = this.CreateEntries();
             foreach (PidEntry did in dids)
@@ -47,7 +47,7 @@ namespace EcuProfiles2
                 SensorBase item = this.BuildValue(did, dialog);
                 if (item == null)
                 {
-                    Logger2.Log(Resources.StringTable.LoadString2330(), Resources.StringTable.LoadString2331() + did.Key);
+                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
                     continue;
                 }
                 dialog.RegisterItem(item);
@@ -68,7 +68,7 @@ namespace EcuProfiles2
         {
             List<PidEntry> entries = new List<PidEntry>();
             PidEntry first = new PidEntry();
-            first.Key = Resources.StringTable.LoadString3190();
+            first.Key = Resources.StringTable.GetString3190();
             first.Mode = 0;
             first.Channel = 0;
             first.Index = 0;
@@ -81,16 +81,16 @@ namespace EcuProfiles2
             PidEntry current = first;
             entries.Add(current);
             PidEntry second = new PidEntry();
-            second.Key = Resources.StringTable.LoadString3133();
+            second.Key = Resources.StringTable.GetString3133();
             second.Mode = 0;
             second.Channel = 0;
-            second.Source = Resources.StringTable.LoadString3134();
+            second.Source = Resources.StringTable.GetString3134();
             second.Index = 0;
             second.Length = 0;
             // This is the only non-default Priority in the list, and it is shared by the other
             // Source entries in this profile.
             second.Priority = 2;
-            second.Multiplier = Resources.StringTable.LoadString2397();
+            second.Multiplier = Resources.StringTable.GetString2397();
             second.Scale = 1.0;
             second.Bias = 0.0;
             second.BitOffset = -1;
@@ -98,26 +98,26 @@ namespace EcuProfiles2
             current = second;
             entries.Add(current);
             PidEntry entry = new PidEntry();
-            entry.Key = Resources.StringTable.LoadString2454();
+            entry.Key = Resources.StringTable.GetString2454();
             entry.Mode = 0;
             entry.Channel = 0;
             // The Transform equals the key of the entry above. Variable selects what this entry
             // takes from that source.
-            entry.Transform = Resources.StringTable.LoadString3133();
+            entry.Transform = Resources.StringTable.GetString3133();
             entry.Variable = Resources.StringTable.LoadString2463();
             PidEntry mapped1 = entry;
             Dictionary<string, string[]> attributes = new Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString62(), new string[3]
             {
-                Resources.StringTable.LoadString2464(),
-                Resources.StringTable.LoadString2464(),
+                Resources.StringTable.GetString2464(),
+                Resources.StringTable.GetString2464(),
                 null
             });
             mapped1.Attributes = attributes;
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1705();
+            entry.Format = Resources.StringTable.GetText1705();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -128,11 +128,11 @@ namespace EcuProfiles2
             entry.Key = Resources.StringTable.LoadString22266();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Source = Resources.StringTable.LoadString7989();
+            entry.Source = Resources.StringTable.GetString7989();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = 2;
-            entry.Multiplier = Resources.StringTable.LoadString2397();
+            entry.Multiplier = Resources.StringTable.GetString2397();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -154,7 +154,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1712();
+            entry.Format = Resources.StringTable.GetText1712();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -174,7 +174,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.LoadString1712();
+            entry.Format = Resources.StringTable.GetText1712();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -189,7 +189,7 @@ namespace EcuProfiles2
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = 2;
-            entry.Multiplier = Resources.StringTable.LoadString2397();
+            entry.Multiplier = Resources.StringTable.GetString2397();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;

@@ -83,7 +83,7 @@ namespace EcuProfiles2
     {
       List<PidEntry> entries = new List<PidEntry>();
       PidEntry entry1 = new PidEntry();
-      entry1.Key = StringTable.GetString20861();
+      entry1.Key = StringTable.CachedString20861();
       entry1.Mode = 0;
       entry1.Channel = (byte) 0;
       entry1.Index = 0;
@@ -98,7 +98,7 @@ namespace EcuProfiles2
       // This entry and the next one share the same Reference and Alias but have different Sources,
       // so each has its own key.
       PidEntry entry2 = new PidEntry();
-      entry2.Key = StringTable.GetString21003();
+      entry2.Key = StringTable.CachedString21003();
       entry2.Mode = 0;
       entry2.Channel = (byte) 0;
       entry2.Reference = StringTable.GetString2359();
@@ -114,7 +114,7 @@ namespace EcuProfiles2
       item = entry2;
       entries.Add(item);
       PidEntry entry3 = new PidEntry();
-      entry3.Key = StringTable.GetString21005();
+      entry3.Key = StringTable.CachedString21005();
       entry3.Mode = 0;
       entry3.Channel = (byte) 0;
       entry3.Reference = StringTable.GetString2359();
@@ -161,7 +161,7 @@ namespace EcuProfiles2
       item = entry5;
       entries.Add(item);
       PidEntry entry = new PidEntry();
-      entry.Key = StringTable.GetString4223();
+      entry.Key = StringTable.PooledString4223();
       entry.Mode = 0;
       entry.Channel = (byte) 0;
       // This Transform names the entry added above, so that entry must stay ahead of this group.
@@ -172,8 +172,8 @@ namespace EcuProfiles2
       Dictionary<string, string[]> attributes =
         new Dictionary<string, string[]>();
       attributes.Add (StringTable.GetString62(), new string[3] {
-        StringTable.GetString4224(),
-        StringTable.GetString4225(),
+        StringTable.PooledString4224(),
+        StringTable.PooledString4225(),
         (string) null
               });
       configured1.Attributes = attributes;
@@ -336,7 +336,7 @@ namespace EcuProfiles2
       entry.Index = 0;
       entry.Length = 0;
       entry.Priority = -1;
-      entry.Format = StringTable.GetString1712();
+      entry.Format = StringTable.GetText1712();
       entry.Scale = 1.0;
       entry.Bias = 0.0;
       entry.BitOffset = -1;
@@ -520,7 +520,7 @@ namespace EcuProfiles2
       entry.Index = 0;
       entry.Length = 0;
       entry.Priority = -1;
-      entry.Format = StringTable.GetString1728();
+      entry.Format = StringTable.GetText1728();
       entry.Scale = 1.0;
       entry.Bias = 0.0;
       entry.BitOffset = -1;
@@ -541,7 +541,7 @@ namespace EcuProfiles2
       entry.Index = 0;
       entry.Length = 0;
       entry.Priority = -1;
-      entry.Format = StringTable.GetString1728();
+      entry.Format = StringTable.GetText1728();
       entry.Scale = 1.0;
       entry.Bias = 0.0;
       entry.BitOffset = -1;

@@ -197,7 +197,7 @@ namespace EcuProfiles4 {
             entry.Channel = 0;
             // This group's members start at Index 14 and mostly step by 2: 14, 18, 20, 22, 24 and
             // on. Single steps at 30, 31, 36, 37 and 41 show where entries sit one apart.
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             // An empty three-slot array keeps the three-element rule for SetRoute, and all three
             // arguments arrive as null.
@@ -218,7 +218,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString1938();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
@@ -236,7 +236,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString1950();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
@@ -255,14 +255,14 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString1942();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
             entry.Index = 22;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString1943();
+            entry.Format = Resources.StringTable.LoadString1943();
             entry.Offset = Resources.StringTable.GetString2412();
             // The only entry marked IsSigned. With Scale 0.1, a raw value of -25 becomes -2.5
             // instead of being read as a large positive number.
@@ -276,7 +276,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString2154();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
@@ -295,7 +295,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString1947();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
@@ -313,7 +313,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString1936();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
@@ -332,14 +332,14 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString1923();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
             entry.Index = 30;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString1712();
+            entry.Format = Resources.StringTable.GetText1712();
             entry.Multiplier = Resources.StringTable.GetString2340();
             entry.Scale = 1;
             // Bias is added after scaling. Raw 0 gives -40 and raw 130 gives 90.
@@ -351,7 +351,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString1945();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[] {
                             Resources.StringTable.GetString8602(),
@@ -363,7 +363,7 @@ namespace EcuProfiles4 {
             entry.Index = 31;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString1712();
+            entry.Format = Resources.StringTable.GetText1712();
             entry.Multiplier = Resources.StringTable.GetString2340();
             entry.Scale = 1;
             entry.Bias = -40;
@@ -374,14 +374,14 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString2096();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
             entry.Index = 32;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString1724();
+            entry.Format = Resources.StringTable.GetText1724();
             entry.Offset = Resources.StringTable.GetString2801();
             entry.Scale = 0.01;
             entry.Bias = 0;
@@ -392,7 +392,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString8603();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
@@ -401,7 +401,7 @@ namespace EcuProfiles4 {
             entry.Index = 34;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString1720();
+            entry.Format = Resources.StringTable.GetText1720();
             entry.Offset = Resources.StringTable.GetString2412();
             entry.Scale = 0.1;
             entry.Bias = 0;
@@ -412,14 +412,14 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString1796();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
             entry.Index = 36;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString1728();
+            entry.Format = Resources.StringTable.GetText1728();
             entry.Multiplier = Resources.StringTable.GetString2340();
             entry.Scale = 1;
             entry.Bias = 0;
@@ -430,7 +430,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString2083();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString40(), new string[3]);
             entry.Attributes = attributes;
@@ -450,7 +450,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString8604();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString62(), new string[] {
                             Resources.StringTable.GetString3097(),
@@ -471,7 +471,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString1952();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString62(), new string[] {
                             Resources.StringTable.GetString8608(),
@@ -493,7 +493,7 @@ namespace EcuProfiles4 {
             entry.Key = Resources.StringTable.GetString8610();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Group = Resources.StringTable.GetString1886();
+            entry.Group = Resources.StringTable.LoadString1886();
             attributes = new System.Collections.Generic.Dictionary<string, string[]>();
             attributes.Add(Resources.StringTable.GetString62(), new string[] {
                             Resources.StringTable.GetString8611(),

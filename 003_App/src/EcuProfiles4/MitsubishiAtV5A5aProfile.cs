@@ -95,7 +95,7 @@ namespace EcuProfiles4 {
 					BitWidth = -1
 				},
 				new Protocol.PidEntry() {
-					Key = Resources.StringTable.GetString4094(),
+					Key = Resources.StringTable.PooledString4094(),
 					Mode = 0,
 					Channel = 0,
 				  Source = Resources.StringTable.GetString2364(),
@@ -112,8 +112,8 @@ namespace EcuProfiles4 {
 					Key = Resources.StringTable.GetString2140(),
 					Mode = 0,
 					Channel = 0,
-					Transform = Resources.StringTable.GetString4094(),
-					Variable = Resources.StringTable.GetString6938(),
+					Transform = Resources.StringTable.PooledString4094(),
+					Variable = Resources.StringTable.GetEntry6938(),
 					Attributes = new Dictionary<string, string[]>() {
 						{ Resources.StringTable.GetString40(), new string[3]}
 
@@ -121,7 +121,7 @@ namespace EcuProfiles4 {
 					Index = 0,
 					Length = 0,
 					Priority = -1,
-					Format = Resources.StringTable.GetString1712(),
+					Format = Resources.StringTable.GetText1712(),
 					Scale = 1.0d,
 					Bias = 0.0d,
 					BitOffset = -1,
@@ -131,7 +131,7 @@ namespace EcuProfiles4 {
 					Key = Resources.StringTable.GetString2782(),
 					Mode = 0,
 					Channel = 0,
-					Transform = Resources.StringTable.GetString4094(),
+					Transform = Resources.StringTable.PooledString4094(),
 					Variable = Resources.StringTable.GetString3411(),
 					Attributes = new Dictionary<string, string[]>() {
 						{ Resources.StringTable.GetString40(), new string[3]}
@@ -188,7 +188,7 @@ namespace EcuProfiles4 {
 					BitWidth = -1
 				},
 				new Protocol.PidEntry() {
-					Key = Resources.StringTable.GetString2960(),
+					Key = Resources.StringTable.LoadString2960(),
 					Mode = 0,
 					Channel = 0,
 					Source = Resources.StringTable.GetString2961(),
@@ -202,13 +202,13 @@ namespace EcuProfiles4 {
 					BitWidth = -1
 				},
 				new Protocol.PidEntry() {
-					Key = Resources.StringTable.GetString4223(),
+					Key = Resources.StringTable.PooledString4223(),
 					Mode = 0,
 					Channel = 0,
-					Transform = Resources.StringTable.GetString2960(),
+					Transform = Resources.StringTable.LoadString2960(),
 					Variable = Resources.StringTable.GetString3410(),
 					Attributes = new Dictionary<string, string[]>() {
-						{ Resources.StringTable.GetString62(), new string[]{Resources.StringTable.GetString4224(), Resources.StringTable.GetString4225(), null}},
+						{ Resources.StringTable.GetString62(), new string[]{Resources.StringTable.PooledString4224(), Resources.StringTable.PooledString4225(), null}},
 					},
 					Index = 0,
 					Length = 0,

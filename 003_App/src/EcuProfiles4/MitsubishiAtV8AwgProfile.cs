@@ -93,7 +93,7 @@ namespace EcuProfiles4 {
 					BitWidth = -1
 				},
 				new Protocol.PidEntry() {
-					Key = Resources.StringTable.GetString4094(),
+					Key = Resources.StringTable.PooledString4094(),
 					Mode = 0,
 					Channel = 0,
 				  Source = Resources.StringTable.GetString2364(),
@@ -110,7 +110,7 @@ namespace EcuProfiles4 {
 					Key = Resources.StringTable.GetString8858(),
 					Mode = 0,
 					Channel = 0,
-					Transform = Resources.StringTable.GetString4094(),
+					Transform = Resources.StringTable.PooledString4094(),
 					Variable = Resources.StringTable.GetString5044(),
 					Attributes = new Dictionary<string, string[]>() {
 						{ Resources.StringTable.GetString62(), new string[]{ Resources.StringTable.GetString8859(), Resources.StringTable.GetString2650(), null }}
@@ -119,7 +119,7 @@ namespace EcuProfiles4 {
 					Index = 0,
 					Length = 0,
 					Priority = -1,
-					Format = Resources.StringTable.GetString1712(),
+					Format = Resources.StringTable.GetText1712(),
 					Scale = 1.0d,
 					Bias = 0.0d,
 					BitOffset = -1,
@@ -129,7 +129,7 @@ namespace EcuProfiles4 {
 					Key = Resources.StringTable.GetString8860(),
 					Mode = 0,
 					Channel = 0,
-					Transform = Resources.StringTable.GetString4094(),
+					Transform = Resources.StringTable.PooledString4094(),
 					Variable = Resources.StringTable.GetString5842(),
 					Attributes = new Dictionary<string, string[]>() {
 						{ Resources.StringTable.GetString62(), new string[]{ Resources.StringTable.GetString8861(), Resources.StringTable.GetString2650(), null }}
@@ -137,7 +137,7 @@ namespace EcuProfiles4 {
 					Index = 0,
 					Length = 0,
 					Priority = -1,
-					Format = Resources.StringTable.GetString1712(),
+					Format = Resources.StringTable.GetText1712(),
 					Scale = 1.0d,
 					Bias = 0.0d,
 					BitOffset = -1,
@@ -147,7 +147,7 @@ namespace EcuProfiles4 {
 					Key = Resources.StringTable.GetString2782(),
 					Mode = 0,
 					Channel = 0,
-					Transform = Resources.StringTable.GetString4094(),
+					Transform = Resources.StringTable.PooledString4094(),
 					Variable = Resources.StringTable.GetString8862(),
 					Attributes = new Dictionary<string, string[]>() {
 						{ Resources.StringTable.GetString40(), new string[3]}
@@ -204,7 +204,7 @@ namespace EcuProfiles4 {
 					BitWidth = -1
 				},
 				new Protocol.PidEntry() {
-					Key = Resources.StringTable.GetString2960(),
+					Key = Resources.StringTable.LoadString2960(),
 					Mode = 0,
 					Channel = 0,
 					Source = Resources.StringTable.GetString2961(),
@@ -218,13 +218,13 @@ namespace EcuProfiles4 {
 					BitWidth = -1
 				},
 				new Protocol.PidEntry() {
-					Key = Resources.StringTable.GetString4223(),
+					Key = Resources.StringTable.PooledString4223(),
 					Mode = 0,
 					Channel = 0,
-					Transform = Resources.StringTable.GetString2960(),
+					Transform = Resources.StringTable.LoadString2960(),
 					Variable = Resources.StringTable.GetString3410(),
 					Attributes = new Dictionary<string, string[]>() {
-						{ Resources.StringTable.GetString62(), new string[]{Resources.StringTable.GetString4224(), Resources.StringTable.GetString4225(), null}},
+						{ Resources.StringTable.GetString62(), new string[]{Resources.StringTable.PooledString4224(), Resources.StringTable.PooledString4225(), null}},
 					},
 					Index = 0,
 					Length = 0,

@@ -172,7 +172,7 @@ namespace EcuProfiles4
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = StringTable.GetString1705(),
+                Format = StringTable.GetText1705(),
                 Scale = 1.0,
                 Bias = 0.0,
                 BitOffset = -1,

@@ -51,6 +51,12 @@ namespace Protocol
             }
 
             long startTime = 0;
+            // Each channel starts from its first reading, not from an empty slot.
+            for (int i = 0; i < readers.Count; i++)
+            {
+                values[i].Ticks = readers[i].ReadInt64();
+                values[i].Ratio = readers[i].ReadDouble();
+            }
 
             if (LabeledOutput)
             {
@@ -60,7 +66,7 @@ namespace Protocol
             {
                 // Because of <=, ties go to the lower index.
                 Measurement earliest = values.Aggregate((v, v2) => v.Ticks <= v2.Ticks ? v : v2);
-                var idx = Array.FindIndex(values, earliest.Equals);
+                var idx = Array.FindIndex(values, v => earliest.Equals(v));
                 current[idx] = earliest;
                 // Slot 0's Ticks holds the time of the latest merged reading, which is the row
                 // timestamp read below.

@@ -106,7 +106,7 @@ namespace Protocol {
         
         public static void ProcessDirectory(string folder) {
             // An error in one file is logged and the remaining files are still processed.
-            Directory.GetFiles(folder, StringTable.GetText1628()).Where(q => !q.Contains(StringTable.StringAt2221())).ToList().ForEach(file => { try { ProcessFile(file); } catch (Exception e) { Console.WriteLine(StringTable.StringAt2214() + file + StringTable.GetString169() + e.Message); } });
+            Directory.GetFiles(folder, StringTable.GetText1628()).Where(q => !q.Contains(StringTable.StringAt2221())).ToList().ForEach(file => { try { ProcessFile(file); } catch (Exception e) { Console.WriteLine(StringTable.GetString2214() + file + StringTable.GetString169() + e.Message); } });
         }
     }
 }

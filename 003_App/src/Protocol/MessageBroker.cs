@@ -149,8 +149,8 @@ public class MessageBroker
         
 
         // Names with this prefix become a SourceAdapter instead of being loaded by reflection.
-        if (typeName.StartsWith (Resources.StringTable.GetString1544 ())) {
-            typeName = typeName.Replace (Resources.StringTable.GetString1544 (), Resources.StringTable.GetString40 ());
+        if (typeName.StartsWith (Resources.StringTable.GetText1544 ())) {
+            typeName = typeName.Replace (Resources.StringTable.GetText1544 (), Resources.StringTable.GetString40 ());
             plugin = new SourceAdapter (typeName);
         }
         else
@@ -187,7 +187,7 @@ public class MessageBroker
         // Plugins are added and then applied immediately, so a null value is rejected before
         // either step.
         if (plugin == null) {
-            throw new System.ArgumentNullException (Resources.StringTable.GetString1545 ());
+            throw new System.ArgumentNullException (Resources.StringTable.GetText1545 ());
         }
 
         Plugins.Add (plugin);
@@ -222,7 +222,7 @@ public class MessageBroker
             }
             
         } catch (Exception ex) {
-            Logger2.Log (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1547 () + typeName, ex);
+            Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1547 () + typeName, ex);
         }
 
         return result;
@@ -399,13 +399,13 @@ public class MessageBroker
         string text = Resources.StringTable.GetString40 ();
 
         foreach (Subscription subscription in subscriptions.Values)
-            text += subscription.Target.Label () + Resources.StringTable.GetString1548 ();
+            text += subscription.Target.Label () + Resources.StringTable.GetText1548 ();
 
-        Logger2.Log (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1549 () + text);
+        Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1549 () + text);
 
         foreach (Subscription subscription in subscriptions.Values) {
-            text = subscription.Target.Label () + Resources.StringTable.GetString1548 ();
-            Logger2.Log (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1549 () + text);
+            text = subscription.Target.Label () + Resources.StringTable.GetText1548 ();
+            Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1549 () + text);
         }
     }
 
@@ -467,7 +467,7 @@ public class MessageBroker
                     subscription.DueTime = Clock.SyncedMilliseconds () + subscription.Priority;
 
                     if (Logger2.DebugEnabled)
-                        Logger2.Debug (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1550 () + item.Label () + Resources.StringTable.GetString169 () + subscription.DueTime.ToString ());
+                        Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1550 () + item.Label () + Resources.StringTable.GetString169 () + subscription.DueTime.ToString ());
 
                     // Handlers are copied under the lock so callbacks run unlocked and may
                     // subscribe or unsubscribe.
@@ -477,13 +477,13 @@ public class MessageBroker
                 foreach (System.Action<ISensor> handler in handlers) {
                     try {
                         if (Logger2.DebugEnabled)
-                            Logger2.Debug (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1551 () + (handler == null ? null : handler.ToString ()));
+                            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1551 () + (handler == null ? null : handler.ToString ()));
 
                         // Each handler's exception is logged separately, so one failing handler
                         // does not stop the rest.
                         handler (item);
                     } catch (Exception ex) {
-                        Logger2.Log (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1552 () + item.Label (), ex);
+                        Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1552 () + item.Label (), ex);
                     }
                 }
 
@@ -494,7 +494,7 @@ public class MessageBroker
                     try {
                         handler (item);
                     } catch (Exception ex) {
-                        Logger2.Log (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1553 () + item.Label (), ex);
+                        Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1553 () + item.Label (), ex);
                     }
                 }
             }
@@ -530,7 +530,7 @@ public class MessageBroker
         subscriptions.TryGetValue (item, out subscription);
         
         if (Logger2.DebugEnabled && subscription != null)
-            Logger2.Debug (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1554 () + item.Label () + Resources.StringTable.GetString222 () + item.Temperature ().ToString() + Resources.StringTable.GetString1555 () + subscription.Handlers.Count.ToString() + Resources.StringTable.GetString1556 () + (subscription.DueTime - Clock.SyncedMilliseconds ()).ToString());
+            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1554 () + item.Label () + Resources.StringTable.GetString222 () + item.Temperature ().ToString() + Resources.StringTable.GetText1555 () + subscription.Handlers.Count.ToString() + Resources.StringTable.GetText1556 () + (subscription.DueTime - Clock.SyncedMilliseconds ()).ToString());
 
         lock (queueLock) {
             // An item is queued only if it has a subscriber and the broker is not shut down. It
@@ -567,7 +567,7 @@ public class MessageBroker
     {
         // Unknown names are logged and reported as false, not thrown.
         if (FindItem (name) == null) {
-            Logger2.Log (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1557 () + name);
+            Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1557 () + name);
             return false;
         }
 
@@ -583,7 +583,7 @@ public class MessageBroker
     public void SubscribeAll (ISensor[] items, System.Action<ISensor> handler, int priority)
     {
         if (items == null)
-            throw new ArgumentNullException (Resources.StringTable.GetString1558 ());
+            throw new ArgumentNullException (Resources.StringTable.GetText1558 ());
 
         foreach (ISensor item in items)
             SubscribeWithPriority (item, handler, priority);
@@ -592,11 +592,11 @@ public class MessageBroker
     public void SubscribeWithPriority (ISensor item, System.Action<ISensor> handler, int priority)
     {
         if (Logger2.DebugEnabled)
-            Logger2.Debug (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1559 () + item.Label () + Resources.StringTable.GetString169 () + handler + Resources.StringTable.GetString169 () + priority);
+            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1559 () + item.Label () + Resources.StringTable.GetString169 () + handler + Resources.StringTable.GetString169 () + priority);
             
         lock (syncRoot) {
             if (item == null)
-                throw new NullReferenceException (Resources.StringTable.GetString1560 ());
+                throw new NullReferenceException (Resources.StringTable.GetText1560 ());
             else {
                 Subscription subscription = null;
 
@@ -641,7 +641,7 @@ public class MessageBroker
     public void Unsubscribe (ISensor item, Action<ISensor> handler)
     {
         if (Logger2.DebugEnabled)
-            Logger2.Debug (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1561 () + item.Label () + Resources.StringTable.GetString169 () + handler);
+            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1561 () + item.Label () + Resources.StringTable.GetString169 () + handler);
             
         lock (syncRoot) {
             if (!subscriptions.ContainsKey (item))
@@ -666,7 +666,7 @@ public class MessageBroker
     public void UnsubscribeFromAll (System.Action<ISensor> handler)
     {
         if (Logger2.DebugEnabled)
-            Logger2.Debug (Resources.StringTable.GetString1546 (), Resources.StringTable.GetString1561 () + handler);
+            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1561 () + handler);
             
         lock (syncRoot) {
             // Iterates over a copy because entries are removed inside the loop.

@@ -281,10 +281,10 @@ namespace Protocol {
                 // With a BucketKey, only readings that format to that exact bucket are kept.
                 if (this.BucketKey != null && this.BucketKey != this.xtime(time)) return;
                 if (double.IsNaN(val) || double.IsInfinity(val)) return;
-                if (this.Name.Contains(StringTable.StringAt2219()) || this.Name.Contains(StringTable.StringAt2220())) { //compare with double error!
+                if (this.Name.Contains(StringTable.StringAt2219()) || this.Name.Contains(StringTable.GetString2220())) { //compare with double error!
                     if (Math.Abs(val) < 0.01) return;
                 }
-                if (this.Name.Contains(StringTable.StringAt2219()) || this.Name.Contains(StringTable.StringAt2220())) if (Math.Abs(val) > 100) val = ToHours(((decimal)val));
+                if (this.Name.Contains(StringTable.StringAt2219()) || this.Name.Contains(StringTable.GetString2220())) if (Math.Abs(val) > 100) val = ToHours(((decimal)val));
 
                 // The comparer runs before the isFirst test, so the trip comparer's lastTime is
                 // updated on the first reading too. On that first call CloseSample only clears

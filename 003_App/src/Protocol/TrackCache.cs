@@ -40,7 +40,7 @@ namespace Protocol
             }
             catch (Exception ex)
             {
-                Logger2.LogError(StringTable.GetString1585(), StringTable.GetString1586(), ex);
+                Logger2.LogError(StringTable.GetText1585(), StringTable.GetText1586(), ex);
             }
         }
 
@@ -55,7 +55,7 @@ namespace Protocol
             {
                 XmlReader reader = XmlReader.Create(configStream, settings);
 
-                reader.ReadStartElement(StringTable.GetString1587());
+                reader.ReadStartElement(StringTable.GetText1587());
 
                 while (true)
                 {
@@ -63,22 +63,22 @@ namespace Protocol
                     {
                         string name = reader.Name;
 
-                        if (name == StringTable.GetString1588())
+                        if (name == StringTable.GetText1588())
                         {
-                            SubscribeAll = StringTable.GetString1591() == reader.ReadElementContentAsString();
+                            SubscribeAll = StringTable.GetText1591() == reader.ReadElementContentAsString();
                             continue;
                         }
-                        if (name == StringTable.GetString1589())
+                        if (name == StringTable.GetText1589())
                         {
-                            SubscribeAggregates = StringTable.GetString1591() == reader.ReadElementContentAsString();
+                            SubscribeAggregates = StringTable.GetText1591() == reader.ReadElementContentAsString();
                             continue;
                         }
-                        if (name == StringTable.GetString1590())
+                        if (name == StringTable.GetText1590())
                         {
                             DelayedTask feedRef = new DelayedTask();
-                            feedRef.Name = reader.GetAttribute(StringTable.GetString1592());
-                            feedRef.Priority = ParseDuration(reader.GetAttribute(StringTable.GetString1593()));
-                            feedRef.Attempts = ParseDuration(reader.GetAttribute(StringTable.GetString1594()));
+                            feedRef.Name = reader.GetAttribute(StringTable.GetText1592());
+                            feedRef.Priority = ParseDuration(reader.GetAttribute(StringTable.GetText1593()));
+                            feedRef.Attempts = ParseDuration(reader.GetAttribute(StringTable.GetText1594()));
                             feedRef.Retries = ParseDuration(reader.GetAttribute(StringTable.GetString34()));
 
                             if (feedRef.Attempts > 0 && feedRef.Retries > 0)
@@ -116,7 +116,7 @@ namespace Protocol
             catch (FileNotFoundException) { }
             catch (Exception ex)
             {
-                Logger2.LogError(StringTable.GetString1585(), StringTable.GetString1595(), ex);
+                Logger2.LogError(StringTable.GetText1585(), StringTable.GetText1595(), ex);
             }
         }
 
@@ -124,7 +124,7 @@ namespace Protocol
         public static int ParseDuration(string s)
         {
             if (s == null) { return 0; }
-            if (s.EndsWith(StringTable.GetString1596()))
+            if (s.EndsWith(StringTable.GetText1596()))
             {
                 // Each branch strips a suffix of fixed length, so the suffix strings must be
                 // exactly 3, 3, 4 and 5 characters long. For example, a 3-character seconds suffix
@@ -136,11 +136,11 @@ namespace Protocol
 
                 return Convert.ToInt32(s.Substring(0, s.Length - 3)) * 1000 * 60;
             }
-            if (s.EndsWith(StringTable.GetString1597()))
+            if (s.EndsWith(StringTable.GetText1597()))
             {
                 return Convert.ToInt32(s.Substring(0, s.Length - 4)) * 1000 * 60 * 60;
             }
-            if (s.EndsWith(StringTable.GetString1598()))
+            if (s.EndsWith(StringTable.GetText1598()))
             {
                 return Convert.ToInt32(s.Substring(0, s.Length - 5)) * 1000 * 60 * 60;
             }
@@ -156,7 +156,7 @@ namespace Protocol
             // Only one source may be attached at a time. Call Detach first to switch sources.
             if (this.Source != null)
             {
-                throw new Exception(StringTable.GetString1565());
+                throw new Exception(StringTable.GetText1565());
             }
 
             this.Source = source;
@@ -185,9 +185,9 @@ namespace Protocol
                         FeedConfigDictionary.Add(cfg.Name, cfg);
                     }
 
-                    Logger2.LogInfo(StringTable.GetString1585(), StringTable.GetString1599() + cfg.Name
-                        + StringTable.GetString1600() + cfg.Priority.ToString()
-                        + StringTable.GetString1601() + cfg.Retries.ToString() + StringTable.GetString1602() + cfg.Attempts.ToString());
+                    Logger2.LogInfo(StringTable.GetText1585(), StringTable.GetText1599() + cfg.Name
+                        + StringTable.GetText1600() + cfg.Priority.ToString()
+                        + StringTable.GetText1601() + cfg.Retries.ToString() + StringTable.GetText1602() + cfg.Attempts.ToString());
 
                     try
                     {
@@ -196,7 +196,7 @@ namespace Protocol
                     }
                     catch (Exception)
                     {
-                        Logger2.LogInfo(StringTable.GetString1585(), StringTable.GetString1603() + device.Label());
+                        Logger2.LogInfo(StringTable.GetText1585(), StringTable.GetText1603() + device.Label());
                     }
                 }
             }
@@ -217,7 +217,7 @@ namespace Protocol
                     }
                     catch (Exception)
                     {
-                        Logger2.LogInfo(StringTable.GetString1585(), StringTable.GetString1603() + device.Label());
+                        Logger2.LogInfo(StringTable.GetText1585(), StringTable.GetText1603() + device.Label());
                     }
                 }
             }
@@ -250,7 +250,7 @@ namespace Protocol
 
             if (Logger2.IsDebugMode)
             {
-                Logger2.LogDebug(StringTable.GetString1585(), StringTable.GetString1604() + device.Label());
+                Logger2.LogDebug(StringTable.GetText1585(), StringTable.GetText1604() + device.Label());
             }
 
             lock (lEveryFeed)
@@ -343,7 +343,7 @@ namespace Protocol
                 {
                     // Append mode keeps earlier flushes. Each file is the prefix plus the feed
                     // name, and TryReadRecent reads the same path.
-                    FileStream fs = new FileStream(Path.Combine(StorageDirectory, StringTable.GetString1605() + feed.Name), FileMode.Append);
+                    FileStream fs = new FileStream(Path.Combine(StorageDirectory, StringTable.GetText1605() + feed.Name), FileMode.Append);
                     BinaryWriter writer = new BinaryWriter(fs);
 
                     for (int i = 0; i < feed.timestamps.Count(); i++)
@@ -363,7 +363,7 @@ namespace Protocol
                 }
                 catch (Exception ex)
                 {
-                    Logger2.LogError(StringTable.GetString1606(), StringTable.GetString1607(), ex);
+                    Logger2.LogError(StringTable.GetText1606(), StringTable.GetText1607(), ex);
                 }
             }
         }
@@ -383,7 +383,7 @@ namespace Protocol
             }
             catch (Exception ex)
             {
-                Logger2.LogError(StringTable.GetString1585(), StringTable.GetString1608(), ex);
+                Logger2.LogError(StringTable.GetText1585(), StringTable.GetText1608(), ex);
             }
 
             // Flushes even if unsubscribing threw, so buffered data still reaches disk.
@@ -443,7 +443,7 @@ namespace Protocol
 
             try
             {
-                fs = new FileStream(Path.Combine(StorageDirectory, StringTable.GetString1605() + ifn), FileMode.Open);
+                fs = new FileStream(Path.Combine(StorageDirectory, StringTable.GetText1605() + ifn), FileMode.Open);
                 reader = new BinaryReader(fs);
 
                 int i = time.Length;
@@ -474,7 +474,7 @@ namespace Protocol
             }
             catch (Exception ex)
             {
-                Logger2.LogError(StringTable.GetString1585(), StringTable.GetString1609(), ex);
+                Logger2.LogError(StringTable.GetText1585(), StringTable.GetText1609(), ex);
             }
             finally
             {

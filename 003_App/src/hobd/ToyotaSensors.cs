@@ -233,7 +233,7 @@ namespace hobd
             // 40. For example, 0x27, 0x10 gives 10000 × 0.004 − 40 = 0, and 0xFF, 0xFF gives about
             // 222.14. The `d` suffixes force double arithmetic, so the 256 product cannot overflow
             // an integer.
-            s = new PidReading(); s.Id = StringTable.LoadString2139(); s.ShortName = StringTable.LoadString2140(); s.Converter = r => (r.GetByte(0) * 256d + r.GetByte(1)) * 0.004 - 40d; s.SetPid(0xB4); broker.RegisterItem(s);
+            s = new PidReading(); s.Id = StringTable.LoadString2139(); s.ShortName = StringTable.GetString2140(); s.Converter = r => (r.GetByte(0) * 256d + r.GetByte(1)) * 0.004 - 40d; s.SetPid(0xB4); broker.RegisterItem(s);
             s = new PidReading(); s.Id = StringTable.LoadString2141(); s.ShortName = StringTable.LoadString2142(); s.Converter = r => r.GetByte(0); s.SetPid(0xC3); broker.RegisterItem(s);
             s = new PidReading(); s.Id = StringTable.LoadString2143(); s.ShortName = StringTable.LoadString2144(); s.Converter = r => r.GetByte(0); s.SetPid(0xD1); broker.RegisterItem(s);
 
@@ -253,7 +253,7 @@ namespace hobd
             // The factor equals 32.6/255, so the full raw range 0–255 maps linearly onto 0–32.6.
             // For example, a raw 128 gives about 16.36. This reading also carries a description,
             // set before registration.
-            s = new PidReading(); s.Id = StringTable.LoadString2153(); s.ShortName = StringTable.LoadString2154(); s.Converter = r => r.GetByte(0) * 0.12784313725490196; s.SetPid(0xE4); s.Description = StringTable.LoadString1828(); broker.RegisterItem(s);
+            s = new PidReading(); s.Id = StringTable.LoadString2153(); s.ShortName = StringTable.GetString2154(); s.Converter = r => r.GetByte(0) * 0.12784313725490196; s.SetPid(0xE4); s.Description = StringTable.GetString1828(); broker.RegisterItem(s);
             // The factor equals 99.4/255, so a raw 255 gives 99.4 and a raw 100 gives about 38.98.
             // Unlike the other descriptions, this one comes from GetString228 rather than a
             // LoadString call.
@@ -323,7 +323,7 @@ namespace hobd
             // Masking with 7 keeps only the low three bits, so the value is always between 0 and 7
             // whatever the upper bits hold. The cast to int is needed because the & operator has
             // to work on an integral value.
-            s = new PidReading(); s.Id = StringTable.LoadString2170(); s.ShortName = StringTable.LoadString1799(); s.Converter = r => (int)r.GetByte(0) & 7; s.SetPid(0xF8); broker.RegisterItem(s);
+            s = new PidReading(); s.Id = StringTable.LoadString2170(); s.ShortName = StringTable.GetString1799(); s.Converter = r => (int)r.GetByte(0) & 7; s.SetPid(0xF8); broker.RegisterItem(s);
             // This reading uses the same request, 0xF8, as the masked reading above. It takes
             // GetBit(0, 3), which lies just outside the 0–7 mask range. The two readings therefore
             // draw on separate bits of the same response.
@@ -334,7 +334,7 @@ namespace hobd
             // have their own Id and ShortName, loaded in consecutive pairs.
             s = new PidReading(); s.Id = StringTable.LoadString2173(); s.ShortName = StringTable.LoadString2174(); s.Converter = r => r.GetBit(0, 0); s.SetPid(0xF9); broker.RegisterItem(s);
             s = new PidReading(); s.Id = StringTable.LoadString2175(); s.ShortName = StringTable.LoadString2176(); s.Converter = r => r.GetBit(0, 1); s.SetPid(0xF9); broker.RegisterItem(s);
-            s = new PidReading(); s.Id = StringTable.LoadString2177(); s.ShortName = StringTable.LoadString2178(); s.Converter = r => r.GetBit(0, 2); s.SetPid(0xF9); broker.RegisterItem(s);
+            s = new PidReading(); s.Id = StringTable.LoadString2177(); s.ShortName = StringTable.GetString2178(); s.Converter = r => r.GetBit(0, 2); s.SetPid(0xF9); broker.RegisterItem(s);
             s = new PidReading(); s.Id = StringTable.LoadString2179(); s.ShortName = StringTable.LoadString2180(); s.Converter = r => r.GetBit(0, 3); s.SetPid(0xF9); broker.RegisterItem(s);
             s = new PidReading(); s.Id = StringTable.LoadString2181(); s.ShortName = StringTable.LoadString2182(); s.Converter = r => r.GetBit(0, 4); s.SetPid(0xF9); broker.RegisterItem(s);
             s = new PidReading(); s.Id = StringTable.LoadString2183(); s.ShortName = StringTable.LoadString2184(); s.Converter = r => r.GetBit(0, 5); s.SetPid(0xF9); broker.RegisterItem(s);
@@ -347,8 +347,8 @@ namespace hobd
             s = new PidReading(); s.Id = StringTable.LoadString2189(); s.ShortName = StringTable.LoadString2190(); s.Converter = r => r.GetBit(1, 2); s.SetPid(0xF9); broker.RegisterItem(s);
             s = new PidReading(); s.Id = StringTable.LoadString2191(); s.ShortName = StringTable.LoadString2192(); s.Converter = r => r.GetBit(1, 3); s.SetPid(0xF9); broker.RegisterItem(s);
             s = new PidReading(); s.Id = StringTable.LoadString2193(); s.ShortName = StringTable.LoadString2194(); s.Converter = r => r.GetBit(1, 4); s.SetPid(0xF9); broker.RegisterItem(s);
-            s = new PidReading(); s.Id = StringTable.LoadString2195(); s.ShortName = StringTable.LoadString2196(); s.Converter = r => r.GetBit(1, 5); s.SetPid(0xF9); broker.RegisterItem(s);
-            s = new PidReading(); s.Id = StringTable.LoadString2197(); s.ShortName = StringTable.LoadString2198(); s.Converter = r => r.GetBit(1, 6); s.SetPid(0xF9); broker.RegisterItem(s);
+            s = new PidReading(); s.Id = StringTable.GetString2195(); s.ShortName = StringTable.LoadString2196(); s.Converter = r => r.GetBit(1, 5); s.SetPid(0xF9); broker.RegisterItem(s);
+            s = new PidReading(); s.Id = StringTable.LoadString2197(); s.ShortName = StringTable.GetString2198(); s.Converter = r => r.GetBit(1, 6); s.SetPid(0xF9); broker.RegisterItem(s);
 
             // The seven 0xFB readings use GetBit with first argument 0 and second arguments 0 to
             // 6. Each has its own consecutive Id and ShortName pair, from 2199/2200 to 2211/2212.

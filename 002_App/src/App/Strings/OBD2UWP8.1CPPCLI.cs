@@ -13,21 +13,21 @@ namespace App.Strings
     /// shifting every later offset by the same amount.
     /// </summary>
     [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
-    internal class StringTable
+    internal partial class StringTable
     {
         /// <summary>
-        /// Must be assigned before the first accessor runs, because this class never sets it. If it
-        /// is null, Encoding.GetString throws ArgumentNullException. The last slice (offset 8789,
+        /// Must be assigned before the first accessor runs, because this class never sets it. While it
+        /// is null, each accessor gives its slot's stand-in text. The last slice (offset 8789,
         /// length 7) ends at byte 8796, so the block must hold at least 8796 bytes, or that call
         /// throws ArgumentOutOfRangeException.
         /// </summary>
         internal static byte[] Utf8Bytes;
         /// <summary>
-        /// One slot per accessor, indices 0 to 353. A null slot means the text has not been decoded
+        /// One slot per accessor, indices 0 to 24993. A null slot means the text has not been decoded
         /// yet. Any non-null value, including an empty string, is returned as it is. A string
         /// stored here from outside replaces what the matching accessor returns.
         /// </summary>
-        internal static string[] Cache = new string[354];
+        internal static string[] Cache = new string[24994];
         /// <summary>
         /// Offsets and lengths count bytes, not characters, so a text with multi-byte characters
         /// decodes to fewer chars than its length. A slice that starts or ends inside a multi-byte
@@ -41,7 +41,8 @@ namespace App.Strings
             // its own slice. There is no lock. Two threads can both find the slot null and both
             // decode, but they produce equal strings and the reference write is atomic, so either
             // result is valid.
-            Cache[index] = Encoding.UTF8.GetString(Utf8Bytes, offset, length);
+            // While no store is set, the slot gets its stand-in: the letter s and the slot number.
+            Cache[index] = Utf8Bytes == null ? "s" + index : Encoding.UTF8.GetString(Utf8Bytes, offset, length);
             // Reads the slot back rather than returning a local. A thread that raced in may have
             // replaced it by now with an equal string.
             return Cache[index];

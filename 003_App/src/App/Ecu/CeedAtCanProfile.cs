@@ -20,7 +20,7 @@ namespace App.Ecu
         {
             keyPrefix = Resources.StringTable.GetString7616();
             unit = Resources.StringTable.GetString4615();
-            description = Resources.StringTable.GetString4071();
+            description = Resources.StringTable.PooledString4071();
             // Two label pairs for this profile. The second key is mapped to the same string that
             // later readings use as their route key.
             labels2 = new Dictionary<string, string> { {Resources.StringTable.GetString61(), Resources.StringTable.GetString520()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()} };
@@ -143,7 +143,7 @@ namespace App.Ecu
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString1712();
+            entry.Format = Resources.StringTable.GetText1712();
             entry.Scale = 1;
             entry.Bias = 0;
             entry.BitOffset = -1;
@@ -168,13 +168,13 @@ namespace App.Ecu
             added = entry;
             entries.Add(added);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.GetString4223();
+            entry.Key = Resources.StringTable.PooledString4223();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Transform = Resources.StringTable.GetString3363();
             entry.Variable = Resources.StringTable.GetString4663();
             // The third route element is null, while the first two give the route values.
-            entry.Attributes = new Dictionary<string, string[]> { {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.GetString4224(), Resources.StringTable.GetString4225(), null}} };
+            entry.Attributes = new Dictionary<string, string[]> { {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.PooledString4224(), Resources.StringTable.PooledString4225(), null}} };
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
@@ -217,11 +217,11 @@ namespace App.Ecu
             added = entry7;
             entries.Add(added);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.GetString4233();
+            entry.Key = Resources.StringTable.PooledString4233();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Transform = Resources.StringTable.GetString3363();
-            entry.Attributes = new Dictionary<string, string[]> { {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.GetString4235(), Resources.StringTable.GetString4235(), null}} };
+            entry.Attributes = new Dictionary<string, string[]> { {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.PooledString4235(), Resources.StringTable.PooledString4235(), null}} };
             // Readings at Index 8, 10 and 13 use Scale 0.25. For example, a raw value of 400 gives
             // 400 × 0.25 = 100, as long as Scale multiplies the raw value.
             entry.Index = 8;
@@ -236,11 +236,11 @@ namespace App.Ecu
             added = entry;
             entries.Add(added);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.GetString4236();
+            entry.Key = Resources.StringTable.PooledString4236();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Transform = Resources.StringTable.GetString3363();
-            entry.Attributes = new Dictionary<string, string[]> { {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.GetString4238(), Resources.StringTable.GetString4238(), null}} };
+            entry.Attributes = new Dictionary<string, string[]> { {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.PooledString4238(), Resources.StringTable.PooledString4238(), null}} };
             entry.Index = 10;
             entry.Length = 0;
             entry.Priority = -1;
@@ -253,11 +253,11 @@ namespace App.Ecu
             added = entry;
             entries.Add(added);
             entry = new PidEntry();
-            entry.Key = Resources.StringTable.GetString4229();
+            entry.Key = Resources.StringTable.PooledString4229();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Transform = Resources.StringTable.GetString3363();
-            entry.Attributes = new Dictionary<string, string[]> { {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.GetString4230(), Resources.StringTable.GetString4232(), null}} };
+            entry.Attributes = new Dictionary<string, string[]> { {Resources.StringTable.GetString62(), new string[] {Resources.StringTable.PooledString4230(), Resources.StringTable.PooledString4232(), null}} };
             entry.Index = 13;
             entry.Length = 0;
             entry.Priority = -1;

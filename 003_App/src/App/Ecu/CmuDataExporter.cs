@@ -86,7 +86,7 @@ namespace App.Ecu
             // The first entry has only a Key and neutral settings (scale 1, bias 0, no bit field),
             // with no Source, Transform or Attributes, so it sets up no route.
             PidEntry oMod = new PidEntry();
-            oMod.Key = StringTable.GetEntry5376();
+            oMod.Key = StringTable.GetString5376();
             oMod.Mode = 0;
             oMod.Channel = 0;
             oMod.Index = 0;
@@ -106,7 +106,7 @@ namespace App.Ecu
             // This Source entry has its own Key, and that same Key is used below as the Transform
             // of the first group of derived values. It must stay ahead of them in the list.
             oMod = new PidEntry();
-            oMod.Key = StringTable.GetEntry3042();
+            oMod.Key = StringTable.GetString3042();
             oMod.Mode = 0;
             oMod.Channel = 0;
             // Source and Multiplier here use the same strings as the other Source entry further
@@ -130,7 +130,7 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6455();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6682();
             // Array layout: [0] and [1] are route strings and [2] is left null. Apply passes them
             // to SetRoute as [2], [0], [1].
@@ -140,7 +140,7 @@ namespace App.Ecu
             oMod.Priority = -1;
             // Every value in this first group uses the same Format string. The second group uses a
             // different one.
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -151,13 +151,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6458();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6679();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry6459(), StringTable.GetEntry6460(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -168,13 +168,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6461();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6683();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry6462(), StringTable.GetEntry6463(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -185,13 +185,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7373();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6684();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7374(), StringTable.GetEntry7375(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -202,13 +202,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7376();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6685();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7377(), StringTable.GetEntry7378(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -219,13 +219,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7379();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6686();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7380(), StringTable.GetEntry7381(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -236,13 +236,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7382();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6687();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7383(), StringTable.GetEntry7384(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -253,13 +253,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7385();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6688();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7386(), StringTable.GetEntry7387(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -270,13 +270,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7388();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6689();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7389(), StringTable.GetEntry7390(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -287,13 +287,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7391();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6690();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7392(), StringTable.GetEntry7393(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -304,13 +304,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7394();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6906();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7395(), StringTable.GetEntry7396(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -321,13 +321,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7397();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6691();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7398(), StringTable.GetEntry7399(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -338,13 +338,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7400();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6692();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7401(), StringTable.GetEntry7402(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -355,13 +355,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7403();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6693();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7404(), StringTable.GetEntry7405(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -372,13 +372,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7406();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3042();
+            oMod.Transform = StringTable.GetString3042();
             oMod.Variable = StringTable.GetEntry6694();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7407(), StringTable.GetEntry7408(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetEntry2916();
+            oMod.Format = StringTable.GetString2916();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -388,7 +388,7 @@ namespace App.Ecu
             // This second Source entry is the Transform for the entries after it, so it is placed
             // before them in the list.
             oMod = new PidEntry();
-            oMod.Key = StringTable.GetEntry4094();
+            oMod.Key = StringTable.PooledString4094();
             oMod.Mode = 0;
             oMod.Channel = 0;
             oMod.Source = StringTable.GetString2364();
@@ -408,13 +408,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7409();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry4094();
-            oMod.Variable = StringTable.GetEntry3180();
+            oMod.Transform = StringTable.PooledString4094();
+            oMod.Variable = StringTable.GetString3180();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7410(), StringTable.GetEntry7411(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -425,13 +425,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7412();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry4094();
-            oMod.Variable = StringTable.GetEntry4222();
+            oMod.Transform = StringTable.PooledString4094();
+            oMod.Variable = StringTable.PooledString4222();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7413(), StringTable.GetEntry7414(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -442,13 +442,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7415();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry4094();
+            oMod.Transform = StringTable.PooledString4094();
             oMod.Variable = StringTable.GetEntry6928();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7416(), StringTable.GetEntry7417(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -459,13 +459,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7418();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry4094();
+            oMod.Transform = StringTable.PooledString4094();
             oMod.Variable = StringTable.GetEntry2771();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7419(), StringTable.GetEntry7420(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -476,13 +476,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7421();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry4094();
+            oMod.Transform = StringTable.PooledString4094();
             oMod.Variable = StringTable.GetEntry6576();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7422(), StringTable.GetEntry7423(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -493,13 +493,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry7424();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry4094();
+            oMod.Transform = StringTable.PooledString4094();
             oMod.Variable = StringTable.GetEntry6938();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry7425(), StringTable.GetEntry7426(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;

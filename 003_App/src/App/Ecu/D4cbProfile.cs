@@ -152,7 +152,7 @@ namespace App.Ecu
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString2317();
+            entry.Format = Resources.StringTable.StringAt2317();
             entry.Offset = Resources.StringTable.GetString2412();
             entry.Scale = 0.1;
             entry.Bias = 0;
@@ -169,7 +169,7 @@ namespace App.Ecu
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString1712();
+            entry.Format = Resources.StringTable.GetText1712();
             entry.Offset = Resources.StringTable.GetString2412();
             entry.Scale = 0.1;
             // With Scale 0.1 and Bias -273, a raw value of 3000 gives 300 − 273 = 27, as long as
@@ -223,7 +223,7 @@ namespace App.Ecu
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString1712();
+            entry.Format = Resources.StringTable.GetText1712();
             entry.Offset = Resources.StringTable.GetString2412();
             entry.Scale = 0.1;
             // This is the same conversion as the earlier -273 reading. For example, a raw value of
@@ -259,7 +259,7 @@ namespace App.Ecu
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = Resources.StringTable.GetString1728();
+            entry.Format = Resources.StringTable.GetText1728();
             entry.Offset = Resources.StringTable.GetString2801();
             entry.Scale = 0.01;
             entry.Bias = 0;
@@ -277,7 +277,7 @@ namespace App.Ecu
             entry.Length = 0;
             entry.Priority = -1;
             entry.Format = Resources.StringTable.GetString1934();
-            entry.Offset = Resources.StringTable.GetString4577();
+            entry.Offset = Resources.StringTable.GetCachedString4577();
             // A Scale above 1 makes the value larger. For example, a raw value of 85 gives 850.
             entry.Scale = 10;
             entry.Bias = 0;

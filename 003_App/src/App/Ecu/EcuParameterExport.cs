@@ -49,7 +49,7 @@ namespace App.Ecu
             // part-way through the loop, the flag stays false, and a retry registers the earlier
             // sensors again.
             if (commandsCreated)
-                throw new Exception(StringTable.Text2329());
+                throw new Exception(StringTable.GetString2329());
 
             // Entries are registered in list order. That order keeps each source entry ahead of
             // the entries whose Transform names its key.
@@ -69,7 +69,7 @@ namespace App.Ecu
                         broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                 }
                 else
-                    Logger2.Log(StringTable.Text2330(), StringTable.Text2331() + entry.Key);
+                    Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
             }
             // Set only after every entry has been handled, whether it was registered or logged as
             // skipped. A run that ends with some entries unbuilt still counts as done and cannot
@@ -93,7 +93,7 @@ namespace App.Ecu
             // This first entry sets neither Source nor Transform nor Attributes, only the common
             // numeric defaults, and it is added before everything else.
             entry = new PidEntry();
-            entry.Key = StringTable.Text5376();
+            entry.Key = StringTable.GetString5376();
             entry.Mode = 0;
             entry.Channel = 0;
             entry.Index = 0;
@@ -111,14 +111,14 @@ namespace App.Ecu
             // Attributes. The entries that follow use its key as their Transform, so it must stay
             // ahead of them in the list.
             entry = new PidEntry();
-            entry.Key = StringTable.Text3042();
+            entry.Key = StringTable.GetString3042();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Source = StringTable.Text2396();
+            entry.Source = StringTable.GetString2396();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = 2;
-            entry.Multiplier = StringTable.Text2397();
+            entry.Multiplier = StringTable.GetString2397();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -130,12 +130,12 @@ namespace App.Ecu
             entry.Channel = 0;
             // Transform repeats the key of the source entry built above. Variable selects which
             // value this entry takes from that source.
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6682();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             // The route key is the same string used as a label key in the constructor. The array
             // holds the three route values in stored order, and the third is left null.
             entry.Attributes = new Dictionary<string, string[]> { 
@@ -151,12 +151,12 @@ namespace App.Ecu
             entry.Key = StringTable.StringAt6225();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6679();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             // From here on, one attributes variable is reused for each entry. Each block assigns a
             // fresh dictionary, so entries never share one.
             Dictionary<string, string[]> attributes = new Dictionary<string, string[]> { 
@@ -173,12 +173,12 @@ namespace App.Ecu
             entry.Key = StringTable.StringAt6228();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6683();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.StringAt6229(), StringTable.StringAt6230(), null} } 
             };
@@ -193,12 +193,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text6997();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6684();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text6998(), StringTable.Text6999(), null} } 
             };
@@ -213,12 +213,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7000();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6685();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7001(), StringTable.Text7002(), null} } 
             };
@@ -233,12 +233,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7003();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6686();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7004(), StringTable.Text7005(), null} } 
             };
@@ -253,12 +253,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7006();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6687();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7007(), StringTable.Text7008(), null} } 
             };
@@ -273,12 +273,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7009();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6688();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7010(), StringTable.Text7011(), null} } 
             };
@@ -293,12 +293,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7012();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6689();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7013(), StringTable.Text7014(), null} } 
             };
@@ -313,12 +313,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7015();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6690();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7016(), StringTable.Text7017(), null} } 
             };
@@ -333,12 +333,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7018();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
-            entry.Variable = StringTable.Text6906();
+            entry.Transform = StringTable.GetString3042();
+            entry.Variable = StringTable.GetEntry6906();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7019(), StringTable.Text7020(), null} } 
             };
@@ -353,12 +353,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7021();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6691();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7022(), StringTable.Text7023(), null} } 
             };
@@ -373,12 +373,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7024();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6692();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7025(), StringTable.Text7026(), null} } 
             };
@@ -393,12 +393,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7027();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6693();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7028(), StringTable.Text7029(), null} } 
             };
@@ -413,12 +413,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7030();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text3042();
+            entry.Transform = StringTable.GetString3042();
             entry.Variable = StringTable.GetEntry6694();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text2916();
+            entry.Format = StringTable.GetString2916();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7031(), StringTable.Text7032(), null} } 
             };
@@ -433,14 +433,14 @@ namespace App.Ecu
             // Multiplier and Priority 2. Every entry after it uses its key as Transform, so it has
             // to come before them.
             entry = new PidEntry();
-            entry.Key = StringTable.Text4094();
+            entry.Key = StringTable.PooledString4094();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Source = StringTable.Text2364();
+            entry.Source = StringTable.GetString2364();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = 2;
-            entry.Multiplier = StringTable.Text2397();
+            entry.Multiplier = StringTable.GetString2397();
             entry.Scale = 1.0;
             entry.Bias = 0.0;
             entry.BitOffset = -1;
@@ -450,14 +450,14 @@ namespace App.Ecu
             entry.Key = StringTable.Text7033();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text4094();
-            entry.Variable = StringTable.Text3180();
+            entry.Transform = StringTable.PooledString4094();
+            entry.Variable = StringTable.GetString3180();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
             // The entries derived from this second source use a different Format from those
             // derived from the first source.
-            entry.Format = StringTable.Text1712();
+            entry.Format = StringTable.GetText1712();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7034(), StringTable.Text7035(), null} } 
             };
@@ -472,12 +472,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7036();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text4094();
-            entry.Variable = StringTable.Text4222();
+            entry.Transform = StringTable.PooledString4094();
+            entry.Variable = StringTable.PooledString4222();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text1712();
+            entry.Format = StringTable.GetText1712();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.Text7037(), StringTable.Text7038(), null} } 
             };
@@ -492,12 +492,12 @@ namespace App.Ecu
             entry.Key = StringTable.Text7039();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text4094();
-            entry.Variable = StringTable.Text6928();
+            entry.Transform = StringTable.PooledString4094();
+            entry.Variable = StringTable.GetEntry6928();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text1712();
+            entry.Format = StringTable.GetText1712();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.CachedString7040(), StringTable.CachedString7041(), null} } 
             };
@@ -512,12 +512,12 @@ namespace App.Ecu
             entry.Key = StringTable.CachedString7042();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text4094();
-            entry.Variable = StringTable.Text2771();
+            entry.Transform = StringTable.PooledString4094();
+            entry.Variable = StringTable.GetEntry2771();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text1712();
+            entry.Format = StringTable.GetText1712();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.CachedString7043(), StringTable.CachedString7044(), null} } 
             };
@@ -532,12 +532,12 @@ namespace App.Ecu
             entry.Key = StringTable.CachedString7045();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text4094();
+            entry.Transform = StringTable.PooledString4094();
             entry.Variable = StringTable.GetEntry6576();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text1712();
+            entry.Format = StringTable.GetText1712();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.CachedString7046(), StringTable.CachedString7047(), null} } 
             };
@@ -552,12 +552,12 @@ namespace App.Ecu
             entry.Key = StringTable.CachedString7048();
             entry.Mode = 0;
             entry.Channel = 0;
-            entry.Transform = StringTable.Text4094();
-            entry.Variable = StringTable.Text6938();
+            entry.Transform = StringTable.PooledString4094();
+            entry.Variable = StringTable.GetEntry6938();
             entry.Index = 0;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.Text1712();
+            entry.Format = StringTable.GetText1712();
             attributes = new Dictionary<string, string[]> { 
                 { StringTable.GetString62(), new string[] { StringTable.CachedString7049(), StringTable.CachedString7050(), null} } 
             };

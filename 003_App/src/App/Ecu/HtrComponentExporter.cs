@@ -69,7 +69,7 @@ namespace App.Ecu
             List<PidEntry> lstModuleData = new List<PidEntry>();
 
             PidEntry oMod = new PidEntry();
-            oMod.Key = StringTable.GetEntry5376();
+            oMod.Key = StringTable.GetString5376();
             oMod.Mode = 0;
             oMod.Channel = 0;
             oMod.Index = 0;
@@ -108,7 +108,7 @@ namespace App.Ecu
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Alias = StringTable.GetEntry5377();
+            oMod.Alias = StringTable.StringEntry5377();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -188,10 +188,10 @@ namespace App.Ecu
             // Each Source entry here is followed by the derived values that take it as Transform,
             // so the list stays in dependency order.
             oMod = new PidEntry();
-            oMod.Key = StringTable.GetEntry3345();
+            oMod.Key = StringTable.GetString3345();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Source = StringTable.GetEntry3346();
+            oMod.Source = StringTable.GetString3346();
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = 2;
@@ -206,7 +206,7 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6504();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3345();
+            oMod.Transform = StringTable.GetString3345();
             oMod.Variable = StringTable.GetString2545();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry6505(), StringTable.GetEntry6506(), null } } };
             oMod.Index = 0;
@@ -223,13 +223,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6507();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3345();
+            oMod.Transform = StringTable.GetString3345();
             oMod.Variable = StringTable.GetEntry7428();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry6509(), StringTable.GetEntry6510(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -240,13 +240,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6511();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3345();
+            oMod.Transform = StringTable.GetString3345();
             oMod.Variable = StringTable.GetEntry7429();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry6513(), StringTable.GetEntry6514(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -254,10 +254,10 @@ namespace App.Ecu
             lstModuleData.Add(oMod);
 
             oMod = new PidEntry();
-            oMod.Key = StringTable.GetEntry3347();
+            oMod.Key = StringTable.GetString3347();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Source = StringTable.GetEntry3348();
+            oMod.Source = StringTable.GetString3348();
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = 2;
@@ -272,7 +272,7 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6515();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3347();
+            oMod.Transform = StringTable.GetString3347();
             oMod.Variable = StringTable.GetString2479();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry6516(), StringTable.GetEntry6517(), null } } };
             oMod.Index = 0;
@@ -287,10 +287,10 @@ namespace App.Ecu
             lstModuleData.Add(oMod);
 
             oMod = new PidEntry();
-            oMod.Key = StringTable.GetEntry3349();
+            oMod.Key = StringTable.GetString3349();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Source = StringTable.GetEntry3350();
+            oMod.Source = StringTable.GetString3350();
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = 2;
@@ -305,13 +305,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6518();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3349();
+            oMod.Transform = StringTable.GetString3349();
             oMod.Variable = StringTable.GetEntry6519();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry6520(), StringTable.GetEntry6521(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -322,13 +322,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6522();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3349();
+            oMod.Transform = StringTable.GetString3349();
             oMod.Variable = StringTable.GetEntry7430();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry6524(), StringTable.GetEntry6525(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -339,13 +339,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6526();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3349();
+            oMod.Transform = StringTable.GetString3349();
             oMod.Variable = StringTable.GetEntry6527();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry6528(), StringTable.GetEntry6529(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -356,13 +356,13 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6530();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3349();
+            oMod.Transform = StringTable.GetString3349();
             oMod.Variable = StringTable.GetEntry6531();
             oMod.Attributes = new Dictionary<string, string[]>() { { StringTable.GetString62(), new string[3] { StringTable.GetEntry6532(), StringTable.GetEntry6533(), null } } };
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;
@@ -373,7 +373,7 @@ namespace App.Ecu
             oMod.Key = StringTable.GetEntry6534();
             oMod.Mode = 0;
             oMod.Channel = 0;
-            oMod.Transform = StringTable.GetEntry3349();
+            oMod.Transform = StringTable.GetString3349();
             oMod.Variable = StringTable.GetEntry7431();
             // The route strings in slots [0] and [1] are the same entry here, so both route values
             // passed to SetRoute are equal.
@@ -381,7 +381,7 @@ namespace App.Ecu
             oMod.Index = 0;
             oMod.Length = 0;
             oMod.Priority = -1;
-            oMod.Format = StringTable.GetString1712();
+            oMod.Format = StringTable.GetText1712();
             oMod.Scale = 1d;
             oMod.Bias = 0d;
             oMod.BitOffset = -1;

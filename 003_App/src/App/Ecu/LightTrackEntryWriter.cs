@@ -93,14 +93,14 @@ namespace App.Ecu
             // of a parent. The -1 values mean no bit extraction is set.
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString4157(), Mode = 0, Channel = 0,
+                Key = StringTable.PooledString4157(), Mode = 0, Channel = 0,
                 Index = 0, Length = 0, Priority = -1,
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString7519(), Mode = 0, Channel = 0,
-                Reference = StringTable.GetString2359(), Source = StringTable.GetString7520(),
+                Reference = StringTable.GetString2359(), Source = StringTable.CachedString7520(),
                 Index = 0, Length = 0, Priority = -1, Alias = StringTable.GetString3339(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
@@ -117,7 +117,7 @@ namespace App.Ecu
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString7521(), Mode = 0, Channel = 0,
-                Source = StringTable.GetString3041(),
+                Source = StringTable.CachedText3041(),
                 Index = 0, Length = 0, Priority = 2, Multiplier = StringTable.GetString2397(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
@@ -158,15 +158,15 @@ namespace App.Ecu
             // its own Source.
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString7528(), Mode = 0, Channel = 0,
-                Source = StringTable.GetString7529(),
+                Key = StringTable.CachedString7528(), Mode = 0, Channel = 0,
+                Source = StringTable.CachedString7529(),
                 Index = 0, Length = 0, Priority = -1, Multiplier = StringTable.GetString2362(),
                 Scale = 0d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString7530(), Mode = 0, Channel = 0,
-                Source = StringTable.GetString7531(),
+                Key = StringTable.CachedString7530(), Mode = 0, Channel = 0,
+                Source = StringTable.CachedString7531(),
                 Index = 0, Length = 0, Priority = 2, Multiplier = StringTable.GetString2397(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
@@ -175,9 +175,9 @@ namespace App.Ecu
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString2660(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(),
+                Transform = StringTable.CachedString7530(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
-                Index = 1, Length = 0, Priority = -1, Format = StringTable.GetString1712(), Multiplier = StringTable.GetString2340(),
+                Index = 1, Length = 0, Priority = -1, Format = StringTable.GetText1712(), Multiplier = StringTable.GetString2340(),
                 Scale = 1d, Bias = -50d, BitOffset = -1, BitWidth = -1
             });
             // Entries that use Variable instead of an Index all read from the same parent at Index
@@ -185,31 +185,31 @@ namespace App.Ecu
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString7532(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString7533(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString7533(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString7534(), null, null } } },
-                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1716(),
+                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1716(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString7535(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString7536(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString7536(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString7537(), null, null } } },
-                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1716(),
+                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1716(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString7538(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString7539(),
-                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString7540(), null, null } } },
-                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1716(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString7539(),
+                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.CachedString7540(), null, null } } },
+                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1716(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString7541(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString7542(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.CachedString7542(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString7543(), StringTable.GetString7544(), null } } },
                 Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString2420(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
@@ -217,7 +217,7 @@ namespace App.Ecu
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString7545(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString4624(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString4624(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString7546(), StringTable.GetString7547(), null } } },
                 Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString2420(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
@@ -225,25 +225,25 @@ namespace App.Ecu
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString2419(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString7548(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.CachedString7548(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
                 Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString2420(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString2066(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString7549(),
+                Key = StringTable.LookupString2066(), Mode = 0, Channel = 0,
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString7549(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
-                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1716(),
+                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1716(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString2081(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString7550(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString7550(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
-                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1716(),
+                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1716(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             // This entry points to the parent through Group, not Transform. Every other
@@ -251,31 +251,31 @@ namespace App.Ecu
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString7551(), Mode = 0, Channel = 0,
-                Group = StringTable.GetString7530(), Variable = StringTable.GetString7552(),
-                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString7553(), null, null } } },
-                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1716(),
+                Group = StringTable.CachedString7530(), Variable = StringTable.GetString7552(),
+                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.CachedString7553(), null, null } } },
+                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1716(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString1923(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString5048(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString5048(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
-                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1712(),
+                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1712(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString1945(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString5874(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString5874(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
-                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1712(),
+                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1712(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString2083(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString7554(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString7554(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
                 Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
@@ -283,17 +283,17 @@ namespace App.Ecu
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString1947(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString7555(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString7555(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
-                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString2317(),
+                Index = 0, Length = 0, Priority = -1, Format = StringTable.StringAt2317(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString1796(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString7530(), Variable = StringTable.GetString4675(),
+                Transform = StringTable.CachedString7530(), Variable = StringTable.GetString4675(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
-                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1728(),
+                Index = 0, Length = 0, Priority = -1, Format = StringTable.GetText1728(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             // The second parent group. The three entries that follow take their values from it by
@@ -308,7 +308,7 @@ namespace App.Ecu
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString2315(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString3128(), Variable = StringTable.GetString7556(),
+                Transform = StringTable.GetString3128(), Variable = StringTable.CachedString7556(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
                 Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString2316(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
@@ -342,7 +342,7 @@ namespace App.Ecu
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString7559(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString3112(), Variable = StringTable.GetString4294(),
+                Transform = StringTable.GetString3112(), Variable = StringTable.PooledString4294(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[3] } },
                 Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
@@ -468,7 +468,7 @@ namespace App.Ecu
             entries.Add(new PidEntry
             {
                 Key = StringTable.GetString7592(), Mode = 0, Channel = 0,
-                Transform = StringTable.GetString3112(), Variable = StringTable.GetString5289(),
+                Transform = StringTable.GetString3112(), Variable = StringTable.ResourceString5289(),
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[] { StringTable.GetString7593(), StringTable.GetString7593(), null } } },
                 Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString1953(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
@@ -501,7 +501,7 @@ namespace App.Ecu
             });
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString7601(), Mode = 0, Channel = 0,
+                Key = StringTable.CachedString7601(), Mode = 0, Channel = 0,
                 Group = StringTable.GetString3401(), Transform = StringTable.GetString3401(), IsText = true,
                 Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString7602(), StringTable.GetString7527(), null } } },
                 Index = 0, Length = 3, Priority = -1, Format = StringTable.GetString40(),
@@ -511,9 +511,9 @@ namespace App.Ecu
             // change the other.
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString7603(), Mode = 0, Channel = 0,
+                Key = StringTable.CachedString7603(), Mode = 0, Channel = 0,
                 Group = StringTable.GetString3401(), Transform = StringTable.GetString3401(), IsText = true,
-                Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[] { StringTable.GetString7603(), null, null } } },
+                Attributes = new Dictionary<string, string[]> { { StringTable.GetString40(), new string[] { StringTable.CachedString7603(), null, null } } },
                 Index = 3, Length = 3, Priority = -1, Format = StringTable.GetString40(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
@@ -521,9 +521,9 @@ namespace App.Ecu
             // and is scaled by Multiplier instead of being read as text.
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString7604(), Mode = 0, Channel = 0,
+                Key = StringTable.CachedString7604(), Mode = 0, Channel = 0,
                 Transform = StringTable.GetString3401(),
-                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString7605(), StringTable.GetString7606(), null } } },
+                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.CachedString7605(), StringTable.CachedString7606(), null } } },
                 Index = 6, Length = 0, Priority = -1, Format = StringTable.GetString40(), Multiplier = StringTable.GetString2340(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
@@ -531,33 +531,33 @@ namespace App.Ecu
             // the same.
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString5057(), Mode = 0, Channel = 0,
+                Key = StringTable.GetCachedString5057(), Mode = 0, Channel = 0,
                 Group = StringTable.GetString3401(), Transform = StringTable.GetString3401(), IsText = true,
-                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString5058(), null, null } } },
+                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetCachedString5058(), null, null } } },
                 Index = 7, Length = 8, Priority = -1, Format = StringTable.GetString40(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString5059(), Mode = 0, Channel = 0,
+                Key = StringTable.GetCachedString5059(), Mode = 0, Channel = 0,
                 Group = StringTable.GetString3401(), Transform = StringTable.GetString3401(), IsText = true,
-                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString5060(), null, null } } },
+                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetCachedString5060(), null, null } } },
                 Index = 15, Length = 8, Priority = -1, Format = StringTable.GetString40(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString5061(), Mode = 0, Channel = 0,
+                Key = StringTable.GetCachedString5061(), Mode = 0, Channel = 0,
                 Group = StringTable.GetString3401(), Transform = StringTable.GetString3401(), IsText = true,
-                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString5062(), null, null } } },
+                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetCachedString5062(), null, null } } },
                 Index = 23, Length = 8, Priority = -1, Format = StringTable.GetString40(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });
             entries.Add(new PidEntry
             {
-                Key = StringTable.GetString5063(), Mode = 0, Channel = 0,
+                Key = StringTable.GetCachedString5063(), Mode = 0, Channel = 0,
                 Group = StringTable.GetString3401(), Transform = StringTable.GetString3401(), IsText = true,
-                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetString5064(), null, null } } },
+                Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.GetCachedString5064(), null, null } } },
                 Index = 31, Length = 8, Priority = -1, Format = StringTable.GetString40(),
                 Scale = 1d, Bias = 0d, BitOffset = -1, BitWidth = -1
             });

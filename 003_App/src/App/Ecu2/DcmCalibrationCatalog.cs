@@ -155,7 +155,7 @@ namespace App.Ecu2
             TP.Index = 6;
             TP.Length = 0;
             TP.Priority = -1;
-            TP.Format = StringTable.GetString1712();
+            TP.Format = StringTable.GetText1712();
             TP.Multiplier = StringTable.GetString3255();
             TP.Scale = 0.98;
             TP.Bias = -50.0;
@@ -173,7 +173,7 @@ namespace App.Ecu2
             TP.Index = 7;
             TP.Length = 0;
             TP.Priority = -1;
-            TP.Format = StringTable.GetString1712();
+            TP.Format = StringTable.GetText1712();
             TP.Multiplier = StringTable.GetString3255();
             TP.Scale = 0.98;
             TP.Bias = -50.0;
@@ -211,7 +211,7 @@ namespace App.Ecu2
             TP.Index = 4;
             TP.Length = 0;
             TP.Priority = -1;
-            TP.Format = StringTable.GetString1716();
+            TP.Format = StringTable.GetText1716();
             TP.Multiplier = StringTable.GetString3258();
             // Scale 0.0389 is per raw step. Changing it rescales every value read for this key.
             TP.Scale = 0.0389;
@@ -281,7 +281,7 @@ namespace App.Ecu2
             TP.Index = 10;
             TP.Length = 0;
             TP.Priority = -1;
-            TP.Format = StringTable.GetString1712();
+            TP.Format = StringTable.GetText1712();
             TP.Multiplier = StringTable.GetString2340();
             TP.Scale = 1.0;
             // Scale 1.0 with Bias -50.0: the value is a straight offset of the raw reading.
@@ -316,7 +316,7 @@ namespace App.Ecu2
             TP.Index = 20;
             TP.Length = 0;
             TP.Priority = -1;
-            TP.Format = StringTable.GetString1728();
+            TP.Format = StringTable.GetText1728();
             TP.Multiplier = StringTable.GetString3263();
             TP.Scale = 2.0;
             TP.Bias = 0.0;

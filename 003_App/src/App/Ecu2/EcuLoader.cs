@@ -28,7 +28,7 @@ namespace App.Ecu2
 		/// </summary>
 		public EcuLoader()
 		{
-			this.keyPrefix = StringTable.LoadString2835();
+			this.keyPrefix = StringTable.GetString2835();
 			this.labels2 = new Dictionary<string, string>
 			{
 				{
@@ -52,17 +52,17 @@ namespace App.Ecu2
 			// leaves recordCount and the broker unchanged.
 			if (this.applied)
 			{
-				throw new Exception(StringTable.LoadString2329());
+				throw new Exception(StringTable.GetString2329());
 			}
 			// Each adapter is applied to the broker before its record count is read. That count is
 			// added to the count this loader reports, so both adapters always contribute, whatever
 			// the entries do.
-			SourceAdapter firstAdapter = new SourceAdapter(StringTable.LoadString2402());
+			SourceAdapter firstAdapter = new SourceAdapter(StringTable.GetString2402());
 			firstAdapter.Apply(broker);
 			this.recordCount += firstAdapter.GetRecordCount();
 			// The second adapter follows the first. Their counts add up, for example 12 + 30 gives
 			// 42, on top of any count already held.
-			SourceAdapter secondAdapter = new SourceAdapter(StringTable.LoadString2836());
+			SourceAdapter secondAdapter = new SourceAdapter(StringTable.CachedText2836());
 			secondAdapter.Apply(broker);
 			this.recordCount += secondAdapter.GetRecordCount();
 			// Entries are built and registered in list order. An entry whose Transform names
@@ -89,7 +89,7 @@ namespace App.Ecu2
 				{
 					// A failed entry is only logged and does not stop Apply. The loader still
 					// counts as applied afterwards.
-					Logger2.LogMessage(StringTable.LoadString2330(), StringTable.LoadString2331() + entry.Key);
+					Logger2.LogMessage(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
 				}
 			}
 			// Set only after every entry has been handled. If anything above throws, the flag
@@ -109,7 +109,7 @@ namespace App.Ecu2
 			// Scale of 0.25. A raw 1000 would show as 250.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString1938(),
+				Key = StringTable.GetString1938(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -117,8 +117,8 @@ namespace App.Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1939(),
-				Offset = StringTable.LoadString2405(),
+				Format = StringTable.GetString1939(),
+				Offset = StringTable.GetString2405(),
 				IsSigned = false,
 				Scale = 0.25,
 				Bias = 0.0,
@@ -134,7 +134,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2539(),
+				Key = StringTable.GetString2539(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -142,8 +142,8 @@ namespace App.Ecu2
 				Index = 2,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1939(),
-				Offset = StringTable.LoadString2405(),
+				Format = StringTable.GetString1939(),
+				Offset = StringTable.GetString2405(),
 				IsSigned = false,
 				Scale = 0.25,
 				Bias = 0.0,
@@ -155,8 +155,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2541(),
-							StringTable.LoadString2542(),
+							StringTable.GetString2541(),
+							StringTable.GetString2542(),
 							null
 						}
 					}
@@ -172,8 +172,8 @@ namespace App.Ecu2
 				Index = 4,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1939(),
-				Offset = StringTable.LoadString2405(),
+				Format = StringTable.GetString1939(),
+				Offset = StringTable.GetString2405(),
 				IsSigned = false,
 				Scale = 0.25,
 				Bias = 0.0,
@@ -185,7 +185,7 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2838(),
+							StringTable.GetString2838(),
 							StringTable.LoadString2839(),
 							null
 						}
@@ -196,7 +196,7 @@ namespace App.Ecu2
 			// 0.75 − 48 = 27, and a raw 0 gives −48.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString1923(),
+				Key = StringTable.GetString1923(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -204,7 +204,7 @@ namespace App.Ecu2
 				Index = 6,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1712(),
+				Format = StringTable.GetText1712(),
 				Offset = StringTable.LoadString2452(),
 				IsSigned = false,
 				Scale = 0.75,
@@ -223,7 +223,7 @@ namespace App.Ecu2
 			// Multiplier where that entry sets Offset.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2840(),
+				Key = StringTable.CachedText2840(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -231,7 +231,7 @@ namespace App.Ecu2
 				Index = 8,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1712(),
+				Format = StringTable.GetText1712(),
 				Multiplier = StringTable.LoadString2452(),
 				IsSigned = false,
 				Scale = 0.75,
@@ -255,7 +255,7 @@ namespace App.Ecu2
 			// above.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString1945(),
+				Key = StringTable.GetString1945(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -263,7 +263,7 @@ namespace App.Ecu2
 				Index = 9,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1712(),
+				Format = StringTable.GetText1712(),
 				Multiplier = StringTable.LoadString2452(),
 				IsSigned = false,
 				Scale = 0.75,
@@ -281,7 +281,7 @@ namespace App.Ecu2
 			// Scale 0.015625 is 1/64, so a raw 640 shows as 10. Format is null here.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2843(),
+				Key = StringTable.CachedText2843(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -290,7 +290,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Multiplier = StringTable.LoadString2846(),
+				Multiplier = StringTable.CachedText2846(),
 				IsSigned = false,
 				Scale = 0.015625,
 				Bias = 0.0,
@@ -302,8 +302,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2844(),
-							StringTable.LoadString2845(),
+							StringTable.CachedText2844(),
+							StringTable.CachedText2845(),
 							null
 						}
 					}
@@ -313,7 +313,7 @@ namespace App.Ecu2
 			// negative before scaling by 0.75. A raw −20 shows as −15.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString1942(),
+				Key = StringTable.GetString1942(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -321,7 +321,7 @@ namespace App.Ecu2
 				Index = 11,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2094(),
+				Format = StringTable.GetString2094(),
 				Multiplier = StringTable.LoadString2452(),
 				IsSigned = true,
 				Scale = 0.75,
@@ -334,8 +334,8 @@ namespace App.Ecu2
 						StringTable.GetString40(),
 						new string[]
 						{
-							StringTable.LoadString2847(),
-							StringTable.LoadString2848(),
+							StringTable.GetString2847(),
+							StringTable.GetString2848(),
 							null
 						}
 					}
@@ -343,7 +343,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2849(),
+				Key = StringTable.GetString2849(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -351,7 +351,7 @@ namespace App.Ecu2
 				Index = 12,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2094(),
+				Format = StringTable.GetString2094(),
 				Multiplier = StringTable.LoadString2452(),
 				IsSigned = true,
 				Scale = 0.75,
@@ -364,8 +364,8 @@ namespace App.Ecu2
 						StringTable.GetString40(),
 						new string[]
 						{
-							StringTable.LoadString2850(),
-							StringTable.LoadString2851(),
+							StringTable.GetString2850(),
+							StringTable.GetString2851(),
 							null
 						}
 					}
@@ -375,7 +375,7 @@ namespace App.Ecu2
 			// LoadString1886 transform.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2852(),
+				Key = StringTable.GetString2852(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -383,7 +383,7 @@ namespace App.Ecu2
 				Index = 13,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2094(),
+				Format = StringTable.GetString2094(),
 				Multiplier = StringTable.LoadString2452(),
 				IsSigned = true,
 				Scale = 0.75,
@@ -396,8 +396,8 @@ namespace App.Ecu2
 						StringTable.GetString40(),
 						new string[]
 						{
-							StringTable.LoadString2853(),
-							StringTable.LoadString2854(),
+							StringTable.GetString2853(),
+							StringTable.GetString2854(),
 							null
 						}
 					}
@@ -405,7 +405,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2855(),
+				Key = StringTable.GetString2855(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -413,7 +413,7 @@ namespace App.Ecu2
 				Index = 14,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2094(),
+				Format = StringTable.GetString2094(),
 				Multiplier = StringTable.LoadString2452(),
 				IsSigned = true,
 				Scale = 0.75,
@@ -426,8 +426,8 @@ namespace App.Ecu2
 						StringTable.GetString40(),
 						new string[]
 						{
-							StringTable.LoadString2856(),
-							StringTable.LoadString2857(),
+							StringTable.GetString2856(),
+							StringTable.GetString2857(),
 							null
 						}
 					}
@@ -445,7 +445,7 @@ namespace App.Ecu2
 				Index = 15,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1828(),
+				Format = StringTable.GetString1828(),
 				Offset = StringTable.LoadString2860(),
 				IsSigned = false,
 				Scale = 0.001,
@@ -468,7 +468,7 @@ namespace App.Ecu2
 			// Scale 0.1 at Index 17 and 19, again two positions apart. A raw 235 shows as 23.5.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString1947(),
+				Key = StringTable.GetString1947(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -476,8 +476,8 @@ namespace App.Ecu2
 				Index = 17,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2305(),
-				Offset = StringTable.LoadString2412(),
+				Format = StringTable.GetString2305(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -501,8 +501,8 @@ namespace App.Ecu2
 				Index = 19,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2305(),
-				Offset = StringTable.LoadString2412(),
+				Format = StringTable.GetString2305(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -524,7 +524,7 @@ namespace App.Ecu2
 			// A fine-grained scale. A raw 1000 shows as about 49.64.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2419(),
+				Key = StringTable.GetString2419(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -532,7 +532,7 @@ namespace App.Ecu2
 				Index = 21,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2420(),
+				Format = StringTable.GetString2420(),
 				Offset = StringTable.LoadString2864(),
 				IsSigned = false,
 				Scale = 0.0496368408203125,
@@ -550,7 +550,7 @@ namespace App.Ecu2
 			// A raw 1000 shows as about 24.39.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString1950(),
+				Key = StringTable.GetString1950(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -558,7 +558,7 @@ namespace App.Ecu2
 				Index = 23,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2420(),
+				Format = StringTable.GetString2420(),
 				Offset = StringTable.LoadString2865(),
 				IsSigned = false,
 				Scale = 0.0243896484375,
@@ -576,7 +576,7 @@ namespace App.Ecu2
 			// Scale 0.0064, so a raw 1000 shows as 6.4.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2154(),
+				Key = StringTable.GetString2154(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -584,7 +584,7 @@ namespace App.Ecu2
 				Index = 25,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1828(),
+				Format = StringTable.GetString1828(),
 				Offset = StringTable.LoadString2866(),
 				IsSigned = false,
 				Scale = 0.0064,
@@ -611,7 +611,7 @@ namespace App.Ecu2
 				Index = 27,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2420(),
+				Format = StringTable.GetString2420(),
 				Offset = StringTable.LoadString2870(),
 				IsSigned = false,
 				Scale = 0.0234375,
@@ -642,8 +642,8 @@ namespace App.Ecu2
 				Index = 29,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2420(),
-				Offset = StringTable.LoadString2874(),
+				Format = StringTable.GetString2420(),
+				Offset = StringTable.CachedText2874(),
 				IsSigned = false,
 				Scale = 0.046875,
 				Bias = 0.0,
@@ -656,7 +656,7 @@ namespace App.Ecu2
 						new string[]
 						{
 							StringTable.LoadString2872(),
-							StringTable.LoadString2873(),
+							StringTable.GetString2873(),
 							null
 						}
 					}
@@ -672,7 +672,7 @@ namespace App.Ecu2
 				Index = 31,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2420(),
+				Format = StringTable.GetString2420(),
 				Offset = StringTable.LoadString2870(),
 				IsSigned = false,
 				Scale = 0.0234375,
@@ -704,7 +704,7 @@ namespace App.Ecu2
 				Index = 33,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2420(),
+				Format = StringTable.GetString2420(),
 				Offset = StringTable.LoadString2881(),
 				IsSigned = true,
 				Scale = 0.0030517578125,
@@ -728,7 +728,7 @@ namespace App.Ecu2
 			// same scale and offset string.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2087(),
+				Key = StringTable.GetString2087(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -768,7 +768,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.LoadString1794(),
-				Multiplier = StringTable.LoadString2801(),
+				Multiplier = StringTable.GetString2801(),
 				IsSigned = false,
 				Scale = 0.01,
 				Bias = 0.0,
@@ -798,7 +798,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.LoadString1794(),
-				Multiplier = StringTable.LoadString2801(),
+				Multiplier = StringTable.GetString2801(),
 				IsSigned = false,
 				Scale = 0.01,
 				Bias = 0.0,
@@ -850,7 +850,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2895(),
+				Key = StringTable.CachedText2895(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -889,7 +889,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.LoadString1794(),
-				Multiplier = StringTable.LoadString2801(),
+				Multiplier = StringTable.GetString2801(),
 				IsSigned = false,
 				Scale = 0.01,
 				Bias = 0.0,
@@ -901,8 +901,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2899(),
-							StringTable.LoadString2900(),
+							StringTable.GetString2899(),
+							StringTable.GetString2900(),
 							null
 						}
 					}
@@ -910,7 +910,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2901(),
+				Key = StringTable.GetString2901(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -919,7 +919,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.LoadString1794(),
-				Multiplier = StringTable.LoadString2801(),
+				Multiplier = StringTable.GetString2801(),
 				IsSigned = false,
 				Scale = 0.01,
 				Bias = 0.0,
@@ -931,8 +931,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2902(),
-							StringTable.LoadString2903(),
+							StringTable.GetString2902(),
+							StringTable.GetString2903(),
 							null
 						}
 					}
@@ -941,7 +941,7 @@ namespace App.Ecu2
 			// Scale 0.0015625 is 1/640, so a raw 640 shows as 1.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2904(),
+				Key = StringTable.CachedText2904(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -949,8 +949,8 @@ namespace App.Ecu2
 				Index = 44,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2420(),
-				Offset = StringTable.LoadString2907(),
+				Format = StringTable.GetString2420(),
+				Offset = StringTable.GetString2907(),
 				IsSigned = false,
 				Scale = 0.0015625,
 				Bias = 0.0,
@@ -962,8 +962,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2905(),
-							StringTable.LoadString2906(),
+							StringTable.CachedText2905(),
+							StringTable.CachedText2906(),
 							null
 						}
 					}
@@ -973,7 +973,7 @@ namespace App.Ecu2
 			// different scale.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2083(),
+				Key = StringTable.GetString2083(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -981,8 +981,8 @@ namespace App.Ecu2
 				Index = 47,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1953(),
-				Multiplier = StringTable.LoadString2412(),
+				Format = StringTable.GetString1953(),
+				Multiplier = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -999,7 +999,7 @@ namespace App.Ecu2
 			// Scale 0.0048828125 is 5/1024, so a raw 1024 shows as 5.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2908(),
+				Key = StringTable.CachedText2908(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1007,8 +1007,8 @@ namespace App.Ecu2
 				Index = 48,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1953(),
-				Offset = StringTable.LoadString2909(),
+				Format = StringTable.GetString1953(),
+				Offset = StringTable.GetString2909(),
 				IsSigned = false,
 				Scale = 0.0048828125,
 				Bias = 0.0,
@@ -1026,7 +1026,7 @@ namespace App.Ecu2
 			// raw 1000 shows as about 3.23.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2413(),
+				Key = StringTable.GetString2413(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1034,7 +1034,7 @@ namespace App.Ecu2
 				Index = 50,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1953(),
+				Format = StringTable.GetString1953(),
 				Offset = StringTable.LoadString2912(),
 				IsSigned = false,
 				Scale = 0.0032269287109375,
@@ -1056,7 +1056,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2416(),
+				Key = StringTable.GetString2416(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1064,7 +1064,7 @@ namespace App.Ecu2
 				Index = 52,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1953(),
+				Format = StringTable.GetString1953(),
 				Offset = StringTable.LoadString2912(),
 				IsSigned = false,
 				Scale = 0.0032269287109375,
@@ -1086,7 +1086,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2445(),
+				Key = StringTable.GetString2445(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1094,7 +1094,7 @@ namespace App.Ecu2
 				Index = 54,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1953(),
+				Format = StringTable.GetString1953(),
 				Offset = StringTable.LoadString2912(),
 				IsSigned = false,
 				Scale = 0.0032269287109375,
@@ -1107,8 +1107,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2446(),
-							StringTable.LoadString2447(),
+							StringTable.GetString2446(),
+							StringTable.GetString2447(),
 							null
 						}
 					}
@@ -1116,7 +1116,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2448(),
+				Key = StringTable.GetString2448(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1124,7 +1124,7 @@ namespace App.Ecu2
 				Index = 56,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1953(),
+				Format = StringTable.GetString1953(),
 				Offset = StringTable.LoadString2912(),
 				IsSigned = false,
 				Scale = 0.0032269287109375,
@@ -1137,8 +1137,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2449(),
-							StringTable.LoadString2450(),
+							StringTable.GetString2449(),
+							StringTable.GetString2450(),
 							null
 						}
 					}
@@ -1147,7 +1147,7 @@ namespace App.Ecu2
 			// Scale 0.005 at Index 58 and 59, so a raw 1000 shows as 5.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString1952(),
+				Key = StringTable.GetString1952(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1155,7 +1155,7 @@ namespace App.Ecu2
 				Index = 58,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1953(),
+				Format = StringTable.GetString1953(),
 				Multiplier = StringTable.LoadString2915(),
 				IsSigned = false,
 				Scale = 0.005,
@@ -1172,7 +1172,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString1962(),
+				Key = StringTable.GetString1962(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1180,7 +1180,7 @@ namespace App.Ecu2
 				Index = 59,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2916(),
+				Format = StringTable.GetString2916(),
 				Multiplier = StringTable.LoadString2915(),
 				IsSigned = false,
 				Scale = 0.005,
@@ -1207,7 +1207,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.LoadString2340(),
+				Offset = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1237,7 +1237,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.LoadString2340(),
+				Offset = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1267,7 +1267,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.LoadString2340(),
+				Offset = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1297,7 +1297,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.LoadString2340(),
+				Offset = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1329,7 +1329,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Multiplier = StringTable.LoadString2340(),
+				Multiplier = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1359,7 +1359,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Multiplier = StringTable.LoadString2340(),
+				Multiplier = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1389,7 +1389,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Multiplier = StringTable.LoadString2340(),
+				Multiplier = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1419,7 +1419,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Multiplier = StringTable.LoadString2340(),
+				Multiplier = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1440,7 +1440,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2941(),
+				Key = StringTable.CachedText2941(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1449,7 +1449,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.LoadString2340(),
+				Offset = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1470,7 +1470,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2944(),
+				Key = StringTable.CachedText2944(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1479,7 +1479,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.LoadString2340(),
+				Offset = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1500,7 +1500,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2947(),
+				Key = StringTable.CachedText2947(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1509,7 +1509,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.LoadString2340(),
+				Offset = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1530,7 +1530,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2950(),
+				Key = StringTable.CachedText2950(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1539,7 +1539,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString40(),
-				Offset = StringTable.LoadString2340(),
+				Offset = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1569,7 +1569,7 @@ namespace App.Ecu2
 				Index = 84,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2094(),
+				Format = StringTable.GetString2094(),
 				Multiplier = StringTable.LoadString2452(),
 				IsSigned = true,
 				Scale = 0.75,
@@ -1594,7 +1594,7 @@ namespace App.Ecu2
 				Index = 85,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2094(),
+				Format = StringTable.GetString2094(),
 				Multiplier = StringTable.LoadString2452(),
 				IsSigned = true,
 				Scale = 0.75,
@@ -1619,7 +1619,7 @@ namespace App.Ecu2
 				Index = 86,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2094(),
+				Format = StringTable.GetString2094(),
 				Multiplier = StringTable.LoadString2452(),
 				IsSigned = true,
 				Scale = 0.75,
@@ -1644,7 +1644,7 @@ namespace App.Ecu2
 				Index = 87,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString2094(),
+				Format = StringTable.GetString2094(),
 				Multiplier = StringTable.LoadString2452(),
 				IsSigned = true,
 				Scale = 0.75,
@@ -1663,7 +1663,7 @@ namespace App.Ecu2
 			// the -1 used elsewhere.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2348(),
+				Key = StringTable.GetString2348(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1672,7 +1672,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString28(),
-				Multiplier = StringTable.LoadString2230(),
+				Multiplier = StringTable.GetString2230(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1689,7 +1689,7 @@ namespace App.Ecu2
 			// Scale 0.0078125 is 1/128, so a raw 1280 shows as 10.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString1796(),
+				Key = StringTable.GetString1796(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1698,7 +1698,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.LoadString2957(),
-				Offset = StringTable.LoadString2808(),
+				Offset = StringTable.CachedText2808(),
 				IsSigned = false,
 				Scale = 0.0078125,
 				Bias = 0.0,
@@ -1715,7 +1715,7 @@ namespace App.Ecu2
 			// A raw 1000 shows as about 2.146.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2096(),
+				Key = StringTable.GetString2096(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1723,7 +1723,7 @@ namespace App.Ecu2
 				Index = 108,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1724(),
+				Format = StringTable.GetText1724(),
 				Offset = StringTable.LoadString2958(),
 				IsSigned = false,
 				Scale = 0.00214577,
@@ -1750,7 +1750,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Multiplier = StringTable.LoadString2340(),
+				Multiplier = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1764,13 +1764,13 @@ namespace App.Ecu2
 				Key = StringTable.LoadString2960(),
 				Mode = 0,
 				Channel = 0,
-				Source = StringTable.LoadString2961(),
+				Source = StringTable.GetString2961(),
 				Transform = null,
 				Index = 0,
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Multiplier = StringTable.LoadString2362(),
+				Multiplier = StringTable.GetString2362(),
 				IsSigned = false,
 				Scale = 0.0,
 				Bias = 0.0,
@@ -1781,7 +1781,7 @@ namespace App.Ecu2
 			// again within it. This one sets Width rather than Offset or Multiplier.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2454(),
+				Key = StringTable.GetString2454(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1789,8 +1789,8 @@ namespace App.Ecu2
 				Index = 0,
 				Length = 0,
 				Priority = -1,
-				Format = StringTable.LoadString1705(),
-				Width = StringTable.LoadString2412(),
+				Format = StringTable.GetText1705(),
+				Width = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -1815,7 +1815,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = StringTable.GetString135(),
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -1831,7 +1831,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2478(),
+				Key = StringTable.GetString2478(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1840,7 +1840,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Multiplier = StringTable.LoadString2340(),
+				Multiplier = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,
@@ -1852,8 +1852,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2480(),
-							StringTable.LoadString2481(),
+							StringTable.GetString2480(),
+							StringTable.GetString2481(),
 							null
 						}
 					}
@@ -1871,7 +1871,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -1901,7 +1901,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -1922,7 +1922,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2969(),
+				Key = StringTable.GetString2969(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1931,7 +1931,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -1943,7 +1943,7 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2970(),
+							StringTable.GetString2970(),
 							StringTable.LoadString2971(),
 							null
 						}
@@ -1953,7 +1953,7 @@ namespace App.Ecu2
 			// Its second label string is the same one used by the Index 9 entry.
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2972(),
+				Key = StringTable.GetString2972(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -1962,7 +1962,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -1974,7 +1974,7 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2973(),
+							StringTable.GetString2973(),
 							StringTable.LoadString2968(),
 							null
 						}
@@ -1992,7 +1992,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -2004,8 +2004,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2975(),
-							StringTable.LoadString2976(),
+							StringTable.GetString2975(),
+							StringTable.GetString2976(),
 							null
 						}
 					}
@@ -2022,7 +2022,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -2034,8 +2034,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2978(),
-							StringTable.LoadString2979(),
+							StringTable.GetString2978(),
+							StringTable.GetString2979(),
 							null
 						}
 					}
@@ -2052,7 +2052,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -2064,8 +2064,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2981(),
-							StringTable.LoadString2982(),
+							StringTable.GetString2981(),
+							StringTable.GetString2982(),
 							null
 						}
 					}
@@ -2073,7 +2073,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2983(),
+				Key = StringTable.GetString2983(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -2082,7 +2082,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -2094,8 +2094,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2984(),
-							StringTable.LoadString2985(),
+							StringTable.GetString2984(),
+							StringTable.GetString2985(),
 							null
 						}
 					}
@@ -2103,7 +2103,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2986(),
+				Key = StringTable.GetString2986(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -2112,7 +2112,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -2124,8 +2124,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2987(),
-							StringTable.LoadString2988(),
+							StringTable.GetString2987(),
+							StringTable.GetString2988(),
 							null
 						}
 					}
@@ -2133,7 +2133,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2989(),
+				Key = StringTable.GetString2989(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -2142,7 +2142,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -2154,8 +2154,8 @@ namespace App.Ecu2
 						StringTable.GetString62(),
 						new string[]
 						{
-							StringTable.LoadString2990(),
-							StringTable.LoadString2991(),
+							StringTable.GetString2990(),
+							StringTable.GetString2991(),
 							null
 						}
 					}
@@ -2163,7 +2163,7 @@ namespace App.Ecu2
 			});
 			list.Add(new PidEntry
 			{
-				Key = StringTable.LoadString2992(),
+				Key = StringTable.GetString2992(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
@@ -2172,7 +2172,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -2202,7 +2202,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Offset = StringTable.LoadString2412(),
+				Offset = StringTable.GetString2412(),
 				IsSigned = false,
 				Scale = 0.1,
 				Bias = 0.0,
@@ -2234,7 +2234,7 @@ namespace App.Ecu2
 				Length = 0,
 				Priority = -1,
 				Format = null,
-				Multiplier = StringTable.LoadString2340(),
+				Multiplier = StringTable.GetString2340(),
 				IsSigned = false,
 				Scale = 1.0,
 				Bias = 0.0,

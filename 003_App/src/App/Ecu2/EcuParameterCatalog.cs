@@ -107,7 +107,7 @@ namespace App.Ecu2
             // 5 and 6 have no entry. This is the only entry that sets Label, and it has no Format.
             var p = new Protocol.PidEntry
             {
-                Key = Resources.StringTable.GetString1886(),
+                Key = Resources.StringTable.LoadString1886(),
                 Mode = 0,
                 Channel = 0,
                 Source = Resources.StringTable.GetString3606(),
@@ -116,7 +116,7 @@ namespace App.Ecu2
                 {
                     {
                         Resources.StringTable.GetString40(),
-                        new[] { Resources.StringTable.GetString1886(), null, null }
+                        new[] { Resources.StringTable.LoadString1886(), null, null }
                     }
                 },
                 Index = 1,
@@ -137,7 +137,7 @@ namespace App.Ecu2
                 Key = Resources.StringTable.GetString3608(),
                 Mode = 0,
                 Channel = 0,
-                Group = Resources.StringTable.GetString1886(),
+                Group = Resources.StringTable.LoadString1886(),
                 Attributes = new Dictionary<string, string[]>()
                 {
                     {
@@ -162,7 +162,7 @@ namespace App.Ecu2
                 Key = Resources.StringTable.GetString3609(),
                 Mode = 0,
                 Channel = 0,
-                Group = Resources.StringTable.GetString1886(),
+                Group = Resources.StringTable.LoadString1886(),
                 Attributes = new Dictionary<string, string[]>()
                 {
                     {
@@ -187,7 +187,7 @@ namespace App.Ecu2
                 Key = Resources.StringTable.GetString3610(),
                 Mode = 0,
                 Channel = 0,
-                Group = Resources.StringTable.GetString1886(),
+                Group = Resources.StringTable.LoadString1886(),
                 Attributes = new Dictionary<string, string[]>()
                 {
                     {
@@ -212,7 +212,7 @@ namespace App.Ecu2
                 Key = Resources.StringTable.GetString3611(),
                 Mode = 0,
                 Channel = 0,
-                Group = Resources.StringTable.GetString1886(),
+                Group = Resources.StringTable.LoadString1886(),
                 Attributes = new Dictionary<string, string[]>()
                 {
                     {
@@ -237,7 +237,7 @@ namespace App.Ecu2
                 Key = Resources.StringTable.GetString3612(),
                 Mode = 0,
                 Channel = 0,
-                Group = Resources.StringTable.GetString1886(),
+                Group = Resources.StringTable.LoadString1886(),
                 Attributes = new Dictionary<string, string[]>()
                 {
                     {
@@ -262,7 +262,7 @@ namespace App.Ecu2
                 Key = Resources.StringTable.GetString3613(),
                 Mode = 0,
                 Channel = 0,
-                Group = Resources.StringTable.GetString1886(),
+                Group = Resources.StringTable.LoadString1886(),
                 Attributes = new Dictionary<string, string[]>()
                 {
                     {

@@ -42,7 +42,7 @@ namespace App.Ecu2
             {
                 throw new Exception(StringTable.GetString2329());
             }
-            SourceAdapter adapter = new SourceAdapter(StringTable.GetString1141());
+            SourceAdapter adapter = new SourceAdapter(StringTable.CachedString1141());
             adapter.Apply(broker);
             // This accumulates rather than assigns, so recordCount keeps whatever the base class
             // already held and grows by the adapter's count on every pass that reaches this line.
@@ -195,7 +195,7 @@ namespace App.Ecu2
             entry.Index = 3;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1712();
+            entry.Format = StringTable.GetText1712();
             entry.Multiplier = StringTable.GetString2230();
             entry.Scale = 1d;
             // With Scale 1 and Bias -40, a raw 0 reads -40 and a raw 255 reads 215, if the value
@@ -217,7 +217,7 @@ namespace App.Ecu2
             entry.Index = 4;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1712();
+            entry.Format = StringTable.GetText1712();
             entry.Multiplier = StringTable.GetString2230();
             entry.Scale = 1d;
             entry.Bias = -40d;
@@ -237,7 +237,7 @@ namespace App.Ecu2
             entry.Index = 5;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1712();
+            entry.Format = StringTable.GetText1712();
             entry.Multiplier = StringTable.GetString2230();
             entry.Scale = 1d;
             entry.Bias = -40d;
@@ -257,7 +257,7 @@ namespace App.Ecu2
             entry.Index = 6;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1712();
+            entry.Format = StringTable.GetText1712();
             entry.Multiplier = StringTable.GetString2230();
             entry.Scale = 1d;
             entry.Bias = -40d;
@@ -329,7 +329,7 @@ namespace App.Ecu2
             entry.Index = 1;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1713();
+            entry.Format = StringTable.GetText1713();
             entry.Multiplier = StringTable.GetString3207();
             // With Scale 0.5, a raw 200 gives 100.
             entry.Scale = 0.5;
@@ -351,7 +351,7 @@ namespace App.Ecu2
             entry.Index = 1;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1731();
+            entry.Format = StringTable.GetText1731();
             entry.Multiplier = StringTable.GetString3204();
             // With Scale 0.25, a raw 200 gives 50.
             entry.Scale = 0.25;
@@ -395,7 +395,7 @@ namespace App.Ecu2
             entry.Index = 1;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1731();
+            entry.Format = StringTable.GetText1731();
             entry.Multiplier = StringTable.GetString3204();
             entry.Scale = 0.25;
             entry.Bias = 0d;
@@ -561,7 +561,7 @@ namespace App.Ecu2
             entry.Index = 1;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1713();
+            entry.Format = StringTable.GetText1713();
             entry.Offset = StringTable.GetString3541();
             // With Scale 0.125, a raw 80 gives 10.
             entry.Scale = 0.125;
@@ -698,7 +698,7 @@ namespace App.Ecu2
             entry.Index = 1;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1712();
+            entry.Format = StringTable.GetText1712();
             entry.Offset = StringTable.GetString2230();
             entry.Scale = 1d;
             entry.Bias = 0d;
@@ -719,7 +719,7 @@ namespace App.Ecu2
             entry.Index = 1;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1712();
+            entry.Format = StringTable.GetText1712();
             entry.Offset = StringTable.GetString2230();
             entry.Scale = 1d;
             entry.Bias = 0d;
@@ -740,7 +740,7 @@ namespace App.Ecu2
             entry.Index = 1;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1712();
+            entry.Format = StringTable.GetText1712();
             entry.Offset = StringTable.GetString2230();
             entry.Scale = 1d;
             entry.Bias = 0d;
@@ -761,7 +761,7 @@ namespace App.Ecu2
             entry.Index = 1;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1712();
+            entry.Format = StringTable.GetText1712();
             entry.Offset = StringTable.GetString2230();
             entry.Scale = 1d;
             entry.Bias = 0d;
@@ -916,7 +916,7 @@ namespace App.Ecu2
             entry.Index = 1;
             entry.Length = 0;
             entry.Priority = -1;
-            entry.Format = StringTable.GetString1712();
+            entry.Format = StringTable.GetText1712();
             entry.Multiplier = StringTable.GetString2230();
             entry.Scale = 1d;
             // With Scale 1 and Bias -40, this matches the first group's members, so a raw 100

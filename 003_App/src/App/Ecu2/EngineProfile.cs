@@ -16,16 +16,16 @@ namespace App.Ecu2
         /// </summary>
         public EngineProfile()
         {
-            this.keyPrefix = global::Resources.StringTable.GetString4239();
-            this.unit = global::Resources.StringTable.GetString4240();
-            this.description = global::Resources.StringTable.GetString4071();
+            this.keyPrefix = global::Resources.StringTable.PooledString4239();
+            this.unit = global::Resources.StringTable.PooledString4240();
+            this.description = global::Resources.StringTable.PooledString4071();
             // Two label pairs keyed by the same two keys used by the extended profile, so both
             // profiles present the same label slots with different values.
             this.labels2 = new Dictionary<string, string>
             {
                 {
                     global::Resources.StringTable.GetString61(),
-                    global::Resources.StringTable.GetString4241()
+                    global::Resources.StringTable.PooledString4241()
                 },
                 {
                     global::Resources.StringTable.GetString62(),
@@ -102,7 +102,7 @@ namespace App.Ecu2
             // table.
             var m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4157(),
+                Key = global::Resources.StringTable.PooledString4157(),
                 Mode = 0,
                 Channel = 0,
                 Index = 0,
@@ -116,7 +116,7 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4242(),
+                Key = global::Resources.StringTable.PooledString4242(),
                 Mode = 0,
                 Channel = 0,
                 Source = global::Resources.StringTable.GetString3252(),
@@ -132,15 +132,15 @@ namespace App.Ecu2
             // The only entry that sets Reference and Alias; the rest leave them unset.
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4243(),
+                Key = global::Resources.StringTable.PooledString4243(),
                 Mode = 0,
                 Channel = 0,
-                Reference = global::Resources.StringTable.GetString4160(),
-                Source = global::Resources.StringTable.GetString4161(),
+                Reference = global::Resources.StringTable.PooledString4160(),
+                Source = global::Resources.StringTable.PooledString4161(),
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Alias = global::Resources.StringTable.GetString4244(),
+                Alias = global::Resources.StringTable.PooledString4244(),
                 Scale = 1.0,
                 Bias = 0.0,
                 BitOffset = -1,
@@ -150,7 +150,7 @@ namespace App.Ecu2
             // This entry and the next share the same Variable and differ only in Source.
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4245(),
+                Key = global::Resources.StringTable.PooledString4245(),
                 Mode = 0,
                 Channel = 0,
                 Source = global::Resources.StringTable.GetString2361(),
@@ -166,10 +166,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4246(),
+                Key = global::Resources.StringTable.PooledString4246(),
                 Mode = 0,
                 Channel = 0,
-                Source = global::Resources.StringTable.GetString4221(),
+                Source = global::Resources.StringTable.PooledString4221(),
                 Variable = global::Resources.StringTable.GetString2479(),
                 Index = 0,
                 Length = 0,
@@ -184,10 +184,10 @@ namespace App.Ecu2
             // the next entry, so the two must be renamed together.
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4247(),
+                Key = global::Resources.StringTable.PooledString4247(),
                 Mode = 0,
                 Channel = 0,
-                Source = global::Resources.StringTable.GetString4248(),
+                Source = global::Resources.StringTable.PooledString4248(),
                 Index = 0,
                 Length = 0,
                 Priority = 3,
@@ -205,8 +205,8 @@ namespace App.Ecu2
                 Key = global::Resources.StringTable.GetString2089(),
                 Mode = 0,
                 Channel = 0,
-                Transform = global::Resources.StringTable.GetString4247(),
-                Variable = global::Resources.StringTable.GetString4249(),
+                Transform = global::Resources.StringTable.PooledString4247(),
+                Variable = global::Resources.StringTable.PooledString4249(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     {
@@ -217,7 +217,7 @@ namespace App.Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = global::Resources.StringTable.GetString1712(),
+                Format = global::Resources.StringTable.GetText1712(),
                 Scale = 1.0,
                 Bias = 0.0,
                 BitOffset = -1,
@@ -226,10 +226,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4250(),
+                Key = global::Resources.StringTable.PooledString4250(),
                 Mode = 0,
                 Channel = 0,
-                Source = global::Resources.StringTable.GetString4251(),
+                Source = global::Resources.StringTable.PooledString4251(),
                 Index = 0,
                 Length = 0,
                 Priority = 3,
@@ -244,10 +244,10 @@ namespace App.Ecu2
             // in the order 2, 0, 1.
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString2941(),
+                Key = global::Resources.StringTable.CachedText2941(),
                 Mode = 0,
                 Channel = 0,
-                Transform = global::Resources.StringTable.GetString4250(),
+                Transform = global::Resources.StringTable.PooledString4250(),
                 Variable = global::Resources.StringTable.GetString2533(),
                 Attributes = new Dictionary<string, string[]>
                 {
@@ -255,8 +255,8 @@ namespace App.Ecu2
                         global::Resources.StringTable.GetString40(),
                         new string[]
                         {
-                            global::Resources.StringTable.GetString4252(),
-                            global::Resources.StringTable.GetString4253(),
+                            global::Resources.StringTable.PooledString4252(),
+                            global::Resources.StringTable.PooledString4253(),
                             null
                         }
                     }
@@ -264,7 +264,7 @@ namespace App.Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = global::Resources.StringTable.GetString4128(),
+                Format = global::Resources.StringTable.PooledString4128(),
                 Scale = 1.0,
                 Bias = 0.0,
                 BitOffset = -1,
@@ -273,10 +273,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4254(),
+                Key = global::Resources.StringTable.PooledString4254(),
                 Mode = 0,
                 Channel = 0,
-                Source = global::Resources.StringTable.GetString4255(),
+                Source = global::Resources.StringTable.PooledString4255(),
                 Index = 0,
                 Length = 0,
                 Priority = 3,
@@ -289,10 +289,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString2950(),
+                Key = global::Resources.StringTable.CachedText2950(),
                 Mode = 0,
                 Channel = 0,
-                Transform = global::Resources.StringTable.GetString4254(),
+                Transform = global::Resources.StringTable.PooledString4254(),
                 Variable = global::Resources.StringTable.GetString2533(),
                 Attributes = new Dictionary<string, string[]>
                 {
@@ -300,8 +300,8 @@ namespace App.Ecu2
                         global::Resources.StringTable.GetString40(),
                         new string[]
                         {
-                            global::Resources.StringTable.GetString4256(),
-                            global::Resources.StringTable.GetString4257(),
+                            global::Resources.StringTable.PooledString4256(),
+                            global::Resources.StringTable.PooledString4257(),
                             null
                         }
                     }
@@ -309,7 +309,7 @@ namespace App.Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = global::Resources.StringTable.GetString4128(),
+                Format = global::Resources.StringTable.PooledString4128(),
                 Scale = 1.0,
                 Bias = 0.0,
                 BitOffset = -1,
@@ -318,10 +318,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4258(),
+                Key = global::Resources.StringTable.PooledString4258(),
                 Mode = 0,
                 Channel = 0,
-                Source = global::Resources.StringTable.GetString4259(),
+                Source = global::Resources.StringTable.PooledString4259(),
                 Index = 0,
                 Length = 0,
                 Priority = 3,
@@ -334,10 +334,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString2944(),
+                Key = global::Resources.StringTable.CachedText2944(),
                 Mode = 0,
                 Channel = 0,
-                Transform = global::Resources.StringTable.GetString4258(),
+                Transform = global::Resources.StringTable.PooledString4258(),
                 Variable = global::Resources.StringTable.GetString2533(),
                 Attributes = new Dictionary<string, string[]>
                 {
@@ -345,8 +345,8 @@ namespace App.Ecu2
                         global::Resources.StringTable.GetString40(),
                         new string[]
                         {
-                            global::Resources.StringTable.GetString4260(),
-                            global::Resources.StringTable.GetString4261(),
+                            global::Resources.StringTable.PooledString4260(),
+                            global::Resources.StringTable.PooledString4261(),
                             null
                         }
                     }
@@ -354,7 +354,7 @@ namespace App.Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = global::Resources.StringTable.GetString4128(),
+                Format = global::Resources.StringTable.PooledString4128(),
                 Scale = 1.0,
                 Bias = 0.0,
                 BitOffset = -1,
@@ -363,10 +363,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4262(),
+                Key = global::Resources.StringTable.PooledString4262(),
                 Mode = 0,
                 Channel = 0,
-                Source = global::Resources.StringTable.GetString4263(),
+                Source = global::Resources.StringTable.PooledString4263(),
                 Index = 0,
                 Length = 0,
                 Priority = 3,
@@ -379,10 +379,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString2947(),
+                Key = global::Resources.StringTable.CachedText2947(),
                 Mode = 0,
                 Channel = 0,
-                Transform = global::Resources.StringTable.GetString4262(),
+                Transform = global::Resources.StringTable.PooledString4262(),
                 Variable = global::Resources.StringTable.GetString2533(),
                 Attributes = new Dictionary<string, string[]>
                 {
@@ -390,8 +390,8 @@ namespace App.Ecu2
                         global::Resources.StringTable.GetString40(),
                         new string[]
                         {
-                            global::Resources.StringTable.GetString4264(),
-                            global::Resources.StringTable.GetString4265(),
+                            global::Resources.StringTable.PooledString4264(),
+                            global::Resources.StringTable.PooledString4265(),
                             null
                         }
                     }
@@ -399,7 +399,7 @@ namespace App.Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = global::Resources.StringTable.GetString4128(),
+                Format = global::Resources.StringTable.PooledString4128(),
                 Scale = 1.0,
                 Bias = 0.0,
                 BitOffset = -1,
@@ -408,10 +408,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4266(),
+                Key = global::Resources.StringTable.PooledString4266(),
                 Mode = 0,
                 Channel = 0,
-                Source = global::Resources.StringTable.GetString4267(),
+                Source = global::Resources.StringTable.PooledString4267(),
                 Index = 0,
                 Length = 0,
                 Priority = 3,
@@ -429,7 +429,7 @@ namespace App.Ecu2
                 Key = global::Resources.StringTable.GetString2060(),
                 Mode = 0,
                 Channel = 0,
-                Transform = global::Resources.StringTable.GetString4266(),
+                Transform = global::Resources.StringTable.PooledString4266(),
                 Variable = global::Resources.StringTable.GetString2515(),
                 Attributes = new Dictionary<string, string[]>
                 {
@@ -437,8 +437,8 @@ namespace App.Ecu2
                         global::Resources.StringTable.GetString62(),
                         new string[]
                         {
-                            global::Resources.StringTable.GetString4268(),
-                            global::Resources.StringTable.GetString4269(),
+                            global::Resources.StringTable.PooledString4268(),
+                            global::Resources.StringTable.PooledString4269(),
                             null
                         }
                     }
@@ -446,7 +446,7 @@ namespace App.Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = global::Resources.StringTable.GetString1794(),
+                Format = global::Resources.StringTable.LoadString1794(),
                 Scale = 1.0,
                 Bias = 0.0,
                 BitOffset = -1,
@@ -455,10 +455,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4270(),
+                Key = global::Resources.StringTable.PooledString4270(),
                 Mode = 0,
                 Channel = 0,
-                Source = global::Resources.StringTable.GetString4271(),
+                Source = global::Resources.StringTable.PooledString4271(),
                 Index = 0,
                 Length = 0,
                 Priority = 3,
@@ -476,8 +476,8 @@ namespace App.Ecu2
                 Key = global::Resources.StringTable.GetString2454(),
                 Mode = 0,
                 Channel = 0,
-                Transform = global::Resources.StringTable.GetString4270(),
-                Variable = global::Resources.StringTable.GetString4272(),
+                Transform = global::Resources.StringTable.PooledString4270(),
+                Variable = global::Resources.StringTable.PooledString4272(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     {
@@ -488,7 +488,7 @@ namespace App.Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = global::Resources.StringTable.GetString1705(),
+                Format = global::Resources.StringTable.GetText1705(),
                 Scale = 1.0,
                 Bias = 0.0,
                 BitOffset = -1,
@@ -497,10 +497,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4273(),
+                Key = global::Resources.StringTable.PooledString4273(),
                 Mode = 0,
                 Channel = 0,
-                Source = global::Resources.StringTable.GetString4274(),
+                Source = global::Resources.StringTable.PooledString4274(),
                 Index = 0,
                 Length = 0,
                 Priority = 3,
@@ -516,8 +516,8 @@ namespace App.Ecu2
                 Key = global::Resources.StringTable.GetString2456(),
                 Mode = 0,
                 Channel = 0,
-                Transform = global::Resources.StringTable.GetString4273(),
-                Variable = global::Resources.StringTable.GetString4272(),
+                Transform = global::Resources.StringTable.PooledString4273(),
+                Variable = global::Resources.StringTable.PooledString4272(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     {
@@ -542,10 +542,10 @@ namespace App.Ecu2
             list.Add(m);
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4275(),
+                Key = global::Resources.StringTable.PooledString4275(),
                 Mode = 0,
                 Channel = 0,
-                Source = global::Resources.StringTable.GetString4276(),
+                Source = global::Resources.StringTable.PooledString4276(),
                 Index = 0,
                 Length = 0,
                 Priority = 3,
@@ -560,10 +560,10 @@ namespace App.Ecu2
             // second label key.
             m = new global::Protocol.PidEntry
             {
-                Key = global::Resources.StringTable.GetString4277(),
+                Key = global::Resources.StringTable.PooledString4277(),
                 Mode = 0,
                 Channel = 0,
-                Transform = global::Resources.StringTable.GetString4275(),
+                Transform = global::Resources.StringTable.PooledString4275(),
                 Variable = global::Resources.StringTable.GetString2533(),
                 Attributes = new Dictionary<string, string[]>
                 {
@@ -571,8 +571,8 @@ namespace App.Ecu2
                         global::Resources.StringTable.GetString62(),
                         new string[]
                         {
-                            global::Resources.StringTable.GetString4278(),
-                            global::Resources.StringTable.GetString4279(),
+                            global::Resources.StringTable.PooledString4278(),
+                            global::Resources.StringTable.PooledString4279(),
                             null
                         }
                     }
@@ -580,7 +580,7 @@ namespace App.Ecu2
                 Index = 0,
                 Length = 0,
                 Priority = -1,
-                Format = global::Resources.StringTable.GetString1705(),
+                Format = global::Resources.StringTable.GetText1705(),
                 Scale = 1.0,
                 Bias = 0.0,
                 BitOffset = -1,

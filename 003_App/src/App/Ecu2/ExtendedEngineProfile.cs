@@ -12,7 +12,7 @@ namespace App.Ecu2
     {
         public ExtendedEngineProfile()
         {
-            this.keyPrefix = global::Resources.StringTable.GetString4280();
+            this.keyPrefix = global::Resources.StringTable.PooledString4280();
             this.description = global::Resources.StringTable.GetString3104();
             this.labels2 = new Dictionary<string, string>
             {
@@ -38,18 +38,18 @@ namespace App.Ecu2
             }
             // The four sources are applied one after another in this order. If one throws, the
             // ones before it stay applied and the applied flag stays false.
-            var source1 = new global::Core.SourceAdapter(global::Resources.StringTable.GetString4281());
+            var source1 = new global::Core.SourceAdapter(global::Resources.StringTable.PooledString4281());
             source1.Apply(broker);
             // The count only grows. Because applied is never set when a source fails, a retry adds
             // the earlier sources' counts again.
             this.recordCount += source1.GetRecordCount();
-            var source2 = new global::Core.SourceAdapter(global::Resources.StringTable.GetString4282());
+            var source2 = new global::Core.SourceAdapter(global::Resources.StringTable.PooledString4282());
             source2.Apply(broker);
             this.recordCount += source2.GetRecordCount();
-            var source3 = new global::Core.SourceAdapter(global::Resources.StringTable.GetString4283());
+            var source3 = new global::Core.SourceAdapter(global::Resources.StringTable.PooledString4283());
             source3.Apply(broker);
             this.recordCount += source3.GetRecordCount();
-            var source4 = new global::Core.SourceAdapter(global::Resources.StringTable.GetString4284());
+            var source4 = new global::Core.SourceAdapter(global::Resources.StringTable.PooledString4284());
             source4.Apply(broker);
             this.recordCount += source4.GetRecordCount();
             // CreateEntries returns an empty list, so this loop registers nothing and the

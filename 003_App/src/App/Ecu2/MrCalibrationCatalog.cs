@@ -129,7 +129,7 @@ namespace App.Ecu2
             TP.Index = 1;
             TP.Length = 0;
             TP.Priority = -1;
-            TP.Format = StringTable.GetString1794();
+            TP.Format = StringTable.LoadString1794();
             TP.Offset = StringTable.GetString2230();
             TP.Scale = 1.0;
             TP.Bias = 0.0;
