@@ -36,9 +36,10 @@ namespace Adapters
         /// Draws the source rectangle at the target origin, so the destination position is always
         /// 0,0; hdc is not used.
         /// </summary>
-        public uint DrawTo(Graphics graphics, ref Rectangle source, IntPtr hdc)
+        public uint DrawItem(IntPtr hdc, ref Rectangle source, IntPtr clip)
         {
-            graphics.DrawImage(this.bitmap, 0, 0, source, GraphicsUnit.Pixel);
+            using (var graphics = Graphics.FromHdc(hdc))
+                graphics.DrawImage(this.bitmap, 0, 0, source, GraphicsUnit.Pixel);
             return 0;
         }
         /// <summary>

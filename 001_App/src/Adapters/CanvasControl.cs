@@ -45,8 +45,8 @@ namespace Adapters
             swipeDetector.Tapped = this.OnTapped;
             swipeDetector.DoubleTapped = this.OnDoubleTapped;
             swipeDetector.LongPressed = this.OnLongPressed;
-            swipeDetector.Flicked = this.DispatchMove;
-            swipeDetector.Slid = this.DispatchDrag;
+            swipeDetector.Flicked = this.DispatchDrag;
+            swipeDetector.Slid = this.DispatchMove;
             swipeDetector.Pressed = this.HandleHit;
             swipeDetector.Dragged = this.HandleRelease;
         }
@@ -178,7 +178,7 @@ namespace Adapters
         {
             if (pressedWidget != null)
             {
-                bool canFocus = pressedWidget.CanFocus;
+                bool canFocus = pressedWidget.CanFocus();
                 if (canFocus)
                     this.swipeDetector.FrameFlipper();
             }
@@ -269,18 +269,18 @@ namespace Adapters
             if (this.isReady)
             {
                 e.Graphics.Clear(this.backgroundColor);
-                var surface = SurfaceRenderer.Create(bufferGraphics, backBuffer, new Rectangle(0, 0, backBuffer.Width, backBuffer.Height));
+                var surface = ImageCanvas.Create(bufferGraphics, backBuffer, new Rectangle(0, 0, backBuffer.Width, backBuffer.Height));
                 try
                 {
-                    ArrayExtensions.ForEach(this.overlays.ToArray(), widget =>
+                    EnumerableExtensions.ForEach(this.overlays.ToArray(), widget =>
                     {
-                        widget.Render(surface.ForWidget(widget.Location, widget.Transform));
+                        widget.Render(surface.MoveToPoint(widget.Location, widget.Transform));
                     });
                 }
                 catch (Exception) { }
                 if (this.EnsureBuffers() != DragMode.Off)
                     if (this.clipLeft < backBuffer.Width && this.clipLeft > -backBuffer.Width * 3)
-                        surface.DrawNamedImage(StringTable.GetString37(), RectangleScaleExtensions.ToDeviceRectangle(new Rectangle(this.clipLeft, 0, (backBuffer.Width + 1) * 3, backBuffer.Height + 1)));
+                        surface.DrawLabel(StringTable.GetString37(), RectangleScaleExtensions.ToDeviceRectangle(new Rectangle(this.clipLeft, 0, (backBuffer.Width + 1) * 3, backBuffer.Height + 1)));
             }
             else
             {
@@ -292,22 +292,22 @@ namespace Adapters
         {
             var point = MouseExtensions.ToPoint(e);
             // Mirrors the point inside the buffer; on a 100 px wide buffer x 0 becomes 99.
-            if (Display.IsMirroredX())
+            if (Settings.IsMirroredX)
                 point.X = bufferWidth - point.X - 1;
-            if (Display.IsMirroredY())
+            if (Settings.IsMirroredY)
                 point.Y = bufferHeight - point.Y - 1;
             this.swipeDetector.Press(PointExtensions2.ToDevicePoint(point));
             // In OnPress mode feedback plays on every press, even when no widget is hit.
-            if (AppSettings.GetFeedbackMode() == AppSettings.FeedbackMode.OnPress)
-                Display.GetFeedback().Play();
+            if (Settings.Feedback == Settings.FeedbackMode.OnPress)
+                DpiHelper.GetLocalizer().StartDefault();
             base.OnMouseDown(e);
         }
         protected override void OnMouseMove(MouseEventArgs e)
         {
             var point = MouseExtensions.ToPoint(e);
-            if (Display.IsMirroredX())
+            if (Settings.IsMirroredX)
                 point.X = bufferWidth - point.X - 1;
-            if (Display.IsMirroredY())
+            if (Settings.IsMirroredY)
                 point.Y = bufferHeight - point.Y - 1;
             this.swipeDetector.Move(PointExtensions2.ToDevicePoint(point));
             base.OnMouseMove(e);
@@ -315,9 +315,9 @@ namespace Adapters
         protected override void OnMouseUp(MouseEventArgs e)
         {
             var point = MouseExtensions.ToPoint(e);
-            if (Display.IsMirroredX())
+            if (Settings.IsMirroredX)
                 point.X = bufferWidth - point.X - 1;
-            if (Display.IsMirroredY())
+            if (Settings.IsMirroredY)
                 point.Y = bufferHeight - point.Y - 1;
             this.swipeDetector.Release(PointExtensions2.ToDevicePoint(point));
             base.OnMouseUp(e);
@@ -373,9 +373,9 @@ namespace Adapters
             Invoke((Action)(() =>
             {
                 // In OnRelease mode feedback plays only when the earlier press found a widget.
-                if (pressedWidget != null && AppSettings.GetFeedbackMode() == AppSettings.FeedbackMode.OnRelease)
+                if (pressedWidget != null && Settings.Feedback == Settings.FeedbackMode.OnRelease)
                 {
-                    Display.GetFeedback().Play();
+                    DpiHelper.GetLocalizer().StartDefault();
                 }
                 foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
                 {

@@ -3,7 +3,7 @@ using App.Layout;
 
 namespace Adapters
 {
-	public class CanvasHost : ScrollBase
+	public class CanvasHost : AppWindow
 	{
 		public CanvasControl Surface = new CanvasControl();
 
@@ -18,16 +18,16 @@ namespace Adapters
 		/// The surface commits its layout before the base reset runs, so the base works with the
 		/// surface's settled layout.
 		/// </summary>
-		public override void ResetSurface()
+		public override void Close2()
 		{
 			Surface.CommitLayout();
-			base.ResetSurface();
+			base.Close2();
 		}
 
-		protected override void ResetSurface(ScrollBase source)
+		protected override void OpenChild(AppWindow source)
 		{
 			Surface.CommitLayout();
-			base.ResetSurface(source);
+			base.OpenChild(source);
 		}
 
 		#endregion
@@ -36,7 +36,7 @@ namespace Adapters
 
 		private void InitializeComponent()
 		{
-			this.contentPanel.SuspendLayout();
+			this.window.SuspendLayout();
 			// 
 			// Surface
 			// 
@@ -48,8 +48,8 @@ namespace Adapters
 			this.Surface.Size = new System.Drawing.Size(233, 261);
 			this.Surface.TabIndex = 0;
 			this.Surface.Text = "";
-			this.contentPanel.Controls.Add(this.Surface);
-			this.contentPanel.ResumeLayout(false);
+			this.window.Controls.Add(this.Surface);
+			this.window.ResumeLayout(false);
 		}
 		#endregion
 	}

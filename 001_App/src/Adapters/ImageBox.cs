@@ -18,7 +18,7 @@ namespace Adapters
 
         public ImageBox(string name, bool keepAspectRatio)
         {
-            image = ResourceLoader.Instance.LoadImage(name);
+            image = ResourceCache.GetInstance().GetResource(name);
             this.keepAspectRatio = keepAspectRatio;
             // With no image the size stays at the default and Render draws nothing.
             if (image != null)

@@ -41,7 +41,7 @@ namespace Adapters
             SetWidth(img.Width);
             SetHeight(img.Height);
 
-            transformPoints = Transform2D.Identity();
+            transformPoints = Transform2D.Identity;
         }
 
         public int GetWidth() => toX;

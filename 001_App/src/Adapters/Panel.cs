@@ -42,7 +42,7 @@ namespace Adapters
         /// Returns a copy taken under the lock, so callers can enumerate while others add or
         /// remove.
         /// </summary>
-        public new virtual List<Widget> Location
+        public virtual List<Widget> Elements
         {
             get
             {
@@ -93,7 +93,7 @@ namespace Adapters
         public override void Render(IDrawingContext context)
         {
             int ticks = Environment.TickCount;
-            var visible = Location.Where(s => s.IsActive && s.Bounds.IntersectsWith(context.ClipBounds));
+            var visible = Elements.Where(s => s.IsActive && s.Bounds.IntersectsWith(context.ClipBounds));
             ticks = Environment.TickCount - ticks;
             FilterTicks += ticks;
 
@@ -139,7 +139,7 @@ namespace Adapters
 
         public new virtual Widget Name(string name)
         {
-            return Location.FirstOrDefault(s => s.Name == name);
+            return Elements.FirstOrDefault(s => s.Name == name);
         }
 
 
@@ -149,7 +149,7 @@ namespace Adapters
         /// </summary>
         public virtual Widget FindDescendant(string name)
         {
-            foreach (Widget child in Location)
+            foreach (Widget child in Elements)
             {
                 if (child is Panel)
                 {
@@ -178,12 +178,12 @@ namespace Adapters
 
         private IAnimation CreateBehavior()
         {
-            return new AnimationGroup(Location.Where(child => child.Behavior != null).Select(child => child.Behavior));
+            return new AnimationGroup(Elements.Where(child => child.Behavior != null).Select(child => child.Behavior));
         }
 
         private IAnimation CreateFallbackBehavior()
         {
-            return new AnimationGroup(Location.Where(child => child.FallbackBehavior != null).Select(child => child.FallbackBehavior));
+            return new AnimationGroup(Elements.Where(child => child.FallbackBehavior != null).Select(child => child.FallbackBehavior));
         }
     }
 }

@@ -49,7 +49,7 @@ namespace Adapters
 		{
 			// Duration is halved on a tablet and divided by three on other non-desktop devices,
 			// which raises the computed speed.
-			if (Platform.Device() != Platform.DeviceKind.Desktop) durationMs /= Platform.Device() == Platform.DeviceKind.Tablet ? 2 : 3;
+			if (Settings.Device != Settings.DeviceKind.Desktop) durationMs /= Settings.Device == Settings.DeviceKind.Tablet ? 2 : 3;
 			// A value already out of range bounces back instead of starting a kinetic scroll.
 			if (!BounceBack())
 			{

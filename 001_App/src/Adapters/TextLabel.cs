@@ -38,7 +38,7 @@ namespace Adapters
                 sizeMode = value;
                 // Measures on a new canvas at once so the size matches the new mode without
                 // waiting for a draw.
-                MeasureGuarded(CanvasFactory.Create());
+                MeasureGuarded(DpiHelper.Canvas);
             }
         }
 
@@ -68,7 +68,7 @@ namespace Adapters
                     try
                     {
                         // A failed measure here is ignored; needsMeasure makes Render try again.
-                        MeasureGuarded(CanvasFactory.Create());
+                        MeasureGuarded(DpiHelper.Canvas);
                     }
                     catch (Exception)
                     {
@@ -152,7 +152,7 @@ namespace Adapters
         {
             // Ignores size changes made by measuring itself.
             if (measuring) return;
-            MeasureGuarded(CanvasFactory.Create());
+            MeasureGuarded(DpiHelper.Canvas);
         }
 
         public enum SizeMode2

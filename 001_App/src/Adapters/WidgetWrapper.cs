@@ -26,7 +26,7 @@ namespace Adapters {
         if (BeforeRender != null) BeforeRender(drawingContext);
       }
       catch (Exception ex) {
-        CanvasFactory.A(ex);
+        DpiHelper.LogError(ex);
       }
       // The inner widget is drawn only while active, offset to its Location with its Transform.
       if (Inner.IsActive) Inner.Render(drawingContext.MoveToPoint(Inner.Location, Inner.Transform));
@@ -34,7 +34,7 @@ namespace Adapters {
         if (AfterRender != null) AfterRender(drawingContext);
       }
       catch (Exception ex) {
-        CanvasFactory.A(ex);
+        DpiHelper.LogError(ex);
       }
     }
   }

@@ -62,7 +62,7 @@ namespace App.Carousel
 					double t = (elapsed - StartOffsetMs) / (double) (EndTimeMs - StartOffsetMs);
 					// With animations disabled the value jumps straight to ToValue on the first
 					// update after the offset.
-					if (t > 1 || !Platform.AnimationsEnabled())
+					if (t > 1 || !Settings.AnimationsEnabled)
 					{
 						running = false;
 						ValueChanged(ToValue);

@@ -319,7 +319,7 @@ namespace App.Carousel
       // change when the current page changes.
       result.Size = CalculateText(page.Name);
       // Tapping a name selects its page and reports the tap handled.
-      result.ChildFinder = point => HandlePressed(page);
+      result.HitTester = point => HandlePressed(page);
 
       return result;
     }

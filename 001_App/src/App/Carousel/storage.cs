@@ -28,7 +28,7 @@ namespace App.Carousel
     public MainView(string title, string subtitle) : base()
     {
       // Fixes the surface width before children are added.
-      Surface.OnLayoutX(300);
+      Surface.Width = 300;
 
       this.titleLabel = new TextLabel(title) { Style = Theme.SpacedCaptionStyle, Location = new Point(21, 9) };
       this.subtitleLabel = new TextLabel(subtitle) { Style = Theme.SpacedTitleStyle, Location = new Point(21, 30) };
@@ -42,10 +42,10 @@ namespace App.Carousel
       ((Widget)childHolder2).Size = ScaledSize;
       BodyPanel = childHolder2;
 
-      Surface.AddChild(BodyPanel);
-      Surface.AddChild(HeaderPanel);
-      Surface.AddChild(ScrollAnimations.BounceHorizontalEasedFluent(titleLabel, true));
-      Surface.AddChild(ScrollAnimations.BounceHorizontalEasedFluent(subtitleLabel, true));
+      Surface.AddOverlay(BodyPanel);
+      Surface.AddOverlay(HeaderPanel);
+      Surface.AddOverlay(ScrollAnimations.BounceHorizontalEasedFluent(titleLabel, true));
+      Surface.AddOverlay(ScrollAnimations.BounceHorizontalEasedFluent(subtitleLabel, true));
     }
 
     #region props

@@ -111,7 +111,7 @@ namespace App.Layout
 					// at 2.0 gives 200x150, and the blit stretches it back to full size.
 					backBuffer = new Bitmap((int)(Width / ScaleFactor), (int)(Height / ScaleFactor));
 					bufferGraphics = Graphics.FromImage(backBuffer);
-					RenderSettings.Apply(bufferGraphics);
+					DpiHelper.ApplyQuality(bufferGraphics);
 					sourceRect = new Rectangle(0, 0, backBuffer.Width, backBuffer.Height);
 					targetRect = new Rectangle(0, 0, Width, Height);
 					needsRedraw = false;
@@ -174,7 +174,7 @@ namespace App.Layout
 					RenderContent(new PaintEventArgs(bufferGraphics, new Rectangle(0, 0, backBuffer.Width, backBuffer.Height)));
 
 					if (Environment.OSVersion.Platform == PlatformID.Unix) Thread.Sleep(5);
-					if (RenderSettings.MirrorHorizontal() || RenderSettings.MirrorVertical())
+					if (Settings.IsMirroredX || Settings.IsMirroredY)
 					{
 						Rectangle rect = new Rectangle(0, 0, backBuffer.Width, backBuffer.Height);
 						BitmapData bitmapData = backBuffer.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format32bppRgb);
@@ -189,7 +189,7 @@ namespace App.Layout
 
 						// Swaps column x with column Width-1-x in every row; for an odd width the
 						// middle column stays put.
-						if (RenderSettings.MirrorHorizontal())
+						if (Settings.IsMirroredX)
 							for (int x = 0; x < backBuffer.Width / 2; x++)
 							{
 								for (int y = 0; y < backBuffer.Height; y++)
@@ -200,7 +200,7 @@ namespace App.Layout
 									pixels[backBuffer.Width - x - 1 + y * bitmapData.Stride / 4] = c1;
 								}
 							}
-						if (RenderSettings.MirrorVertical())
+						if (Settings.IsMirroredY)
 							for (int x = 0; x < backBuffer.Width; x++)
 							{
 								// Swaps row y with row Height-1-y; both mirrors may apply, giving

@@ -67,7 +67,7 @@ namespace App.Layout
             return new Rectangle(GetPosition().GetOffset().X, GetPosition().GetOffset().Y, GetWidth().GetScaledValue(), GetHeight().GetScaledValue());
         }
         /// <summary>
-        /// Sizes pass through Display.ToLogical, so rounding there can make a later GetOuterBounds
+        /// Sizes pass through DpiHelper.ToPixels, so rounding there can make a later GetOuterBounds
         /// return slightly different numbers.
         /// </summary>
         public void SetOuterBounds(Rectangle bounds)
@@ -129,11 +129,11 @@ namespace App.Layout
         /// </summary>
         public int GetScaledValue()
         {
-            return Display.ToDevice(this.value);
+            return DpiHelper.ToUnits(this.value);
         }
         public void SetScaledValue(int scaledValue)
         {
-            this.value = Display.ToLogical(scaledValue);
+            this.value = DpiHelper.ToPixels(scaledValue);
         }
         public static Dimension2 operator +(Dimension2 left, Dimension2 right)
         {

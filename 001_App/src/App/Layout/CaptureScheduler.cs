@@ -48,7 +48,7 @@ namespace App.Layout
         }
         public void StartDefault()
         {
-            this.StartWorker(AppSettings.CaptureDelay);
+            this.StartWorker(Settings.CaptureDelay);
         }
         private sealed class ThreadWorker
         {

@@ -116,7 +116,7 @@ namespace App.Layout
         {
             // The calling assembly is passed so the named resource is looked up in the caller's
             // assembly. If this method is inlined, the assembly seen may change.
-            return DrawSourceImage(graphics, ResourceCatalog.a().A(name, Assembly.GetCallingAssembly()), destination);
+            return DrawSourceImage(graphics, ResourceCache.GetInstance().LoadResource(name, Assembly.GetCallingAssembly()), destination);
         }
 
         public static System.Drawing.Graphics DrawWithOpacity(

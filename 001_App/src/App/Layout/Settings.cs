@@ -52,6 +52,40 @@ namespace App.Layout
       set { verbose = value; }
     }
 
+    /// <summary>When touch feedback plays.</summary>
+    public static FeedbackMode Feedback = FeedbackMode.Off;
+
+    /// <summary>Length of the touch feedback in milliseconds.</summary>
+    public static int CaptureDelay = 50;
+
+    /// <summary>True if the display shows the picture mirrored left to right.</summary>
+    public static bool IsMirroredX;
+
+    /// <summary>True if the display shows the picture mirrored top to bottom.</summary>
+    public static bool IsMirroredY;
+
+    /// <summary>The kind of device the program runs on.</summary>
+    public static DeviceKind Device = DeviceKind.Desktop;
+
+    /// <summary>True while an animation the user started is running.</summary>
+    public static bool Busy;
+
+    /// <summary>Touch feedback modes.</summary>
+    public enum FeedbackMode
+    {
+      Off = 0,
+      OnPress = 1,
+      OnRelease = 2,
+    }
+
+    /// <summary>Device kinds.</summary>
+    public enum DeviceKind
+    {
+      Desktop = 0,
+      Tablet = 1,
+      Phone = 2,
+    }
+
     /// <summary>Display modes.</summary>
     public enum ViewMode
     {

@@ -54,6 +54,9 @@ namespace App.Layout {
       }
     }
     public event System.EventHandler<SizeChangedEventArgs> LocationChanged;
+    public void AddClicked(System.EventHandler<SizeChangedEventArgs> handler) { SizeChanged += handler; }
+    public void AddClicked(System.EventHandler handler) { Clicked += handler; }
+    public void RemoveClicked(System.EventHandler handler) { Clicked -= handler; }
     public System.Drawing.Size Size {
       get { return this.size; }
       set {
@@ -79,7 +82,7 @@ namespace App.Layout {
       get { return Size.Height; }
       set { Size = new System.Drawing.Size(Size.Width, value); }
     }
-    public J Transform { get; set; }
+    public Transform2D Transform { get; set; }
     public virtual System.Drawing.Rectangle Bounds {
       get { return new System.Drawing.Rectangle(Location.X, Location.Y, Size.Width, Size.Height); }
     }
@@ -300,10 +303,10 @@ namespace App.Layout {
     Widget Press(Point point) {
       // Scales to 0.9 around the centre as press feedback. For a 100x40 widget the centre is
       // (50,20), and integer division truncates odd sizes.
-      var pressedTransform = new J { a = 0.9f, B = 0.9f, nw = new Point(Size.Width / 2, Size.Height / 2) };
+      var pressedTransform = new Transform2D { ScaleX = 0.9f, ScaleY = 0.9f, Translation = new Point(Size.Width / 2, Size.Height / 2) };
       Transform = pressedTransform;
-      if (ModeController.a() == ModeController.PlatformKind.B)
-        CanvasFactory.D().A();
+      if (Settings.Feedback == Settings.FeedbackMode.OnPress)
+        DpiHelper.GetLocalizer().StartDefault();
       Invalidate();
       // Returning this makes FindAt report the pressed widget as the target.
       return this;
@@ -313,7 +316,7 @@ namespace App.Layout {
     /// CanFocus.
     /// </summary>
     bool Release() {
-      Transform = (J)null;
+      Transform = (Transform2D)null;
       Invalidate();
       return false;
     }

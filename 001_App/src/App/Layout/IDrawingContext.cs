@@ -1,0 +1,43 @@
+using System;
+using System.Drawing;
+using Adapters;
+
+namespace App.Layout
+{
+    /// <summary>
+    /// Drawing surface in layout units; ImageCanvas draws it onto GDI+. The member names do not
+    /// always match what they draw: see ImageCanvas.
+    /// </summary>
+    public interface IDrawingContext
+    {
+        Graphics Canvas { get; }
+        int Height { get; }
+        Rectangle ClipBounds { get; }
+        IDrawingContext WithColor(Color c);
+        IDrawingContext WithOpacity(int fmt);
+        IDrawingContext WithText(string font);
+        IDrawingContext WithBold(bool f);
+        IDrawingContext WithMotion(TextStyle editFont);
+        IDrawingContext MoveTo(int w, int h);
+        IDrawingContext ShiftX(int w);
+        IDrawingContext ShiftY(int h);
+        IDrawingContext ScaleX(int dx);
+        IDrawingContext DrawEllipse(int x1, int y1, int x2, int y2);
+        IDrawingContext DrawRectangle(Rectangle r);
+        IDrawingContext DrawArc(int x1, int y1, int x2, int y2);
+        IDrawingContext DrawSymbol(CaptureSession pi, Rectangle r);
+        IDrawingContext DrawLabel(string ImageName, Rectangle r);
+        IDrawingContext SetFontFamily(string s);
+        int MeasureText(string s, int w);
+        Size MeasureString(string s);
+        IDrawingContext SetTextBounds(string s, int w, int h);
+        IDrawingContext MoveToPoint(Point origin, Transform2D tp);
+        IDrawingContext MoveToPoint(Point origin);
+        void Apply(Action<IDrawingContext> onscope);
+        BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap canver);
+        BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap canver);
+        int ComputeBearing(int y);
+        int ComputeCount(int orgX);
+        int ComputeLength(int orgY);
+    }
+}
