@@ -274,7 +274,7 @@ namespace Adapters
                 {
                     EnumerableExtensions.ForEach(this.overlays.ToArray(), widget =>
                     {
-                        widget.Render(surface.MoveToPoint(widget.Location, widget.Transform));
+                        surface.MoveToPoint(widget.Location, widget.Transform).Apply(widget.Render);
                     });
                 }
                 catch (Exception) { }

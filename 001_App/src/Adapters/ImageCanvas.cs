@@ -157,9 +157,7 @@ namespace Adapters
 
         public IDrawingContext WithBold(bool f)
         {
-            // SetEmphasis sets Bold for true and Regular for false whatever style is passed. Both
-            // this and WithItalic therefore give Bold or Regular, and false clears any earlier
-            // emphasis.
+            // False clears any earlier emphasis.
             Style.SetEmphasis(FontStyle.Bold, f);
             return this;
         }
@@ -411,8 +409,8 @@ namespace Adapters
                    ComputeLength(y)
                    );
 
-            Style.SetX(ComputeCount(x + w));
-            ApplyExtendRect(Style.GetX(), ComputeLength(y + h));
+            Style.SetX(x + w);
+            ApplyExtendRect(ComputeCount(x + w), ComputeLength(y + h));
 
             return this;
         }

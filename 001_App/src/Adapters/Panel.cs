@@ -102,7 +102,7 @@ namespace Adapters
                 // One failing child is logged and skipped so the rest still draw.
                 try
                 {
-                    child.Render(context.MoveToPoint(child.Location, child.Transform));
+                    context.MoveToPoint(child.Location, child.Transform).Apply(child.Render);
                 }
                 catch (Exception ex)
                 {

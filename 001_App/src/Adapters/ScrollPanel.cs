@@ -29,9 +29,7 @@ namespace Adapters {
 		[DebuggerBrowsable ( DebuggerBrowsableState.Never )]
 		private Boolean useSnapshot;
 		[SpecialName]
-		public Boolean ShadowEnabled() => shadowEnabled;
-		[SpecialName]
-		public void PassThrough ( Boolean value ) => shadowEnabled = value;
+		public Boolean ShadowEnabled { get => shadowEnabled; set => shadowEnabled = value; }
 		private Boolean preferHorizontal = false;
 		private Boolean dragging = false;
 		private Int32 snapshotY = 0;
@@ -41,11 +39,11 @@ namespace Adapters {
 		public Boolean verticalInertia = false;
 		public Boolean horizontalInertia = false;
 		public ScrollPanel () {
-			Behavior ( new DeferredAnimation ( () => content.Behavior() ) );
-			FallbackBehavior ( new DeferredAnimation ( () => content.FallbackBehavior() ) );
-			State ( 5 );
-			ScrollBarColor ( DefaultScrollBarColor );
-			PassThrough ( DefaultShowShadow );
+			Behavior = new DeferredAnimation ( () => content.Behavior );
+			FallbackBehavior = new DeferredAnimation ( () => content.FallbackBehavior );
+			ScrollBarWidth = 5;
+			ScrollBarColor = DefaultScrollBarColor;
+			ShadowEnabled = DefaultShowShadow;
 		}
 		/// <summary>
 		/// The finalizer disposes any scroll sessions still held.
@@ -59,168 +57,150 @@ namespace Adapters {
 			}
 		}
 		[SpecialName]
-		public Widget Content() {
-			return content;
+		public Widget Content {
+			get { return content; }
 		}
 		[SpecialName]
-		public void Parent ( Widget value ) {
+		public new Widget Parent { get { return content; } set {
 			// Swapping content detaches the old child and resets both scrollers and the offset.
 			// The size-change handler nulls and rebuilds the scrollers, so the range stays in step
 			// with the content size.
 			if ( content != null ) children.Remove ( content );
 			content = value;
-			content.RenderCallback ( new Action ( this.Invalidate ) );
-			content.Parent ( this );
+			content.RenderCallback = new Action ( this.Invalidate );
+			content.Parent = this;
 			children.Add ( content );
 			horizontalScroll = null;
 			verticalScroll = null;
-			this.Width ( 0 );
-			this.Height ( 0 );
-			this.Content().AddClicked ( ( Object sender, SizeChangedEventArgs e ) => {
+			this.HorizontalOffset = 0;
+			this.VerticalOffset = 0;
+			this.Content.AddClicked ( ( Object sender, SizeChangedEventArgs e ) => {
 				horizontalScroll = null;
 				verticalScroll = null;
 				this.EnsureScrollers();
 			} );
-		}
+		} }
 		[SpecialName]
-		public Int32 Location() {
-			return content.Location().X;
+		public Int32 HorizontalOffset { get {
+			return content.Location.X;
 		}
-		[SpecialName]
-		public void Width ( Int32 value ) {
-			content.Location ( new Point ( value, content.Location().Y ) );
+		set {
+			content.Location = new Point ( value, content.Location.Y );
 			// The snapshot origin follows the offset only when not dragging; during a drag it
 			// stays fixed as the reference point.
 			if ( !dragging ) {
 				snapshotX = value;
 			}
-		}
+		} }
 		[SpecialName]
-		public Int32 Size() {
-			return content.Location().Y;
+		public Int32 VerticalOffset { get {
+			return content.Location.Y;
 		}
-		[SpecialName]
-		public void Height ( Int32 value ) {
-			content.Location ( new Point ( content.Location().X, value ) );
+		set {
+			content.Location = new Point ( content.Location.X, value );
 			if ( !dragging ) {
 				snapshotY = value;
 			}
-		}
+		} }
 		[SpecialName]
-		public Boolean Width() => horizontalScrollEnabled;
+		public Boolean HorizontalScroll { get => horizontalScrollEnabled; set => horizontalScrollEnabled = value; }
 		[SpecialName]
-		public void SetActive ( Boolean value ) => horizontalScrollEnabled = value;
+		public Boolean VerticalScroll { get => verticalScrollEnabled; set => verticalScrollEnabled = value; }
 		[SpecialName]
-		public Boolean Height() => verticalScrollEnabled;
+		public Boolean ScrollBarsVisible { get => scrollBarsVisible; set => scrollBarsVisible = value; }
 		[SpecialName]
-		public void VerticalScroll ( Boolean value ) => verticalScrollEnabled = value;
+		public Color ScrollBarColor { get => scrollBarColor; set => scrollBarColor = value; }
 		[SpecialName]
-		public Boolean Transform() => scrollBarsVisible;
+		public Int32 ScrollBarWidth { get => scrollBarWidth; set => scrollBarWidth = value; }
 		[SpecialName]
-		public void AutoAlign ( Boolean value ) => scrollBarsVisible = value;
-		[SpecialName]
-		public Color Behavior() => scrollBarColor;
-		[SpecialName]
-		public void ScrollBarColor ( Color value ) => scrollBarColor = value;
-		[SpecialName]
-		public Int32 FallbackBehavior() => scrollBarWidth;
-		[SpecialName]
-		public void State ( Int32 value ) => scrollBarWidth = value;
-		[SpecialName]
-		public Boolean UseSnapshot() => useSnapshot;
-		[SpecialName]
-		public void UseSnapshot ( Boolean value ) => useSnapshot = value;
+		public Boolean UseSnapshot { get => useSnapshot; set => useSnapshot = value; }
 		public static Int32 DefaultShadowHeight = 15;
 		public static Int32 DefaultShadowLayers = 3;
 		public static Boolean DefaultShowShadow = true;
 		public static Color DefaultScrollBarColor = Color.White;
-		[SpecialName]
-		public override Rectangle Bounds() {
-			return base.Bounds();
-		}
 		public override void Render ( IDrawingContext context ) {
 			var target = context;
 			if ( snapshot == null ) {
-				snapshot = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size().Width ), NumericExtensions.ToLogicalPixels ( base.Size().Height ) - 1 );
+				snapshot = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), NumericExtensions.ToLogicalPixels ( base.Size.Height ) - 1 );
 			}
 			// While dragging with snapshots on, the cached bitmap is drawn shifted by how far the
 			// content has moved since the drag began. snapshotX and snapshotY stay frozen during a
 			// drag.
-			if ( UseSnapshot() && dragging && snapshot != null ) {
-				context.Canvas().DrawImage ( snapshot, context.ComputeCount ( this.Location() - snapshotX ), context.ComputeLength ( this.Size() - snapshotY ) );
+			if ( UseSnapshot && dragging && snapshot != null ) {
+				context.Canvas.DrawImage ( snapshot, context.ComputeCount ( this.HorizontalOffset - snapshotX ), context.ComputeLength ( this.VerticalOffset - snapshotY ) );
 			}
 			else {
 				// Content and scroll bars are rendered into the snapshot bitmap, so it holds the
 				// last full frame for later drags.
-				using ( var surface = context.DrawBitmap ( new Rectangle ( 0, 0, base.Size().Width, base.Size().Height ), snapshot ) ) {
-					if ( this.ShadowEnabled() ) {
+				using ( var surface = context.DrawBitmap ( new Rectangle ( 0, 0, base.Size.Width, base.Size.Height ), snapshot ) ) {
+					if ( this.ShadowEnabled ) {
 						if ( topShadow == null ) {
-							topShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size().Width ), context.ComputeBearing ( shadowHeight ) );
-							bottomShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size().Width ), context.ComputeBearing ( shadowHeight + 1 ) );
+							topShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), context.ComputeBearing ( shadowHeight ) );
+							bottomShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), context.ComputeBearing ( shadowHeight + 1 ) );
 						}
 						// A negative vertical offset means content has scrolled up past the top
 						// edge, so the top shadow is drawn.
-						if ( this.Size() < 0 ) {
-							context.DrawBitmapScaled ( new Rectangle ( 0, 0, base.Size().Width, shadowHeight ), topShadow ).Dispose();
+						if ( this.VerticalOffset < 0 ) {
+							context.DrawBitmapScaled ( new Rectangle ( 0, 0, base.Size.Width, shadowHeight ), topShadow ).Dispose();
 						}
 						// The bottom shadow shows while the content's top offset is above its
 						// lowest allowed value, min(0, viewport height - content height). For
 						// example, content 500 tall in a viewport 200 tall gives a limit of -300,
 						// so the shadow shows until the offset reaches -300.
-						if ( this.Size() > Math.Min ( 0, -this.Content().Size().Height + base.Size().Height ) ) {
-							context.DrawBitmapScaled ( new Rectangle ( 0, base.Size().Height - shadowHeight, base.Size().Width, shadowHeight + 1 ), bottomShadow ).Dispose();
+						if ( this.VerticalOffset > Math.Min ( 0, -this.Content.Size.Height + base.Size.Height ) ) {
+							context.DrawBitmapScaled ( new Rectangle ( 0, base.Size.Height - shadowHeight, base.Size.Width, shadowHeight + 1 ), bottomShadow ).Dispose();
 						}
 					}
-					this.Content().Render ( surface.A().MoveToPoint ( new Point ( this.Location(), this.Size() ), content.Transform() ) );
-					if ( this.Transform() ) {
-						this.PaintScrollBars ( surface.A() );
+					surface.Context.MoveToPoint ( new Point ( this.HorizontalOffset, this.VerticalOffset ), content.Transform ).Apply ( this.Content.Render );
+					if ( this.ScrollBarsVisible ) {
+						this.PaintScrollBars ( surface.Context );
 					}
 				}
 			}
-			if ( this.ShadowEnabled() ) {
-				if ( this.Size() < 0 ) {
+			if ( this.ShadowEnabled ) {
+				if ( this.VerticalOffset < 0 ) {
 					// The top band starts shifted up by the part of shadowHeight not yet covered
 					// by scrolling. At offset -5 with height 15 it starts 10 units up, so the
 					// shadow grows in over the first shadowHeight units of scroll.
-					Int32 topOffset = -target.ComputeBearing ( Math.Max ( shadowHeight + this.Size(), 0 ) );
+					Int32 topOffset = -target.ComputeBearing ( Math.Max ( shadowHeight + this.VerticalOffset, 0 ) );
 					for ( Int32 layer = 0; layer  < shadowLayers; layer ++ ) {
 						// Opacity falls by 1/(layers+2) per band. With 3 layers this gives 0.95,
 						// 0.75 and 0.55 from the edge inwards.
-						RectangleExtensions.DrawWithOpacity ( context.Canvas(), topShadow, new Rectangle ( target.ComputeCount ( 0 ), target.ComputeLength ( 0 ) + topOffset, topShadow.Width, topShadow.Height / shadowLayers ), new Rectangle ( 0, topOffset, topShadow.Width, topShadow.Height / shadowLayers ), 0.95f - 1f / ( shadowLayers + 2 ) * layer );
+						RectangleExtensions.DrawWithOpacity ( context.Canvas, topShadow, new Rectangle ( target.ComputeCount ( 0 ), target.ComputeLength ( 0 ) + topOffset, topShadow.Width, topShadow.Height / shadowLayers ), new Rectangle ( 0, topOffset, topShadow.Width, topShadow.Height / shadowLayers ), 0.95f - 1f / ( shadowLayers + 2 ) * layer );
 						topOffset += topShadow.Height / shadowLayers;
 					}
 				}
-				if ( this.Size() > Math.Min ( 0, -this.Content().Size().Height + base.Size().Height ) ) {
+				if ( this.VerticalOffset > Math.Min ( 0, -this.Content.Size.Height + base.Size.Height ) ) {
 					Int32 bottomOffset = 0;
 					for ( Int32 layer = 0; layer  < shadowLayers; layer ++ ) {
 						// Bottom bands rise in opacity, (layer+2)/(layers+2), giving 0.4, 0.6 and
 						// 0.8 for 3 layers, darkest at the edge.
-						RectangleExtensions.DrawWithOpacity ( context.Canvas(), bottomShadow, new Rectangle ( target.ComputeCount ( 0 ), target.ComputeLength ( base.Size().Height - shadowHeight ) + bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), new Rectangle ( 0, bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), 1f / ( shadowLayers + 2 ) * ( layer + 2 ) );
+						RectangleExtensions.DrawWithOpacity ( context.Canvas, bottomShadow, new Rectangle ( target.ComputeCount ( 0 ), target.ComputeLength ( base.Size.Height - shadowHeight ) + bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), new Rectangle ( 0, bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), 1f / ( shadowLayers + 2 ) * ( layer + 2 ) );
 						bottomOffset += bottomShadow.Height / shadowLayers;
 					}
 				}
 			}
 		}
 		public void PaintScrollBars ( IDrawingContext context ) {
-			context.DrawLabel ( Resources.StringTable.GetString25(), new Rectangle ( base.Size().Width - this.FallbackBehavior(), 0, this.FallbackBehavior(), base.Size().Height ) );
+			context.DrawLabel ( Resources.StringTable.GetString25(), new Rectangle ( base.Size.Width - this.ScrollBarWidth, 0, this.ScrollBarWidth, base.Size.Height ) );
 			Int32 thumbHeight = 0;
 			Int32 thumbWidth = 0;
 			Int32 thumbOffset = 0;
 			// A zero content height would divide by zero, so the thumb is then left empty.
-			if ( this.Content().Size().Height != 0 ) {
+			if ( this.Content.Size.Height != 0 ) {
 				// The thumb length is proportional to the visible fraction and never shorter than
 				// 20. A viewport 200 tall over content 800 tall gives 50, and its offset is
 				// 200*(-offset)/800.
-				thumbHeight = Math.Max ( base.Size().Height * base.Size().Height /this.Content().Size().Height, 20 );
-				thumbOffset = base.Size().Height * -this.Size() /this.Content().Size().Height;
+				thumbHeight = Math.Max ( base.Size.Height * base.Size.Height /this.Content.Size.Height, 20 );
+				thumbOffset = base.Size.Height * -this.VerticalOffset /this.Content.Size.Height;
 			}
-			context.WithColor ( this.Behavior() ).DrawRectangle ( new Rectangle ( base.Size().Width - this.FallbackBehavior(), thumbOffset, this.FallbackBehavior(), thumbHeight ) );
-			if ( this.Width() ) {
-				if ( this.Content().Size().Width != 0 ) {
-					thumbWidth = Math.Max ( base.Size().Width * base.Size().Width /this.Content().Size().Width, 20 );
-					thumbOffset = base.Size().Width * -this.Location() /this.Content().Size().Width;
+			context.WithColor ( this.ScrollBarColor ).DrawRectangle ( new Rectangle ( base.Size.Width - this.ScrollBarWidth, thumbOffset, this.ScrollBarWidth, thumbHeight ) );
+			if ( this.HorizontalScroll ) {
+				if ( this.Content.Size.Width != 0 ) {
+					thumbWidth = Math.Max ( base.Size.Width * base.Size.Width /this.Content.Size.Width, 20 );
+					thumbOffset = base.Size.Width * -this.HorizontalOffset /this.Content.Size.Width;
 				}
-				context.WithColor ( this.Behavior() ).DrawRectangle ( new Rectangle ( thumbOffset, base.Size().Height - this.FallbackBehavior(), thumbWidth, this.FallbackBehavior() ) );
+				context.WithColor ( this.ScrollBarColor ).DrawRectangle ( new Rectangle ( thumbOffset, base.Size.Height - this.ScrollBarWidth, thumbWidth, this.ScrollBarWidth ) );
 			}
 		}
 		public override Boolean HitTestRotated ( Point start, Point current, Boolean released, Point origin ) {
@@ -232,15 +212,15 @@ namespace Adapters {
 			// A vertical gesture cancels any horizontal scroll in progress by configuring it with
 			// a zero-length move, and the same happens to vertical scrolling on a horizontal
 			// gesture.
-			if ( horizontalScroll != null && this.Width() && !horizontal ) {
+			if ( horizontalScroll != null && this.HorizontalScroll && !horizontal ) {
 				horizontalScroll.Configure ( 0, 0, released );
 			}
-			if ( verticalScroll != null && this.Height() & horizontal ) {
+			if ( verticalScroll != null && this.VerticalScroll & horizontal ) {
 				verticalScroll.Configure ( 0, 0, released );
 			}
 			// The gesture is claimed only if its axis is enabled; otherwise false is returned so
 			// another widget can handle it.
-			if ( ( !horizontal || this.Width() ) && ( horizontal || this.Height() ) ) {
+			if ( ( !horizontal || this.HorizontalScroll ) && ( horizontal || this.VerticalScroll ) ) {
 				this.EnsureScrollers();
 				if ( horizontalScroll != null ) {
 					horizontalScroll.Configure ( start.X, current.X, released );
@@ -265,7 +245,7 @@ namespace Adapters {
 			dragging = false;
 			Int32 difference = Math.Abs ( current.X  - start.X ) - Math.Abs ( current.Y  - start.Y );
 			Boolean horizontal = difference == 0 ? preferHorizontal : difference > 0;
-			if ( ( !horizontal || this.Width() ) && ( horizontal || this.Height() ) ) {
+			if ( ( !horizontal || this.HorizontalScroll ) && ( horizontal || this.VerticalScroll ) ) {
 				if ( horizontalScroll != null ) {
 					horizontalScroll.Configure ( start.X, current.X, delta );
 					current.X = start.X;
@@ -282,10 +262,10 @@ namespace Adapters {
 		/// Any pending scroll motion on enabled axes is flushed before the hit test.
 		/// </summary>
 		public override Widget FindAt ( Point point ) {
-			if ( horizontalScroll != null && this.Width() ) {
+			if ( horizontalScroll != null && this.HorizontalScroll ) {
 				horizontalScroll.Flush();
 			}
-			if ( verticalScroll != null && this.Height() ) {
+			if ( verticalScroll != null && this.VerticalScroll ) {
 				verticalScroll.Flush();
 			}
 			return base.FindAt(point);
@@ -293,28 +273,28 @@ namespace Adapters {
 		private void EnsureScrollers() {
 			// Scrollers are created only once both the viewport and the content have a positive
 			// height. Until then they stay null and gestures move nothing.
-			if ( base.Size().Height  > 0 && content.Size().Height  > 0 ) {
-				if ( this.Width() && horizontalScroll == null ) {
+			if ( base.Size.Height  > 0 && content.Size.Height  > 0 ) {
+				if ( this.HorizontalScroll && horizontalScroll == null ) {
 					var panel = this;
 					var position = new ScrollPosition ( new Action < Int32 > ( value => {
-						this.Width ( value );
+						this.HorizontalOffset = value;
 						Invalidate();
 					} ) );
 					// The scroll range runs from -(content - viewport) up to 0, and becomes empty
 					// when the content fits.
-					position.Tempo ( -Math.Max ( 0, content.Size().Width  - base.Size().Width ) );
-					position.Balance ( 0 );
+					position.Tempo = -Math.Max ( 0, content.Size.Width  - base.Size.Width );
+					position.Balance = 0;
 					position.ClampToRange = horizontalInertia;
 					panel.horizontalScroll = position;
 				}
-				if ( this.Height() && verticalScroll == null ) {
+				if ( this.VerticalScroll && verticalScroll == null ) {
 					var panel = this;
 					var position = new ScrollPosition ( new Action < Int32 > ( value => {
-						this.Height ( value );
+						this.VerticalOffset = value;
 						Invalidate();
 					} ) );
-					position.Tempo ( -Math.Max ( 0, content.Size().Height  - base.Size().Height ) );
-					position.Balance ( 0 );
+					position.Tempo = -Math.Max ( 0, content.Size.Height  - base.Size.Height );
+					position.Balance = 0;
 					position.ClampToRange = verticalInertia;
 					panel.verticalScroll = position;
 				}

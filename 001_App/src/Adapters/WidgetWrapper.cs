@@ -29,7 +29,7 @@ namespace Adapters {
         DpiHelper.LogError(ex);
       }
       // The inner widget is drawn only while active, offset to its Location with its Transform.
-      if (Inner.IsActive) Inner.Render(drawingContext.MoveToPoint(Inner.Location, Inner.Transform));
+      if (Inner.IsActive) drawingContext.MoveToPoint(Inner.Location, Inner.Transform).Apply(Inner.Render);
       try {
         if (AfterRender != null) AfterRender(drawingContext);
       }

@@ -37,9 +37,8 @@ namespace App.Carousel
         {
             if (stopped) return false;
             bool running = false;
-            // Only the last member's result is kept, so the group reports running only while its
-            // last animation does.
-            ForEach(animation => running = animation.Update());
+            // Every member is updated; the group runs while any of them does.
+            ForEach(animation => running |= animation.Update());
             return running;
         }
 

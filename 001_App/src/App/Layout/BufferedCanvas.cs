@@ -89,24 +89,16 @@ namespace App.Layout
 		public float ScaleFactor = 1.0f;
 
 		/// <summary>
-		/// Any existing buffer is thrown away first, so each call allocates a fresh bitmap sized to
-		/// the current client area.
+		/// A bitmap sized to the current client area is made when none exists; a resize drops it.
 		/// </summary>
 		protected virtual void EnsureBuffers()
 		{
-			if (backBuffer != null)
-			{
-				DisposeBuffers();
-			}
-			screen = CreateGraphics();
 			if (Height > 0 && Width > 0)
 			{
 				if (backBuffer == null)
 				{
-					if (screen == null)
-					{
-						screen = CreateGraphics();
-					}
+					if (screen != null) screen.Dispose();
+					screen = CreateGraphics();
 					// The bitmap is Width/ScaleFactor by Height/ScaleFactor, for example 400x300
 					// at 2.0 gives 200x150, and the blit stretches it back to full size.
 					backBuffer = new Bitmap((int)(Width / ScaleFactor), (int)(Height / ScaleFactor));

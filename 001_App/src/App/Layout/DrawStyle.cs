@@ -126,8 +126,8 @@ namespace App.Layout
 
         public void SetEmphasis(FontStyle s, bool v)
         {
-            // Only v decides the result: true gives Bold, false gives Regular.
-            if (v) { Emphasis = FontStyle.Bold; }
+            // True gives the style s, false gives Regular.
+            if (v) { Emphasis = s; }
             else { Emphasis = FontStyle.Regular; }
             SetDirty(false);
         }
