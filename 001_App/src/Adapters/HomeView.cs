@@ -12,7 +12,7 @@ namespace Adapters
 
         public HomeView()
         {
-            Name(StringTable.GetString26());
+            ((Widget)this).Name = StringTable.GetString26();
 
             FlowPanel menu = new FlowPanel();
             menu.AddChild(this.CreateItem(StringTable.GetString27(), StringTable.GetString28()));
@@ -24,20 +24,20 @@ namespace Adapters
             this.AddChild(menu);
         }
 
-        private MenuItem CreateItem(string c, string g)
+        private TextBlock CreateItem(string c, string g)
         {
             TextLabel o = new TextLabel(g);
-            o.Style(Theme.MutedCaptionStyle());
-            o.SizeMode(TextLabel.SizeMode2.Natural);
+            o.Style = Theme.MutedCaptionStyle;
+            o.SizeMode = TextLabel.SizeMode2.Natural;
 
             // Each subtitle label is also registered in the view's Items, in addition to being the
             // content of its menu entry.
-            this.Items().Add(o);
+            this.Items.Add(o);
 
-            MenuItem m = new MenuItem();
-            m.Style(Theme.CaptionStyle());
-            m.Text(c);
-            m.Content(o);
+            TextBlock m = new TextBlock();
+            m.Style = Theme.CaptionStyle;
+            m.Text = c;
+            m.Parent = o;
 
             return m;
         }

@@ -9,21 +9,18 @@ namespace Adapters {
 		public SourcePanel ( CaptureSession session ) {
 			source = session;
 			// The panel takes the capture's image size, so the source is drawn at 1:1.
-			Size ( session.ImageSize );
+			Size = session.ImageSize;
 		}
 		[SpecialName]
-		public CaptureSession Source() {
-			return source;
-		}
 		/// <summary>
 		/// The new session is used on the next render, but the panel keeps its current size.
 		/// </summary>
-		[SpecialName]
-		public void Source ( CaptureSession session ) {
-			source = session;
+		public CaptureSession Source {
+			get { return source; }
+			set { source = value; }
 		}
 		public override void Render ( IDrawingContext context ) {
-			context.DrawSymbol ( source, 0, 0, Size().Width, Size().Height );
+			context.DrawSymbol ( source, 0, 0, Size.Width, Size.Height );
 		}
 	}
 }

@@ -25,9 +25,9 @@ namespace App.Carousel
 
         private Panel content;
 
-        public Panel Location()
+        public Panel Content
         {
-            return content;
+            get { return content; }
         }
 
         private void SetContent(Panel value)
@@ -44,12 +44,12 @@ namespace App.Carousel
 
         public CarouselItem()
         {
-            Panel body = new Panel(); body.Size(new Size(380, 480)); body.Location(new Point(0, 100)); //отступ от края плитки
+            Panel body = new Panel(); ((Widget)body).Size = new Size(380, 480); body.Location = new Point(0, 100); //отступ от края плитки
             this.SetContent(body); //основная плитка
 
-            this.AddChild(this.Location());
+            this.AddChild(this.Content);
             
-            this.SetMetrics(Theme.HeadingStyle());
+            this.SetMetrics(Theme.HeadingStyle);
         }
         
         public CarouselItem(string value):this()
@@ -71,9 +71,9 @@ namespace App.Carousel
                    Size fitted;
                    // The caption is fitted once to the tile width and to the height above the
                    // body, which is 100 pixels; after that the result is cached.
-                   fontSize = context.FitText(this.text, new Size(((Widget)this).Width(), ((Widget)this.Location()).Location().Y), out fitted);
+                   fontSize = context.FitText(this.text, new Size(((Widget)this).Width, ((Widget)this.Content).Location.Y), out fitted);
 
-                   // Changing the text through Name does not reset this flag, so a new caption is
+                   // Changing the text through Text does not reset this flag, so a new caption is
                    // not measured again.
                    this.measured = true;
                }
@@ -81,7 +81,7 @@ namespace App.Carousel
             else
             {
                 // When MeasureOnDraw is off, the style's own size is used every frame.
-                fontSize = this.GetMetrics().Size();
+                fontSize = this.GetMetrics().Size;
             }
 
 
@@ -96,14 +96,10 @@ namespace App.Carousel
 
         private string text;
 
-        public string Suspended()
+        public string Text
         {
-            return this.text;
-        }
-
-        public void Name(string value)
-        {
-            this.text = value;
+            get { return this.text; }
+            set { this.text = value; }
         }
 
         #endregion

@@ -30,7 +30,7 @@ namespace App.Carousel
 			columnTracks = value;
 		}
 
-		public Dimension[] Suspended()
+		public Dimension[] GetRowTracks()
 		{
 			return rowTracks ?? (rowTracks = new[] { (Dimension)StringTable.GetString40() });
 		}
@@ -75,29 +75,29 @@ namespace App.Carousel
 			value.SetElement(color);
 			target.Add(value);
 			base.AddChild(color);
-			Location();
+			Relayout();
 		}
 
-		public void Location()
+		public void Relayout()
 		{
-			int basePos = NumericExtensions.ToLogicalPixels(((Widget)this).Location().X);
+			int basePos = 0;
 			for (var i = 0; i < GetColumnTracks().Count(); i++)
 			{
 				// The row offset restarts at the container's top for every column.
-				int nextPos = NumericExtensions.ToLogicalPixels(((Widget)this).Location().Y);
-				for (var j = 0; j < Suspended().Count(); j++)
+				int nextPos = 0;
+				for (var j = 0; j < GetRowTracks().Count(); j++)
 				{
 					// SlotIndex is matched against the column index and Left against the row
 					// index. A slot whose values lie beyond the track counts is never positioned.
 					foreach (LayoutSlot current in slots.Where(o => o.GetSlotIndex() == i && o.GetLeft() == j).ToList())
 					{
-						current.GetElement().Location(new Point(basePos, nextPos));
+						current.GetElement().Location = new Point(basePos, nextPos);
 						// Size is the sum of the spanned track amounts, and Take stops at the last
 						// track. With columns 100 and 50, a span of 3 starting at column 1 gives a
 						// width of 50.
-						current.GetElement().Size(new Size(GetColumnTracks().Skip(i).Take(current.GetTop()).Sum(o => o.GetAmount()), Suspended().Skip(j).Take(current.GetOrder()).Sum(o => o.GetAmount())));
+						current.GetElement().Size = new Size(GetColumnTracks().Skip(i).Take(current.GetTop()).Sum(o => o.GetAmount()), GetRowTracks().Skip(j).Take(current.GetOrder()).Sum(o => o.GetAmount()));
 					}
-					nextPos += this.Suspended()[j].GetAmount();
+					nextPos += this.GetRowTracks()[j].GetAmount();
 				}
 				basePos += this.GetColumnTracks()[i].GetAmount();
 			}

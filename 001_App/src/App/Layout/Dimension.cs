@@ -85,12 +85,20 @@ namespace App.Layout
         }
 
         /// <summary>
-        /// Every string conversion throws, so a string assigned to a Dimension compiles but fails
-        /// when it runs.
+        /// A string gives pixels ("40"), a percentage ("50%") or a share of the rest ("*", "2*");
+        /// any other text throws.
         /// </summary>
         public static implicit operator Dimension(string value)
         {
-            throw new InvalidOperationException(StringTable.GetString4());
+            Dimension dimension = new Dimension();
+            string number = value.Trim();
+            dimension.SetMode(number.EndsWith("%") ? DimensionUnit.Percent : number.EndsWith("*") ? DimensionUnit.Fill : DimensionUnit.Pixels);
+            if (dimension.GetMode() != DimensionUnit.Pixels) number = number.Substring(0, number.Length - 1);
+            int amount;
+            if (dimension.GetMode() == DimensionUnit.Fill && number.Length == 0) amount = 1;
+            else if (!int.TryParse(number, out amount)) throw new InvalidOperationException(StringTable.GetString4());
+            dimension.SetAmount(amount);
+            return dimension;
         }
 
         public enum DimensionUnit

@@ -25,11 +25,13 @@ namespace App.Layout
         IDrawingContext DrawEllipse(int x1, int y1, int x2, int y2);
         IDrawingContext DrawRectangle(Rectangle r);
         IDrawingContext DrawArc(int x1, int y1, int x2, int y2);
+        IDrawingContext DrawSymbol(CaptureSession pi, int x, int y, int w, int h);
         IDrawingContext DrawSymbol(CaptureSession pi, Rectangle r);
         IDrawingContext DrawLabel(string ImageName, Rectangle r);
         IDrawingContext SetFontFamily(string s);
         int MeasureText(string s, int w);
         Size MeasureString(string s);
+        int FitText(string s, Size areaSize, out Size stringSize);
         IDrawingContext SetTextBounds(string s, int w, int h);
         IDrawingContext MoveToPoint(Point origin, Transform2D tp);
         IDrawingContext MoveToPoint(Point origin);

@@ -21,17 +21,17 @@ namespace App.Layout
             // The text is laid out starting at the element's current location and is wrapped to
             // the element's current width, so the location and width must already be set before
             // this call.
-            Adapters.TextLayout layout = Adapters.TextLayout.Create(TextSource.Text(), TextSource.Style(), GetElement().Location().X, GetElement().Location().Y, GetElement().Size().Width);
+            Adapters.ImageCanvas layout = Adapters.ImageCanvas.Create(DpiHelper.MeasureGraphics, DpiHelper.DummyImage, GetElement().Location.X, GetElement().Location.Y, GetElement().Size.Width);
             // The element is rendered into the layout before it is read back, so the location and
             // size below reflect what was actually drawn.
             GetElement().Render((IDrawingContext)layout);
             // The element takes its position and size from the layout, so any location or size set
             // by hand is overwritten on every call.
-            GetElement().Location(layout.Location());
-            GetElement().Size(new System.Drawing.Size(layout.Width(), layout.Height()));
+            GetElement().Location = layout.GetOrigin();
+            GetElement().Size = new System.Drawing.Size(layout.Width, layout.Height);
             // The element's bounds after the update, e.g. a layout at 10,20 measuring 200x48 gives
             // the rectangle 10,20,200,48.
-            return GetElement().Bounds();
+            return GetElement().Bounds;
         }
 
         #region Свойства
