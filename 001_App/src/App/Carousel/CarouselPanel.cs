@@ -38,72 +38,48 @@ namespace App.Carousel
 
         private bool busy;
 
-        public bool GetBusy()
+        public bool Busy
         {
-            return busy;
-        }
-
-        protected void PassThrough(bool value)
-        {
-            busy = value;
+            get { return busy; }
+            protected set { busy = value; }
         }
 
         private bool suspended;
 
-        public bool Suspended()
+        public bool EdgeDamping
         {
-            return suspended;
+            get { return suspended; }
+            set { suspended = value; }
         }
 
-        public void SetActive(bool value)
+        public int ItemWidth
         {
-            suspended = value;
-        }
-
-        public int Location()
-        {
-            return itemWidth;
-        }
-
-        public void Width(int value)
-        {
-            itemWidth = value;
+            get { return itemWidth; }
+            set { itemWidth = value; }
         }
 
         private Panel backLayer;
 
-        public Panel Size()
+        public Panel BackLayer
         {
-            return backLayer;
-        }
-
-        public void SetBackLayer(Panel value)
-        {
-            backLayer = value;
+            get { return backLayer; }
+            set { backLayer = value; }
         }
 
         private Panel midLayer;
 
-        public Panel Width()
+        public Panel MidLayer
         {
-            return midLayer;
-        }
-
-        public void SetMidLayer(Panel value)
-        {
-            midLayer = value;
+            get { return midLayer; }
+            set { midLayer = value; }
         }
 
         private Panel track;
 
-        public Panel Height()
+        public Panel Track
         {
-            return track;
-        }
-
-        public void SetTrack(Panel value)
-        {
-            track = value;
+            get { return track; }
+            set { track = value; }
         }
 
         private Action<CarouselPanel, CarouselItem> selectionChanged;
@@ -111,8 +87,10 @@ namespace App.Carousel
         /// <summary>
         /// Вызывается, когда выбор ячеек завершен.
         /// </summary>
-        public void RenderCallback(Action<CarouselPanel, CarouselItem> value)
+        public event Action<CarouselPanel, CarouselItem> SelectionChanged
         {
+            add
+            {
             // This is a lock-free add: the combined delegate is only stored if no other thread
             // replaced the field in the meantime, and otherwise the loop retries with the newer
             // value.
@@ -125,14 +103,11 @@ namespace App.Carousel
                 value2 = (Action<CarouselPanel, CarouselItem>)Delegate.Combine(temp, value);
                 curr = System.Threading.Interlocked.CompareExchange(ref selectionChanged, value2, temp);
             } while (curr != temp);
-        }
-
-        /// <summary>
-        /// This mirrors the add loop; removing a handler that was never added leaves the list
-        /// unchanged.
-        /// </summary>
-        public void RemoveChanged(Action<CarouselPanel, CarouselItem> value)
-        {
+            }
+            // This mirrors the add loop; removing a handler that was never added leaves the list
+            // unchanged.
+            remove
+            {
             Action<CarouselPanel, CarouselItem> temp;
             Action<CarouselPanel, CarouselItem> curr = selectionChanged;
             Action<CarouselPanel, CarouselItem> value2;
@@ -142,50 +117,42 @@ namespace App.Carousel
                 value2 = (Action<CarouselPanel, CarouselItem>)Delegate.Remove(temp, value);
                 curr = System.Threading.Interlocked.CompareExchange(ref selectionChanged, value2, temp);
             } while (curr != temp);
+            }
         }
 
         /// <summary>
         /// Возвращает смещение составляющих плиток.
         /// </summary>
-        public int Transform()
+        public int Offset
         {
-            return RawOffset;
-        }
-
-        /// <summary>
-        /// Возвращает смещение составляющих плиток.
-        /// </summary>
-        public void Height(int value)
-        {
+            get { return RawOffset; }
+            set
+            {
             // Every offset change immediately repositions all three layers, so the parallax always
             // matches the offset.
             RawOffset = value;
-            PassThrough();
+            ApplyParallax();
+            }
         }
 
         /// <summary>
         /// Возвращает положение, выбранного элемента.
         /// </summary>
-        public int Behavior()
+        public int SelectedIndex
         {
-            return ItemIndex;
-        }
-
-        /// <summary>
-        /// Возвращает положение, выбранного элемента.
-        /// </summary>
-        public void State(int value)
-        {
+            get { return ItemIndex; }
+            set
+            {
             // An index out of range is ignored, but the panel still animates back to the current
             // item, so a swipe past either end springs back.
-            if (value >= 0 && value < this.Height().ChildCount()) ItemIndex = value;
+            if (value >= 0 && value < this.Track.ChildCount) ItemIndex = value;
 
-            InteractionState.SetBusy(true);
-            this.PassThrough(true);
+            Settings.Busy = true;
+            this.Busy = true;
 
             // Outside the valid range, e.g. offset -50, or above (5-1)*425=1700 for five tiles,
-            // the spring-back uses the sine-root curve, but only while Suspended is true.
-            Func<double, double> easing = this.Suspended() && !(this.Transform() >= 0 && this.Transform() <= (this.Height().ChildCount() - 1) * this.Location())
+            // the spring-back uses the sine-root curve, but only while EdgeDamping is true.
+            Func<double, double> easing = this.EdgeDamping && !(this.Offset >= 0 && this.Offset <= (this.Track.ChildCount - 1) * this.ItemWidth)
                 ? (Func<double, double>) EasedAnimation.EasingFunctions.SqrtSineNormalized
                 : EasedAnimation.EasingFunctions.EaseInOutSquare;
 
@@ -196,7 +163,7 @@ namespace App.Carousel
                              };
             // A swipe uses its velocity-based duration once; the flag is cleared afterwards so
             // later snaps use Duration.
-            x.Position(HasPendingSwipe ? SwipeDuration : Duration);
+            x.Position = HasPendingSwipe ? SwipeDuration : Duration;
             x.ValueChanged = new Action<int>(OnScrollAnimated);
 
             this.RunAnimation(x);
@@ -207,30 +174,34 @@ namespace App.Carousel
             {
                 // Subscribers are notified when the animation starts, not when it finishes, and
                 // can receive null if the index is past the last child.
-                selectionChanged(this, FallbackBehavior());
+                selectionChanged(this, SelectedItem);
+            }
             }
         }
 
-        public CarouselItem FallbackBehavior()
+        public CarouselItem SelectedItem
         {
+            get
+            {
             // Returns null rather than throwing when the track is empty or the index points past
             // the end.
-            if (Behavior() >= this.Height().ChildCount())
+            if (SelectedIndex >= this.Track.ChildCount)
             {
                 return null;
             }
 
-            return (CarouselItem)this.Height().GetChild(Behavior());
+            return (CarouselItem)this.Track[SelectedIndex];
+            }
         }
 
         public void ScrollToItem(CarouselItem item)
         {
             // Nothing happens if the item is not on the track.
-            for (int i = 0; i < this.Height().ChildCount(); i++)
+            for (int i = 0; i < this.Track.ChildCount; i++)
             {
-                if (this.Height().GetChild(i) == item)
+                if (this.Track[i] == item)
                 {
-                    State(i);
+                    SelectedIndex = i;
                     return;
                 }
             }
@@ -241,28 +212,28 @@ namespace App.Carousel
 
         public CarouselPanel()
         {
-            // The Suspended flag, taken from AnimateOnLoad, is what switches on the edge damping
+            // The EdgeDamping flag, taken from AnimateOnLoad, is what switches on the edge damping
             // and the spring-back easing.
-            this.SetActive(AnimateOnLoad);
+            this.EdgeDamping = AnimateOnLoad;
 
-            this.SetBackLayer(new Panel());
-            this.SetMidLayer(new Panel());
+            this.BackLayer = new Panel();
+            this.MidLayer = new Panel();
 
             Panel track = new Panel();
             // The track sits 130 pixels down; AppendItem subtracts this offset from the panel
             // height to get the tile height.
-            track.Location(new Point(0, 130));
-            track.Size(new Size(1800, 600));
-            track.Name(StringTable.GetString39());
-            this.SetTrack(track);
+            track.Location = new Point(0, 130);
+            ((Widget)track).Size = new Size(1800, 600);
+            ((Widget)track).Name = StringTable.GetString39();
+            this.Track = track;
 
-            this.AddChild(this.Size());
-            this.AddChild(this.Width());
-            this.AddChild(this.Height());
+            this.AddChild(this.BackLayer);
+            this.AddChild(this.MidLayer);
+            this.AddChild(this.Track);
 
             // The show and hide animations slide the whole track in from, and out to, one track
             // width to the left of the current offset.
-            this.RenderCallback();
+            this.UpdateBehaviors();
         }
 
         #endregion
@@ -273,46 +244,46 @@ namespace App.Carousel
 
         public static bool AnimateOnLoad = true;
 
-        public void RenderCallback()
+        public void UpdateBehaviors()
         {
             EasedAnimation show = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSquare);
-            show.FromValue = -((Widget)this.Height()).Size().Width;
-            show.ToValue = this.Transform();
+            show.FromValue = -((Widget)this.Track).Size.Width;
+            show.ToValue = this.Offset;
             show.ValueChanged = new Action<int>(OnShowAnimated);
-            ((Widget)this).Behavior(show);
+            ((Widget)this).Behavior = show;
 
             EasedAnimation hide = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic);
-            hide.FromValue = this.Transform();
-            hide.ToValue = -((Widget)this.Height()).Size().Width;
+            hide.FromValue = this.Offset;
+            hide.ToValue = -((Widget)this.Track).Size.Width;
             hide.ValueChanged = new Action<int>(OnHideAnimated);
-            ((Widget)this).FallbackBehavior(hide);
+            ((Widget)this).FallbackBehavior = hide;
         }
 
         private void OnScrollAnimated(int value)
         {
-            this.Height(value);
+            this.Offset = value;
             this.Invalidate();
         }
 
         private void OnShowAnimated(int value)
         {
-            this.Height(value);
+            this.Offset = value;
             this.Invalidate();
         }
 
         private void OnHideAnimated(int value)
         {
-            this.Height(value);
+            this.Offset = value;
             this.Invalidate();
         }
 
         private void OnAnimationFinished()
         {
-            this.PassThrough(false);
-            InteractionState.SetBusy(false);
+            this.Busy = false;
+            Settings.Busy = false;
             // The offset is snapped to exactly ItemIndex*itemWidth when the animation ends, which
             // removes any rounding left by the easing.
-            this.Height(ItemIndex * itemWidth);
+            this.Offset = ItemIndex * itemWidth;
             this.Invalidate();
         }
 
@@ -343,17 +314,17 @@ namespace App.Carousel
             {
                 // A faster flick gives a longer duration, proportional to velocity, but never less
                 // than MinSwipeDuration, e.g. 600*v/runner floored at 200.
-                SwipeDuration = Math.Max(MinSwipeDuration, Duration * velocity / SwipeSettings.Default().AnimationRunner); //расчитываем время анимации в зависимости от силы удара
+                SwipeDuration = Math.Max(MinSwipeDuration, Duration * velocity / SwipeSettings.Default.AnimationRunner); //расчитываем время анимации в зависимости от силы удара
                 HasPendingSwipe = true;
 
                 // Dragging left, a negative deltaX, moves to the next item; dragging right moves
                 // to the previous one.
-                State(Behavior() + -Math.Sign(end.X - start.X));
+                SelectedIndex = SelectedIndex + -Math.Sign(end.X - start.X);
             }
             else if (IsDragging)
             {
                 IsDragging = false;
-                State(Behavior());
+                SelectedIndex = SelectedIndex;
             }
             return true;
         }
@@ -363,7 +334,7 @@ namespace App.Carousel
             if (IsDragging)
             {
                 IsDragging = false;
-                State(Behavior());
+                SelectedIndex = SelectedIndex;
             }
             return base.HitTest(point);
         }
@@ -382,8 +353,8 @@ namespace App.Carousel
                 IsDragging = !value;
                 if (!value)
                 {
-                    this.PassThrough(true);
-                    InteractionState.SetBusy(true);
+                    this.Busy = true;
+                    Settings.Busy = true;
                 }
 
                 //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
@@ -392,15 +363,15 @@ namespace App.Carousel
                     var deltaX = end.X - start.X;
 
                     //если плита последняя или первая, эффект меньше
-                    if (Suspended() && (Transform() <= 0 || Transform() >= (Height().ChildCount() - 1) * Location())) deltaX /= 10;
+                    if (EdgeDamping && (Offset <= 0 || Offset >= (Track.ChildCount - 1) * ItemWidth)) deltaX /= 10;
 
-                    this.Height(Transform() - deltaX);
+                    this.Offset = Offset - deltaX;
                     this.Invalidate();
                 }
 
                 if (value)
                 {
-                    State(Behavior());
+                    SelectedIndex = SelectedIndex;
                 }
             }
 
@@ -424,21 +395,21 @@ namespace App.Carousel
         public void AppendItem(CarouselItem item, bool wide)
         {
             // Adding a duplicate is ignored.
-            if (this.Height().Children().Contains(item))
+            if (this.Track.Children.Contains(item))
             {
                 return;
             }
 
             // A wide tile is twice the panel width, but tiles are still placed one itemWidth
             // apart, so the empty filler Panel added after it reserves the second slot.
-            item.Size(new Size(((Widget)this).Size().Width * (wide ? 2 : 1), ((Widget)this).Size().Height - ((Widget)this.Height()).Location().Y));
-            item.Location(new Point(itemWidth * this.Height().ChildCount(), 0));
+            ((Widget)item).Size = new Size(((Widget)this).Size.Width * (wide ? 2 : 1), ((Widget)this).Size.Height - ((Widget)this.Track).Location.Y);
+            item.Location = new Point(itemWidth * this.Track.ChildCount, 0);
 
-            this.Height().AddChild(item);
+            this.Track.AddChild(item);
 
-            if (wide) this.Height().AddChild(new Panel());
+            if (wide) this.Track.AddChild(new Panel());
 
-            this.RenderCallback();
+            this.UpdateBehaviors();
         }
 
         /// <summary>
@@ -449,7 +420,7 @@ namespace App.Carousel
         {
             // The children are copied first so the list can be changed while it is being walked;
             // once the item is found, the tiles after it are moved one slot to the left.
-            Widget[] children = this.Height().Children().ToArray();
+            Widget[] children = this.Track.Children.ToArray();
 
             var shift = 0;
 
@@ -459,39 +430,39 @@ namespace App.Carousel
 
                 if (child == item)
                 {
-                    this.Height().RemoveChild(item);
+                    this.Track.RemoveChild(item);
                     // The selection moves back one slot when the removed tile was at or before it,
                     // but never below 0.
-                    if (Behavior() >= i && Behavior() > 0)
+                    if (SelectedIndex >= i && SelectedIndex > 0)
                     {
                         ItemIndex--;
-                        this.Height(Behavior() * itemWidth);
+                        this.Offset = SelectedIndex * itemWidth;
                     }
                     shift = 1;
                 }
                 else
                 {
-                    child.Location(new Point(itemWidth * (i - shift), 0));
+                    child.Location = new Point(itemWidth * (i - shift), 0);
                 }
             }
 
-            this.RenderCallback();
+            this.UpdateBehaviors();
         }
 
-        protected void PassThrough()
+        protected void ApplyParallax()
         {
             // The middle layer moves in proportion to how far it can travel compared with the
             // track; the back layer moves in proportion to the span of item positions.
-            double midRatio = (double)(((Widget)this.Width()).Size().Width - ((Widget)this).Size().Width) / (double)(((Widget)this.Height()).Size().Width - ((Widget)this).Size().Width);
-            double backRatio = (double)(((Widget)this.Size()).Size().Width - ((Widget)this).Size().Width) / (double)(itemWidth * (this.Height().ChildCount() - 1));
+            double midRatio = (double)(((Widget)this.MidLayer).Size.Width - ((Widget)this).Size.Width) / (double)(((Widget)this.Track).Size.Width - ((Widget)this).Size.Width);
+            double backRatio = (double)(((Widget)this.BackLayer).Size.Width - ((Widget)this).Size.Width) / (double)(itemWidth * (this.Track.ChildCount - 1));
 
             // With one item or fewer the back ratio divides by zero, and a back layer narrower
             // than the panel gives a negative ratio; both cases pin the back layer at 0.
             if (backRatio < 0 || double.IsNaN(backRatio) || double.IsInfinity(backRatio)) backRatio = 0;
 
-            ((Widget)this.Size()).Location(new Point((int)(-RawOffset * backRatio), 0));
-            ((Widget)this.Width()).Location(new Point((int)(-RawOffset * midRatio), ((Widget)this.Width()).Location().Y));
-            ((Widget)this.Height()).Location(new Point(-RawOffset, ((Widget)this.Height()).Location().Y));
+            ((Widget)this.BackLayer).Location = new Point((int)(-RawOffset * backRatio), 0);
+            ((Widget)this.MidLayer).Location = new Point((int)(-RawOffset * midRatio), ((Widget)this.MidLayer).Location.Y);
+            ((Widget)this.Track).Location = new Point(-RawOffset, ((Widget)this.Track).Location.Y);
         }
     }
 }
