@@ -12,7 +12,7 @@ namespace Core
     /// </summary>
     public abstract class DataSourceBase : INamed
     {
-        protected FunctionTable functionTable;
+        protected RequestContext functionTable;
 
         public string keyPrefix;
 
@@ -33,20 +33,20 @@ namespace Core
 
         public DataSourceBase()
         {
-            functionTable = new FunctionTable();
+            functionTable = new RequestContext();
 
             // Registers the byte, word and dword readers; each takes one offset argument and reads
             // from the sensor held in the context variable.
             AddFunction(StringTable.ByteFunctionName(), StringTable.ByteFunctionName(),
-                (args, context) => ReadSensorValue(args, context, (reading, offset) => reading.ReadByte(offset)));
+                (args, context) => ReadSensorValue(args, context, (reading, offset) => reading.ReadFieldUInt8(offset)));
             AddFunction(StringTable.WordFunctionName(), StringTable.WordFunctionName(),
-                (args, context) => ReadSensorValue(args, context, (reading, offset) => reading.ReadWord(offset)));
+                (args, context) => ReadSensorValue(args, context, (reading, offset) => reading.ReadFieldUInt16BE(offset)));
             AddFunction(StringTable.DwordFunctionName(), StringTable.DwordFunctionName(),
-                (args, context) => ReadSensorValue(args, context, (reading, offset) => reading.ReadDword(offset)));
+                (args, context) => ReadSensorValue(args, context, (reading, offset) => reading.ReadFieldUInt32BE(offset)));
             AddFunction(StringTable.WordReversedFunctionName(), StringTable.WordReversedFunctionName(),
-                (args, context) => ReadSensorValue(args, context, (reading, offset) => reading.ReadWordReversed(offset)));
+                (args, context) => ReadSensorValue(args, context, (reading, offset) => reading.ReadFieldUInt16LE(offset)));
             AddFunction(StringTable.DwordReversedFunctionName(), StringTable.DwordReversedFunctionName(),
-                (args, context) => ReadSensorValue(args, context, (reading, offset) => reading.ReadDwordReversed(offset)));
+                (args, context) => ReadSensorValue(args, context, (reading, offset) => reading.ReadFieldUInt32LE(offset)));
             AddFunction(StringTable.SignedByteFunctionName(), StringTable.SignedByteFunctionName(),
                 (args, context) => (double)(sbyte)Convert.ToByte(args[0].ToString()));
             // The alternate key is bound under the same display name as the signed byte function.
@@ -70,7 +70,7 @@ namespace Core
         /// <summary>
         /// Read a value at the offset given as argument from the sensor of the context
         /// </summary>
-        private static object ReadSensorValue(object[] i_args, FunctionTable i_context, Func<PidReading, int, object> i_reader)
+        private static object ReadSensorValue(object[] i_args, RequestContext i_context, Func<PidReading, int, object> i_reader)
         {
             // When no reading is bound, null is returned and the formula gets no value.
             PidReading l_reading = i_context.GetVariable(StringTable.SensorVariableName()) as PidReading;
@@ -90,7 +90,7 @@ namespace Core
         {
             // Each expression uses its own copy of the table, so variables do not leak from one
             // sensor to another.
-            FunctionTable l_context = functionTable.Clone();
+            RequestContext l_context = functionTable.Clone();
             l_context.SetVariables(i_variables);
             return new ExpressionRunner(i_formula, l_context);
         }
@@ -141,7 +141,7 @@ namespace Core
 
                 // A null result throws here, which is caught, marks the reading invalid and gives
                 // 0.
-                return double.Parse(l_result.ToString(), NumberFormats.Default);
+                return double.Parse(l_result.ToString(), InvariantFormats.Provider);
             }
             catch (Exception l_error)
             {
@@ -277,23 +277,23 @@ namespace Core
                 {
                     // The first input must be a PidReading, or the cast gives null and the read
                     // throws.
-                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadByte(i_entry.Index));
+                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadFieldUInt8(i_entry.Index));
                 }
                 if (i_entry.Offset != null)
                 {
-                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadWord(i_entry.Index));
+                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadFieldUInt16BE(i_entry.Index));
                 }
                 if (i_entry.Shift != null)
                 {
-                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadWordReversed(i_entry.Index));
+                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadFieldUInt16LE(i_entry.Index));
                 }
                 if (i_entry.Width != null)
                 {
-                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadDword(i_entry.Index));
+                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadFieldUInt32BE(i_entry.Index));
                 }
                 if (i_entry.Mask != null)
                 {
-                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadDwordReversed(i_entry.Index));
+                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadFieldUInt32LE(i_entry.Index));
                 }
                 if (i_entry.Variable != null)
                 {
@@ -314,23 +314,23 @@ namespace Core
                 ConfigurableSensor l_formula = new ConfigurableSensor(StringTable.GetString40(), this.ResolveValue(i_broker, i_entry.Group), null);
                 if (i_entry.Multiplier != null)
                 {
-                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadAltByte(i_entry.Index));
+                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadUInt8At(i_entry.Index));
                 }
                 if (i_entry.Offset != null)
                 {
-                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadAltWord(i_entry.Index));
+                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadUInt16BE(i_entry.Index));
                 }
                 if (i_entry.Shift != null)
                 {
-                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadAltWordReversed(i_entry.Index));
+                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadUInt16LE(i_entry.Index));
                 }
                 if (i_entry.Width != null)
                 {
-                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadAltDword(i_entry.Index));
+                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadUInt32BE(i_entry.Index));
                 }
                 if (i_entry.Mask != null)
                 {
-                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadAltDwordReversed(i_entry.Index));
+                    l_formula.Evaluator = (first, second) => i_entry.ComputeValue((first as PidReading).ReadUInt32LE(i_entry.Index));
                 }
                 if (i_entry.Variable != null)
                 {
@@ -355,15 +355,15 @@ namespace Core
                 PidReading l_reading = new PidReading();
                 if (i_entry.Multiplier != null)
                 {
-                    l_reading.Evaluator = reading => i_entry.ComputeValue(reading.ReadByte(i_entry.Index));
+                    l_reading.Decoder = reading => i_entry.ComputeValue(reading.ReadFieldUInt8(i_entry.Index));
                 }
                 if (i_entry.Offset != null)
                 {
-                    l_reading.Evaluator = reading => i_entry.ComputeValue(reading.ReadWord(i_entry.Index));
+                    l_reading.Decoder = reading => i_entry.ComputeValue(reading.ReadFieldUInt16BE(i_entry.Index));
                 }
                 if (i_entry.Width != null)
                 {
-                    l_reading.Evaluator = reading => i_entry.ComputeValue(reading.ReadDword(i_entry.Index));
+                    l_reading.Decoder = reading => i_entry.ComputeValue(reading.ReadFieldUInt32BE(i_entry.Index));
                 }
                 if (i_entry.Variable != null)
                 {
@@ -372,7 +372,7 @@ namespace Core
                     // data.
                     l_variables.Add(StringTable.SensorVariableName(), l_reading);
                     ExpressionRunner l_expression = CreateExpression(i_entry.Variable, l_variables);
-                    l_reading.Evaluator = reading => EvaluateNumber(l_expression, l_reading);
+                    l_reading.Decoder = reading => EvaluateNumber(l_expression, l_reading);
                 }
                 l_sensor = l_reading;
             }

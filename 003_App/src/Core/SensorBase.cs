@@ -1,5 +1,3 @@
-using EcuProfiles;
-
 namespace Core
 {
     public class SensorBase : global::Protocol.ISensor
@@ -17,63 +15,64 @@ namespace Core
         public SensorBase() {
         }
 
-        public virtual double Temperature() {
-            return currentValue;
+        public virtual double Temperature {
+            get { return currentValue; }
         }
 
-        protected virtual void Value(double value) {
-            currentValue = value;
-            // Any value write marks the sensor valid; callers that need invalid data must call
-            // IsValid(false) afterwards.
-            IsValid(true);
+        public virtual double Value {
+            get { return currentValue; }
+            set {
+                currentValue = value;
+                // Any value write marks the sensor valid; callers that need invalid data must set
+                // IsValid to false afterwards.
+                IsValid = true;
+            }
         }
 
-        public long Timestamp() {
-            return timestamp;
+        public virtual long Timestamp {
+            get { return timestamp; }
+            set { timestamp = value; }
         }
 
-        public void Timestamp(long value) {
-            timestamp = value;
+        public virtual bool IsEnabled {
+            get { return valid; }
         }
 
-        public virtual bool IsEnabled() {
-            return valid;
+        public virtual bool IsValid {
+            get { return valid; }
+            set { valid = value; }
         }
 
-        protected virtual void IsValid(bool value) {
-            valid = value;
+        public virtual bool IsOnline {
+            get { return active; }
         }
 
-        public virtual bool IsOnline() {
-            return active;
+        public virtual bool IsActive {
+            get { return active; }
+            set { active = value; }
         }
 
-        protected virtual void IsActive(bool value) {
-            active = value;
+        public virtual string Label {
+            get { return id; }
         }
 
-        public virtual string Label() {
-            return id;
+        public virtual string Id {
+            get { return id; }
+            set { id = value; }
         }
 
-        public virtual void Id(string value) {
-            id = value;
+        public virtual string Status {
+            get { return shortName; }
         }
 
-        public virtual string Status() {
-            return shortName;
+        public virtual string ShortName {
+            get { return shortName; }
+            set { shortName = value; }
         }
 
-        public virtual void ShortName(string value) {
-            shortName = value;
-        }
-
-        public virtual string Description() {
-            return description;
-        }
-
-        public virtual void Description(string value) {
-            description = value;
+        public virtual string Description {
+            get { return description; }
+            set { description = value; }
         }
 
         public virtual void Configure(global::Protocol.MessageBroker broker) {
@@ -83,18 +82,18 @@ namespace Core
         // zapis
         public virtual void EnsurePrefix(string prefix) {
             // Idempotent: a label already carrying the prefix and separator is left alone.
-            if (Label().StartsWith(prefix + Resources.StringTable.GetString0()))
+            if (Label.StartsWith(prefix + Resources.StringTable.GetString0()))
                 return;
-            Id(prefix + Resources.StringTable.GetString0() + Label());
+            Id = prefix + Resources.StringTable.GetString0() + Label;
         }
 
         //odczyt
         public virtual string Category() {
-            int dot = Label().IndexOf('.');
+            int dot = Label.IndexOf('.');
             // No dot, or a dot in the first position, means no category and returns the
             // empty-string resource.
             if (dot < 1) return Resources.StringTable.GetString40();
-            return Label().Substring(0, dot);
+            return Label.Substring(0, dot);
         }
 
         public virtual void Prefix(string prefix) {
@@ -127,7 +126,7 @@ namespace Core
         protected virtual void OnStop() {
         }
 
-        protected virtual void SubscribeSource() {
+        protected internal virtual void SubscribeSource() {
             global::Protocol.Extensions.Apply(source, ScheduleSelf);
         }
 

@@ -6,17 +6,17 @@ using Protocol;
 namespace Core
 {
 	[Serializable]
-	public class TreeDocument : ParseNode
+	public class ParseTree : ParseNode
 	{
-		public ParseErrorList Details;
+		public ParseErrorList Errors;
 
-		public List<Token> Items;
+		public List<Token> Skipped;
 
-		public TreeDocument() : base(new Token(), Resources.StringTable.LookupString1787())
+		public ParseTree() : base(new Token(), Resources.StringTable.LookupString1787())
 		{
-			this.efo.Kind = SlotKind.Slot1Alias;
-			this.efo.Content(Resources.StringTable.LookupString1788());
-			this.Details = new ParseErrorList();
+			this.Token.Kind = SlotKind.Slot1Alias;
+			this.Token.Content(Resources.StringTable.LookupString1788());
+			this.Errors = new ParseErrorList();
 		}
 
 		public string Dump()
@@ -33,8 +33,8 @@ namespace Core
 			// indent exceeds its length; each level adds 2.
 			string str = Resources.StringTable.GetString40().PadLeft(indent, ' ');
 			builder.Append(str);
-			builder.AppendLine(node.a_);
-			foreach (ParseNode child in node.A())
+			builder.AppendLine(node.Text);
+			foreach (ParseNode child in node.Nodes())
 			{
 				this.DumpNode(builder, child, indent + 2);
 			}
@@ -46,7 +46,7 @@ namespace Core
 		/// </summary>
 		public object Invoke(params object[] paramlist)
 		{
-			return base.A()[0].k(this, paramlist);
+			return base.Nodes()[0].Eval(this, paramlist);
 		}
 	}
 }

@@ -29,8 +29,8 @@ public class BitfieldPacket : PidReading
         // Big-endian: data[2] is the most significant byte. Example: 80 00 00 01 gives 0x80000001.
         Bits = data [5] | data [4] << 8 | data [3] << 16 | data [2] << 24;
 
-        Value (Bits);
-        Timestamp (Protocol.Clock.SyncedMilliseconds ());
+        Value = Bits;
+        Timestamp = Protocol.Clock.SyncedMilliseconds ();
         
         if (source != null)
             source.ScheduleItem (this);

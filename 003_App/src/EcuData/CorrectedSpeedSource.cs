@@ -10,10 +10,10 @@ namespace EcuData
         private double correction = 1;
 
         public CorrectedSpeedSource() : base(Resources.StringTable.SourceCategory(), Resources.StringTable.SourceCategory(), null) {
-            Id(Resources.StringTable.CorrectedSourceId());
-            ShortName(Resources.StringTable.SourceCategory());
-            Description(Resources.StringTable.CorrectedSourceDescription());
-            Calculation = Correct;
+            Id = Resources.StringTable.CorrectedSourceId();
+            ShortName = Resources.StringTable.SourceCategory();
+            Description = Resources.StringTable.CorrectedSourceDescription();
+            Evaluator = Correct;
         }
 
         public override void Configure(MessageBroker broker) {
@@ -22,9 +22,9 @@ namespace EcuData
             // label, as the speed input.
             ISensor other = broker.Items().FirstOrDefault(IsOtherSpeedSource);
             if (other!=null) {
-                SourceName = other.Label();
+                SourceName = other.Label;
                 SourceSensor = other;
-                Description(other.Description());
+                Description = other.Description;
             }
             try {
                 if (broker.GetSettings().ContainsKey(Resources.StringTable.StringAt24306())) {
@@ -40,11 +40,11 @@ namespace EcuData
 
         private double Correct(ISensor speed,ISensor unused) {
             // Scales the raw speed; the second sensor argument is ignored.
-            return speed.Temperature() * correction;
+            return speed.Temperature * correction;
         }
 
         private bool IsOtherSpeedSource(ISensor sensor) {
-            return sensor.Status()==Resources.StringTable.SourceCategory() && sensor.Label() != Label();
+            return sensor.Status==Resources.StringTable.SourceCategory() && sensor.Label != Label;
         }
     }
 }

@@ -28,20 +28,20 @@ namespace EcuData
 
         public void OnSample(Protocol.ISensor sensor) {
             lock (this) {
-                Timestamp(sensor.Timestamp());
+                Timestamp = sensor.Timestamp;
                 // On the first sample, or when the base reports a reset, only the reference
                 // timestamp is recorded and the value marked invalid, so no bogus interval is
                 // added.
-                if (base.Category()) {
-                    LastTicks = Timestamp();
-                    IsValid(false);
+                if (base.Category) {
+                    LastTicks = Timestamp;
+                    IsValid = false;
                     return;
                 }
 
                 // Accumulates elapsed seconds since the previous sample from millisecond
                 // timestamps.
-                Value(Temperature() + (Timestamp() - LastTicks)/1000.0f);
-                LastTicks = Timestamp();
+                Value = Temperature + (Timestamp - LastTicks)/1000.0f;
+                LastTicks = Timestamp;
             }
 
             // Scheduled outside the lock so broker callbacks cannot deadlock against this sensor.
@@ -51,14 +51,14 @@ namespace EcuData
         public void SetSpeed(double value) {
             lock (this)
             {
-                Value(value);
+                Value = value;
             }
         }
 
         public void SetTarget(double delta) {
             lock (this)
             {
-                Value(Temperature() + delta);
+                Value = Temperature + delta;
             }
         }
     }

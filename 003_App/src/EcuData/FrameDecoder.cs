@@ -27,6 +27,7 @@ namespace EcuData
         private string m_display_name;
 
         private string m_header;
+        protected byte[] rawData;
 
         /// <summary>
         /// Indexed by the top two bits of the high byte, so all four entries must be present.
@@ -92,7 +93,7 @@ namespace EcuData
             Logger2.Log(StringTable.ProtocolLogCategory(), StringTable.StringAt24309(), StringTable.StringAt24310() + l_text, null);
 
             // A response without the response byte is rejected, and the cached frames are kept.
-            if (!i_response.Contains((byte)responseByte))
+            if (!i_response.Contains((byte)StartByte))
             {
                 return false;
             }
@@ -160,7 +161,7 @@ namespace EcuData
 
         protected virtual void SkipPrefix(ref int io_position)
         {
-            if (responseByte != 0 && rawData[io_position] == responseByte)
+            if (StartByte != 0 && rawData[io_position] == StartByte)
             {
                 io_position = io_position + 1;
             }
@@ -174,7 +175,7 @@ namespace EcuData
                 List<string> l_frames = new List<string>();
 
                 // Decoding begins at the first response byte; data before it is ignored.
-                while (l_position < rawData.Length && rawData[l_position] != responseByte)
+                while (l_position < rawData.Length && rawData[l_position] != StartByte)
                 {
                     l_position++;
                 }

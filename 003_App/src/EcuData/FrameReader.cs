@@ -11,7 +11,7 @@ namespace EcuData
 
         public FrameReader()
         {
-            this.Id(StringTable.FrameReaderId());
+            this.Id = StringTable.FrameReaderId();
         }
 
         /// <summary>
@@ -20,9 +20,9 @@ namespace EcuData
         /// </summary>
         public override bool a(byte[] data)
         {
-            ((SensorBase)this).Timestamp(Clock.SyncedMilliseconds());
+            ((SensorBase)this).Timestamp = Clock.SyncedMilliseconds();
 
-            source.b(this);
+            source.ScheduleItem(this);
 
             return true;
         }

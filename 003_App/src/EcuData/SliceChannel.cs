@@ -25,31 +25,31 @@ namespace EcuData
         {
             // Subscribes on start and unsubscribes in OnStop with the same handler, so Start and
             // Stop must be paired.
-            ISensor sensor = source.B(this.sourceId);
-            source.A(sensor, this.OnSegment);
+            ISensor sensor = source.FindItem(this.sourceId);
+            source.Subscribe(sensor, this.OnSegment);
 
             base.OnStart();
         }
 
         protected override void OnStop()
         {
-            source.A(this.OnSegment);
+            source.UnsubscribeFromAll(this.OnSegment);
 
             base.OnStop();
         }
 
         protected virtual void OnSegment(ISensor sensor)
         {
-            Id(ReadSegment(sensor));
+            SetBody(ReadSegment(sensor));
         }
 
         protected string ReadSegment(ISensor sensor)
         {
-            byte[] bytes = (sensor as PidReading).N();
+            byte[] bytes = (sensor as PidReading).GetPayload();
             // Offset moves the start inside the reading and shortens the length by the same
             // amount. For example O()=2, M()=10 and Offset=3 read 7 bytes from index 5.
-            Int32 offset = (sensor as PidReading).O() + this.Offset;
-            Int32 length = (sensor as PidReading).M() - Offset;
+            Int32 offset = (sensor as PidReading).GetDataOffset() + this.Offset;
+            Int32 length = (sensor as PidReading).RemainingBytes() - Offset;
 
             // MaxLength caps the byte count; with the default Int32.MaxValue the whole remaining
             // part is used.

@@ -20,29 +20,29 @@ namespace EcuData
 
         protected override void OnStart()
         {
-            ISensor sensor = source.B(this.sourceId);
+            ISensor sensor = source.FindItem(this.sourceId);
             // Registered with the same delegate that OnStop passes when it unsubscribes.
-            source.A(sensor, HandleSegment);
+            source.Subscribe(sensor, HandleSegment);
             base.OnStart();
         }
 
         protected override void OnStop()
         {
-            source.A(this.HandleSegment);
+            source.UnsubscribeFromAll(this.HandleSegment);
 
             base.OnStop();
         }
 
         private void HandleSegment(ISensor sensor)
         {
-            byte[] bytes = (sensor as PidReading).N();
+            byte[] bytes = (sensor as PidReading).GetPayload();
             // Skip moves the start and reduces the length, so the hex covers bytes from O()+Skip
             // up to the end of the reading.
-            Int32 offset = (sensor as PidReading).O() + this.Skip;
-            Int32 length = (sensor as PidReading).M() - Skip;
+            Int32 offset = (sensor as PidReading).GetDataOffset() + this.Skip;
+            Int32 length = (sensor as PidReading).RemainingBytes() - Skip;
 
             // Limit caps the byte count; for example M()=8, Skip=2 and Limit=4 format 4 bytes.
-            Id(SensorBase.FormatHex(bytes, offset, Math.Min(length, this.Limit)));
+            SetBody(SensorBase.FormatHex(bytes, offset, Math.Min(length, this.Limit)));
         }
     }
 }

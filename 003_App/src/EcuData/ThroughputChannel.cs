@@ -19,10 +19,10 @@ namespace EcuData
         {
             // Rate is d() divided by j(), times 1000. The cast result is used without a null
             // check, so a sensor that is not a BitReader throws NullReferenceException.
-            this.ejq = (sensor, other) => {
-                BitReader reader = sensor as BitReader;
+            this.Evaluator = (sensor, other) => {
+                BlockReader reader = sensor as BlockReader;
 
-                return reader.d() / reader.j() * 1000d;
+                return reader.GetByteCount() / reader.GetElapsed() * 1000d;
             };
         }
     }

@@ -20,7 +20,7 @@ namespace EcuData
         protected override void OnSegment(ISensor sensor)
         {
             // The transformed segment, not the raw one, becomes this channel's Id.
-            this.Id(this.Transform(this.ReadSegment(sensor)));
+            this.SetBody(this.Transform(this.ReadSegment(sensor)));
         }
     }
 }

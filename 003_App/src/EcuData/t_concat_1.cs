@@ -17,13 +17,13 @@ namespace EcuData
 			if (q.Length == 3 && q[0] == 127)
 			{
 				this.Value = 0.0;
-				((global::Core.SensorBase)this).Timestamp = global::Protocol.Clock.SyncedMilliseconds;
+				((global::Core.SensorBase)this).Timestamp = global::Protocol.Clock.SyncedMilliseconds();
 				((global::Core.SensorBase)this).IsValid = false;
 
 				// The source may be unset, so listeners are only told when one exists.
 				if (source != null)
 				{
-					source.b((ISensor)this);
+					source.ScheduleItem((ISensor)this);
 				}
 
 				return true;
@@ -35,13 +35,18 @@ namespace EcuData
 	}
 
 	[global::System.Reflection.DefaultMember("Item")]
-	public class TextChannel : global::EcuProfiles.PidReading, Protocol.I, Protocol.IConfigStore
+	public class TextChannel : global::EcuProfiles.PidReading, Protocol.INamedItem, Protocol.IConfigStore
 	{
 		public const string TextKind = "Text";
 		private string body;
 		
 		public TextChannel()
 		{
+		}
+
+		public string Label2
+		{
+			get { return GetBody(); }
 		}
 
 		virtual public string GetBody()
@@ -91,11 +96,11 @@ namespace EcuData
 
 		public override bool Receive(byte[] q)
 		{
-			fjn = global::Core.SensorBase.ParseHex(q);
+			Payload = global::Core.SensorBase.ParseHex(q);
 
 			// Surrounding whitespace is trimmed before storing, and SetBody marks the reading
 			// valid even when the text is empty.
-			this.SetBody(global::Core.Utf8.ToText(fjn, this.O(), this.M()).Trim());
+			this.SetBody(global::Core.Utf8.ToText(Payload, this.GetDataOffset(), this.RemainingBytes()).Trim());
 			return true;
 		}
 	}

@@ -61,7 +61,7 @@ namespace EcuProfiles
 			if(configuration.GetSettings().ContainsKey(injectorConst+StringTable.StringAt2290())){
 				try{
 					// A parse failure is silently ignored and 134.23 is kept.
-					injectorPulseConst=Double.Parse(configuration.GetSettings()[injectorConst+StringTable.StringAt2290()],NumberFormats.Invariant);
+					injectorPulseConst=Double.Parse(configuration.GetSettings()[injectorConst+StringTable.StringAt2290()],InvariantFormats.Culture);
 				}catch(Exception){}
 			}
 		}

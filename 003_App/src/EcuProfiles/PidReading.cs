@@ -9,13 +9,14 @@ namespace EcuProfiles
     {
         public int HeaderLength = 2;
         public Func<PidReading, double> Decoder;
+        public int Priority;
+        protected string Unit;
         protected byte[] Payload;
         protected int StartIndex;
         private int category;
         protected int code;
         public int StartByte;
         private string id;
-        private string shortName;
         public PidReading()
         {
             SetExpectedType(-1);
@@ -50,7 +51,7 @@ namespace EcuProfiles
                 return id;
             }
         }
-        public virtual void Id(string q)
+        public virtual void SetSource(string q)
         {
             id = q;
             if (id != null)
@@ -64,7 +65,7 @@ namespace EcuProfiles
                 }
                 catch (Exception)
                 {
-                    Logger2.Debug(StringTable.StringAt2332(), Label() + StringTable.StringAt2333() + GetHeader());
+                    Logger2.Debug(StringTable.StringAt2332(), Label + StringTable.StringAt2333() + GetHeader());
                     StartByte = 65;
                 }
                 SetExpectedType(-1);
@@ -84,16 +85,71 @@ namespace EcuProfiles
         }
         public virtual string GetDescription()
         {
-            return shortName;
+            return Status;
         }
-        public virtual void ShortName(string q)
+        /// <summary>
+        /// The adapter's reply as the engine hands it over: the hex text, read on through a, Parse
+        /// and ParseEscaped into bytes, then Process and HandleResponse down to TryParse. A
+        /// reading overrides the step whose input it wants.
+        /// </summary>
+        public virtual bool Receive(byte[] q)
         {
-            shortName = q;
+            return a(q);
+        }
+        public virtual bool a(byte[] q)
+        {
+            return Parse(q);
+        }
+        public virtual bool Parse(byte[] q)
+        {
+            return ParseEscaped(q);
         }
         public virtual bool ParseEscaped(byte[] q)
         {
             byte[] r = ParseHex(q);
-            return TryParse(r);
+            return Process(r);
+        }
+        public virtual bool Process(byte[] q)
+        {
+            return HandleResponse(q);
+        }
+        public virtual bool HandleResponse(byte[] q)
+        {
+            return TryParse(q);
+        }
+        public virtual string DecimalSeparator
+        {
+            get { return StringTable.GetString0(); }
+        }
+        // The names the sensor sets call these members by.
+        public Func<PidReading, double> Converter
+        {
+            get { return Decoder; }
+            set { Decoder = value; }
+        }
+        public void SetPid(int q)
+        {
+            SetExpectedType(q);
+        }
+        public void SetMode(int q)
+        {
+            SetCode(q);
+        }
+        public void SetChannel(int q)
+        {
+            SetCode(q);
+        }
+        public void SetUnit(string q)
+        {
+            Unit = q;
+        }
+        public double GetByte(int q)
+        {
+            return ReadFieldUInt8(q);
+        }
+        public double GetBit(int q, int r)
+        {
+            return ReadBit(q, r);
         }
 
         public virtual bool TryParse(byte[] q)
@@ -133,26 +189,22 @@ namespace EcuProfiles
             {
                 if (Decoder != null)
                 {
-                    Value(Decoder(this));
+                    Value = Decoder(this);
                 }
             }
             catch (Exception)
             {
                 string r = FormatHex(Payload, 0, Payload.Length);
-                Logger2.Debug(StringTable.StringAt2332(), StringTable.GetString2334() + Label() + StringTable.GetString169() + r);
+                Logger2.Debug(StringTable.StringAt2332(), StringTable.GetString2334() + Label + StringTable.GetString169() + r);
                 return false;
             }
-            base.Timestamp(Clock.SyncedMilliseconds());
-            base.IsValid(true);
+            base.Timestamp = Clock.SyncedMilliseconds();
+            base.IsValid = true;
             if (source != null)
             {
-                source.b((ISensor)this);
+                source.ScheduleItem((ISensor)this);
             }
             return true;
-        }
-        public void IsValid(bool q)
-        {
-            base.IsValid(q);
         }
         public int RemainingBytes()
         {

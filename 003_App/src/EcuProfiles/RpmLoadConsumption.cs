@@ -53,7 +53,7 @@ namespace EcuProfiles
 			base.Configure(svcConf);
 			try{
 				if(svcConf.GetSettings().ContainsKey(this.SourceId+StringTable.StringAt2296())){
-					engineEfficiencyCoeff=Double.Parse(svcConf.GetSettings()[this.SourceId+StringTable.StringAt2296()],NumberFormats.Invariant);
+					engineEfficiencyCoeff=Double.Parse(svcConf.GetSettings()[this.SourceId+StringTable.StringAt2296()],InvariantFormats.Culture);
 				}
 				if(svcConf.GetSettings().ContainsKey(this.SourceId+StringTable.StringAt2297())){
 					pidRPMtoMassCoeffs=svcConf.GetSettings()[this.SourceId+StringTable.StringAt2297()];
@@ -64,7 +64,7 @@ namespace EcuProfiles
 				if((!svcConf.GetSettings().ContainsKey(this.SourceId+StringTable.StringAt2296())) && (!svcConf.GetSettings().ContainsKey(this.SourceId+StringTable.StringAt2297()))){
 					double engineVolume=1.8;
 					if(svcConf.GetSettings().ContainsKey(this.SourceId+StringTable.GetText1708())){
-						engineVolume=Double.Parse(svcConf.GetSettings()[this.SourceId+StringTable.GetText1708()],NumberFormats.Invariant);
+						engineVolume=Double.Parse(svcConf.GetSettings()[this.SourceId+StringTable.GetText1708()],InvariantFormats.Culture);
 					}
 
 					engineEfficiencyCoeff=engineVolume/1.8;
@@ -78,7 +78,7 @@ namespace EcuProfiles
 						delegate(string s){return s!=StringTable.GetString40();}
 					).Select<string, Double>(
 						delegate(string s){
-							return Double.Parse(s,NumberFormats.Invariant);
+							return Double.Parse(s,InvariantFormats.Culture);
 						}
 					).ToArray();
 					// Integer division: 6 coefficients give a step of 1666, not 1666.67.

@@ -5,30 +5,30 @@ namespace EcuProfiles
     public class SensorDevice : SensorBase
     {
         public SensorDevice(string prefix, string shortName, string description) {
-            ShortName(shortName);
+            ShortName = shortName;
             // Id is prefix, separator and short name, matching the form EnsurePrefix and Category
             // expect.
-            Id(prefix + Resources.StringTable.GetString0() + shortName);
-            Description(description);
+            Id = prefix + Resources.StringTable.GetString0() + shortName;
+            Description = description;
         }
 
         public SensorDevice(string prefix, string shortName) {
-            ShortName(shortName);
-            Id(prefix + Resources.StringTable.GetString0() + shortName);
+            ShortName = shortName;
+            Id = prefix + Resources.StringTable.GetString0() + shortName;
         }
 
         public SensorDevice(string name) {
-            Id(name);
-            ShortName(name);
+            Id = name;
+            ShortName = name;
         }
 
         /// <summary>
         /// Copies identity from another sensor but not its value, validity or timestamp.
         /// </summary>
         public SensorDevice(global::Protocol.ISensor sensor) {
-            Id(sensor.Label());
-            ShortName(sensor.Status());
-            Description(sensor.Description());
+            Id = sensor.Label;
+            ShortName = sensor.Status;
+            Description = sensor.Description;
         }
 
         public void ActivateWithValue(double value) {
@@ -36,13 +36,13 @@ namespace EcuProfiles
         }
 
         public void Activate(bool valid, double value) {
-            IsValid(valid);
+            IsValid = valid;
             // Value sets valid to true, overriding the flag just set, so Activate(false, ...)
             // still leaves the sensor valid.
-            Value(value);
+            Value = value;
             // Stamped with the synced clock before notifying the broker so listeners see a current
             // timestamp.
-            Timestamp(global::Protocol.Clock.SyncedMilliseconds());
+            Timestamp = global::Protocol.Clock.SyncedMilliseconds();
             SubscribeSource();
         }
     }

@@ -14,24 +14,24 @@ public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
     protected long LastTicks;
     private bool forceRefresh = true;
 
-    [SpecialName]
-    protected virtual bool Category ()
+    protected virtual bool Category
     {
+        get {
         // True when a refresh was forced, when the clock has gone backwards (negative age), or
         // when the last reading is older than MaxAge.
-        return forceRefresh || Timestamp () - LastTicks < 0 || Timestamp () - LastTicks > MaxAge;
+        return forceRefresh || Timestamp - LastTicks < 0 || Timestamp - LastTicks > MaxAge;
+        }
     }
 
-    [SpecialName]
-    protected virtual void IsValid (bool value)
+    protected new virtual bool IsValid
     {
-        forceRefresh = value;
+        set { forceRefresh = value; }
     }
 
     public virtual void Start ()
     {
         // Restarting clears the value and forces the next Category() check to report true.
-        Value (0);
+        Value = 0;
         forceRefresh = true;
     }
     public virtual void Stop ()
@@ -42,7 +42,7 @@ public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
     public virtual string Receive ()
     {
         // Output is "value<sep>timestamp". Send() reads this same layout back.
-        return Temperature ().ToString (Core.Formats.Culture) + Resources.StringTable.GetString169 () + Timestamp ().ToString ();
+        return Temperature.ToString (Core.InvariantFormats.Culture) + Resources.StringTable.GetString169 () + Timestamp.ToString ();
     }
 
     public virtual void Send (string message)
@@ -56,17 +56,17 @@ public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
         if (parts.Length > 1)
             time = Int64.Parse (parts [1]);
 
-        // Normalises the number text before parsing it with the fixed Core.Formats.Culture.
+        // Normalises the number text before parsing it with the fixed Core.InvariantFormats.Culture.
         text = text.Replace (Resources.StringTable.GetString230 (), Resources.StringTable.GetString0 ());
 
-        Value (double.Parse (text, Core.Formats.Culture));
+        Value = double.Parse (text, Core.InvariantFormats.Culture);
 
         // NaN or infinite values are stored as 0 so later formatting and comparisons get a finite
         // number.
-        if (double.IsNaN (Temperature ()) || double.IsInfinity (Temperature ()))
-            Value (0);
+        if (double.IsNaN (Temperature) || double.IsInfinity (Temperature))
+            Value = 0;
 
-        base.Timestamp (time);
+        base.Timestamp = time;
 
         // A restored value counts as fresh input, so the next Category() check reports true.
         forceRefresh = true;

@@ -5,55 +5,21 @@ namespace Protocol
     /// </summary>
     public class DeviceInfo
     {
-        private string name;
-        private bool active;
-        private string manufacturer;
-        private string model;
-        private string[] capabilities;
-
-        public string Name() {
-            return name;
-        }
-
-        public void Name(string value) {
-            name = value;
-        }
-
-        public bool Active() {
-            return active;
-        }
+        public string Name { get; set; }
 
         /// <summary>
         /// Only records the flag; nothing here connects or disconnects the device.
         /// </summary>
-        public void Active(bool value) {
-            active = value;
-        }
+        public bool Active { get; set; }
 
-        public string Manufacturer() {
-            return manufacturer;
-        }
+        public string Manufacturer { get; set; }
 
-        public void Manufacturer(string value) {
-            manufacturer = value;
-        }
+        public string Model { get; set; }
 
-        public string Model() {
-            return model;
-        }
-
-        public void Model(string value) {
-            model = value;
-        }
-
-        public string[] Capabilities() {
-            return capabilities;
-        }
-
-        public void Capabilities(string[] value) {
-            // The array is stored as given, so later changes by the caller are visible through
-            // Capabilities.
-            capabilities = value;
-        }
+        /// <summary>
+        /// The array is stored as given, so later changes by the caller are visible through
+        /// Capabilities.
+        /// </summary>
+        public string[] Capabilities { get; set; }
     }
 }

@@ -59,9 +59,9 @@ namespace Protocol
 		}
 
 		/// <summary>
-		/// Position data comes from the node's efo token.
+		/// Position data comes from the node's Token.
 		/// </summary>
-		public Entry(string key, int index, ParseNode node) : this(key, index, node.efo)
+		public Entry(string key, int index, ParseNode node) : this(key, index, node.Token)
 		{
 		}
 

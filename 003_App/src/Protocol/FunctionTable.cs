@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Core;
-using Core.A;
 using Resources;
 
 namespace Protocol
@@ -219,7 +218,7 @@ namespace Protocol
 			foreach (string text in GetInstance().Keys.OrderBy((string a) => a).ToArray())
 			{
 				Command command = GetInstance()[text];
-				stringBuilder.Append(command.a() + StringTable.GetString169());
+				stringBuilder.Append(command.GetName() + StringTable.GetString169());
 			}
 			return stringBuilder.ToString();
 		}

@@ -13,10 +13,8 @@ namespace Protocol
 		[SpecialName]
 		object GetValue(string item);
 
-		[SpecialName]
-		string[] Keys();
+		string[] Keys { get; }
 
-		[SpecialName]
-		IDictionary<string, string> Entries();
+		IDictionary<string, string> Entries { get; }
 	}
 }

@@ -9,29 +9,19 @@ namespace Protocol
 	/// </summary>
 	public interface ISensor
 	{
-		/// <summary>
-		/// SpecialName marks these methods as accessor-style members.
-		/// </summary>
-		[SpecialName]
-		double Temperature();
+		double Temperature { get; }
 
-		[SpecialName]
-		bool IsEnabled();
+		bool IsEnabled { get; }
 
-		[SpecialName]
-		bool IsOnline();
+		bool IsOnline { get; }
 
-		[SpecialName]
-		long Timestamp();
+		long Timestamp { get; }
 
-		[SpecialName]
-		string Label();
+		string Label { get; }
 
-		[SpecialName]
-		string Status();
+		string Status { get; }
 
-		[SpecialName]
-		string Description();
+		string Description { get; }
 
 		void Configure(MessageBroker broker);
 

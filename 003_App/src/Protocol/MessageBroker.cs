@@ -242,12 +242,12 @@ public class MessageBroker
     {
         // Removing before adding lets re-registration replace an existing entry instead of
         // throwing a duplicate-key error.
-        itemsByName.Remove (item.Label ());
-        itemsByName.Add (item.Label (), item);
+        itemsByName.Remove (item.Label);
+        itemsByName.Add (item.Label, item);
 
-        if (item.Status() != null) {
-            itemsByAlias.Remove (item.Status ());
-            itemsByAlias.Add (item.Status (), item);
+        if (item.Status != null) {
+            itemsByAlias.Remove (item.Status);
+            itemsByAlias.Add (item.Status, item);
         }
 
         item.Configure (this);
@@ -263,10 +263,10 @@ public class MessageBroker
 
     public void UnregisterItem (ISensor item)
     {
-        itemsByName.Remove (item.Label ());
+        itemsByName.Remove (item.Label);
 
-        if (item.Status () != null)
-            itemsByAlias.Remove (item.Status ());
+        if (item.Status != null)
+            itemsByAlias.Remove (item.Status);
     }
 
     public void SetRoute (ISensor item, String key, String kind, String value, String extra)
@@ -330,13 +330,13 @@ public class MessageBroker
 
     public static String GetGroupName (ISensor item)
     {
-        int dot = item.Label ().IndexOf ('.');
+        int dot = item.Label.IndexOf ('.');
 
         // No dot, or a dot at position 0, means the item has no group.
         if (dot < 1)
             return Resources.StringTable.GetString40 ();
 
-        return item.Label ().Substring (0, dot);
+        return item.Label.Substring (0, dot);
     }
 
     [SpecialName]
@@ -366,7 +366,7 @@ public class MessageBroker
         // for instead.
         if ((Object)found == (Object) exclude)
             found = itemsByName.Values.FirstOrDefault (delegate (ISensor candidate) {
-                return candidate.Status () == name && candidate != exclude;
+                return candidate.Status == name && candidate != exclude;
             });
 
         return found;
@@ -374,7 +374,7 @@ public class MessageBroker
 
     public IEnumerable<ISensor> FindGroupItems (String alias)
     {
-        return itemsByName.Values.Where (m => m.Status () == alias);
+        return itemsByName.Values.Where (m => m.Status == alias);
     }
 
     [SpecialName]
@@ -399,12 +399,12 @@ public class MessageBroker
         string text = Resources.StringTable.GetString40 ();
 
         foreach (Subscription subscription in subscriptions.Values)
-            text += subscription.Target.Label () + Resources.StringTable.GetText1548 ();
+            text += subscription.Target.Label + Resources.StringTable.GetText1548 ();
 
         Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1549 () + text);
 
         foreach (Subscription subscription in subscriptions.Values) {
-            text = subscription.Target.Label () + Resources.StringTable.GetText1548 ();
+            text = subscription.Target.Label + Resources.StringTable.GetText1548 ();
             Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1549 () + text);
         }
     }
@@ -467,7 +467,7 @@ public class MessageBroker
                     subscription.DueTime = Clock.SyncedMilliseconds () + subscription.Priority;
 
                     if (Logger2.DebugEnabled)
-                        Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1550 () + item.Label () + Resources.StringTable.GetString169 () + subscription.DueTime.ToString ());
+                        Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1550 () + item.Label + Resources.StringTable.GetString169 () + subscription.DueTime.ToString ());
 
                     // Handlers are copied under the lock so callbacks run unlocked and may
                     // subscribe or unsubscribe.
@@ -483,7 +483,7 @@ public class MessageBroker
                         // does not stop the rest.
                         handler (item);
                     } catch (Exception ex) {
-                        Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1552 () + item.Label (), ex);
+                        Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1552 () + item.Label, ex);
                     }
                 }
 
@@ -494,7 +494,7 @@ public class MessageBroker
                     try {
                         handler (item);
                     } catch (Exception ex) {
-                        Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1553 () + item.Label (), ex);
+                        Logger2.Log (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1553 () + item.Label, ex);
                     }
                 }
             }
@@ -530,7 +530,7 @@ public class MessageBroker
         subscriptions.TryGetValue (item, out subscription);
         
         if (Logger2.DebugEnabled && subscription != null)
-            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1554 () + item.Label () + Resources.StringTable.GetString222 () + item.Temperature ().ToString() + Resources.StringTable.GetText1555 () + subscription.Handlers.Count.ToString() + Resources.StringTable.GetText1556 () + (subscription.DueTime - Clock.SyncedMilliseconds ()).ToString());
+            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1554 () + item.Label + Resources.StringTable.GetString222 () + item.Temperature.ToString() + Resources.StringTable.GetText1555 () + subscription.Handlers.Count.ToString() + Resources.StringTable.GetText1556 () + (subscription.DueTime - Clock.SyncedMilliseconds ()).ToString());
 
         lock (queueLock) {
             // An item is queued only if it has a subscriber and the broker is not shut down. It
@@ -592,7 +592,7 @@ public class MessageBroker
     public void SubscribeWithPriority (ISensor item, System.Action<ISensor> handler, int priority)
     {
         if (Logger2.DebugEnabled)
-            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1559 () + item.Label () + Resources.StringTable.GetString169 () + handler + Resources.StringTable.GetString169 () + priority);
+            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1559 () + item.Label + Resources.StringTable.GetString169 () + handler + Resources.StringTable.GetString169 () + priority);
             
         lock (syncRoot) {
             if (item == null)
@@ -641,7 +641,7 @@ public class MessageBroker
     public void Unsubscribe (ISensor item, Action<ISensor> handler)
     {
         if (Logger2.DebugEnabled)
-            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1561 () + item.Label () + Resources.StringTable.GetString169 () + handler);
+            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1561 () + item.Label + Resources.StringTable.GetString169 () + handler);
             
         lock (syncRoot) {
             if (!subscriptions.ContainsKey (item))

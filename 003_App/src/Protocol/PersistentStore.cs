@@ -142,20 +142,20 @@ public class PersistentStore
             return;
 
         // Sorted by label so saved files have a stable order.
-        var items = broker.GetItems ().Where (m => m is IMessageChannel).OrderBy (m => m.Label ()).ToList ();
+        var items = broker.GetItems ().Where (m => m is IMessageChannel).OrderBy (m => m.Label).ToList ();
 
         try {
             using (FileStream stream = new FileStream (path, FileMode.Create)) {
                 StreamWriter writer = new StreamWriter (stream);
 
                 items.ForEach (delegate (ISensor m) {
-                    writer.WriteLine (m.Label () + Resources.StringTable.GetString169 () + ((IMessageChannel)m).Receive ());
+                    writer.WriteLine (m.Label + Resources.StringTable.GetString169 () + ((IMessageChannel)m).Receive ());
                 });
 
                 // A kept unknown entry is dropped once a registered item with the same label
                 // exists.
                 foreach (var entry in unknownEntries.Where (delegate (KeyValuePair < string, string> pair) {
-                return items.Exists (m => m.Label () == pair.Key) == false; })) {
+                return items.Exists (m => m.Label == pair.Key) == false; })) {
                     writer.WriteLine (entry.Key + Resources.StringTable.GetString169 () + entry.Value);
                 }
 

@@ -10,5 +10,11 @@ namespace Protocol
 		public string Description;
 
 		public string Code;
+
+		public string Value;
+
+		public string Extra;
+
+		public string Kind;
 	}
 }

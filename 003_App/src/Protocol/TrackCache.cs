@@ -178,9 +178,9 @@ namespace Protocol
 
                     // Re-keys the entry under the item's own label, because OnSampleReceived looks
                     // feeds up by Label().
-                    if (cfg.Name != device.Label()) //Unify device sn in case there are sn format issus
+                    if (cfg.Name != device.Label) //Unify device sn in case there are sn format issus
                     {
-                        cfg.Name = device.Label();
+                        cfg.Name = device.Label;
                         FeedConfigDictionary.Remove(sn);
                         FeedConfigDictionary.Add(cfg.Name, cfg);
                     }
@@ -196,7 +196,7 @@ namespace Protocol
                     }
                     catch (Exception)
                     {
-                        Logger2.LogInfo(StringTable.GetText1585(), StringTable.GetText1603() + device.Label());
+                        Logger2.LogInfo(StringTable.GetText1585(), StringTable.GetText1603() + device.Label);
                     }
                 }
             }
@@ -217,7 +217,7 @@ namespace Protocol
                     }
                     catch (Exception)
                     {
-                        Logger2.LogInfo(StringTable.GetText1585(), StringTable.GetText1603() + device.Label());
+                        Logger2.LogInfo(StringTable.GetText1585(), StringTable.GetText1603() + device.Label);
                     }
                 }
             }
@@ -227,16 +227,16 @@ namespace Protocol
         protected virtual void OnSampleReceived(ISensor device)
         {
             DelayedTask lEveryFeed;
-            if (!FeedConfigDictionary.TryGetValue(device.Label(), out lEveryFeed))
+            if (!FeedConfigDictionary.TryGetValue(device.Label, out lEveryFeed))
             {
                 lock (this)
                 {
                     // Checks again inside the lock, so two threads seeing the same new label
                     // create only one entry.
-                    if (!FeedConfigDictionary.TryGetValue(device.Label(), out lEveryFeed)) //Double check to avoid same object initiation
+                    if (!FeedConfigDictionary.TryGetValue(device.Label, out lEveryFeed)) //Double check to avoid same object initiation
                     {
                         lEveryFeed = new DelayedTask();
-                        lEveryFeed.Name = device.Label();
+                        lEveryFeed.Name = device.Label;
                         FeedConfigDictionary.Add(lEveryFeed.Name, lEveryFeed);
                     }
                 }
@@ -245,12 +245,12 @@ namespace Protocol
             // A repeated timestamp is dropped, and samples within Priority milliseconds of the
             // last recorded one are throttled. Deadline is set only in RecordSample, so dropped
             // samples do not move the window.
-            if (lEveryFeed.Deadline == device.Timestamp()) { return; }
-            if (lEveryFeed.Deadline + lEveryFeed.Priority > device.Timestamp()) { return; } //Throttling
+            if (lEveryFeed.Deadline == device.Timestamp) { return; }
+            if (lEveryFeed.Deadline + lEveryFeed.Priority > device.Timestamp) { return; } //Throttling
 
             if (Logger2.IsDebugMode)
             {
-                Logger2.LogDebug(StringTable.GetText1585(), StringTable.GetText1604() + device.Label());
+                Logger2.LogDebug(StringTable.GetText1585(), StringTable.GetText1604() + device.Label);
             }
 
             lock (lEveryFeed)
@@ -261,12 +261,12 @@ namespace Protocol
                 if (lEveryFeed.Retries > 0
                     && lEveryFeed.StartTicks == 0)
                 {
-                    lEveryFeed.StartTicks = device.Timestamp() + lEveryFeed.Retries;
+                    lEveryFeed.StartTicks = device.Timestamp + lEveryFeed.Retries;
                 }
 
 
                 if (lEveryFeed.StartTicks != 0
-                    && device.Timestamp() >= lEveryFeed.StartTicks)
+                    && device.Timestamp >= lEveryFeed.StartTicks)
                 {
                     Source.Unsubscribe(device, this.OnSampleReceived);
                     // The timer exists only when both Attempts and Retries are positive. This line
@@ -300,22 +300,22 @@ namespace Protocol
 
         protected virtual void RecordSample(ISensor device)
         {
-            DelayedTask feed = FeedConfigDictionary[device.Label()];
+            DelayedTask feed = FeedConfigDictionary[device.Label];
 
-            feed.Deadline = device.Timestamp();
+            feed.Deadline = device.Timestamp;
 
             // For aggregate samples, a reading that is not below the last buffered one replaces
             // that last point instead of appending, so a rising run collapses into its latest
             // peak.
-            if (device is AggregateSample && feed.timestamps.Count > 0 && feed.readings[feed.timestamps.Count - 1] <= device.Temperature())
+            if (device is AggregateSample && feed.timestamps.Count > 0 && feed.readings[feed.timestamps.Count - 1] <= device.Temperature)
             {
-                feed.timestamps[feed.timestamps.Count - 1] = device.Timestamp();
-                feed.readings[feed.timestamps.Count - 1] = device.Temperature();
+                feed.timestamps[feed.timestamps.Count - 1] = device.Timestamp;
+                feed.readings[feed.timestamps.Count - 1] = device.Temperature;
             }
             else
             {
-                feed.timestamps.Add(device.Timestamp());
-                feed.readings.Add(device.Temperature());
+                feed.timestamps.Add(device.Timestamp);
+                feed.readings.Add(device.Temperature);
             }
         }
 
@@ -400,7 +400,7 @@ namespace Protocol
 
             DelayedTask feed;
 
-            if (!FeedConfigDictionary.TryGetValue(device.Label(), out feed))
+            if (!FeedConfigDictionary.TryGetValue(device.Label, out feed))
             {
                 return false;
             }
@@ -431,7 +431,7 @@ namespace Protocol
             DelayedTask feed;
             String ifn;
 
-            if (!FeedConfigDictionary.TryGetValue(device.Label(), out feed))
+            if (!FeedConfigDictionary.TryGetValue(device.Label, out feed))
             {
                 return false;
             }

@@ -66,10 +66,8 @@ namespace Protocol {
             baseMilliseconds = aa - ScaledMilliseconds;
         }
 
-        public static DateTime Now {
-            get {
-                return DateTime.Now;
-            }
+        public static DateTime Now() {
+            return DateTime.Now;
         }
 
         public static DateTime ToDateTime(long aa) {
@@ -77,10 +75,8 @@ namespace Protocol {
             return new DateTime(aa * 10000L);
         }
 
-        public static long SyncedMilliseconds {
-            get {
-                return baseMilliseconds + ScaledMilliseconds;
-            }
+        public static long SyncedMilliseconds() {
+            return baseMilliseconds + ScaledMilliseconds;
         }
     }
 }

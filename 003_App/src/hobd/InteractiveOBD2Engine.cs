@@ -60,7 +60,7 @@ namespace hobd
 			int bb_offset = 0;
 			String ret = null;
 			
-			if (Connection.IsOpen ()) {
+			if (Connection.CanRead ()) {
 				var data = Connection.ReadBytes ();
 				
 				if (data != null) {
@@ -111,12 +111,12 @@ namespace hobd
 
 		private void ResetAdapter ()
 		{
-			Connection.Close ();
+			Connection.Flush ();
 			
 			// The adapter gets one second between close and reopen.
 			Thread.Sleep (1000);
 			
-			Connection.Open (Protocol);
+			Connection.WriteText (Protocol);
 		}
 
 	}
