@@ -17,5 +17,14 @@ namespace EcuData
             Id = id;
             ShortName = shortName;
         }
+
+        /// <summary>
+        /// The reply is text, taken as it comes.
+        /// </summary>
+        public override bool Receive(byte[] q)
+        {
+            SetBody(global::Core.Utf8.ToText(q).Trim());
+            return true;
+        }
     }
 }

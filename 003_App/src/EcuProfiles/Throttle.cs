@@ -48,7 +48,7 @@ public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
     public virtual void Send (string message)
     {
         // Expects "value" or "value time". Without a time part, the current synced clock is used.
-        string[] parts = message.Split (' ');
+        string[] parts = message.Split (new string[] { Resources.StringTable.GetString169 () }, StringSplitOptions.None);
 
         string text = parts [0];
         long time = Clock.SyncedMilliseconds ();

@@ -19,7 +19,7 @@ namespace Protocol {
         static StringBuilder buffer = new StringBuilder();
 
         public static bool ErrorEnabled = true;
-        public static bool WarnEnabled = true;
+        public static bool WarnEnabled = false;
         public static bool InfoEnabled = true;
         public static bool TraceEnabled = true;
         public static bool DebugEnabled = true;

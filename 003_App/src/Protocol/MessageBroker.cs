@@ -271,7 +271,10 @@ public class MessageBroker
 
     public void SetRoute (ISensor item, String key, String kind, String value, String extra)
     {
-        // An empty key is stored under the default route key.
+        // Keys are stored lower-cased, as GetRoute looks them up. An empty key is stored under
+        // the default route key.
+        if (key != null)
+            key = key.ToLower ();
         if (String.IsNullOrEmpty (key))
             key = Resources.StringTable.GetString61 ();
             
@@ -542,10 +545,10 @@ public class MessageBroker
 
     public void StopAll ()
     {
-        lock (queueLock) {
-            // At most about 100 ms of waiting. Enqueue blocks meanwhile because queueLock is held.
-            WaitForDrain (10);
+        // At most about 100 ms of waiting for the worker to empty the queue.
+        WaitForDrain (10);
 
+        lock (queueLock) {
             foreach (IStartable startable in itemsByName.Values.Where (m => m is IStartable).ToList ())
                 startable.Stop ();
         }

@@ -78,7 +78,7 @@ public class PersistentStore
                     // it throws and is logged and skipped.
                     int separator = line.IndexOf (Resources.StringTable.GetString169 ());
                     String name = line.Substring (0, separator);
-                    String value = line.Substring (separator + 1);
+                    String value = line.Substring (separator + Resources.StringTable.GetString169 ().Length);
 
                     // Older saved names are mapped to their current item names before lookup.
                     if (name == "io.0.536:s" || name == "io.3.536:s" || name == "io.0.3091:s" || name == "io.3.3091:s")

@@ -171,10 +171,9 @@ namespace Protocol
 
                     ISensor device = Source.FindItem(sn);
 
-                    // Returns from the whole method at the first configured name with no matching
-                    // item, so later entries get no subscription. The global and aggregate
-                    // subscriptions below are skipped too.
-                    if (device == null) { return; }
+                    // A configured name with no matching item is skipped; the other entries are
+                    // still subscribed.
+                    if (device == null) { continue; }
 
                     // Re-keys the entry under the item's own label, because OnSampleReceived looks
                     // feeds up by Label().
@@ -269,9 +268,9 @@ namespace Protocol
                     && device.Timestamp >= lEveryFeed.StartTicks)
                 {
                     Source.Unsubscribe(device, this.OnSampleReceived);
-                    // The timer exists only when both Attempts and Retries are positive. This line
-                    // runs only after StartTicks was set, which requires Retries > 0.
-                    lEveryFeed.timer.Change(lEveryFeed.Attempts, 0);
+                    // The timer exists only when both Attempts and Retries are positive; without it
+                    // the feed stays unsubscribed.
+                    if (lEveryFeed.timer != null) lEveryFeed.timer.Change(lEveryFeed.Attempts, 0);
                     return;
                 }
                 this.RecordSample(device);

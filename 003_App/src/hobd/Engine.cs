@@ -310,6 +310,13 @@ namespace hobd
         }
 
         /// <summary>
+        /// Start as the application's engines do: the same as Start.
+        /// </summary>
+        public virtual void Start2()
+        {
+            this.Start();
+        }
+        /// <summary>
         /// Stop the engine.
         /// </summary>
         public virtual void Stop()

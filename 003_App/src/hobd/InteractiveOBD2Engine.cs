@@ -12,6 +12,8 @@ namespace hobd
 	public class InteractiveOBD2Engine : Engine
 	{
 		private byte[] bb_buf = new byte[BB_BUF_SIZE];
+		private int bb_offset = 0;
+		private Thread worker;
 		private const int BB_BUF_SIZE = 2048;
 	
 		public int PollInterval = 0;
@@ -28,7 +30,70 @@ namespace hobd
 		{
 			ResetAdapter ();
 			
-			Running = true;
+			base.Start ();
+			worker = new Thread (Poll);
+			worker.IsBackground = true;
+			worker.Start ();
+		}
+
+		public override void Stop ()
+		{
+			base.Stop ();
+			if (worker != null && worker != Thread.CurrentThread)
+				worker.Join (Timeout);
+			worker = null;
+			RaiseStateChanged (StatusNone);
+		}
+
+		/// <summary>
+		/// While running, requests each subscribed reading in turn (its header followed by a
+		/// carriage return) and hands the reply to the reading. A reply that does not come within
+		/// Timeout reports an error and resets the adapter.
+		/// </summary>
+		private void Poll ()
+		{
+			RaiseStateChanged (StatusWaiting);
+			while (Running) {
+				bool polled = false;
+				foreach (Subscription subscription in Profile.GetSubscriptionSnapshot ()) {
+					EcuProfiles.PidReading reading = subscription.Target as EcuProfiles.PidReading;
+					if (reading == null || !Running)
+						continue;
+					polled = true;
+					set_Identifier (reading.GetHeader ());
+					String reply = ReadReply ();
+					if (reply == null) {
+						if (!Running)
+							break;
+						RaiseStateChanged (StatusError);
+						ResetAdapter ();
+						RaiseStateChanged (StatusWaiting);
+						break;
+					}
+					reading.Receive (Utf8.ToBytes (reply));
+					RaiseStateChanged (StatusRunning);
+				}
+				if (!polled)
+					Thread.Sleep (100);
+			}
+		}
+
+		/// <summary>
+		/// Waits for bytes and reads them until a whole reply has come, for at most Timeout.
+		/// </summary>
+		private String ReadReply ()
+		{
+			long deadline = Clock.SyncedMilliseconds () + Timeout;
+			while (Running && Connection.CanRead () && Clock.SyncedMilliseconds () < deadline) {
+				if (Connection.IsClosed ()) {
+					String reply = IsConnected ();
+					if (reply != null)
+						return reply;
+				} else {
+					Thread.Sleep (10);
+				}
+			}
+			return null;
 		}
 		
 		/// <summary>
@@ -55,9 +120,7 @@ namespace hobd
 		
 		public String IsConnected ()
 		{
-			// Offset starts at zero on every call, so only the bytes from this call's single read
-			// are scanned.
-			int bb_offset = 0;
+			// Bytes after a prompt, or of a reply not yet ended, stay in the buffer for the next call.
 			String ret = null;
 			
 			if (Connection.CanRead ()) {

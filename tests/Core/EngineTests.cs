@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.Text;
+using System.Threading;
+using EcuProfiles;
+using hobd;
+using Protocol;
+using Xunit;
+
+namespace Tests.Core
+{
+    // A channel standing for the adapter: every request gets the next canned reply, ended by the prompt.
+    class ScriptedChannel : IDataChannel
+    {
+        public readonly List<string> Requests = new List<string>();
+        public readonly Queue<string> Replies = new Queue<string>();
+        public string Opened;
+        Queue<byte[]> pending = new Queue<byte[]>();
+
+        public void WriteText(string text) { Opened = text; }
+        public void Flush() { }
+        public bool IsClosed() { lock (pending) return pending.Count > 0; }
+        public byte[] ReadBytes() { lock (pending) return pending.Count > 0 ? pending.Dequeue() : null; }
+        public bool CanRead() { return Opened != null; }
+        public string ReadText() { return Opened; }
+
+        public void WriteBytes(byte[] contents, int index, int count)
+        {
+            lock (pending)
+            {
+                Requests.Add(Encoding.UTF8.GetString(contents, index, count));
+                if (Replies.Count > 0)
+                    pending.Enqueue(Encoding.UTF8.GetBytes(Replies.Dequeue() + "\r\r>"));
+            }
+        }
+    }
+
+    public class EngineTests
+    {
+        [Fact]
+        public void TheEnginePollsASubscribedReadingAndItGetsTheDecodedReply()
+        {
+            var broker = new MessageBroker();
+            var speed = new PidReading { Id = "Speed" };
+            speed.SetPid(0x0D);
+            speed.Converter = r => r.GetByte(0);
+            broker.RegisterItem(speed);
+            var updated = new ManualResetEvent(false);
+            broker.Subscribe(speed, s => updated.Set());
+
+            var channel = new ScriptedChannel();
+            channel.Replies.Enqueue("41 0D 32");
+            var states = new List<int>();
+            var engine = (InteractiveOBD2Engine)Engine.Create(typeof(InteractiveOBD2Engine).FullName);
+            engine.Initialize(channel, "COM1,38400", null);
+            engine.Profile = broker;
+            engine.Notified += states.Add;
+            engine.Start();
+
+            Assert.True(updated.WaitOne(5000));
+            engine.Stop();
+            broker.Shutdown();
+            Assert.Equal("COM1,38400", channel.Opened);
+            Assert.StartsWith(speed.GetHeader(), channel.Requests[0]);
+            Assert.Equal(50.0, speed.Temperature);
+            Assert.Contains(Engine.StatusRunning, states);
+        }
+    }
+}
