@@ -64,5 +64,27 @@ namespace Tests.Core
             Assert.Equal(50.0, speed.Temperature);
             Assert.Contains(Engine.StatusRunning, states);
         }
+
+        [Fact]
+        public void AReplyThatDoesNotComeReportsAnErrorAndResetsTheAdapter()
+        {
+            var broker = new MessageBroker();
+            var speed = new PidReading { Id = "Speed" };
+            broker.RegisterItem(speed);
+            broker.Subscribe(speed, s => { });
+
+            var channel = new ScriptedChannel();
+            var error = new ManualResetEvent(false);
+            var engine = new InteractiveOBD2Engine { Timeout = 200 };
+            engine.Initialize(channel, "COM1", null);
+            engine.Profile = broker;
+            engine.Notified += state => { if (state == Engine.StatusError) error.Set(); };
+            engine.Start();
+
+            Assert.True(error.WaitOne(5000));
+            engine.Stop();
+            broker.Shutdown();
+            Assert.False(speed.IsEnabled);
+        }
     }
 }
