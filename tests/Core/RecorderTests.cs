@@ -51,6 +51,32 @@ namespace Tests.Core
             Directory.Delete(dir, true);
         }
 
+        // The configuration's element and attribute names are hidden texts, so the file is written with them.
+        [Fact]
+        public void AConfiguredFeedWithoutASensorDoesNotStopTheOthers()
+        {
+            var broker = new MessageBroker();
+            var sensor = new SensorBase { Id = "Rpm", Value = 800, Timestamp = 5 };
+            broker.RegisterItem(sensor);
+            var feed = "<{0} {1}=\"{2}\" />";
+            var xml = "<" + Resources.StringTable.GetText1587() + ">"
+                + string.Format(feed, Resources.StringTable.GetText1590(), Resources.StringTable.GetText1592(), "Missing")
+                + string.Format(feed, Resources.StringTable.GetText1590(), Resources.StringTable.GetText1592(), "Rpm")
+                + "</" + Resources.StringTable.GetText1587() + ">";
+            var cache = new TrackCache(NewFolder());
+            cache.ReadSeriesXml(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)));
+            cache.AttachSource(broker);
+
+            broker.ScheduleNow(sensor);
+            broker.WaitForDrain(100);
+            broker.Shutdown();
+
+            long[] time;
+            double[] values;
+            Assert.True(cache.TryGetSeries(sensor, out time, out values));
+            Assert.Equal(new double[] { 800 }, values);
+        }
+
         [Fact]
         public void PersistentStoreSavesACounterAndLoadsItBack()
         {
