@@ -37,7 +37,7 @@ namespace Ecu
             {
                 throw new Exception(Resources.StringTable.GetAlreadyAppliedText());
             }
-            foreach (PidEntry ac in this.BuildEntries())
+            foreach (PidEntry ac in this.BuildRequests())
             {
                 SensorBase ad = this.BuildValue(ac, aa);
                 if (ad != null)

@@ -4,7 +4,7 @@ using Core;
 using Protocol;
 using Resources;
 namespace EcuProfiles2 {
-    public class CatalogProvider:DataSourceBase{
+    public partial class CatalogProvider:DataSourceBase{
         public  const string DefinitionFileName="SSM2_ENG_CAN.ecuxml";
         private bool loaded;
         public CatalogProvider(){ 
@@ -17,7 +17,7 @@ namespace EcuProfiles2 {
             if(loaded){
                 throw new Exception(StringTable.GetAlreadyLoadedText());
             }
-            foreach(PidEntry entry in this.BuildEntries()){
+            foreach(PidEntry entry in this.BuildParameterDefinitions()){
                 SensorBase sensor=this.BuildValue(entry,broker);
                 if(sensor!=null){
                     broker.RegisterItem(sensor);

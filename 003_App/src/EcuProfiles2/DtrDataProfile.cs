@@ -96,15 +96,15 @@ namespace EcuProfiles2
             entries.Add(new PidEntry
             {
                 Key = StringTable.dse(),
-                Mode = new int?(0),
-                Channel = new int?(0),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Mode = 0,
+                Channel = 0,
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // Every entry shares the same neutral decode: Scale 1.0, Bias 0.0, and -1 for both
             // BitOffset and BitWidth. With a multiply-and-add decode these values leave a raw
@@ -112,88 +112,88 @@ namespace EcuProfiles2
             entries.Add(new PidEntry
             {
                 Key = StringTable.US(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Source = StringTable.aFO(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // The two aliased entries share both Reference and Alias and differ only in Source.
             entries.Add(new PidEntry
             {
                 Key = StringTable.bKp(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Reference = StringTable.aFN(),
                 Source = StringTable.aQd(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Alias = StringTable.aGf(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.bKQ(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Reference = StringTable.aFN(),
                 Source = StringTable.aFn(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Alias = StringTable.aGf(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // Key and Source are the same string. The entries that follow name this key as their
             // Transform, so they depend on this entry's key text.
             entries.Add(new PidEntry
             {
                 Key = StringTable.dsZ(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Source = StringTable.dsZ(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(3),
+                Index = 0,
+                Length = 0,
+                Priority = 3,
                 Multiplier = StringTable.afI(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // When a three-slot array is left all null, SetRoute receives null for all three route
             // values.
             entries.Add(new PidEntry
             {
                 Key = StringTable.zE(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.GetString5822(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[3] }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.QY(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // This route fills only the first slot, which SetRoute receives as its fourth
             // argument. Its key is the second labels2 key, not the attribute key used in the
@@ -201,356 +201,356 @@ namespace EcuProfiles2
             entries.Add(new PidEntry
             {
                 Key = StringTable.dsz(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.dTA(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString62(), new string[] { StringTable.BuA(), null, null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.qA(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.tT(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.dTa(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[3] }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.qA(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.dTB(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.dTb(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString62(), new string[] { StringTable.dTC(), null, null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.qA(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.Sz(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.awB(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[3] }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.QY(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.sk(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.StringEntry5419(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[3] }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.QY(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.Ub(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.dTc(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[3] }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.so(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.xF(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.dTD(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[3] }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.afr(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.dTd(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.dTE(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString62(), new string[] { StringTable.dTe(), null, null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.QY(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.dTF(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.dTf(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[] { StringTable.dTG(), null, null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.sF(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.dTg(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.dTH(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[] { StringTable.dTh(), null, null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.QY(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.dTI(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dsZ(),
                 Variable = StringTable.dTi(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[] { StringTable.dTJ(), null, null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.QY(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // This starts the second group, with Priority 3 and the same Multiplier as the first
             // group's source. Entries up to the next source entry transform from it.
             entries.Add(new PidEntry
             {
                 Key = StringTable.beI(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Source = StringTable.beI(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(3),
+                Index = 0,
+                Length = 0,
+                Priority = 3,
                 Multiplier = StringTable.afI(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.Wn(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.beI(),
                 Variable = StringTable.aaS(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[3] }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.Wo(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.dTj(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.beI(),
                 Variable = StringTable.dTK(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString62(), new string[] { StringTable.dTk(), null, null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.qA(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.dTL(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.beI(),
                 Variable = StringTable.dTl(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString62(), new string[] { StringTable.dTM(), null, null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.qA(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.dTm(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.beI(),
                 Variable = StringTable.dTN(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[] { StringTable.dTn(), null, null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.XO(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // This starts the third group. Only the entry after it uses this key as its Transform.
             entries.Add(new PidEntry
             {
                 Key = StringTable.CachedString12792(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Source = StringTable.CachedString12792(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(3),
+                Index = 0,
+                Length = 0,
+                Priority = 3,
                 Multiplier = StringTable.afI(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // Format reuses the same string that serves as this entry's attribute key.
             entries.Add(new PidEntry
             {
                 Key = StringTable.dTO(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.CachedString12792(),
                 Variable = StringTable.aHa(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[] { StringTable.dTo(), null, null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.GetString40(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             return entries;
         }

@@ -68,65 +68,65 @@ namespace EcuProfiles2
             entries.Add(new PidEntry
             {
                 Key = StringTable.dse(),
-                Mode = new int?(0),
-                Channel = new int?(0),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Mode = 0,
+                Channel = 0,
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // Alias, Reference and Source pair this reading with a named source. The Key string is
             // shared with the steering profile, but the reading comes from a different source.
             entries.Add(new PidEntry
             {
                 Key = StringTable.UP(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Reference = StringTable.wY(),
                 Source = StringTable.aei(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Alias = StringTable.EfK(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.US(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Reference = StringTable.wg(),
                 Source = StringTable.wZ(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // This entry sets both Source and Variable but has no Transform, which makes it the
             // only one of its kind in this list.
             entries.Add(new PidEntry
             {
                 Key = StringTable.RO(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Source = StringTable.Efk(),
                 Variable = StringTable.cNx(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             return entries;
         }

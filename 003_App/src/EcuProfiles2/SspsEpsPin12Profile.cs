@@ -67,192 +67,192 @@ namespace EcuProfiles2
             entries.Add(new PidEntry
             {
                 Key = StringTable.dse(),
-                Mode = new int?(0),
-                Channel = new int?(0),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Mode = 0,
+                Channel = 0,
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.UP(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Reference = StringTable.Xa(),
                 Source = StringTable.Efl(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Alias = StringTable.EfM(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.US(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Reference = StringTable.wg(),
                 Source = StringTable.apM(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // This source entry uses Priority 2 rather than 3 and has its own Multiplier. The
             // three entries that follow name its key as their Transform.
             entries.Add(new PidEntry
             {
                 Key = StringTable.dql(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Source = StringTable.Efm(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(2),
+                Index = 0,
+                Length = 0,
+                Priority = 2,
                 Multiplier = StringTable.Xc(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // Both of the first two route slots are set to the same string, so SetRoute receives
             // that string as its fourth and fifth arguments. The third slot stays null.
             entries.Add(new PidEntry
             {
                 Key = StringTable.EfN(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dql(),
                 Variable = StringTable.dUK(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString62(), new string[] { StringTable.Efn(), StringTable.Efn(), null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.so(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.EfO(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dql(),
                 Variable = StringTable.Efo(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString62(), new string[] { StringTable.EfP(), StringTable.EfP(), null } }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.Sd(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.RO(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.dql(),
                 Variable = StringTable.aWZ(),
                 Attributes = new Dictionary<string, string[]>
                 {
                     { StringTable.GetString40(), new string[3] }
                 },
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Format = StringTable.qG(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             entries.Add(new PidEntry
             {
                 Key = StringTable.Efp(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Source = StringTable.BxT(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(2),
+                Index = 0,
+                Length = 0,
+                Priority = 2,
                 Multiplier = StringTable.Xc(),
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // This entry has a Transform but no Attributes, so no routes are set for it unless
             // PidEntry supplies a default.
             entries.Add(new PidEntry
             {
                 Key = StringTable.EfQ(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Transform = StringTable.Efp(),
                 Variable = StringTable.aWs(),
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // This is the only entry with a non-zero window, Index 2 and Length 5, and it is
             // marked constant. It sets both Group and Transform to the second source's key.
             entries.Add(new PidEntry
             {
                 Key = StringTable.BUS(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Group = StringTable.Efp(),
                 Transform = StringTable.Efp(),
                 IsConstant = true,
-                Index = new int?(2),
-                Length = new int?(5),
-                Priority = new int?(-1),
+                Index = 2,
+                Length = 5,
+                Priority = -1,
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             // This constant entry reads directly from its own Source rather than through a
             // transform.
             entries.Add(new PidEntry
             {
                 Key = StringTable.Efq(),
-                Mode = new int?(0),
-                Channel = new int?(0),
+                Mode = 0,
+                Channel = 0,
                 Source = StringTable.ByR(),
                 IsConstant = true,
-                Index = new int?(0),
-                Length = new int?(0),
-                Priority = new int?(-1),
+                Index = 0,
+                Length = 0,
+                Priority = -1,
                 Scale = 1.0,
                 Bias = 0.0,
-                BitOffset = new int?(-1),
-                BitWidth = new int?(-1)
+                BitOffset = -1,
+                BitWidth = -1
             });
             return entries;
         }

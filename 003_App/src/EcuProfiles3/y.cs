@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Protocol;
 using Core;
 using Resources;
-using InTheHand.Net.Sockets;
 using System.Xml.Serialization;
 
 namespace EcuProfiles3

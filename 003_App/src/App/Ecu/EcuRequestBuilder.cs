@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Resources;
 using Protocol;
-using InTheHand.Net;
 using System.Security;
 
 
