@@ -1699,7 +1699,7 @@ namespace Gps
                 }
                 if (fields[6].Length > 0)
                 {
-                    statistics.Add(CoordinateConverter.ParseDecimal(fields[6]));
+                    statistics.Add = CoordinateConverter.ParseDecimal(fields[6]);
                     // Count goes up only when a speed field is present, in step with Add.
                     statistics.Count = statistics.Count + 1;
                 }
@@ -1743,7 +1743,7 @@ namespace Gps
                 }
                 if (fields[4].Length > 0)
                 {
-                    statistics.Add(CoordinateConverter.ParseDecimal(fields[4]));
+                    statistics.Add = CoordinateConverter.ParseDecimal(fields[4]);
                     statistics.Count = statistics.Count + 1;
                 }
             }

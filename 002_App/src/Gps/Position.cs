@@ -10,16 +10,16 @@ namespace Gps
         private string longitudeText = StringTable.LoadString2();
         private decimal signedLongitude;
         private decimal elevation;
-        private q longitudeHemisphere;
+        private CompassPoint longitudeHemisphere;
 
         private decimal latitude;
         private string latitudeText = StringTable.LoadString2();
         private decimal signedLatitude;
         /// <summary>
-        /// Latitude hemisphere starts as q.b, while longitude hemisphere starts at the enum
+        /// Latitude hemisphere starts as CompassPoint.South, while longitude hemisphere starts at the enum
         /// default.
         /// </summary>
-        private q latitudeHemisphere = q.b;
+        private CompassPoint latitudeHemisphere = CompassPoint.South;
 
         private decimal heading;
         private decimal maxDepth;
@@ -59,22 +59,22 @@ namespace Gps
             get { return latitudeText; }
         }
 
-        public q LatitudeHemisphere {
+        public CompassPoint LatitudeHemisphere {
             get { return latitudeHemisphere; }
             // Flips the stored signed latitude when its sign disagrees with the new hemisphere;
             // the raw latitude is left as is.
             set {
                 latitudeHemisphere = value;
-                if ((latitudeHemisphere == q.B && signedLatitude > 0) || (latitudeHemisphere == q.A && signedLatitude < 0))
+                if ((latitudeHemisphere == CompassPoint.West && signedLatitude > 0) || (latitudeHemisphere == CompassPoint.East && signedLatitude < 0))
                     signedLatitude = -signedLatitude;
             }
         }
 
-        public q LongitudeHemisphere {
+        public CompassPoint LongitudeHemisphere {
             get { return longitudeHemisphere; }
             set {
                 longitudeHemisphere = value;
-                if ((longitudeHemisphere == q.b && signedLongitude > 0) || (longitudeHemisphere == q.a && signedLongitude < 0))
+                if ((longitudeHemisphere == CompassPoint.South && signedLongitude > 0) || (longitudeHemisphere == CompassPoint.North && signedLongitude < 0))
                     signedLongitude = -signedLongitude;
             }
         }
@@ -87,7 +87,7 @@ namespace Gps
                 longitude = value;
                 longitudeText = CoordinateConverter.FormatDegreesMinutes(value);
                 decimal f = 1M;
-                if (LongitudeHemisphere == q.B) f = -1;
+                if (LongitudeHemisphere == CompassPoint.West) f = -1;
                 signedLongitude = CoordinateConverter.DmmToDecimalDegrees(value) * f;
             }
         }
@@ -108,7 +108,7 @@ namespace Gps
                 latitudeText = CoordinateConverter.FormatDegreesMinutes(value);
                 decimal f = 1M;
                 // The sign for latitude here is taken from the longitude hemisphere, as written.
-                if (LongitudeHemisphere == q.b) f = -1;
+                if (LongitudeHemisphere == CompassPoint.South) f = -1;
                 signedLatitude = CoordinateConverter.DmmToDecimalDegrees(value) * f;
             }
         }

@@ -17,7 +17,7 @@ namespace Gps
         private decimal maximumKmh;
         private decimal distance;
         private decimal baseline;
-        private q hemisphere;
+        private CompassPoint hemisphere;
 
         /// <summary>
         /// Count is set from outside and is the divisor of the average; Add does not increase it.
@@ -32,7 +32,7 @@ namespace Gps
             set { baseline = value; }
         }
 
-        public q Hemisphere {
+        public CompassPoint Hemisphere {
             get { return hemisphere; }
             set { hemisphere = value; }
         }

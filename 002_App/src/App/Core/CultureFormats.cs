@@ -5,8 +5,8 @@ namespace App.Core
     public static class CultureFormats
     {
         /// <summary>
-        /// Shared by every parse and format helper. It must be assigned before any of them runs.
+        /// Shared by every parse and format helper: the invariant number format.
         /// </summary>
-        public static NumberFormatInfo InvariantFormat;
+        public static NumberFormatInfo InvariantFormat = NumberFormatInfo.InvariantInfo;
     }
 }

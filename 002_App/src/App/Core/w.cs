@@ -73,6 +73,9 @@ namespace App.Core
             this.Type = GetTypeByLettercode(dtc);
         }
 
+        // The port list's name of the entry (PortCatalog, EntryComparer, WheelCounter).
+        public string a() { return this.DTCString; }
+
         public string DTCString
         {
             get { return this._dtcString; }
