@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace App.Core
@@ -145,6 +146,32 @@ namespace App.Core
 		public Presets()
 		{
 
+        }
+
+        // The lists start with one empty default entry each, so a combo built from them always
+        // has an item to select; the name maps start empty.
+        static Presets()
+        {
+            string[] single = { App.Strings.StringTable.LoadString2() };
+            Keys = Units = Sources = Modes = Filters = Rates = Titles = Aliases = Codes = Tags = single;
+            extraKeys = extraTags = new string[0];
+            Types = new Type[0];
+            NameMap = new Dictionary<string, string>();
+            ReverseMap = new Dictionary<string, string>();
+            knownNames = new HashSet<string>();
+            for (int i = 0; i < PredefinedCustomSensorInfo.Length; i++)
+                PredefinedCustomSensorInfo[i].Key = i.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        // The preset names: the sensor info text of each predefined mapping, each once.
+        public static IEnumerable<string> GetNames()
+        {
+            return PredefinedCustomSensorInfo.Select(m => m.Forward.Values.First()).Distinct();
+        }
+
+        public static Mapping[] GetMappings()
+        {
+            return PredefinedCustomSensorInfo;
         }
     }
 }

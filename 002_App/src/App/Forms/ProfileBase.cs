@@ -55,7 +55,7 @@ namespace App.Forms
                 // Random gives no uniqueness guarantee, so two copies can end up with the same
                 // name.
                 newProfile.a(StringTable.ResourceText24042() + new Random().Next());
-                newProfile.A(StringTable.ep());
+                newProfile.SetCategory(StringTable.ep());
                 AppContext.ggg.b().Add(newProfile);
                 profile = newProfile;
             }

@@ -1,0 +1,96 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using App.Strings;
+
+namespace App.Core
+{
+    /// <summary>
+    /// A vehicle profile: its name and category (the profile set it belongs to), the vehicle's make,
+    /// model, engine and variant, the adapter's init commands, the data source, and the per-vehicle
+    /// settings (fuel, tank, tyres, calibration) by key. Stored by ProfileRepository.WriteProfiles.
+    /// </summary>
+    [DataContract]
+    public class DeviceData
+    {
+        // The data sources a vehicle's values can come from (SensorSettingsDialog), with the hint
+        // shown for each source's first and second value.
+        public static string[] gez = { StringTable.LoadString2() };
+        public static string[] gej = { StringTable.LoadString2() };
+        public static string[] gek = { StringTable.LoadString2() };
+
+        [DataMember] private string name;
+        [DataMember] private string category;
+        [DataMember] private string make;
+        [DataMember] private string model;
+        [DataMember] private string engine;
+        [DataMember] private string variant;
+        [DataMember] private string serialNumber;
+        [DataMember] private string dataFolder;
+        [DataMember] private string initCommand;
+        [DataMember] private int source;
+        [DataMember] private string primaryFuel;
+        [DataMember] private string secondaryFuel;
+        [DataMember] private List<string> commands = new List<string>();
+        [DataMember] private Dictionary<string, string> settings = new Dictionary<string, string>();
+
+        // The hint text of a source, as a translation key.
+        public static string A(string hint) { return hint; }
+
+        // True when the source needs an adapter protocol, and so the second value and mode.
+        public static bool e(string source) { return !string.IsNullOrEmpty(source); }
+
+        public string Name() { return name; }
+        public string GetName() { return name; }
+        public void SetName(string value) { name = value; }
+        public string a() { return name; }
+        public void a(string value) { name = value; }
+
+        public string GetCategory() { return category; }
+        public void SetCategory(string value) { category = value; }
+        public string A() { return category; }
+
+        public string GetMake() { return make; }
+        public void SetMake(string value) { make = value; }
+        public string B() { return make; }
+        public string GetModel() { return model; }
+        public void SetModel(string value) { model = value; }
+        public string b() { return model; }
+        public string GetEngine() { return engine; }
+        public void SetEngine(string value) { engine = value; }
+        public string GetVariant() { return variant; }
+        public void SetVariant(string value) { variant = value; }
+        public string GetSerialNumber() { return serialNumber; }
+        public string GetDataFolder() { return dataFolder; }
+        public void SetInitCommand(string value) { initCommand = value; }
+        public List<string> GetCommands() { return commands ?? (commands = new List<string>()); }
+
+        // The data source (an index of gez) and the two fuels of a vehicle whose source needs them.
+        public int G() { return source; }
+        public void G(int value) { source = value; }
+        public bool f() { return source >= 0 && source < gez.Length && e(gez[source]); }
+        public string g() { return primaryFuel; }
+        public string H() { return secondaryFuel; }
+
+        public Dictionary<string, string> Settings() { return settings ?? (settings = new Dictionary<string, string>()); }
+        public Dictionary<string, string> F() { return Settings(); }
+        public Dictionary<string, string> GetParameters() { return Settings(); }
+
+        public string GetProperty(string key, string defaultValue)
+        {
+            string value;
+            return Settings().TryGetValue(key, out value) ? value : defaultValue;
+        }
+
+        public void SetProperty(string key, string value) { Settings()[key] = value; }
+
+        public DeviceData Clone()
+        {
+            var copy = (DeviceData)MemberwiseClone();
+            copy.commands = new List<string>(GetCommands());
+            copy.settings = new Dictionary<string, string>(Settings());
+            return copy;
+        }
+
+        public DeviceData h() { return Clone(); }
+    }
+}

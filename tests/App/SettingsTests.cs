@@ -1,0 +1,34 @@
+using System.IO;
+using App.Core;
+using App.Strings;
+using Xunit;
+using AppContext = App.Core.AppContext;
+
+namespace Tests.App
+{
+    public class SettingsTests
+    {
+        [Fact]
+        public void RepositorySavesAndReloadsSettingsAndProfiles()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            AppContext.Load(dir);
+            var car = new DeviceData();
+            car.SetName("car");
+            car.SetProperty("tyre", "205/55");
+            AppContext.Profiles.Add(car);
+            AppContext.Profiles.SetCurrent("car");
+            AppContext.ggg.A("consumption", "6.5");
+            AppContext.ggg.A(StringTable.LoadString478(), "9");
+            AppContext.ggg.s();
+
+            AppContext.Load(dir);
+
+            Assert.Equal("6.5", AppContext.ggg.i("consumption"));
+            Assert.Equal(9, AppContext.Repository.Width());
+            Assert.Equal("car", AppContext.ggg.C());
+            Assert.Equal("205/55", AppContext.ggg.R().GetProperty("tyre", null));
+            Directory.Delete(dir, true);
+        }
+    }
+}
