@@ -14,6 +14,7 @@ namespace App.Layout
         int Height { get; }
         Rectangle ClipBounds { get; }
         IDrawingContext WithColor(Color c);
+        IDrawingContext WithThickness(int w);
         IDrawingContext WithOpacity(int fmt);
         IDrawingContext WithText(string font);
         IDrawingContext WithBold(bool f);
@@ -22,6 +23,8 @@ namespace App.Layout
         IDrawingContext ShiftX(int w);
         IDrawingContext ShiftY(int h);
         IDrawingContext ScaleX(int dx);
+        IDrawingContext FillRectangle(int x1, int y1, int x2, int y2);
+        IDrawingContext DrawPoint(int x2, int y2);
         IDrawingContext DrawEllipse(int x1, int y1, int x2, int y2);
         IDrawingContext DrawRectangle(Rectangle r);
         IDrawingContext DrawArc(int x1, int y1, int x2, int y2);
