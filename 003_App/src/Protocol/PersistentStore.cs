@@ -78,7 +78,7 @@ public class PersistentStore
                     // it throws and is logged and skipped.
                     int separator = line.IndexOf (Resources.StringTable.GetString169 ());
                     String name = line.Substring (0, separator);
-                    String value = line.Substring (separator + 1);
+                    String value = line.Substring (separator + Resources.StringTable.GetString169 ().Length);
 
                     // Older saved names are mapped to their current item names before lookup.
                     if (name == "io.0.536:s" || name == "io.3.536:s" || name == "io.0.3091:s" || name == "io.3.3091:s")
@@ -142,20 +142,20 @@ public class PersistentStore
             return;
 
         // Sorted by label so saved files have a stable order.
-        var items = broker.GetItems ().Where (m => m is IMessageChannel).OrderBy (m => m.Label ()).ToList ();
+        var items = broker.GetItems ().Where (m => m is IMessageChannel).OrderBy (m => m.Label).ToList ();
 
         try {
             using (FileStream stream = new FileStream (path, FileMode.Create)) {
                 StreamWriter writer = new StreamWriter (stream);
 
                 items.ForEach (delegate (ISensor m) {
-                    writer.WriteLine (m.Label () + Resources.StringTable.GetString169 () + ((IMessageChannel)m).Receive ());
+                    writer.WriteLine (m.Label + Resources.StringTable.GetString169 () + ((IMessageChannel)m).Receive ());
                 });
 
                 // A kept unknown entry is dropped once a registered item with the same label
                 // exists.
                 foreach (var entry in unknownEntries.Where (delegate (KeyValuePair < string, string> pair) {
-                return items.Exists (m => m.Label () == pair.Key) == false; })) {
+                return items.Exists (m => m.Label == pair.Key) == false; })) {
                     writer.WriteLine (entry.Key + Resources.StringTable.GetString169 () + entry.Value);
                 }
 
