@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using App.Core;
 using App.Strings;
+using AppContext = App.Core.AppContext;
 
 namespace Alerts
 {

@@ -8,6 +8,7 @@ using JsonFx.Serialization;
 using App.Core;
 using App.Strings;
 using Commands;
+using AppContext = App.Core.AppContext;
 
 namespace Alerts
 {

@@ -375,7 +375,7 @@ namespace Controls2
                 state.Worker = new global::App.Forms.ReportJsonFile();
                 // The progress callback is created once and cached in a static field; every later
                 // run reuses the same delegate.
-                state.Worker.ioq = VehicleMenu.StaticCallbacks.ProgressCallback ?? (VehicleMenu.StaticCallbacks.ProgressCallback = new Action<int>(VehicleMenu.StaticCallbacks.Instance.A));
+                state.Worker.ProgressChanged = VehicleMenu.StaticCallbacks.ProgressCallback ?? (VehicleMenu.StaticCallbacks.ProgressCallback = new Action<int>(VehicleMenu.StaticCallbacks.Instance.A));
                 // The work runs on a new foreground thread, so the UI is not blocked. The command
                 // returns null at once, before the work has finished.
                 new System.Threading.Thread(new System.Threading.ThreadStart(state.A)).Start();
@@ -630,7 +630,7 @@ namespace Controls2
         {
             // Only OBD2 engines are tracked; for any other engine, even the last state is not
             // recorded.
-            if (!(engine is hobd.OBD2Engine))
+            if (!(engine is hobd.InteractiveOBD2Engine))
                 return;
 
             previousState = state;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using App.Core;
 using App.Strings;
+using AppContext = App.Core.AppContext;
 
 namespace Controls
 {

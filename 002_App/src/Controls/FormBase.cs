@@ -9,6 +9,7 @@ namespace Controls
     using App.Forms;
     using App.Strings;
     using Commands;
+    using AppContext = App.Core.AppContext;
 
     public partial class FormBase : Form
     {
@@ -37,7 +38,9 @@ namespace Controls
         protected Int32 gridRow;
         protected Int32 gridColumn;
 
-        public Boolean HasChanges { get; set; }
+        private Boolean hasChanges;
+
+        public void HasChanges(Boolean value) { this.hasChanges = value; }
 
         public new Single Scale { get; set; }
 
@@ -304,7 +307,7 @@ namespace Controls
             this.AddLabel(name);
             var checkBox = new StyledCheckBox();
             checkBox.Name = FormBase.ControlNameOf(name);
-            checkBox.SetChecked(isChecked);
+            checkBox.IsChecked = isChecked;
             this.Controls.Add(checkBox);
             return checkBox;
         }

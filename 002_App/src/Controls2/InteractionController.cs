@@ -5,6 +5,7 @@ using System.Linq;
 using App.Core;
 using App.Strings;
 using Commands;
+using AppContext = App.Core.AppContext;
 
 namespace Controls2
 {

@@ -35,6 +35,20 @@ namespace Controls2
         /// IgnorePatternWhitespace means whitespace in the pattern text is ignored and does not
         /// match.
         /// </summary>
+        /// <summary>
+        /// A number's text in the format given (the invariant number format); text that is no
+        /// number is given back as it is.
+        /// </summary>
+        public static new string A(string value, string format)
+        {
+            double number;
+            if (!double.TryParse(value, System.Globalization.NumberStyles.Float, CultureFormats.InvariantFormat, out number))
+            {
+                return value;
+            }
+            return number.ToString(format, CultureFormats.InvariantFormat);
+        }
+
         private static Regex escapedSequencePattern = new Regex(StringTable.ResourceText23875(), RegexOptions.IgnorePatternWhitespace);
 
         private static Regex specialCharacterPattern = new Regex(StringTable.ResourceText23876(), RegexOptions.IgnorePatternWhitespace);

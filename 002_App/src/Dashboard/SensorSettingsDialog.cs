@@ -7,6 +7,7 @@ using App.Forms;
 using App.Models;
 using App.Strings;
 using Controls;
+using AppContext = App.Core.AppContext;
 
 namespace Dashboard
 {
@@ -53,7 +54,7 @@ namespace Dashboard
 		{
 			Build();
 			HasChanges(true);
-			Scale(0.7f);
+			Scale = 0.7f;
 		}
 
 		private void Build()
@@ -118,7 +119,7 @@ namespace Dashboard
 			{
 			    ProtocolSelector selector = new ProtocolSelector(this);
 
-				    selector.A(delegate(DialogResult result)
+				    selector.ShowModal(delegate(DialogResult result)
 				    {
 					    if (result == DialogResult.OK)
 					    {
@@ -234,6 +235,19 @@ namespace Dashboard
 				num2 = 0;
 			}
 			this.modeCombo.SelectedIndex = num2;
+		}
+
+		/// <summary>
+		/// Stores the chosen source and mode in the profile, the two values as the fuel limits,
+		/// and the fields kept by key.
+		/// </summary>
+		private void A()
+		{
+			profile.G(Math.Max(this.sourceCombo.SelectedIndex, 0));
+			profile.F()[StringTable.ResourceText23916()] = this.modeValues[Math.Max(this.modeCombo.SelectedIndex, 0)];
+			AppContext.ggg.A(StringTable.Esy(), this.firstValueBox.Text);
+			AppContext.ggg.A(StringTable.fc(), this.secondValueBox.Text);
+			SaveSettings();
 		}
 
 		private void OnSourceChanged(object sender, EventArgs e)

@@ -47,6 +47,143 @@ namespace App.Core
         public static string GetColumnDescription(string name) { return Translate(name); }
         public static string GetDisplayName(string name, string replacement) { return A(name, replacement); }
 
+        // The sensor broker of the vehicle's ECU profile, and its values by sensor name.
+        public static readonly SensorValues Sensors = new SensorValues();
+        public static SensorValues ggk { get { return Sensors; } }
+        public static SensorValues A() { return Sensors; }
+
+        // The engine reading the vehicle.
+        public static hobd.Engine Engine;
+
+        // Told when the settings change (k).
+        public static readonly SettingsEvents ggo = new SettingsEvents();
+
+        // The units values are shown in.
+        public static readonly Units ggp = new Units();
+
+        private static App.Models.PortCatalog ports;
+
+        // The ports an adapter can be found at.
+        public static App.Models.PortCatalog Instance()
+        {
+            return ports ?? (ports = new App.Models.PortCatalog());
+        }
+
+        // Applies the settings saved: tells every subscriber.
+        public static void k()
+        {
+            ggo.Raise();
+        }
+
+        // Whether the welcome is still to be shown.
+        public static bool e()
+        {
+            return Repository == null || Repository.i(App.Strings.StringTable.EVb()) == null;
+        }
+
+        // Stops reading the vehicle, starts it again, and saves the settings a new data source needs.
+        public static void L() { if (Engine != null) Engine.Stop(); }
+        public static void N() { if (Engine != null) Engine.Start(); }
+        public static void i() { StoreSettings(); }
+
+        public static void StoreSettings()
+        {
+            Repository.s();
+            k();
+        }
+
+        // The tyre settings changed: the speed is no longer corrected until a new factor is worked out.
+        public static void ResetSpeedCorrection()
+        {
+            Repository.SetValue(App.Strings.StringTable.LoadString458(), null);
+        }
+
+        public class SensorValues
+        {
+            public Protocol.MessageBroker Broker;
+
+            private Action<SensorValues> listeners;
+
+            // Tells the listener the values now and whenever they are refreshed (Refresh).
+            public void A(Action<SensorValues> listener)
+            {
+                listeners += listener;
+                listener(this);
+            }
+
+            public void a(Action<SensorValues> listener)
+            {
+                listeners -= listener;
+            }
+
+            public void Refresh()
+            {
+                if (listeners != null) listeners(this);
+            }
+
+            public SensorValue Get(string name)
+            {
+                return new SensorValue(Broker == null ? null : Broker.FindItem(name));
+            }
+
+            public SensorValue B(string name)
+            {
+                return Get(name);
+            }
+
+            public void Unsubscribe(Action<Protocol.ISensor> listener)
+            {
+                if (Broker == null || listener == null) return;
+                foreach (var sensor in Broker.GetItems())
+                    sensor.Unsubscribe(listener);
+            }
+        }
+
+        // A sensor's value; 0 while the sensor is missing.
+        public class SensorValue
+        {
+            public readonly Protocol.ISensor Sensor;
+
+            public SensorValue(Protocol.ISensor sensor)
+            {
+                Sensor = sensor;
+            }
+
+            public double GetValue()
+            {
+                return Sensor == null ? 0d : Sensor.Temperature;
+            }
+
+            public double d()
+            {
+                return GetValue();
+            }
+        }
+
+        public class SettingsEvents
+        {
+            private event EventHandler<U> changedKey;
+            private event EventHandler<EventArgs> changed;
+
+            public void A(EventHandler<U> handler) { changedKey += handler; }
+            public void A(EventHandler<EventArgs> handler) { changed += handler; }
+
+            internal void Raise()
+            {
+                if (changedKey != null) changedKey(null, new U());
+                if (changed != null) changed(null, EventArgs.Empty);
+            }
+        }
+
+        // Units: values are kept and shown in the same (metric) units.
+        public class Units
+        {
+            public double A(string unit, double value) { return value; }
+            public double a(string unit, double value) { return value; }
+            public bool B(string unit) { return Translations.HasKey(unit); }
+            public string C(string unit) { return unit; }
+        }
+
         /// <summary>
         /// The fuelings entered (Session.A), kept in the data folder.
         /// </summary>

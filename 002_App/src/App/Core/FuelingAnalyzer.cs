@@ -102,6 +102,17 @@ namespace App.Core
             return result;
         }
 
+        /// <summary>
+        /// The text stored under the key (the empty text when it is missing) and its number, with
+        /// whether the text read as one.
+        /// </summary>
+        public static string ReadValue(IDictionary data, string key, out double value, out bool isConverted)
+        {
+            string text = data.Contains(key) ? string.Concat(data[key]) : StringTable.LoadString2();
+            isConverted = double.TryParse(text, System.Globalization.NumberStyles.Float, CultureFormats.InvariantFormat, out value);
+            return text;
+        }
+
         public const string CategoryKey = "category";
 
         public const string FuelingKey = "fueling";

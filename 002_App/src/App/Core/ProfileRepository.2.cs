@@ -170,6 +170,15 @@ namespace App.Core {
         public void B(string name) { this.Host(name); }
         public string a() { return this.PortName(); }
 
+        // The fuel limits (tank capacities) and prices of the primary and secondary fuel, the
+        // rate, and the theme the elements' options depend on.
+        public double o() { return Extensions.ToDouble(this.GetValue(StringTable.Esy()), this.TankVolume()); }
+        public double P() { return Extensions.ToDouble(this.GetValue(StringTable.fc()), this.TankVolume()); }
+        public double l() { return Extensions.ToDouble(this.GetValue(StringTable.EUt()), 0d); }
+        public double M() { return Extensions.ToDouble(this.GetValue(StringTable.ResourceText23965()), 0d); }
+        public string L() { return this.GetValue(StringTable.ResourceText23966()); }
+        public string I() { return this.Theme(); }
+
         // Sign-in stand-in: the user is no administrator.
         public Account GetAccount() { return new Account(); }
 

@@ -2,13 +2,13 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using Fleux;
 
 using App.Core;
 using App.Forms;
 using App.Strings;
 using Alerts;
 using Controls;
+using AppContext = App.Core.AppContext;
 
 namespace App.Dialogs
 {
@@ -27,7 +27,7 @@ namespace App.Dialogs
         {
             Name = StringTable.ResourceText24521();
 
-            Caption(StringTable.ResourceText24043());
+            Caption = StringTable.ResourceText24043();
             HasChanges(true);
             AddTitle();
 
@@ -96,7 +96,7 @@ namespace App.Dialogs
             // Each mapping's checkbox is looked up by name, so every key in GetMappings needs the
             // toggle added in InitializeComponent.
             foreach (var item in Presets.GetMappings())
-                if ((FindControl(ControlNameOf(item.Key)) as StyledCheckBox).GetChecked())
+                if ((FindControl(ControlNameOf(item.Key)) as StyledCheckBox).IsChecked)
                     profile.GetCommands().Add(StringTable.ResourceText24528() + item.Key);
             
             base.SaveSettings();

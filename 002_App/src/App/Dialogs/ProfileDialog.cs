@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using Fleux;
 
 using App.Core;
 using App.Forms;
@@ -11,6 +10,7 @@ using Alerts;
 using Commands;
 using Controls;
 using Dashboard;
+using AppContext = App.Core.AppContext;
 
 namespace App.Dialogs
 {
@@ -200,7 +200,7 @@ namespace App.Dialogs
         void OribitalLoadPanel(string x)
         {
             PresetDialog load = new PresetDialog(this);
-            load.ShowCurrent(delegate (DialogResult z)
+            load.ShowModal(delegate (DialogResult z)
             {
                 if (z != DialogResult.OK)
                     return;
@@ -213,7 +213,7 @@ namespace App.Dialogs
         void OribitalChooseFolder(string x)
         {
             SensorSettingsDialog selectFolder = new SensorSettingsDialog(this);
-            selectFolder.ShowCurrent(delegate (DialogResult y)
+            selectFolder.ShowModal(delegate (DialogResult y)
             {
                 if (y != DialogResult.OK)
                     return;
@@ -229,7 +229,7 @@ namespace App.Dialogs
         void ResetOribital(string x)
         {
             SettingsForm2 keyboard = new SettingsForm2(this, profile.GetName());
-            keyboard.ShowCurrent(delegate (DialogResult result)
+            keyboard.ShowModal(delegate (DialogResult result)
             {
                 SaveSettings();
                 LoadSettings();
@@ -239,7 +239,7 @@ namespace App.Dialogs
         void FleetLoadPanel(string x)
         {
             SettingsForm2 keyboard = new SettingsForm2(this, profile.GetName(), true);
-            keyboard.ShowCurrent(FleetLoadPanel);
+            keyboard.ShowModal(FleetLoadPanel);
         }
 
         /// <summary>
@@ -259,7 +259,7 @@ namespace App.Dialogs
 
         void Fleet(string x)
         {
-            new TireSettingsForm(this, profile).ShowCurrent(LoadOutline);
+            new TireSettingsForm(this, profile).ShowModal(LoadOutline);
         }
 
 

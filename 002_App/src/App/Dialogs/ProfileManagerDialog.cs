@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fleux;
 using System.Windows.Forms;
 
 using App.Core;
 using App.Forms;
 using App.Strings;
 using Alerts;
+using AppContext = App.Core.AppContext;
 
 namespace App.Dialogs
 {
@@ -53,7 +53,7 @@ namespace App.Dialogs
             AddButton(StringTable.ResourceText24531(), delegate
             {
                 TextInputDialog load = new TextInputDialog(this);
-                load.ShowCurrent(delegate (DialogResult dialog)
+                load.ShowModal(delegate (DialogResult dialog)
                 {
                     if (dialog == DialogResult.OK && load.SaveNewProfile() != null && load.SaveNewProfile() != StringTable.LoadString2())
                     {
@@ -74,7 +74,7 @@ namespace App.Dialogs
             AddButton(StringTable.ResourceText24532(), delegate
             {
                 SearchDialog itemValue = new SearchDialog(this);
-                itemValue.ShowCurrent(delegate (DialogResult dialog)
+                itemValue.ShowModal(delegate (DialogResult dialog)
                 {
                     if (itemValue.SelectedEntry != null)
                     {

@@ -6,6 +6,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using AppContext = App.Core.AppContext;
 
 namespace App.Forms
 {
@@ -50,6 +51,11 @@ namespace App.Forms
         {
             HeaderNames.AddRange(new[] { StringTable.IdColumn(), StringTable.FuelColumn(), StringTable.ResourceText24086(), StringTable.TemperatureColumn() });
             DetailColumns.AddRange(new[] { StringTable.ResourceText24087(), StringTable.DistanceColumn(), StringTable.ResourceText24088(), StringTable.ResourceText24089(), StringTable.ResourceText24090(), StringTable.ResourceText24091(), StringTable.ResourceText24092(), StringTable.ResourceText24093(), StringTable.ResourceText24094(), StringTable.ResourceText24095() });
+        }
+
+        protected override string ColumnValue(IDictionary row, string column)
+        {
+            return ReadValueText(row, column);
         }
 
         public string FormatValue(string name)
@@ -110,5 +116,23 @@ namespace App.Forms
             // The parsed number and the success flag are discarded; only the text is returned.
             return FuelingAnalyzer.ReadValue(data, key, out value, out isConverted);
         }
+    }
+}
+
+namespace App.Forms
+{
+    public class PeriodReportSection : ReportSectionBase
+    {
+        protected override IList<string> Columns() { return HeaderNames; }
+    }
+
+    public class EventsReportSection : ReportSectionBase
+    {
+        protected override IList<string> Columns() { return DetailColumns; }
+    }
+
+    public class FuelingsReportSection : ReportSectionBase
+    {
+        protected override IList<string> Columns() { return HeaderNames; }
     }
 }

@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Controls;
-using O;
+using Commands;
 
 namespace App.Forms
 {
@@ -10,7 +10,7 @@ namespace App.Forms
         public LabelListForm(Form form, string title, string[] labelNames) : base(form)
         {
             Name = title;
-            controlHeight = AppState.DefaultControlHeight;
+            controlHeight = ThemeSettings.isn.etv;
             // A read-only list: nothing to save.
             HasChanges(false);
             foreach (string labelName in labelNames)

@@ -34,7 +34,7 @@ namespace App.Forms {
 		private string scanResult;
 		private System.Threading.Thread scanThread;
 		public PortSetupForm(Form owner):base(owner){
-			global::App.Core.AppContext.Instance().AddPortsChangedHandler(OnPortsChanged);
+			global::App.Core.AppContext.Instance().AddPortsChanged(OnPortsChanged);
 			Disposed+=OnDisposed;
 			Activated+=OnActivated;
 			BuildLayout();
@@ -115,7 +115,7 @@ namespace App.Forms {
 			ShowFallbackHelp();
 			DeleteProfile();
 			HasChanges(true);
-			controlHeight=global::O.AppState.ControlHeight;
+			controlHeight=global::Commands.ThemeSettings.Current.RowHeight;
 		}
 		/// <summary>
 		/// Mode 1 shows the speed list; any other value shows the host and port fields instead.
@@ -155,7 +155,7 @@ namespace App.Forms {
 		/// calling into a disposed form.
 		/// </summary>
 		private void OnDisposed(object sender,EventArgs e){
-			global::App.Core.AppContext.Instance().RemovePortsChangedHandler(OnPortsChanged);
+			global::App.Core.AppContext.Instance().RemovePortsChanged(OnPortsChanged);
 		}
 
 		/// <summary>
@@ -191,7 +191,7 @@ namespace App.Forms {
 		/// afterwards is what lets the next StartScan begin a new scan.
 		/// </summary>
 		private void ScanPorts(){
-			global::App.Core.AppContext.Instance().DiscoverPorts();
+			global::App.Core.AppContext.Instance().Refresh();
 			scanThread=null;
 		}
 	}

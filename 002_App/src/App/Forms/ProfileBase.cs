@@ -5,6 +5,7 @@ using App.Core;
 using App.Strings;
 using Controls;
 using hobd;
+using AppContext = App.Core.AppContext;
 
 namespace App.Forms
 {
@@ -61,6 +62,39 @@ namespace App.Forms
             }
 
             ProfileRepository.S();
+        }
+
+        /// <summary>
+        /// Writes the text of each control kept by key into the profile's settings, then saves
+        /// the profile.
+        /// </summary>
+        protected virtual void SaveSettings()
+        {
+            foreach (var item in controlsByName)
+            {
+                profile.F()[item.Key] = item.Value.Text;
+            }
+            SaveNewProfile();
+        }
+
+        /// <summary>
+        /// Fills each control kept by key with the profile's setting of that key, where it has one.
+        /// </summary>
+        protected virtual void LoadSettings()
+        {
+            string value;
+            foreach (var item in controlsByName)
+            {
+                if (profile.F().TryGetValue(item.Key, out value))
+                {
+                    item.Value.Text = value;
+                }
+            }
+        }
+
+        protected virtual void a()
+        {
+            LoadSettings();
         }
 
         /// <summary>

@@ -3,11 +3,12 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using Fleux;
 
 using App.Core;
 using App.Strings;
+using Commands;
 using Controls;
+using AppContext = App.Core.AppContext;
 
 namespace App.Forms
 {

@@ -1,11 +1,13 @@
 using Alerts;
 using App.Core;
 using App.Strings;
+using Commands;
 using Controls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using AppContext = App.Core.AppContext;
 
 namespace App.Forms
 {
@@ -107,7 +109,7 @@ namespace App.Forms
             // Replaces the Name that InitializeForm set, so the caller's str is the name the form
             // keeps.
             Name = str;
-            base.Caption(StringTable.EuY());
+            base.Caption = StringTable.EuY();
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace App.Forms
 		/// </summary>
 		private void BuildControls() {
 			Name = Localize(StringTable.eAK());
-			base.Caption(StringTable.ResourceText24043());
+			base.Caption = StringTable.ResourceText24043();
 			base.HasChanges(true);
 
 			if (profile.f()) {
@@ -140,8 +140,8 @@ namespace App.Forms
 			// index 0, and a message is shown; the box or combo itself fires this handler again on
 			// that reset.
 			EventHandler checkedChanged = delegate(object aa, EventArgs bb) {
-				if (aa is StyledCheckBox && (aa as StyledCheckBox).GetChecked()) {
-					(aa as StyledCheckBox).SetChecked(false);
+				if (aa is StyledCheckBox && (aa as StyledCheckBox).IsChecked) {
+					(aa as StyledCheckBox).IsChecked = false;
 					MessageBox.Show(
 					App.Core.AppContext.e(StringTable.EuA()) + App.Core.AppContext.e(StringTable.Eua()), App.Core.AppContext.e(StringTable.EUz()));
 				}

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Fleux;
 
 using App.Strings;
 using Controls;

@@ -5,6 +5,7 @@ using Alerts;
 using App.Core;
 using App.Strings;
 using Controls;
+using AppContext = App.Core.AppContext;
 
 namespace App.Forms
 {
@@ -49,7 +50,7 @@ namespace App.Forms
             // Marked as changed from the start, so saving is offered even if the user edits
             // nothing.
             HasChanges(true);
-            Scale(0.7f);
+            Scale = 0.7f;
             Name = StringTable.ResourceText24058();
 
             CreateControls();

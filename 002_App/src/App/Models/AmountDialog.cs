@@ -4,6 +4,7 @@ using Alerts;
 using App.Core;
 using App.Strings;
 using Controls;
+using AppContext = App.Core.AppContext;
 
 namespace App.Models
 {

@@ -7,6 +7,7 @@ namespace App.Models
     using App.Core;
     using App.Strings;
     using Controls;
+    using AppContext = App.Core.AppContext;
 
     public partial class ConsumptionCalculator : FormBase
     {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using App.Core;
 using App.Strings;
+using AppContext = App.Core.AppContext;
 
 namespace App.Models
 {
@@ -23,6 +24,18 @@ namespace App.Models
 		protected override void Dispose(bool disposing) 
 		{
 		    base.Dispose(disposing);
+		}
+
+		// Stores the prices of the two fuels and the rate.
+		private void A()
+		{
+			AppContext.ggg.A(StringTable.EUt(), this.firstValueBox.Text);
+			if (this.secondValueBox != null)
+			{
+				AppContext.ggg.A(StringTable.ResourceText23965(), this.secondValueBox.Text);
+			}
+			AppContext.ggg.A(StringTable.ResourceText23966(), this.classCombo.Text);
+			AppContext.ggg.s();
 		}
 
 		private void Build()

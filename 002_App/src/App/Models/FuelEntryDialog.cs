@@ -6,6 +6,7 @@ namespace App.Models
     using App.Core;
     using App.Strings;
     using Controls;
+    using AppContext = App.Core.AppContext;
 
     public partial class FuelEntryDialog : FormBase
     {
@@ -94,7 +95,7 @@ namespace App.Models
             var fullTankSetting = AppContext.ggg.i(StringTable.ResourceText23970());
             if (fullTankSetting != null)
             {
-                this.fullTankBox.SetChecked(Boolean.Parse(fullTankSetting));
+                this.fullTankBox.IsChecked = Boolean.Parse(fullTankSetting);
             }
             this.priceBox = this.CreateTextBox(StringTable.ResourceText23971(), 1);
             this.totalBox = this.CreateTextBox(StringTable.ResourceText23972(), 1);
@@ -173,7 +174,7 @@ namespace App.Models
             // because that method reads fuelUnit, odometerUnit and ies.
             this.AddDefaultButton(new Action<String>(this.A));
             base.ShowFallbackHelp();
-            base.HasChanges = true;
+            base.HasChanges(true);
         }
 
         /// <summary>
@@ -193,12 +194,12 @@ namespace App.Models
                           this.price,
                           this.odometer,
                           this.dateBox == null ? 0 : this.dateBox.SelectedTicks,
-                          this.fullTankBox.GetChecked(),
+                          this.fullTankBox.IsChecked,
                           this.notesBox.Text,
                           this.primaryFuel);
             // The full-tank flag and correction index saved here are read back by CreateControls
             // the next time the dialog opens.
-            AppContext.ggg.A(StringTable.ResourceText23970(), this.fullTankBox.GetChecked().ToString());
+            AppContext.ggg.A(StringTable.ResourceText23970(), this.fullTankBox.IsChecked.ToString());
             AppContext.ggg.A(StringTable.ResourceText23975(), this.correctionBox.SelectedIndex.ToString());
             AppContext.ggg.s();
             this.DialogResult = DialogResult.OK;

@@ -26,7 +26,7 @@ namespace App.Models
         }
 
         /// <summary>
-        /// The raw-data key reads Payload directly. Every other key goes to the base indexer.
+        /// The raw-data key reads the raw data the base stored. Every other key goes to the base indexer.
         /// </summary>
         public override object this[string key]
         {
@@ -36,7 +36,7 @@ namespace App.Models
                 object result;
                 if (isRawData)
                 {
-                    result = this.Payload;
+                    result = this.B;
                 }
                 else
                 {

@@ -4,6 +4,7 @@ using App.Core;
 using App.Strings;
 using Commands;
 using Controls;
+using AppContext = App.Core.AppContext;
 
 namespace App.Models
 {

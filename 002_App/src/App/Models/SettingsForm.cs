@@ -76,7 +76,7 @@ namespace App.Models
                 AppContext.Translate(StringTable.ResourceText24017()),
                 AppContext.Translate(sensor.GetId()));
             // Opening or rebuilding the form counts as a change.
-            HasChanges = true;
+            HasChanges(true);
             controlHeight = ThemeSettings.Current.RowHeight;
             labelWidth = ThemeSettings.Current.RowHeight;
 

@@ -13,7 +13,7 @@ namespace App.Models
 			A();
 			HasChanges(true);
 			// Scales the layout to 70% once the controls exist.
-			Scale(0.7f);
+			Scale = 0.7f;
 		}
 
 

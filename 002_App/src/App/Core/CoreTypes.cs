@@ -1,0 +1,26 @@
+using System;
+
+namespace App.Core
+{
+    // An alert of the home page by its type, or the options of an element (a = its mode).
+    public class u
+    {
+        public string a;
+
+        public u(string type)
+        {
+            a = type;
+        }
+
+        public string A()
+        {
+            return a;
+        }
+    }
+
+    // The context the home page's elements are read in; the args of a settings change.
+    public class U : EventArgs
+    {
+        public string Key;
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using App.Strings;
+
+namespace App.Core
+{
+    /// <summary>
+    /// The driving session: the distance driven, the fuel used of each fuel, the distance of a
+    /// trip the engine was not read for, and the fuelings entered.
+    /// </summary>
+    public static class Session
+    {
+        // How far the distance may differ before a missing trip is asked for.
+        public static double gmz = 1d;
+
+        private static double distance;
+        private static double missingTrip;
+        private static readonly double[] fuelUsed = new double[2];
+        private static readonly double[] fuelDistance = new double[2];
+
+        public static double TotalDistance() { return distance + missingTrip; }
+
+        // Stores the distance of the missing trip.
+        public static void B(double value) { missingTrip = value; }
+
+        // The fuel used of the primary or the secondary fuel.
+        public static double A(bool primary) { return fuelUsed[primary ? 0 : 1]; }
+
+        // A consumption measured over a corrected distance, for the primary or the secondary fuel.
+        public static void A(double consumption, double correctedDistance, bool primary)
+        {
+            fuelUsed[primary ? 0 : 1] = consumption * correctedDistance / 100d;
+            fuelDistance[primary ? 0 : 1] = correctedDistance;
+        }
+
+        // Adds a fueling to the log.
+        public static void A(double amount, double totalPrice, double price, double odometer, long ticks, bool fullTank, string notes, bool primary)
+        {
+            AppContext.FuelingLog.Add(new Dictionary<string, string>
+            {
+                { StringTable.GT(), (ticks == 0 ? DateTime.Now.Ticks : ticks).ToString(CultureFormats.InvariantFormat) },
+                { StringTable.Gm(), odometer.ToString(CultureFormats.InvariantFormat) },
+                { StringTable.GN(), amount.ToString(CultureFormats.InvariantFormat) },
+                { StringTable.Gp(), primary ? StringTable.FillingCategory() : StringTable.GP() },
+                { StringTable.GQ(), notes ?? StringTable.LoadString2() },
+            });
+        }
+
+        // A new trip: the distance and fuel counted so far start again from zero.
+        public static void d()
+        {
+            distance = missingTrip = 0;
+            Array.Clear(fuelUsed, 0, 2);
+        }
+
+        // The distance is kept, the fuel counts start again.
+        public static void E()
+        {
+            Array.Clear(fuelUsed, 0, 2);
+        }
+    }
+}

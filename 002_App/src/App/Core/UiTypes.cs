@@ -1,0 +1,36 @@
+using App.Strings;
+
+namespace hobd
+{
+    // The kinds of gauge element of the home page.
+    public enum UIElementType { Default, Text, Bar, RoundBar, Chart }
+
+    // Where a gauge setting applies: to every gauge, to the gauges of a sensor, or to one gauge.
+    public enum ApplyMode { Global, Sensor, UISensor }
+}
+
+namespace App.Core
+{
+    public static class B
+    {
+        // The stored value of a setting left at its default.
+        public static readonly string C = StringTable.LoadString2();
+    }
+}
+
+namespace App.Models
+{
+    // The data source kinds ProtocolSelector offers, in the order of its list.
+    public enum W { a, B, b, A }
+
+    // Base of the settings sets kept under a name prefix.
+    public abstract class ConfigBase
+    {
+        protected readonly string Prefix;
+
+        protected ConfigBase(string prefix)
+        {
+            Prefix = prefix;
+        }
+    }
+}

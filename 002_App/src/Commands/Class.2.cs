@@ -1,0 +1,200 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using App.Core;
+using App.Forms;
+using App.Strings;
+using AppContext = App.Core.AppContext;
+
+namespace Alerts
+{
+    public partial class EngineAlerts
+    {
+        private edn fhd;
+
+        // Shows the alerts once when attached.
+        private void B()
+        {
+            this.C();
+        }
+
+        // Clears the alert entry, then shows the alerts of the active list on the view.
+        private void C()
+        {
+            RemoveAlertEntry();
+            if (fhd != null)
+                fhd.A(new Action(fhd.F));
+        }
+    }
+}
+
+namespace Controls2
+{
+    public partial class VehicleMenu
+    {
+        private Alerts.edn fib;
+
+        // Redraws the view after the vehicle or its settings changed.
+        private void B()
+        {
+            if (fib != null)
+                fib.F();
+        }
+
+        private sealed partial class MenuContext
+        {
+            public Alerts.edn fic;
+
+            private Form Window
+            {
+                get { return fic.Window; }
+            }
+
+            // VehicleProfiles: the profile manager.
+            internal Commands.c A(Commands.D command)
+            {
+                var dialog = new App.Dialogs.ProfileManagerDialog(Window);
+                dialog.ShowModal(result => Owner.B());
+                return null;
+            }
+
+            // VehicleNewProfile: a profile made from the current one, under a name the user gives.
+            internal Commands.c a(Commands.D command)
+            {
+                var dialog = new App.Dialogs.ProfileDialog(Window);
+                dialog.ShowModal(result => Owner.B());
+                return null;
+            }
+
+            // VehicleSettings: the vehicle's settings; saving them restarts reading the vehicle.
+            internal Commands.c B(Commands.D command)
+            {
+                var confirmation = new SaveConfirmation { MenuContext = this, fif = new Commands.y() };
+                new SettingsForm(Window, StringTable.EuY(), SettingsForm.KeyList.Split(' ')).ShowModal(new Action<DialogResult>(confirmation.OnSaveConfirmed));
+                return null;
+            }
+
+            // FuelCalibration: speed and fuel calibration.
+            internal Commands.c b(Commands.D command)
+            {
+                new SettingsForm2(Window).ShowModal(result => Owner.B());
+                return null;
+            }
+
+            // VehicleECUSettings: the data source of the vehicle.
+            internal Commands.c C(Commands.D command)
+            {
+                new Dashboard.SensorSettingsDialog(Window).ShowModal(result => Owner.B());
+                return null;
+            }
+
+            // SelectVehicleProfile: picks one of the selectable profiles and makes it current.
+            internal Commands.c c(Commands.D command)
+            {
+                var picker = new Controls.FormBase(Window);
+                ComboBox box = picker.AddComboBox(StringTable.EUT(), null);
+                var profiles = AppContext.ggg.b().Where(StaticCallbacks.SelectableFilter ?? (StaticCallbacks.SelectableFilter = StaticCallbacks.Instance.IsSelectableProfile)).ToList();
+                foreach (DeviceData profile in profiles)
+                    box.Items.Add((StaticCallbacks.DisplayNameSelector ?? (StaticCallbacks.DisplayNameSelector = StaticCallbacks.Instance.GetDisplayName))(profile));
+                box.SelectedIndex = profiles.FindIndex(p => p.a() == AppContext.ggg.C());
+                picker.AddDefaultButton(name => picker.DialogResult = DialogResult.OK);
+                picker.ShowModal(result =>
+                {
+                    if (box.SelectedIndex >= 0)
+                        new ResetHandler { ActiveVehicle = new Commands.y() }.ResetSelectedProfile(profiles[box.SelectedIndex]);
+                    Owner.B();
+                });
+                return null;
+            }
+        }
+
+        private sealed partial class SaveConfirmation
+        {
+            public Commands.y fif;
+        }
+
+        private sealed partial class ProgressState
+        {
+            // Writes the report from the saved data file; an error is shown on the view.
+            internal void A()
+            {
+                try
+                {
+                    Worker.ProcessData((System.Collections.Generic.Dictionary<string, object>)Worker.LoadFromFile());
+                }
+                catch (Exception ex)
+                {
+                    var display = new ErrorDisplay { Error = ex };
+                    Context.fic.A(new Action(display.ShowError));
+                }
+            }
+        }
+
+        private sealed partial class CommandInvoker
+        {
+            public System.Collections.Generic.KeyValuePair<string, Action<Alerts.edn, object>> fik;
+        }
+
+        private sealed partial class StaticCallbacks
+        {
+            // The report's progress, in percent.
+            internal void A(int progress)
+            {
+                Console.WriteLine(progress);
+            }
+        }
+    }
+
+    public partial class MissingTripTracker
+    {
+        private Alerts.edn fjh;
+
+        public void Attach(Alerts.edn view)
+        {
+            fjh = view;
+        }
+
+        // Asks again only after the engine restarts.
+        private void B()
+        {
+            shouldRestoreMissingTrip = fjh != null;
+        }
+
+        private sealed partial class MissingTripDialog
+        {
+            // Asks for the distance driven while the engine was not read.
+            internal void A()
+            {
+                var dialog = new App.Models.ConfigDialog(Alerts.edn.Current.Window, AppContext.ggg.R());
+                dialog.ShowModal(new Action<DialogResult>(OnDialogClosed));
+            }
+        }
+    }
+
+    public partial class SetupPrompts
+    {
+        private Alerts.edn fjx;
+
+        private sealed partial class VehiclePromptState
+        {
+            // Yes opens the port setup, then the next prompt follows.
+            internal void A(DialogResult result)
+            {
+                if (result == DialogResult.Yes)
+                    new PortSetupForm(Owner.fjx.Window).ShowDialog();
+                Next();
+            }
+        }
+
+        private sealed partial class ProfilePromptState
+        {
+            // Yes opens the profile of the vehicle, then the next prompt follows.
+            internal void A(DialogResult result)
+            {
+                if (result == DialogResult.Yes)
+                    new App.Dialogs.ProfileDialog(Owner.fjx.Window).ShowDialog();
+                Next();
+            }
+        }
+    }
+}
