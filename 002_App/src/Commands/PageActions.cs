@@ -58,6 +58,45 @@ namespace Commands
 
         public readonly Dictionary<string, Action<Alerts.edn, object>> fjc = new Dictionary<string, Action<Alerts.edn, object>>();
 
+        private ActionDispatcher()
+        {
+            fjc[Controls2.VehicleMenu.EnterMissingTripCommand] = (view, owner) =>
+            {
+                var dialog = new App.Models.AmountDialog(Owner(view, owner));
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    App.Core.Session.B(dialog.Amount);
+            };
+            fjc[Controls2.VehicleMenu.PortSettingsCommand] = (view, owner) => new App.Forms.PortSetupForm(Owner(view, owner)).ShowDialog();
+            fjc[Controls2.VehicleMenu.NewMaintenanceCommand] = (view, owner) =>
+            {
+                var dialog = new App.Forms.TextInputDialog(Owner(view, owner));
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    App.Core.AppContext.FuelingLog.Add(new Dictionary<string, string>
+                    {
+                        { App.Strings.StringTable.GT(), DateTime.Now.Ticks.ToString(App.Core.CultureFormats.InvariantFormat) },
+                        { App.Strings.StringTable.Gp(), Controls2.VehicleMenu.NewMaintenanceCommand },
+                        { App.Strings.StringTable.GQ(), dialog.SaveNewProfile() },
+                    });
+            };
+            fjc[Controls2.VehicleMenu.NewFuelingCommand] = (view, owner) => new App.Models.FuelEntryDialog(Owner(view, owner)).ShowDialog();
+            fjc[Controls2.VehicleMenu.ChangeLiterCostCommand] = (view, owner) => new App.Models.DataSourcePanel(Owner(view, owner)).ShowDialog();
+            fjc[Controls2.VehicleMenu.SetupOdometerCommand] = (view, owner) => new App.Models.ConfigDialog(Owner(view, owner), App.Core.AppContext.ggg.R()).ShowDialog();
+            fjc[Controls2.VehicleMenu.PurchaseCommand] = (view, owner) =>
+            {
+                if (!Billing.Store.Purchase())
+                    Alerts.MessageDialogs.ShowMessage(App.Core.AppContext.e(Controls2.VehicleMenu.PurchaseCommand), App.Core.AppContext.e(App.Strings.StringTable.WarningCaption()));
+            };
+            // The profile dialog's buttons for the gear ratios and the wheel sensor port.
+            fjc[App.Strings.StringTable.LoadString314()] = (view, owner) => new App.Models.ConsumptionCalculator(Owner(view, owner)).ShowDialog();
+            fjc[App.Strings.StringTable.LoadString313()] = (view, owner) => new App.Forms.WheelCounter(Owner(view, owner)).ShowDialog();
+        }
+
+        // The form a command's dialog belongs to: the form it was run from, else the view's window.
+        private static Form Owner(Alerts.edn view, object owner)
+        {
+            return owner as Form ?? view.Window;
+        }
+
         public static ActionDispatcher A()
         {
             return instance ?? (instance = new ActionDispatcher());

@@ -36,8 +36,9 @@ namespace App.Core
         // The hint text of a source, as a translation key.
         public static string A(string hint) { return hint; }
 
-        // True when the source needs an adapter protocol, and so the second value and mode.
-        public static bool e(string source) { return !string.IsNullOrEmpty(source); }
+        // True when the source needs an adapter protocol, and so the second value and mode: every
+        // source but the first (the vehicle's own) does.
+        public static bool e(string source) { return System.Array.IndexOf(gez, source) > 0; }
 
         public string Name() { return name; }
         public string GetName() { return name; }

@@ -153,7 +153,7 @@ namespace App.Core
         static Presets()
         {
             string[] single = { App.Strings.StringTable.LoadString2() };
-            Keys = Units = Sources = Modes = Filters = Rates = Titles = Aliases = Codes = Tags = single;
+            Keys = Units = Sources = Modes = Filters = Rates = Titles = Tags = single;
             extraKeys = extraTags = new string[0];
             Types = new Type[0];
             NameMap = new Dictionary<string, string>();
@@ -161,6 +161,10 @@ namespace App.Core
             knownNames = new HashSet<string>();
             for (int i = 0; i < PredefinedCustomSensorInfo.Length; i++)
                 PredefinedCustomSensorInfo[i].Key = i.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            // The peak consumption presets are the predefined sensor infos: their keys are the
+            // codes stored, their names the aliases shown.
+            Codes = PredefinedCustomSensorInfo.Select(m => m.Key).ToArray();
+            Aliases = PredefinedCustomSensorInfo.Select(m => m.Forward.Values.First()).ToArray();
         }
 
         // The preset names: the sensor info text of each predefined mapping, each once.

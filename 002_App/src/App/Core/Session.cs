@@ -41,7 +41,7 @@ namespace App.Core
                 { StringTable.GT(), (ticks == 0 ? DateTime.Now.Ticks : ticks).ToString(CultureFormats.InvariantFormat) },
                 { StringTable.Gm(), odometer.ToString(CultureFormats.InvariantFormat) },
                 { StringTable.GN(), amount.ToString(CultureFormats.InvariantFormat) },
-                { StringTable.Gp(), primary ? StringTable.FillingCategory() : StringTable.GP() },
+                { StringTable.Gp(), StringTable.FillingCategory() },
                 { StringTable.GQ(), notes ?? StringTable.LoadString2() },
             });
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using App.Core;
 using App.Strings;
@@ -70,7 +71,7 @@ namespace App.Forms
         /// </summary>
         protected virtual void SaveSettings()
         {
-            foreach (var item in controlsByName)
+            foreach (var item in controlsByName.Where(item => item.Value != null))
             {
                 profile.F()[item.Key] = item.Value.Text;
             }
@@ -85,7 +86,7 @@ namespace App.Forms
             string value;
             foreach (var item in controlsByName)
             {
-                if (profile.F().TryGetValue(item.Key, out value))
+                if (item.Value != null && profile.F().TryGetValue(item.Key, out value))
                 {
                     item.Value.Text = value;
                 }
