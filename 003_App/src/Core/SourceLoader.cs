@@ -12,7 +12,7 @@ namespace Core
     {
         /// <summary>
         /// Source classes by profile file name, with and without the extension. Each built-in
-        /// source carries its file name as its one public string constant.
+        /// source carries its file name as its one string constant.
         /// </summary>
         private static readonly Dictionary<string, Type> s_sources = FindSources();
 
@@ -43,7 +43,7 @@ namespace Core
                     continue;
                 }
 
-                foreach (FieldInfo l_field in l_type.GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly))
+                foreach (FieldInfo l_field in l_type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly))
                 {
                     if (l_field.IsLiteral && l_field.FieldType == typeof(string))
                     {
