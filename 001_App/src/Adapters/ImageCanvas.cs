@@ -41,7 +41,7 @@ namespace Adapters
             SetWidth(img.Width);
             SetHeight(img.Height);
 
-            transformPoints = Transform2D.Identity();
+            transformPoints = Transform2D.Identity;
         }
 
         public int GetWidth() => toX;
@@ -157,9 +157,7 @@ namespace Adapters
 
         public IDrawingContext WithBold(bool f)
         {
-            // SetEmphasis sets Bold for true and Regular for false whatever style is passed. Both
-            // this and WithItalic therefore give Bold or Regular, and false clears any earlier
-            // emphasis.
+            // False clears any earlier emphasis.
             Style.SetEmphasis(FontStyle.Bold, f);
             return this;
         }
@@ -411,8 +409,8 @@ namespace Adapters
                    ComputeLength(y)
                    );
 
-            Style.SetX(ComputeCount(x + w));
-            ApplyExtendRect(Style.GetX(), ComputeLength(y + h));
+            Style.SetX(x + w);
+            ApplyExtendRect(ComputeCount(x + w), ComputeLength(y + h));
 
             return this;
         }
