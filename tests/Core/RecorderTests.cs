@@ -148,5 +148,14 @@ namespace Tests.Core
             Assert.Contains("before the file", text);
             Assert.Contains("an error", text);
         }
+
+        [Fact]
+        public void ALogLevelTurnsOnItselfAndTheLevelsAboveIt()
+        {
+            Logger2.SetLevel(Resources.StringTable.GetText1677());
+            Assert.True(Logger2.ErrorEnabled && Logger2.WarnEnabled);
+            Assert.False(Logger2.InfoEnabled || Logger2.TraceEnabled || Logger2.DebugEnabled);
+            Logger2.SetLevel(Resources.StringTable.GetText1684());
+        }
     }
 }

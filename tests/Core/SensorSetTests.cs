@@ -1,4 +1,6 @@
 using System.Text;
+using System.Threading;
+using Core;
 using EcuData;
 using EcuProfiles;
 using hobd;
@@ -31,6 +33,31 @@ namespace Tests.Core
 
             version.Receive(Encoding.ASCII.GetBytes("ELM327 v1.5\r"));
             Assert.Equal("ELM327 v1.5", version.Label2);
+            broker.Shutdown();
+        }
+
+        [Fact]
+        public void TheGearSensorFindsTheGearFromSpeedAndRpmWithTheRatiosInTheSettings()
+        {
+            var broker = new MessageBroker();
+            broker.GetSettings()[Resources.StringTable.StringAt24302()] = "3.5, 2.0, 1.3";
+            broker.GetSettings()[Resources.StringTable.StringAt24303()] = "2";
+            var speed = new SensorBase { Id = Resources.StringTable.SourceCategory() };
+            var rpm = new SensorBase { Id = Resources.StringTable.CalculatorDescription() };
+            broker.RegisterItem(speed);
+            broker.RegisterItem(rpm);
+            var gear = (SensorBase)broker.CreateObject(typeof(GearSpeedCalculator).FullName);
+            broker.RegisterItem(gear);
+            var updated = new ManualResetEvent(false);
+            broker.Subscribe(gear, s => updated.Set());
+
+            // 3000 rpm at 72 km/h on a 1.970 m wheel: ratio 4.93, over the coefficient 2 gives 2.46,
+            // between the bounds 1.65 and 2.75 of the second gear.
+            speed.Value = 72;
+            rpm.Value = 3000;
+            broker.ScheduleNow(rpm);
+            Assert.True(updated.WaitOne(2000));
+            Assert.Equal(2.0, gear.Temperature);
             broker.Shutdown();
         }
     }

@@ -24,12 +24,11 @@ namespace EcuData
         public GearSpeedCalculator() : base(Resources.StringTable.CalculatorPrefix(), Resources.StringTable.SourceCategory(), Resources.StringTable.CalculatorDescription())
         {
             wheelCircumference = ReadWheelCircumference();
-            Description(Resources.StringTable.GetString40());
-            Calculation = CalculateGear;
+            Description = Resources.StringTable.GetString40();
+            Evaluator = CalculateGear;
         }
-        public string[] Keys()
-        {
-            return new [] {Resources.StringTable.StringAt24303(), Resources.StringTable.StringAt24304()};
+        public string[] Keys {
+            get { return new [] {Resources.StringTable.StringAt24303(), Resources.StringTable.StringAt24304()}; }
         }
 
         public object GetValue(string key) {
@@ -44,8 +43,8 @@ namespace EcuData
             return null;
         }
 
-        public IDictionary<string, string> Entries() {
-            return entries;
+        public IDictionary<string, string> Entries {
+            get { return entries; }
         }
 
         private CalibrationData LoadCalibration() {
@@ -74,7 +73,7 @@ namespace EcuData
             // km/h*1000/3600/circumference gives wheel rev/s. Example: 3000 rpm = 50 rev/s, 72
             // km/h = 20 m/s, /1.970 m ≈ 10.15 rev/s, ratio ≈ 4.93 before dividing by the
             // calibration coefficient.
-            currentCoefficient = rpm.Temperature() / 60.0 / (speed.Temperature() * 1000.0 / 3600.0 / wheelCircumference) / calibration.Coefficient();
+            currentCoefficient = rpm.Temperature / 60.0 / (speed.Temperature * 1000.0 / 3600.0 / wheelCircumference) / calibration.Coefficient();
             // Stored unrounded in currentCoefficient for GetValue; only the returned ratio is
             // rounded to two places.
             return System.Math.Round(currentCoefficient, 2);
@@ -94,11 +93,11 @@ namespace EcuData
 
         private bool CanCalculate(ISensor speed, ISensor rpm)
         {
-            if (!speed.IsEnabled() || !rpm.IsEnabled())
+            if (!speed.IsEnabled || !rpm.IsEnabled)
                 return false;
             // Zero or negative inputs would divide by zero or give a negative ratio, so no gear is
             // computed.
-            if (speed.Temperature() <= 0|| rpm.Temperature() <= 0|| wheelCircumference <= 0)
+            if (speed.Temperature <= 0|| rpm.Temperature <= 0|| wheelCircumference <= 0)
                 return false;
             return true;
         }

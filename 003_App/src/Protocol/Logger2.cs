@@ -19,7 +19,7 @@ namespace Protocol {
         static StringBuilder buffer = new StringBuilder();
 
         public static bool ErrorEnabled = true;
-        public static bool WarnEnabled = false;
+        public static bool WarnEnabled = true;
         public static bool InfoEnabled = true;
         public static bool TraceEnabled = true;
         public static bool DebugEnabled = true;
@@ -133,29 +133,28 @@ namespace Protocol {
             catch (Exception) { }
         }
         /// <summary>
-        /// Each later branch turns off one more of Error, Warn and Info. Debug stays on in every
-        /// branch. Unknown text falls back to the branch tested with GetText1686, so the recursion
-        /// ends after one nested call.
+        /// A level turns on itself and the levels above it: each later branch turns on one more of
+        /// Info, Trace and Debug, and Error stays on in every branch. Unknown text falls back to the
+        /// branch tested with GetText1686, so the recursion ends after one nested call.
         /// </summary>
         public static void SetLevel(string level) {
             if (level == StringTable.GetText1684()) {
                 DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = true;
             }
             else if (level == StringTable.GetText1677()) {
-                ErrorEnabled = false;
-                DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = true;
+                ErrorEnabled = WarnEnabled = true;
+                DebugEnabled = TraceEnabled = InfoEnabled = false;
             }
             else if (level == StringTable.GetText1685()) {
-                ErrorEnabled = WarnEnabled = false;
-                DebugEnabled = TraceEnabled = InfoEnabled = true;
+                ErrorEnabled = WarnEnabled = InfoEnabled = true;
+                DebugEnabled = TraceEnabled = false;
             }
             else if (level == StringTable.GetText1686()) {
-                InfoEnabled = WarnEnabled = ErrorEnabled = false;
-                TraceEnabled = DebugEnabled = true;
+                InfoEnabled = WarnEnabled = ErrorEnabled = TraceEnabled = true;
+                DebugEnabled = false;
             }
             else if (level == StringTable.GetText1621()) {
-                TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = false;
-                DebugEnabled = true;
+                DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = true;
             }
             else {
                 SetLevel(StringTable.GetText1686());
