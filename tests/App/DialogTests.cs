@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using App.Core;
 using App.Strings;
 using Controls;
@@ -12,6 +13,7 @@ namespace Tests.App
 {
     // The dialogs open non-modally with an owner form, take a value and save it where the
     // application reads it back.
+    [Collection("AppContext")]
     public class DialogTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -81,6 +83,218 @@ namespace Tests.App
                 Assert.True(form.Controls.Count > 0, form.GetType().Name);
                 form.Close();
             }
+        }
+
+        private static Control Field(Form form, string name)
+        {
+            return ((FormBase)form).FindControl(FormBase.ControlNameOf(name));
+        }
+
+        [Fact]
+        public void TextInputDialogGivesTheTextTyped()
+        {
+            var dialog = Open(new global::App.Forms.TextInputDialog(owner));
+            dialog.Controls.OfType<TextBox>().First().Text = "new name";
+            Press(dialog, FormBase.DefaultCaption);
+            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            Assert.Equal("new name", dialog.SaveNewProfile());
+        }
+
+        [Fact]
+        public void RangeDialogKeepsTheBoundsTyped()
+        {
+            var dialog = Open(new global::App.Models.RangeDialog(owner));
+            Field(dialog, "Start").Text = "10";
+            Field(dialog, "End").Text = "x";
+            Field(dialog, "Step").Text = "2.5";
+            Assert.Equal(10d, dialog.Range().Start);
+            Assert.Equal(0d, dialog.Range().End);
+            Assert.Equal(2.5d, dialog.Range().Step);
+        }
+
+        [Fact]
+        public void ProfileDialogSavesTheVehicleIntoAProfileCopy()
+        {
+            var dialog = Open(new global::App.Dialogs.ProfileDialog(owner));
+            dialog.Controls.OfType<TextBox>().First().Text = "van";
+            dialog.Controls[3].Text = "other make";
+            Press(dialog, StringTable.LoadString307());
+            Assert.Equal("other make", AppContext.ggg.R().GetMake());
+            Assert.Equal(StringTable.ep(), AppContext.ggg.R().GetCategory());
+            Assert.Equal(2, AppContext.Profiles.GetAll().Count);
+        }
+
+        [Fact]
+        public void PresetDialogWritesTheInitCommands()
+        {
+            var dialog = Open(new global::App.Dialogs.PresetDialog(owner));
+            ((ComboBox)Field(dialog, StringTable.ResourceText24523())).SelectedIndex = 1;
+            ((CheckBox)Field(dialog, "0")).Checked = true;
+            Press(dialog, FormBase.DefaultCaption);
+            var commands = AppContext.ggg.R().GetCommands();
+            Assert.Contains(StringTable.LoadString562(), commands);
+            Assert.Contains(StringTable.ResourceText24528() + "0", commands);
+        }
+
+        [Fact]
+        public void ProfileManagerSelectsTheProfileChosen()
+        {
+            var other = new DeviceData();
+            other.SetName("other");
+            other.SetCategory(StringTable.LoadString499());
+            AppContext.Profiles.Add(other);
+            var dialog = Open(new global::App.Dialogs.ProfileManagerDialog(owner));
+            dialog.Controls.OfType<ComboBox>().First().SelectedItem = "other";
+            Press(dialog, FormBase.DefaultCaption);
+            Assert.Equal("other", dialog.SaveNewProfile());
+            Assert.Equal("other", AppContext.ggg.C());
+        }
+
+        [Fact]
+        public void SearchDialogFindsTheVehicleOfTheMake()
+        {
+            var dialog = Open(new global::App.Forms.SearchDialog(owner));
+            Press(dialog, FormBase.DefaultCaption);
+            Assert.Equal("model", dialog.SelectedEntry.GetModel());
+        }
+
+        [Fact]
+        public void TireSettingsAreStoredInTheProfile()
+        {
+            var dialog = Open(new global::App.Forms.TireSettingsForm(owner, AppContext.ggg.R()));
+            foreach (var box in dialog.Controls.OfType<ComboBox>())
+                box.SelectedIndex = 0;
+            Field(dialog, StringTable.ResourceText24066()).Text = "1.05";
+            Press(dialog, FormBase.DefaultCaption);
+            Assert.Equal("1.05", AppContext.ggg.R().GetProperty(StringTable.ResourceText24068(), null));
+        }
+
+        [Fact]
+        public void VehicleSettingsStoreTheListedSettings()
+        {
+            var dialog = Open(new global::App.Forms.SettingsForm(owner, "s", new[] { StringTable.ResourceText24135() }));
+            dialog.Controls.OfType<ComboBox>().First().SelectedIndex = 2;
+            Press(dialog, FormBase.DefaultCaption);
+            Assert.Equal(StringTable.en(), AppContext.ggg.i(StringTable.Ey()));
+        }
+
+        [Fact]
+        public void CalibrationIsStoredInTheProfile()
+        {
+            var dialog = Open(new global::App.Forms.SettingsForm2(owner));
+            Field(dialog, StringTable.eAl()).Text = "7.5";
+            Press(dialog, StringTable.ResourceText24001());
+            Assert.Equal("7.5", AppContext.ggg.R().F()[StringTable.GV()]);
+        }
+
+        [Fact]
+        public void PortSetupStoresThePort()
+        {
+            var dialog = Open(new global::App.Forms.PortSetupForm(owner));
+            ((FormBase)dialog).FindControl(StringTable.ResourceText24110()).Text = "COM7";
+            Press(dialog, StringTable.LoadString307());
+            Assert.Equal("COM7", AppContext.ggg.PortName());
+        }
+
+        [Fact]
+        public void WheelCounterStoresThePortChosen()
+        {
+            var dialog = Open(new global::App.Forms.WheelCounter(owner));
+            var ports = dialog.Controls.OfType<ComboBox>().First();
+            ports.SelectedIndex = 1;
+            Press(dialog, FormBase.DefaultCaption);
+            Assert.Equal(ports.Text, AppContext.ggg.i("wheel-count"));
+        }
+
+        [Fact]
+        public void LabelListShowsItsTexts()
+        {
+            var dialog = Open(new global::App.Forms.LabelListForm(owner, "help", new[] { "first", "second" }));
+            dialog.Width += 10;
+            Assert.Equal(new[] { "first", "second" }, dialog.Controls.OfType<Label>().Select(l => l.Text).Take(2));
+        }
+
+        [Fact]
+        public void AmountDialogGivesTheAmount()
+        {
+            var dialog = Open(new global::App.Models.AmountDialog(owner));
+            Field(dialog, nameof(dialog.Amount)).Text = "12.5";
+            Press(dialog, FormBase.DefaultCaption);
+            Assert.Equal(12.5, dialog.Amount);
+        }
+
+        [Fact]
+        public void OdometerIsStoredAndReadBack()
+        {
+            var dialog = Open(new global::App.Models.ConfigDialog(owner, AppContext.ggg.R()));
+            Field(dialog, StringTable.DistanceSettingKey()).Text = "12345";
+            Press(dialog, FormBase.DefaultCaption);
+            Assert.Equal(12345d, AppContext.Settings.GetDouble(StringTable.DistanceSettingKey(), 0));
+            Assert.Equal(12345d, Session.TotalDistance());
+        }
+
+        [Fact]
+        public void GearRatiosAreStoredInTheProfile()
+        {
+            var dialog = Open(new global::App.Models.ConsumptionCalculator(owner));
+            Field(dialog, AppContext.e(StringTable.ResourceText23989())).Text = "4.1";
+            for (int i = 1; i <= 9; i++)
+                Field(dialog, StringTable.ResourceText23990() + i).Text = i < 5 ? "1." + i : "";
+            Press(dialog, FormBase.DefaultCaption);
+            Assert.Equal("4.1", AppContext.ggg.R().F()[StringTable.ResourceText23989()]);
+        }
+
+        [Fact]
+        public void FuelPriceIsStored()
+        {
+            var dialog = Open(new global::App.Models.DataSourcePanel(owner));
+            Field(dialog, StringTable.EUt()).Text = "1.75";
+            Press(dialog, FormBase.DefaultCaption);
+            Assert.Equal(1.75, AppContext.ggg.l());
+        }
+
+        [Fact]
+        public void FuelingIsAddedToTheLog()
+        {
+            var dialog = Open(new global::App.Models.FuelEntryDialog(owner));
+            Field(dialog, StringTable.ResourceText23968()).Text = "30";
+            Press(dialog, FormBase.DefaultCaption);
+            var entry = AppContext.FuelingLog.LoadEntries().Last();
+            Assert.Equal("30", entry[StringTable.GN()]);
+        }
+
+        [Fact]
+        public void ProtocolSelectorGivesTheKindChosen()
+        {
+            var dialog = Open(new global::App.Models.ProtocolSelector(owner));
+            dialog.Controls.OfType<ComboBox>().First().SelectedIndex = 2;
+            Press(dialog, StringTable.ResourceText23963());
+            Assert.Equal(global::App.Models.W.b, dialog.SelectedKind);
+        }
+
+        [Fact]
+        public void SensorSettingsStoreTheFuelLimit()
+        {
+            var dialog = Open(new global::Dashboard.SensorSettingsDialog(owner));
+            Field(dialog, StringTable.ResourceText23950()).Text = "55";
+            Press(dialog, StringTable.ResourceText24001());
+            Assert.Equal(55d, AppContext.ggg.o());
+        }
+
+        [Fact]
+        public void MessageDialogsHandTheAnswerOn()
+        {
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    form.DialogResult = DialogResult.Yes;
+            };
+            timer.Start();
+            DialogResult answer = DialogResult.None;
+            global::Alerts.MessageDialogs.ShowYesNo("question", "caption", result => answer = result);
+            timer.Stop();
+            Assert.Equal(DialogResult.Yes, answer);
         }
     }
 }

@@ -6,6 +6,7 @@ using AppContext = App.Core.AppContext;
 
 namespace Tests.App
 {
+    [Collection("AppContext")]
     public class SettingsTests
     {
         [Fact]
