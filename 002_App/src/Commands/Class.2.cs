@@ -152,6 +152,7 @@ namespace Controls2
         public void Attach(Alerts.edn view)
         {
             fjh = view;
+            this.B();
         }
 
         // Asks again only after the engine restarts.
