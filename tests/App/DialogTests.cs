@@ -296,5 +296,17 @@ namespace Tests.App
             timer.Stop();
             Assert.Equal(DialogResult.Yes, answer);
         }
+
+        [Fact]
+        public void GaugeSettingsAreStoredForTheGauge()
+        {
+            var dialog = Open(new global::App.Models.SettingsForm(owner, "home", "page", "item", "speed", hobd.UIElementType.Bar));
+            var values = dialog.Controls.OfType<ComboBox>().Skip(2).ToList();
+            Assert.NotEmpty(values);
+            values[0].Text = "7";
+            Press(dialog, FormBase.DefaultCaption);
+            dialog.Close();
+            Assert.Contains(AppContext.ggg.R().F(), setting => setting.Key.EndsWith((string)values[0].Tag) && setting.Value == "7");
+        }
     }
 }

@@ -66,6 +66,13 @@ namespace Commands
                 if (dialog.ShowDialog() == DialogResult.OK)
                     App.Core.Session.B(dialog.Amount);
             };
+            // The settings of the gauge the command came from (its value names the sensor).
+            fjc[Controls2.VehicleMenu.ShowConfigurationCommand] = (view, argument) =>
+            {
+                var command = argument as D;
+                string sensor = command != null && command.Value != null ? command.Value.ToString() : App.Strings.StringTable.LoadString2();
+                new App.Models.SettingsForm(Owner(view, argument), view.Window.Name, Controls2.VehicleMenu.ShowConfigurationCommand, sensor, sensor, hobd.UIElementType.Text).ShowDialog();
+            };
             fjc[Controls2.VehicleMenu.PortSettingsCommand] = (view, owner) => new App.Forms.PortSetupForm(Owner(view, owner)).ShowDialog();
             fjc[Controls2.VehicleMenu.NewMaintenanceCommand] = (view, owner) =>
             {

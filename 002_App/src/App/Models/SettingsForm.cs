@@ -14,6 +14,7 @@ using Controls;
 using Dashboard;
 using RoundBars;
 using hobd;
+using AppContext = App.Core.AppContext;
 
 namespace App.Models
 {
@@ -380,13 +381,13 @@ namespace App.Models
                 // The first item is always the default hint, which is the fallback selection when
                 // resolving fails.
                 combo.Items.Add(Symbols.DefaultMarker + hint);
-                foreach (string option in entry.Source.GetValues())
+                foreach (string option in entry.Source.Values())
                 {
                     combo.Items.Add(option);
                 }
                 // The resolve command is offered only for unrestricted sources that have a
                 // resolver.
-                if (!entry.Source.IsRestricted() && entry.Resolver != null)
+                if (!entry.Source.HasFixedValues && entry.Resolver != null)
                 {
                     combo.Items.Add(StringTable.ResourceText24020());
                 }
