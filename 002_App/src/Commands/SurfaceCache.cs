@@ -123,6 +123,29 @@ namespace Commands
 		}
 
 		/// <summary>
+		/// Gets the surface, drawn again when it is stale: new bounds, or the interval passed.
+		/// </summary>
+		/// <returns>The bitmap.</returns>
+		public Bitmap GetSurface()
+		{
+			if ( this.CurrentBitmap == null )
+			{
+				this.CurrentBitmap = new Bitmap( _Bounds.Width, _Bounds.Height );
+				this.CurrentGraphics = Graphics.FromImage( this.CurrentBitmap );
+			}
+
+			long now = Environment.TickCount;
+
+			if ( _LastUpdate == 0L || now - _LastUpdate >= _Interval )
+			{
+				_DrawAction( this.CurrentGraphics );
+				_LastUpdate = now;
+			}
+
+			return this.CurrentBitmap;
+		}
+
+		/// <summary>
 		/// Finalizes an instance of the <see cref="SurfaceCache"/> class.
 		/// </summary>
 		~SurfaceCache()

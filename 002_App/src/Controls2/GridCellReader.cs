@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Xml;
+using App.Layout;
 using App.Strings;
 using Commands;
 
@@ -60,6 +63,56 @@ namespace Controls2
 			}
 
 			return reader.IsStartElement( StringTable.ResourceText23837() );
+		}
+
+		/// <summary>
+		/// Reads the grid's children into its cells, row by row, each over its rowspan and
+		/// colspan; cells that an element above already spans are passed over.
+		/// </summary>
+		/// <param name="reader">The reader, at the grid.</param>
+		/// <returns>The grid.</returns>
+		public override Widget Read( XmlReader reader )
+		{
+			var children = _Context.ReadChildren( reader );
+			_Layout.Clear();
+			int columns = Math.Max( 1, _Context.Columns );
+			CellCursor cursor = new GridCellEnumerator( children.Sum( c => Span( c.Value, _Attribute_rowspan ) ) + children.Count + 1, columns );
+
+			foreach ( var child in children )
+			{
+				int rowspan = Span( child.Value, _Attribute_rowspan );
+				int colspan = Math.Min( Span( child.Value, _Attribute_colspan ), columns );
+				bool more;
+
+				while ( ( more = cursor.AdvanceBy( 1 ) ) && _Layout.IsTaken( cursor.Current ) )
+				{
+				}
+
+				if ( !more )
+				{
+					break;
+				}
+
+				_Layout.Place( cursor.Current, rowspan, colspan, child.Key );
+
+				if ( colspan > 1 )
+				{
+					cursor.AdvanceBy( colspan - 1 );
+				}
+			}
+
+			return _Layout.Build( columns );
+		}
+
+		/// <summary>
+		/// Gets a span attribute; 1 when it is missing or not a positive number.
+		/// </summary>
+		private static int Span( Dictionary< string, string > attributes, string name )
+		{
+			string text;
+			int span;
+
+			return attributes.TryGetValue( name, out text ) && ValueParser.TryParse( text, out span ) && span > 0 ? span : 1;
 		}
 
 		/// <summary>

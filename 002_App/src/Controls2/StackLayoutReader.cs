@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Xml;
+using App.Layout;
 using App.Strings;
 using Commands;
 
@@ -43,6 +44,33 @@ namespace Controls2
 		{
 			// Both stack orientations count as a stack start.
 			return reader.IsStartElement( StringTable.ResourceText23848() ) || reader.IsStartElement( StringTable.ResourceText23849() );
+		}
+
+		/// <summary>
+		/// Reads the stack's children into one row, or for a vertical stack into one column.
+		/// </summary>
+		/// <param name="reader">The reader, at the stack.</param>
+		/// <returns>The stack.</returns>
+		public override Widget Read( XmlReader reader )
+		{
+			bool vertical = IsInside( reader, false );
+			var children = _Pane.ReadChildren( reader );
+			var layout = new CellLayout();
+			CellCursor cursor = new GridCellEnumerator( 1, System.Math.Max( 1, children.Count ) );
+
+			// A vertical stack walks the same cells with their coordinates swapped.
+			if ( vertical )
+			{
+				cursor = new CoordinateEnumerator( cursor );
+			}
+
+			foreach ( var child in children )
+			{
+				cursor.MoveNext();
+				layout.Place( cursor.Current, 1, 1, child.Key );
+			}
+
+			return layout.Build( vertical ? 1 : children.Count );
 		}
 
 		/// <summary>

@@ -1,5 +1,8 @@
 using System;
+using System.Linq;
 using System.Xml;
+using Adapters;
+using App.Layout;
 using App.Strings;
 using Commands;
 
@@ -44,6 +47,42 @@ namespace Controls2
 			}
 
 			return reader.IsStartElement( StringTable.ResourceText23853() );
+		}
+
+		/// <summary>
+		/// Reads the switch's children into one place; the first shows, and a tap on the switch
+		/// shows the next.
+		/// </summary>
+		/// <param name="reader">The reader, at the switch.</param>
+		/// <returns>The switch.</returns>
+		public override Widget Read( XmlReader reader )
+		{
+			Panel panel = Overlay( _Pane.ReadChildren( reader ).Select( c => c.Key ) );
+			var shown = panel.Elements;
+
+			for ( int i = 1; i < shown.Count; i++ )
+			{
+				shown[ i ].IsActive = false;
+			}
+
+			panel.HitTester = point =>
+			{
+				if ( shown.Count == 0 )
+				{
+					return false;
+				}
+
+				Widget next = shown[ ( shown.FindIndex( c => c.IsActive ) + 1 ) % shown.Count ];
+
+				foreach ( Widget child in shown )
+				{
+					child.IsActive = child == next;
+				}
+
+				panel.Invalidate();
+				return true;
+			};
+			return panel;
 		}
 	}
 }

@@ -117,7 +117,7 @@ namespace Controls2
         {
         }
 
-        public void SetPanoramaParent(UIPanorama panoramaParent)
+        public void SetPanoramaParent(App.Carousel.CarouselPanel panoramaParent)
         {
             this.panoramaParent = panoramaParent;
         }

@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Xml;
+using App.Layout;
 using App.Strings;
 using Commands;
 
@@ -27,6 +29,14 @@ namespace Controls2
                 throw new ArgumentNullException(StringTable.dp());
             }
             return reader.IsStartElement(StringTable.ResourceText23864());
+        }
+
+        /// <summary>
+        /// Reads the union's children into one place, each drawn over the one before.
+        /// </summary>
+        public override Widget Read(XmlReader reader)
+        {
+            return Overlay(context.ReadChildren(reader).Select(c => c.Key));
         }
     }
 }
