@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using App.Layout;
+using App.Strings;
+
+namespace Controls2
+{
+    /// <summary>
+    /// The rest of InteractionController: it lets an element's taps run the actions its
+    /// attributes name, through the layout, and keeps the elements by their ui id.
+    /// </summary>
+    public partial class InteractionController
+    {
+        private static readonly Dictionary<string, HandlerScope> frg = new Dictionary<string, HandlerScope>();
+
+        private sealed partial class HandlerScope
+        {
+            public Widget frl;
+        }
+
+        private static Widget A(string id)
+        {
+            HandlerScope scope;
+            return frg.TryGetValue(id, out scope) ? scope.frl : null;
+        }
+
+        /// <summary>
+        /// A tap runs the element's onclick action and a double tap its ondoubleclick action; a
+        /// hold runs the hold action.
+        /// </summary>
+        public void Attach(Widget element, Dictionary<string, string> attributes)
+        {
+            var scope = new HandlerScope { owner = this, attributes = attributes, frl = element };
+            if (attributes.ContainsKey(StringTable.dC()))
+            {
+                element.HitTester = scope.HandleClick;
+            }
+            if (attributes.ContainsKey(StringTable.ResourceText23862()))
+            {
+                element.ContainsTester = scope.HandleDoubleClick;
+            }
+            element.PointTester = scope.HandleHold;
+            if (attributes.ContainsKey(StringTable.LoadString288()))
+            {
+                frg[ExtractUiId(attributes)] = scope;
+            }
+        }
+    }
+
+    public class T
+    {
+    }
+
+    // The values an element's texts draw on.
+    public class A
+    {
+    }
+
+    public class U
+    {
+    }
+
+    public class R
+    {
+        public R(A propertyGroup, t layout, U context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// The layout's actions by name (the home view's commands): an element's tap runs one of
+    /// them for the element.
+    /// </summary>
+    public class t
+    {
+        public readonly Dictionary<string, Action<Widget>> Actions = new Dictionary<string, Action<Widget>>();
+
+        public void A(Widget target, string action)
+        {
+            Action<Widget> run;
+            if (Actions.TryGetValue(action, out run))
+            {
+                run(target);
+            }
+        }
+    }
+}
