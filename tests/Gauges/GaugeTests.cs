@@ -22,10 +22,10 @@ namespace Tests.Gauges
     {
         static string Id { get { return StringTable.LoadString288(); } }
 
-        static Widget Read(string xml, MessageBroker broker)
+        static Widget Read(string xml, MessageBroker broker, InteractionController controller = null)
         {
             using (var reader = XmlReader.Create(new StringReader(xml)))
-                return new ElementContext(broker, 2).ReadElement(reader);
+                return new ElementContext(broker, 2, controller).ReadElement(reader);
         }
 
         static T Find<T>(Widget root) where T : Widget
@@ -94,6 +94,27 @@ namespace Tests.Gauges
             Color unlit = topSegment();
             bar.Value = 100;
             Assert.NotEqual(unlit.ToArgb(), topSegment().ToArgb());
+        }
+    
+        [Fact]
+        public void ATapOnAGaugeRunsItsCommandThroughTheInteractionController()
+        {
+            global::App.Core.AppContext.Load(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+            var layout = new t();
+            string ran = null;
+            layout.Actions["refresh"] = w => ran = w.Name + " refresh";
+            layout.Actions[StringTable.LoadString293()] = w => ran = w.Name + " hold";
+            var controller = new InteractionController(new A(), layout, new global::App.Core.U());
+            string xml = string.Format("<{0}><text {1}='a'/><bar {1}='b' {2}='refresh'/></{0}>", StringTable.ResourceText23848(), Id, StringTable.dC());
+            var home = Read(xml, null, controller);
+            home.Size = new Size(200, 100);
+
+            Assert.False(home.HitTest(new Point(50, 50)));
+            Assert.Null(ran);
+            Assert.True(home.HitTest(new Point(150, 50)));
+            Assert.Equal("b refresh", ran);
+            Assert.True(home.IsPointOver(new Point(50, 50)));
+            Assert.Equal("a hold", ran);
         }
     }
 }

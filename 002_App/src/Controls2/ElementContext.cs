@@ -18,19 +18,22 @@ namespace Controls2
 {
     /// <summary>
     /// Reads a home layout: containers through the layout readers, and gauges, named by their
-    /// kind (text, bar, roundbar, chart) and bound to the sensor their id names.
+    /// kind (text, bar, roundbar, chart), bound to the sensor their id names, their taps going
+    /// through the interaction controller.
     /// </summary>
     public class ElementContext
     {
         private readonly MessageBroker broker;
+        private readonly InteractionController controller;
         private readonly GridCellReader grid;
         private readonly StackLayoutReader stack;
         private readonly SwitchReader switcher;
         private readonly UnionElementReader union;
 
-        public ElementContext(MessageBroker broker, int columns)
+        public ElementContext(MessageBroker broker, int columns, InteractionController controller)
         {
             this.broker = broker;
+            this.controller = controller;
             Columns = columns;
             grid = new GridCellReader(this);
             stack = new StackLayoutReader(this);
@@ -134,6 +137,10 @@ namespace Controls2
                     break;
             }
             element.Name = id;
+            if (controller != null)
+            {
+                controller.Attach(element, settings);
+            }
             if (sensor != null)
             {
                 broker.Subscribe(sensor, element.OnSensorChanged);
@@ -168,17 +175,6 @@ namespace Controls2
             };
             return panel;
         }
-    }
-
-    public interface CellCursor
-    {
-        GridSize Current { get; }
-
-        bool MoveNext();
-
-        bool AdvanceBy(int step);
-
-        void Reset();
     }
 
     /// <summary>

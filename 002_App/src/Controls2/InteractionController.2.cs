@@ -46,42 +46,4 @@ namespace Controls2
             }
         }
     }
-
-    public class T
-    {
-    }
-
-    // The values an element's texts draw on.
-    public class A
-    {
-    }
-
-    public class U
-    {
-    }
-
-    public class R
-    {
-        public R(A propertyGroup, t layout, U context)
-        {
-        }
-    }
-
-    /// <summary>
-    /// The layout's actions by name (the home view's commands): an element's tap runs one of
-    /// them for the element.
-    /// </summary>
-    public class t
-    {
-        public readonly Dictionary<string, Action<Widget>> Actions = new Dictionary<string, Action<Widget>>();
-
-        public void A(Widget target, string action)
-        {
-            Action<Widget> run;
-            if (Actions.TryGetValue(action, out run))
-            {
-                run(target);
-            }
-        }
-    }
 }

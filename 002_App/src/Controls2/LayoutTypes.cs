@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using App.Core;
+using App.Layout;
 
 namespace Controls2
 {
@@ -9,33 +11,28 @@ namespace Controls2
         bool AdvanceBy(int step);
     }
 
-    // The rows and columns a grid cell of the home page layout takes.
-    public class CellLayout
-    {
-        public int Row, Column, RowSpan = 1, ColumnSpan = 1;
-    }
-
-    // The layout XML being read and the element it is read into.
-    public class ElementContext
-    {
-        public object Element;
-    }
-
-    // Base of the readers of the home page layout XML.
-    public abstract class XmlElementHandler
-    {
-    }
-
     // A group of element properties; its format, for the formatters built on it.
     public class A
     {
         protected string gaj;
     }
 
-    // The home page layout: runs an element's action.
-    public abstract class t
+    /// <summary>
+    /// The home page layout's actions by name (the home view's commands): an element's tap runs
+    /// one of them for the element.
+    /// </summary>
+    public class t
     {
-        public abstract void A(object element, string action);
+        public readonly Dictionary<string, Action<Widget>> Actions = new Dictionary<string, Action<Widget>>();
+
+        public void A(Widget element, string action)
+        {
+            Action<Widget> run;
+            if (Actions.TryGetValue(action, out run))
+            {
+                run(element);
+            }
+        }
     }
 
     // Finds the values an element's properties name, in its layout and context.
@@ -56,23 +53,5 @@ namespace Controls2
     // Base of the controllers that handle an element's taps.
     public abstract class T
     {
-    }
-
-    public partial class InteractionController
-    {
-        // The elements with taps, by their ui id.
-        private static readonly Dictionary<string, object> frg = new Dictionary<string, object>();
-
-        private static object A(string id)
-        {
-            object entry;
-            return frg.TryGetValue(id, out entry) ? entry : null;
-        }
-
-        private sealed partial class HandlerScope
-        {
-            // The element the taps are on.
-            public object frl;
-        }
     }
 }

@@ -7,9 +7,6 @@ using Protocol;
 
 namespace hobd
 {
-    // The kinds of gauge; a setting stores a kind as its lower-case name (Alerts.ElementRegistry).
-    public enum UIElementType { Default, Text, Bar, RoundBar, Chart }
-
     // A gauge whose settings are taken per element, per sensor or globally (App.Models.SettingsForm).
     public interface IAdaptableUIElement { }
 

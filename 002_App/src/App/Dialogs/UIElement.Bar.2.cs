@@ -44,6 +44,11 @@ namespace App.Dialogs
             areaWidthRatio = (float)Setting(StringTable.LoadString23523(), 1);
             innerWidthRatio = (float)Setting(StringTable.LoadString23524(), 0);
             scaledTopRatio = (float)Setting(StringTable.LoadString23525(), 0);
+            // The colours run from MinColor at the lower bound to MaxColor at the upper one.
+            Color low, high;
+            colorRange = new ColorRange((float)lowerBound, (float)upperBound,
+                ValueParser.TryParse(Setting(StringTable.LoadString23502()), out low) ? low : Color.LimeGreen,
+                ValueParser.TryParse(Setting(StringTable.LoadString23500()), out high) ? high : Color.Red);
             surface = new SurfaceCache(int.MaxValue, PaintBarElement, false);
         }
 
