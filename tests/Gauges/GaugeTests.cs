@@ -116,5 +116,18 @@ namespace Tests.Gauges
             Assert.True(home.IsPointOver(new Point(50, 50)));
             Assert.Equal("a hold", ran);
         }
+    
+        [Fact]
+        public void TheSettingsRegistryKeepsAGaugeKindByItsLowerCaseNameAndDefaultByTheDefaultMark()
+        {
+            var registry = new Alerts.ElementRegistry(null);
+            Assert.Equal(UIElementType.Default, registry.ElementType);
+            Assert.Equal(global::App.Core.B.C, registry.ExportNames()[StringTable.dA()]);
+
+            registry.ElementType = UIElementType.RoundBar;
+            Assert.Equal("roundbar", registry.ExportNames()[StringTable.dA()]);
+            Assert.Equal(UIElementType.RoundBar, registry.ElementType);
+            Assert.Same(registry.GetOrCreateEntry("x"), registry.GetOrCreateEntry("x"));
+        }
     }
 }
