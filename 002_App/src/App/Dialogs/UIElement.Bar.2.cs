@@ -36,7 +36,7 @@ namespace App.Dialogs
         public BarElement(ISensor sensor, Dictionary<string, string> settings)
             : base(sensor, settings)
         {
-            // Min, Max, Steps, Height, Width, OffsetX and Top of the element's keys.
+            // Min, Max, Steps, Height, Width, OffsetX, Top and NoInset of the element's keys.
             lowerBound = Setting(StringTable.LoadString23514(), 0);
             upperBound = Setting(StringTable.LoadString23515(), 100);
             sampleCount = (int)Setting(StringTable.LoadString23516(), 10);
@@ -44,6 +44,7 @@ namespace App.Dialogs
             areaWidthRatio = (float)Setting(StringTable.LoadString23523(), 1);
             innerWidthRatio = (float)Setting(StringTable.LoadString23524(), 0);
             scaledTopRatio = (float)Setting(StringTable.LoadString23525(), 0);
+            isCollapsed = Setting(StringTable.LoadString23526(), 0) != 0;
             // The colours run from MinColor at the lower bound to MaxColor at the upper one.
             Color low, high;
             colorRange = new ColorRange((float)lowerBound, (float)upperBound,
