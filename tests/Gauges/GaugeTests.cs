@@ -57,6 +57,23 @@ namespace Tests.Gauges
         }
 
         [Fact]
+        public void ASwitchShowsOneChildAtATimeAndATapShowsTheNextWhileAUnionOverlaysItsChildren()
+        {
+            string xml = string.Format("<{0}><text {2}='a'/><{1}><bar {2}='b'/><text {2}='c'/></{1}></{0}>",
+                StringTable.ResourceText23853(), StringTable.ResourceText23864(), Id);
+            var switcher = Read(xml, null);
+            switcher.Size = new Size(80, 60);
+            var union = switcher[1];
+            Assert.Equal(new[] { true, false }, switcher.Children.Select(w => w.IsActive));
+            Assert.Equal(new[] { new Rectangle(0, 0, 80, 60), new Rectangle(0, 0, 80, 60) }, union.Children.Select(w => w.Bounds));
+
+            Assert.True(switcher.HitTest(new Point(10, 10)));
+            Assert.Equal(new[] { false, true }, switcher.Children.Select(w => w.IsActive));
+            switcher.HitTest(new Point(10, 10));
+            Assert.True(switcher[0].IsActive);
+        }
+
+        [Fact]
         public void EveryGaugeShowsItsSensorsValueAfterItChanges()
         {
             var broker = new MessageBroker();
