@@ -21,6 +21,7 @@ namespace Gps
         public class PortSettings { public LineSpeed Speed = LineSpeed.Standard; }
 
         private readonly SerialPort port;
+        private UnixTty tty; // the port under Mono on Linux
         public readonly PortSettings Settings = new PortSettings();
         public event Action DataReceived;
         public event Action<string> ErrorReceived;
@@ -32,22 +33,24 @@ namespace Gps
         }
 
         public void SetBufferSize(int size) { } // the framework port keeps its own buffer
-        public void SetReceiveThreshold(int count) { port.ReceivedBytesThreshold = count; }
+        // Mono's SerialPort does not implement the threshold; the Unix port reports every arrival.
+        public void SetReceiveThreshold(int count) { if (Environment.OSVersion.Platform != PlatformID.Unix) port.ReceivedBytesThreshold = count; }
 
         public void SetActive(bool active) {
             if (!active) { Deactivate(); return; }
             port.BaudRate = (int)Settings.Speed;
-            port.Open();
+            if (Environment.OSVersion.Platform == PlatformID.Unix) tty = new UnixTty(port.PortName, port.BaudRate, () => { if (DataReceived != null) DataReceived(); });
+            else port.Open();
         }
 
-        public bool IsActive() { return port.IsOpen; }
-        public void Deactivate() { if (port.IsOpen) port.Close(); }
-        public int BytesAvailable() { return port.IsOpen ? port.BytesToRead : 0; }
+        public bool IsActive() { return tty != null || port.IsOpen; }
+        public void Deactivate() { if (tty != null) tty.Close(); tty = null; if (port.IsOpen) port.Close(); }
+        public int BytesAvailable() { return tty != null ? tty.Available : port.IsOpen ? port.BytesToRead : 0; }
 
         // One byte a read, as the receiver decodes only the first byte of each.
-        public byte[] Read() { return new byte[] { (byte)port.ReadByte() }; }
+        public byte[] Read() { return new byte[] { (byte)(tty != null ? tty.ReadByte() : port.ReadByte()) }; }
 
-        public void Write(byte[] data) { port.Write(data, 0, data.Length); }
+        public void Write(byte[] data) { if (tty != null) tty.Write(data); else port.Write(data, 0, data.Length); }
         public void Dispose() { port.Dispose(); }
     }
 }
