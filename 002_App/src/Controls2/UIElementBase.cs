@@ -1,68 +1,41 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using App.Layout;
-using Commands;
+using Protocol;
 
 namespace hobd
 {
-    // An element whose settings adapt to the sensor it shows.
-    public interface IAdaptableUIElement
-    {
-    }
+    // A gauge whose settings are taken per element, per sensor or globally (App.Models.SettingsForm).
+    public interface IAdaptableUIElement { }
 
-    // An element that shows a text: its caption and alignment.
-    public interface IElementView
-    {
-        string Caption { get; set; }
-        UITextAlign TextStyle { get; set; }
-    }
+    public interface IElementView { }
 
     public enum UITextAlign { Left, Center, Right }
 
     /// <summary>
-    /// The page of the home view the gauge elements stand on; it draws them in their places.
-    /// </summary>
-    public class UIPanorama : Widget
-    {
-        public void Add(UIElementBase element)
-        {
-            element.Parent = this;
-            children.Add(element);
-        }
-
-        public override void Render(IDrawingContext drawingContext)
-        {
-            Graphics graphics = drawingContext.Canvas;
-            foreach (Widget child in children)
-            {
-                var state = graphics.Save();
-                graphics.TranslateTransform(child.Location.X, child.Location.Y);
-                child.Render(drawingContext);
-                graphics.Restore(state);
-            }
-        }
-    }
-
-    /// <summary>
-    /// A gauge element of the home view: a widget that shows the value of a sensor with the
-    /// settings it was made with, and names the settings it reads.
+    /// Base of the home view's gauges: a widget that shows one sensor's value and is set up from
+    /// its settings, keyed by the names its CollectKeys lists.
     /// </summary>
     public abstract class UIElementBase : Widget, IDisposable
     {
-        protected readonly Dictionary<string, string> Settings;
-        private double value = double.NaN;
+        private readonly ISensor sensor;
+        private readonly Dictionary<string, string> settings;
+        private double value;
 
-        protected UIElementBase(UIPanorama parent, Dictionary<string, string> settings)
+        protected UIElementBase(ISensor sensor, Dictionary<string, string> settings)
         {
-            Parent = parent;
-            Settings = settings ?? new Dictionary<string, string>();
+            this.sensor = sensor;
+            this.settings = settings;
         }
 
-        public virtual UIElementType ElementType
+        public ISensor Sensor
         {
-            get { return UIElementType.Default; }
+            get { return sensor; }
         }
+
+        public abstract UIElementType ElementType { get; }
 
         public virtual double Value
         {
@@ -74,9 +47,17 @@ namespace hobd
             }
         }
 
-        protected Rectangle Rectangle
+        /// <summary>
+        /// Takes the sensor's reading; the broker calls it on its worker after each update.
+        /// </summary>
+        public void OnSensorChanged(ISensor item)
         {
-            get { return new Rectangle(Point.Empty, Size); }
+            Value = item.Temperature;
+        }
+
+        public IEnumerable<string> GetSettingNames()
+        {
+            return CollectKeys(new List<string>()).Distinct();
         }
 
         protected virtual ICollection<string> CollectKeys(ICollection<string> items)
@@ -84,10 +65,28 @@ namespace hobd
             return items;
         }
 
-        // The names of the settings the element reads.
-        public IEnumerable<string> GetSettingNames()
+        protected string Setting(string name)
         {
-            return CollectKeys(new List<string>());
+            string text = null;
+            if (settings != null)
+            {
+                settings.TryGetValue(name, out text);
+            }
+            return text;
+        }
+
+        protected double Setting(string name, double fallback)
+        {
+            double number;
+            return Commands.ValueParser.TryParse(Setting(name), out number) ? number : fallback;
+        }
+
+        /// <summary>
+        /// The element's area in pixels, from its own top-left corner.
+        /// </summary>
+        protected Rectangle Rectangle
+        {
+            get { return new Rectangle(0, 0, DpiHelper.ToPixels(Width), DpiHelper.ToPixels(Height)); }
         }
 
         public override void Render(IDrawingContext drawingContext)
@@ -95,34 +94,10 @@ namespace hobd
             Paint(drawingContext.Canvas);
         }
 
-        protected virtual void Paint(Graphics graphics)
-        {
-        }
+        protected abstract void Paint(Graphics graphics);
 
         public virtual void Dispose()
         {
-        }
-    }
-
-    /// <summary>
-    /// A text element coloured by where its value stands on its range.
-    /// </summary>
-    public class ColorGauge : Controls2.TextElement
-    {
-        protected ValueRange Range = new ValueRange(0d, 100d, 10d, false);
-
-        public ColorGauge(UIPanorama parent, Dictionary<string, string> settings) : base(parent, settings)
-        {
-        }
-
-        protected Color ValueColor
-        {
-            get { return ColorExtensions.ColorOf(Value, Range); }
-        }
-
-        protected override Color ForeColor()
-        {
-            return double.IsNaN(Value) ? base.ForeColor() : ValueColor;
         }
     }
 }

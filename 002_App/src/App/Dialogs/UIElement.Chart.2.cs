@@ -1,51 +1,65 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
+using App.Strings;
 using Commands;
-using hobd;
+using Protocol;
 
 namespace App.Dialogs
 {
     /// <summary>
-    /// A chart of the last values (a ring buffer), scaled between the lowest and highest seen
-    /// unless fixed bounds are set.
+    /// The rest of ChartElement: the history of readings and its drawing, newest at the right,
+    /// one pixel column per reading.
     /// </summary>
     public partial class ChartElement
     {
-        private double[] values = Enumerable.Repeat(double.NaN, 100).ToArray();
+        private double[] values;
         private int lastIndex;
-        private double maxValue = double.MinValue;
-        private double minValue = double.MaxValue;
+        private double maxValue;
+        private double minValue;
         private double fixedMaxValue = double.PositiveInfinity;
-        private double fixedMinValue = double.NegativeInfinity;
+        private double fixedMinValue = double.PositiveInfinity;
         private double fullScale;
         private int chartMargin = 5;
-        private int height = 16;
         private bool isDesignerMode;
         private SurfaceCache chartSurface;
 
-        public ChartElement(UIPanorama parent, Dictionary<string, string> settings) : base(parent, settings)
+        public ChartElement(ISensor sensor, Dictionary<string, string> settings)
+            : base(sensor, settings)
         {
+            // Buffer, Scale and AllowOverlap of the element's keys.
+            values = new double[Math.Max(1, (int)Setting(StringTable.LoadString23539(), 100))];
+            fullScale = Setting(StringTable.LoadString23519(), 0);
+            isDesignerMode = Setting(StringTable.LoadString23501(), 0) != 0;
         }
 
-        // The values from the oldest on, as a line across the plot.
-        protected override void Paint(Graphics graphics)
+        protected override void PaintValue(Graphics graphics)
         {
-            base.Paint(graphics);
-            double top = double.IsInfinity(fixedMaxValue) ? maxValue : fixedMaxValue;
-            double bottom = double.IsInfinity(fixedMinValue) ? minValue : fixedMinValue;
-            var points = new List<PointF>();
-            for (int i = 0; i < values.Length; i++)
+            int width = PlotWidth;
+            int left = (Rectangle.Width - width) / 2;
+            double low = GetGaugeColor(minValue);
+            double high = GetGaugeColor(maxValue);
+            // With no spread there is nothing to scale.
+            if (high == low)
             {
-                double value = values[(lastIndex + i) % values.Length];
-                if (double.IsNaN(value) || top <= bottom)
-                    continue;
-                float x = Rectangle.Width * chartMargin / 100f + PlotWidth * i / (float)(values.Length - 1);
-                points.Add(new PointF(x, (float)(PlotTop - PlotHeight * (value - bottom) / (top - bottom))));
+                return;
             }
-            if (points.Count > 1)
-                using (var pen = new Pen(ValueColor))
-                    graphics.DrawLines(pen, points.ToArray());
+            double scale = PlotHeight / (high - low);
+            // The scaled minimum maps to the plot's lower edge and the maximum PlotHeight above it.
+            int zeroY = (int)(PlotTop + scale * low);
+            for (int i = 1; i <= values.Length && i <= width; i++)
+            {
+                int slot = (lastIndex - i + values.Length) % values.Length;
+                double scaled = GetGaugeColor(values[slot]);
+                if (double.IsNaN(scaled) || double.IsInfinity(scaled))
+                {
+                    continue;
+                }
+                using (Pen pen = new Pen(ColorForValue(values[slot])))
+                {
+                    graphics.DrawLine(pen, left + width - i, zeroY, left + width - i, (int)(zeroY - scaled * scale));
+                }
+            }
         }
     }
 }

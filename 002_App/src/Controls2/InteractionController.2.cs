@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using App.Layout;
+using App.Strings;
+
+namespace Controls2
+{
+    /// <summary>
+    /// The rest of InteractionController: it lets an element's taps run the actions its
+    /// attributes name, through the layout, and keeps the elements by their ui id.
+    /// </summary>
+    public partial class InteractionController
+    {
+        private static readonly Dictionary<string, HandlerScope> frg = new Dictionary<string, HandlerScope>();
+
+        private sealed partial class HandlerScope
+        {
+            public Widget frl;
+        }
+
+        private static Widget A(string id)
+        {
+            HandlerScope scope;
+            return frg.TryGetValue(id, out scope) ? scope.frl : null;
+        }
+
+        /// <summary>
+        /// A tap runs the element's onclick action and a double tap its ondoubleclick action; a
+        /// hold runs the hold action.
+        /// </summary>
+        public void Attach(Widget element, Dictionary<string, string> attributes)
+        {
+            var scope = new HandlerScope { owner = this, attributes = attributes, frl = element };
+            if (attributes.ContainsKey(StringTable.dC()))
+            {
+                element.HitTester = scope.HandleClick;
+            }
+            if (attributes.ContainsKey(StringTable.ResourceText23862()))
+            {
+                element.ContainsTester = scope.HandleDoubleClick;
+            }
+            element.PointTester = scope.HandleHold;
+            if (attributes.ContainsKey(StringTable.LoadString288()))
+            {
+                frg[ExtractUiId(attributes)] = scope;
+            }
+        }
+    }
+}
