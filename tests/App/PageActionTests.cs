@@ -80,5 +80,25 @@ namespace Tests.App
             // Declining the prompt is remembered.
             Assert.Equal(StringTable.LoadString235(), AppContext.ggg.i(StringTable.EVB()));
         }
+
+        // An alert is raised by the sensor of its type; the filters tell check engine from the rest.
+        [Fact]
+        public void EngineAlertsFollowTheAlertSensors()
+        {
+            var view = NewView();
+            var broker = new Protocol.MessageBroker();
+            var light = new global::Core.SensorBase { Id = StringTable.fp() };
+            broker.RegisterItem(light);
+            AppContext.Sensors.Broker = broker;
+            var alerts = new EngineAlerts();
+            alerts.Initialize(view);
+            alerts.RefreshAlerts();
+            Assert.False(alerts.CheckEngine);
+            light.Value = 1;
+            alerts.RefreshAlerts();
+            Assert.True(alerts.CheckEngine);
+            Assert.False(alerts.TyrePressure);
+            AppContext.Sensors.Broker = null;
+        }
     }
 }

@@ -18,10 +18,30 @@ namespace Alerts
             this.C();
         }
 
-        // Clears the alert entry, then shows the alerts of the active list on the view.
+        // The alerts raised now: one for each alert type whose sensor reads other than zero.
+        public readonly System.Collections.Generic.List<u> Active = new System.Collections.Generic.List<u>();
+
+        // What the alerts say: the engine's light, the tyre pressure, the trouble codes.
+        public bool CheckEngine, TyrePressure, TroubleCodes;
+
+        /// <summary>
+        /// Clears the alert entry, reads the alerts from the sensors of their types, sorts them
+        /// through the filters and redraws the view.
+        /// </summary>
         private void C()
         {
             RemoveAlertEntry();
+            Active.Clear();
+            foreach (string type in new[] { StringTable.fp(), StringTable.ResourceText23935(), StringTable.Id(), StringTable.Ig(), StringTable.Ih() })
+            {
+                double value = AppContext.Sensors.Get(type).GetValue();
+                if (value != 0 && !double.IsNaN(value))
+                    Active.Add(new u(type));
+            }
+            var filters = AlertFilters.Instance;
+            CheckEngine = Active.Any(AlertFilters.FpFilter ?? (AlertFilters.FpFilter = filters.MatchesFp));
+            TyrePressure = Active.Any(AlertFilters.IhOrIgFilter ?? (AlertFilters.IhOrIgFilter = filters.MatchesIhOrIg));
+            TroubleCodes = Active.Any(AlertFilters.IdOrEWhFilter ?? (AlertFilters.IdOrEWhFilter = filters.MatchesIdOrEWh));
             if (fhd != null)
                 fhd.A(new Action(fhd.F));
         }
