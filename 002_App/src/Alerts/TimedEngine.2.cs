@@ -5,20 +5,22 @@ namespace Alerts
         // Seconds after the start before the trip log connects.
         public int TripLogConnectDelay = 5;
 
-        // The trip log the engine's data goes to: the channel it was set up with.
+        // The trip log the engine's readings go to, connected a while after the start.
         private TripLog tripLog;
 
-        // The timings of the OBD requests: the engine's timeout, and the trip log to connect.
+        // The timings of the OBD requests (the engine's timeout), and a trip log to connect.
         private void SetOBDRequestTimings()
         {
             Timeout = 1000;
             tripLog = new TripLog(this);
         }
 
+        /// <summary>
+        /// Tells the engine's listeners that the trip log is connected (Running) or reset (None).
+        /// </summary>
         private class TripLog
         {
             private readonly TimedEngine engine;
-            private bool connected;
 
             public TripLog(TimedEngine engine)
             {
@@ -27,12 +29,12 @@ namespace Alerts
 
             public void Connect()
             {
-                connected = engine.IsRunning();
+                engine.RaiseStateChanged(StatusRunning);
             }
 
             public void Reset()
             {
-                connected = false;
+                engine.RaiseStateChanged(StatusNone);
             }
         }
     }
