@@ -116,7 +116,9 @@ namespace Tests.Gauges
         [Fact]
         public void ATapOnAGaugeRunsItsCommandThroughTheInteractionController()
         {
-            global::App.Core.AppContext.Load(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+            // The controller reads the settings; other tests load their own, so they are loaded only when none are.
+            if (global::App.Core.AppContext.ggg == null)
+                global::App.Core.AppContext.Load(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
             var layout = new t();
             string ran = null;
             layout.Actions["refresh"] = w => ran = w.Name + " refresh";

@@ -98,11 +98,7 @@ namespace Controls2
 
         private static Dictionary<string, string> ReadAttributes(XmlReader reader)
         {
-            var attributes = new Dictionary<string, string>();
-            for (bool more = reader.MoveToFirstAttribute(); more; more = reader.MoveToNextAttribute())
-            {
-                attributes[reader.Name] = reader.Value;
-            }
+            Dictionary<string, string> attributes = StackLayoutReader.GetRowAndColumnParameters(reader);
             reader.MoveToElement();
             return attributes;
         }

@@ -78,7 +78,7 @@ namespace Controls2
 		/// </summary>
 		/// <param name="reader">The reader.</param>
 		/// <returns>The attributes by name.</returns>
-		private static Dictionary<string, string> GetRowAndColumnParameters( XmlReader reader )
+		internal static Dictionary<string, string> GetRowAndColumnParameters( XmlReader reader )
 		{
 			Dictionary<string, string> result = new Dictionary<string, string>();
 
