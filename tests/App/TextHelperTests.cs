@@ -58,5 +58,33 @@ namespace Tests.App
             Assert.Equal("kilometres", translator.Lookup("km"));
             Assert.Equal("x", translator.LookupOrDefault("mi", "x"));
         }
+
+        // Consumption is written only for full fills with an earlier fill before them; a small
+        // top-up only adds to the fuel pending.
+        [Fact]
+        public void FuelingAnalyzerWritesTheConsumptionOfFullFills()
+        {
+            System.Func<string, string, string, System.Collections.Generic.Dictionary<string, string>> fill = (order, odometer, fuel) =>
+                new System.Collections.Generic.Dictionary<string, string> { { StringTable.GT(), order }, { StringTable.Gm(), odometer }, { StringTable.GN(), fuel } };
+            var records = new[] { fill("3", "2000", "30"), fill("1", "1000", "40"), fill("2", "1500", "40"), fill("0", "900", "5") };
+            FuelingAnalyzer.ComputeFuelingStats(records);
+            Assert.False(records[1].ContainsKey(StringTable.Gn()));
+            Assert.True(records[2].ContainsKey(StringTable.Gn()));
+            Assert.True(records[2].ContainsKey(StringTable.Go()));
+            Assert.True(records[0].ContainsKey(StringTable.Gn()));
+            Assert.False(records[3].ContainsKey(StringTable.Gn()));
+        }
+
+        // Below the range the gauge takes one end colour, above it the other; an inverted range
+        // swaps them.
+        [Fact]
+        public void GaugeColoursFollowTheRange()
+        {
+            var range = new ValueRange(0, 100, 10, false);
+            var inverted = new ValueRange(0, 100, 10, true);
+            Assert.NotEqual(ColorExtensions.ArgbFor(-5, range), ColorExtensions.ArgbFor(105, range));
+            Assert.Equal(ColorExtensions.ArgbFor(-5, range), ColorExtensions.ArgbFor(105, inverted));
+            Assert.Equal(ColorExtensions.ArgbFor(double.NaN, range), ColorExtensions.ArgbFor(0, null));
+        }
     }
 }
