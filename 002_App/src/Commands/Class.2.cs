@@ -186,7 +186,7 @@ namespace Controls2
             // Asks for the distance driven while the engine was not read.
             internal void A()
             {
-                var dialog = new App.Models.ConfigDialog(Alerts.edn.Current.Window, AppContext.ggg.R());
+                var dialog = new App.Models.ConfigDialog(Owner.fjh.Window, AppContext.ggg.R());
                 dialog.ShowModal(new Action<DialogResult>(OnDialogClosed));
             }
         }
