@@ -267,11 +267,13 @@ namespace hobd
         /// <summary>
         /// Creates an engine by its class name.
         /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Engine Create(string driverClass)
         {
-            // Only looks in the executing assembly; CreateInstance returns null when the name is
-            // not found there.
-            return (Engine)System.Reflection.Assembly.GetExecutingAssembly().CreateInstance(driverClass);
+            // Looks in the executing assembly, then in the caller's, as MessageBroker.CreateObject
+            // does; CreateInstance returns null when the name is found in neither.
+            return (Engine)(System.Reflection.Assembly.GetExecutingAssembly().CreateInstance(driverClass)
+                ?? System.Reflection.Assembly.GetCallingAssembly().CreateInstance(driverClass));
         }
 
         public Engine()
