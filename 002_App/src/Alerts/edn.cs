@@ -8,9 +8,9 @@ namespace Alerts
     /// <summary>
     /// The home view: the main window, whose form owns the dialogs, with the commands its
     /// elements run by name, a queue of prompts shown one after another, and the settings
-    /// section it opens.
+    /// section it opens, and the surface its gauges are drawn on.
     /// </summary>
-    public class edn : AppWindow
+    public class edn : Adapters.CanvasHost
     {
         public static edn Current;
 
