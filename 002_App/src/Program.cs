@@ -1,0 +1,107 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Xml;
+using Alerts;
+using App.Layout;
+using App.Strings;
+using Controls2;
+using Protocol;
+using AppContext = App.Core.AppContext;
+
+namespace App
+{
+    /// <summary>
+    /// The application's start: the settings and profiles, the sensor broker with the vehicle's
+    /// ECU profile, the recorders, the engine on the port the settings name, and the home view
+    /// with its commands and gauges.
+    /// </summary>
+    public static class Program
+    {
+        // The home layout shipped beside the application.
+        public const string HomeLayoutFile = "home.xml";
+
+        [STAThread]
+        public static void Main()
+        {
+            DpiHelper.Run(Start(AppContext.b()));
+        }
+
+        /// <summary>
+        /// Builds the application on the data folder and sets it going; closing the view's window
+        /// stops the engine and saves the recorders and the settings.
+        /// </summary>
+        public static edn Start(string dataDirectory)
+        {
+            AppContext.Load(dataDirectory);
+            var broker = new MessageBroker();
+            // The vehicle's ECU profile: a profile file name (SourceAdapter) or a sensor set's class.
+            broker.LoadPlugin(AppContext.ggg.ProfileName());
+            broker.AddPlugin(new hobd.ELMSensors());
+            var cache = new TrackCache(Path.Combine(dataDirectory, StringTable.fa()));
+            cache.AttachSource(broker);
+            var store = new PersistentStore(Path.Combine(dataDirectory, typeof(PersistentStore).Name));
+            store.Load(broker);
+            AppContext.Sensors.Broker = broker;
+
+            // A "host:port" setting is reached over TCP, any other through the serial port.
+            string port = AppContext.ggg.a();
+            IDataChannel channel = EcuProfiles.SocketClient.ParseEndpoint(port ?? string.Empty)[0] != null
+                ? (IDataChannel)new EcuProfiles.SocketClient() : new global::Core.PollingSerialPort();
+            hobd.Engine engine = hobd.Engine.Create(typeof(hobd.InteractiveOBD2Engine).FullName);
+            engine.Profile = broker;
+            engine.Initialize(channel, port, null);
+            AppContext.Engine = engine;
+
+            var view = new edn();
+            var menu = new VehicleMenu();
+            menu.RegisterCommands(view);
+            var alerts = new EngineAlerts();
+            alerts.Initialize(view);
+            var tracker = new MissingTripTracker();
+            tracker.Attach(view);
+            tracker.Arm();
+            var prompts = new SetupPrompts();
+            engine.StateChanged += state =>
+            {
+                tracker.OnEngineStatusChanged(engine, state);
+                alerts.OnEngineStateChanged(engine, state);
+                prompts.OnEngineChanged(engine, state);
+                menu.OnEngineChanged(engine, state);
+            };
+
+            // The gauges of the home layout; a tap runs the view's command it names.
+            var layout = new t();
+            foreach (string name in view.exe.Keys)
+            {
+                string command = name;
+                layout.Actions[command] = element => view.Run(command, new Commands.D { Target = element });
+            }
+            var controller = new InteractionController(new A(), layout, new App.Core.U());
+            Widget home;
+            using (var reader = XmlReader.Create(Path.Combine(AppContext.b(), HomeLayoutFile)))
+                home = new ElementContext(broker, 2, controller).ReadElement(reader);
+            view.Surface.AddOverlay(home);
+            EventHandler resize = (sender, e) => home.Size = new Size(DpiHelper.ToUnits(view.Surface.Width), DpiHelper.ToUnits(view.Surface.Height));
+            view.Surface.Resize += resize;
+            resize(null, null);
+
+            // The prompts are modal: they are asked once the window shows, then the engine starts.
+            view.Window.Shown += (sender, e) =>
+            {
+                prompts.Attach(view);
+                try { engine.Start(); }
+                catch (Exception error) { DpiHelper.LogError(error); }
+            };
+            view.Window.FormClosed += (sender, e) =>
+            {
+                engine.Stop();
+                cache.Detach();
+                store.Save();
+                broker.Shutdown();
+                AppContext.StoreSettings();
+            };
+            return view;
+        }
+    }
+}
