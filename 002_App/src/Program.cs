@@ -24,14 +24,15 @@ namespace App
         [STAThread]
         public static void Main()
         {
-            DpiHelper.Run(Start(AppContext.b()));
+            DpiHelper.Run(Start(AppContext.b(), Path.Combine(AppContext.b(), HomeLayoutFile)));
         }
 
         /// <summary>
-        /// Builds the application on the data folder and sets it going; closing the view's window
-        /// stops the engine and saves the recorders and the settings.
+        /// Builds the application on the data folder, its home view laid out by the layout file, and
+        /// sets it going; closing the view's window stops the engine and saves the recorders and
+        /// the settings.
         /// </summary>
-        public static edn Start(string dataDirectory)
+        public static edn Start(string dataDirectory, string layoutFile)
         {
             AppContext.Load(dataDirectory);
             var broker = new MessageBroker();
@@ -79,7 +80,7 @@ namespace App
             }
             var controller = new InteractionController(new A(), layout, new App.Core.U());
             Widget home;
-            using (var reader = XmlReader.Create(Path.Combine(AppContext.b(), HomeLayoutFile)))
+            using (var reader = XmlReader.Create(layoutFile))
                 home = new ElementContext(broker, 2, controller).ReadElement(reader);
             view.Surface.AddOverlay(home);
             EventHandler resize = (sender, e) => home.Size = new Size(DpiHelper.ToUnits(view.Surface.Width), DpiHelper.ToUnits(view.Surface.Height));
