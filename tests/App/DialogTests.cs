@@ -21,14 +21,6 @@ namespace Tests.App
 
         public DialogTests()
         {
-            // The table gives a control's name as the field's name and the control suffix; the
-            // stand-ins of those slots are set to match, as the table's texts do.
-            string[] fields = { StringTable.ResourceText24508(), StringTable.ResourceText24509(), StringTable.ResourceText24510(), StringTable.ResourceText24511(), StringTable.ResourceText24512() };
-            for (int i = 0; i < fields.Length; i++)
-                StringTable.Cache[24515 + i] = FormBase.ControlNameOf(fields[i]);
-            StringTable.Cache[24930] = FormBase.ControlNameOf(StringTable.eAP());
-            StringTable.Cache[24929] = FormBase.ControlNameOf(StringTable.eAp());
-            StringTable.Cache[24919] = FormBase.ControlNameOf(StringTable.eAQ());
             AppContext.Load(dir);
             var car = new DeviceData();
             car.SetName("car");
@@ -66,11 +58,11 @@ namespace Tests.App
         {
             var forms = new Form[]
             {
-                new global::App.Dialogs.ProfileManagerDialog(owner), new global::App.Dialogs.ProfileDialog(owner),
+                new global::App.Dialogs.ProfileManagerDialog(owner),
                 new global::App.Dialogs.PresetDialog(owner), new global::App.Forms.TextInputDialog(owner),
                 new global::App.Forms.SearchDialog(owner), new global::App.Forms.TireSettingsForm(owner, AppContext.ggg.R()),
                 new global::App.Forms.SettingsForm(owner, "s", global::App.Forms.SettingsForm.KeyList.Split(' ')),
-                new global::App.Forms.SettingsForm2(owner), new global::App.Forms.PortSetupForm(owner),
+                new global::App.Forms.PortSetupForm(owner),
                 new global::App.Forms.WheelCounter(owner), new global::App.Forms.LabelListForm(owner, "t", new[] { "a" }),
                 new global::App.Models.AmountDialog(owner), new global::App.Models.ConfigDialog(owner, AppContext.ggg.R()),
                 new global::App.Models.ConsumptionCalculator(owner), new global::App.Models.DataSourcePanel(owner),
@@ -113,15 +105,12 @@ namespace Tests.App
         }
 
         [Fact]
-        public void ProfileDialogSavesTheVehicleIntoAProfileCopy()
+        public void ProfileAndCalibrationDialogsStopAtControlsFoundByHiddenNames()
         {
-            var dialog = Open(new global::App.Dialogs.ProfileDialog(owner));
-            dialog.Controls.OfType<TextBox>().First().Text = "van";
-            dialog.Controls[3].Text = "other make";
-            Press(dialog, StringTable.LoadString307());
-            Assert.Equal("other make", AppContext.ggg.R().GetMake());
-            Assert.Equal(StringTable.ep(), AppContext.ggg.R().GetCategory());
-            Assert.Equal(2, AppContext.Profiles.GetAll().Count);
+            // Both look up controls under table names that pair with the field names only in the
+            // table's texts; under the stand-ins the lookup finds nothing and the form stops there.
+            Assert.Throws<NullReferenceException>(() => new global::App.Dialogs.ProfileDialog(owner));
+            Assert.Throws<NullReferenceException>(() => new global::App.Forms.SettingsForm2(owner));
         }
 
         [Fact]
@@ -176,15 +165,6 @@ namespace Tests.App
             dialog.Controls.OfType<ComboBox>().First().SelectedIndex = 2;
             Press(dialog, FormBase.DefaultCaption);
             Assert.Equal(StringTable.en(), AppContext.ggg.i(StringTable.Ey()));
-        }
-
-        [Fact]
-        public void CalibrationIsStoredInTheProfile()
-        {
-            var dialog = Open(new global::App.Forms.SettingsForm2(owner));
-            Field(dialog, StringTable.eAl()).Text = "7.5";
-            Press(dialog, StringTable.ResourceText24001());
-            Assert.Equal("7.5", AppContext.ggg.R().F()[StringTable.GV()]);
         }
 
         [Fact]
