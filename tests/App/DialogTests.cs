@@ -68,6 +68,7 @@ namespace Tests.App
                 new global::App.Models.ConsumptionCalculator(owner), new global::App.Models.DataSourcePanel(owner),
                 new global::App.Models.FuelEntryDialog(owner), new global::App.Models.ProtocolSelector(owner),
                 new global::App.Models.RangeDialog(owner), new global::Dashboard.SensorSettingsDialog(owner),
+                new global::App.Models.ModePanel(owner), new global::App.Models.StatusPanel(owner), new global::App.Models.SimpleDialog(owner),
             };
             foreach (var form in forms)
             {
@@ -250,6 +251,18 @@ namespace Tests.App
             dialog.Controls.OfType<ComboBox>().First().SelectedIndex = 2;
             Press(dialog, StringTable.ResourceText23963());
             Assert.Equal(global::App.Models.W.b, dialog.SelectedKind);
+        }
+
+        [Fact]
+        public void ModePanelKeepsTheEnginesModeChosen()
+        {
+            var panel = Open(new global::App.Models.ModePanel(owner));
+            var modes = (ComboBox)Field(panel, "modeCombo");
+            Assert.Equal(hobd.Engine.Modes.Length, modes.Items.Count);
+            modes.SelectedIndex = 2;
+            Press(panel, FormBase.DefaultCaption);
+            Assert.Equal(DialogResult.OK, panel.DialogResult);
+            Assert.Equal(2, modes.SelectedIndex);
         }
 
         [Fact]

@@ -23,6 +23,40 @@ namespace Alerts
 
         public event EventHandler Changed;
 
+        /// <summary>
+        /// Shows the borderless overlay over the parent's form at the given bounds, one label per
+        /// sensor, each following its sensor. A click closes it; a move or resize is told through
+        /// Changed.
+        /// </summary>
+        public CalibrationOverlay(Control parent, Rectangle bounds, Color foreColor, Color backColor, List<string> sensorNames)
+        {
+            this.parent = parent;
+            this.initialBounds = bounds;
+            this.foreColor = foreColor;
+            this.backColor = backColor;
+            this.sensorNames = sensorNames;
+            labels = new Dictionary<string, MarkerLabel>();
+            form = new DraggableForm(Dispose) { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, Bounds = initialBounds, ForeColor = foreColor, BackColor = backColor };
+            form.LocationChanged += delegate { if (Changed != null) Changed(this, EventArgs.Empty); };
+            form.SizeChanged += delegate { if (Changed != null) Changed(this, EventArgs.Empty); };
+            foreach (string name in sensorNames)
+            {
+                var label = new Label { Dock = DockStyle.Top };
+                label.MouseDown += form.OnMouseDown;
+                label.MouseMove += form.OnMouseMove;
+                label.MouseUp += OnFormMouseUp;
+                form.Controls.Add(label);
+                labels[name] = new MarkerLabel { Label = label, Binding = new NumberFormatter(null) };
+            }
+            form.Show(parent);
+            foreach (string name in sensorNames)
+            {
+                string sensorName = name;
+                UpdateLabel(sensorName, labels[sensorName]);
+                AppContext.Sensors.Broker.SubscribeByName(sensorName, sensor => UpdateLabel(sensorName, null));
+            }
+        }
+
         public Rectangle Bounds
         {
             get
@@ -56,7 +90,7 @@ namespace Alerts
             var sensor = AppContext.Sensors.Get(name);
             // Invoke runs the text change on the form's UI thread and blocks until it is done.
             form.Invoke(new Action(() =>
-                marker.Label.Text = string.Format(StringTable.ResourceText24098(), AppContext.GetDisplayName(sensor), marker.Binding.Format(sensor.GetValue(), 1, true, null))));
+                marker.Label.Text = string.Format(StringTable.ResourceText24098(), AppContext.GetDisplayName(name, name), marker.Binding.A(sensor.GetValue(), 1, true, null))));
         }
 
         /// <summary>

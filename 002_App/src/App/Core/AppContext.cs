@@ -52,8 +52,9 @@ namespace App.Core
         public static SensorValues ggk { get { return Sensors; } }
         public static SensorValues A() { return Sensors; }
 
-        // The engine reading the vehicle.
+        // The engine reading the vehicle; A hands it to an action (every engine there is).
         public static hobd.Engine Engine;
+        public static void A(Action<hobd.Engine> action) { if (Engine != null) action(Engine); }
 
         // Told when the settings change (k).
         public static readonly SettingsEvents ggo = new SettingsEvents();

@@ -23,4 +23,7 @@ namespace App.Core
     {
         public string Key;
     }
+
+    // The state a StateHolder keeps; no caller names a value of it.
+    public enum VehicleState { }
 }

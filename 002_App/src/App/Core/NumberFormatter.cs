@@ -59,7 +59,7 @@ namespace App.Core
     public partial class NumberFormatter
     {
         // The value with its precision (rounded or cut), followed by the unit's display text.
-        private string A(double value, int precision, bool rounded, string unitText)
+        internal string A(double value, int precision, bool rounded, string unitText)
         {
             double shown = rounded ? Math.Round(value, precision) : Math.Truncate(value * Math.Pow(10, precision)) / Math.Pow(10, precision);
             return shown.ToString(CultureFormats.InvariantFormat) + StringTable.LoadString4() + unitText;

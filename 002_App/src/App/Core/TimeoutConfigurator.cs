@@ -18,7 +18,7 @@ namespace App.Core
         private void ApplyTo(hobd.Engine engine)
         {
             // Every engine gets the same 1,000 ms interval.
-            engine.a(interval);
+            engine.Timeout = interval;
         }
 
         private void ApplyToEngines()

@@ -15,5 +15,23 @@ namespace App.Models
 			// A() builds the panel's controls.
 			A();
 		}
+
+		// The engine's modes to choose from; a choice the user makes, not one set while the panel
+		// updates itself, marks the panel changed.
+		private void A()
+		{
+			Name = nameof(ModePanel);
+			modeCombo = AddComboBox(nameof(modeCombo), hobd.Engine.Modes);
+			modeCombo.SelectedIndexChanged += delegate
+			{
+				isDirty = isDirty || !isUpdating;
+				HasChanges(isDirty);
+			};
+			isUpdating = true;
+			modeCombo.SelectedIndex = 0;
+			isUpdating = false;
+			ShowDefaultHelp();
+			ShowFallbackHelp();
+		}
 	}
 }

@@ -13,6 +13,13 @@ namespace App.Models
             CreateLayout();
         }
 
+        // Nothing but the buttons that accept and cancel it.
+        private void CreateLayout()
+        {
+            ShowDefaultHelp();
+            ShowFallbackHelp();
+        }
+
         public static string FormatDouble(double value)
         {
             // Uses the invariant culture, so the output matches what AmountDialog.Amount parses.

@@ -16,6 +16,15 @@ namespace App.Models
 			Scale = 0.7f;
 		}
 
+		// The status and its detail, one line each, over the button that closes the panel.
+		private void A()
+		{
+			Name = nameof(StatusPanel);
+			statusLabel = AddLabel(nameof(statusLabel));
+			detailLabel = AddLabel(nameof(detailLabel));
+			ShowDefaultHelp();
+		}
+
 
 	}
 }
