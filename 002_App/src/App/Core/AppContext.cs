@@ -134,9 +134,7 @@ namespace App.Core
 
             public void Unsubscribe(Action<Protocol.ISensor> listener)
             {
-                if (Broker == null || listener == null) return;
-                foreach (var sensor in Broker.GetItems())
-                    sensor.Unsubscribe(listener);
+                if (Broker != null) Broker.UnsubscribeFromAll(listener);
             }
         }
 
