@@ -59,7 +59,7 @@ namespace App.Core
         {
             new Mapping()
             {
-                // Key is never set in these entries, so it stays null for all six.
+                // Key is not set in these entries: the static constructor gives each its index.
                 Forward = new Dictionary<string, string>()
                 {
                     {"SensorInfoText", LphFilterFssLabel},
