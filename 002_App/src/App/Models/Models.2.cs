@@ -47,8 +47,6 @@ namespace App.Models
 
     public partial class ConfigDialog
     {
-        private Action<string> saveHandler;
-
         // The odometer reading and a note about it.
         private void CreateLayout()
         {
@@ -59,7 +57,6 @@ namespace App.Models
 
         private void SetSaveHandler(Action<string> handler)
         {
-            saveHandler = handler;
             AddDefaultButton(handler);
             initialText = distanceTextBox.Text;
         }
