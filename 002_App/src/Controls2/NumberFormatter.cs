@@ -32,10 +32,6 @@ namespace Controls2
         }
 
         /// <summary>
-        /// IgnorePatternWhitespace means whitespace in the pattern text is ignored and does not
-        /// match.
-        /// </summary>
-        /// <summary>
         /// A number's text in the format given (the invariant number format); text that is no
         /// number is given back as it is.
         /// </summary>
@@ -49,6 +45,10 @@ namespace Controls2
             return number.ToString(format, CultureFormats.InvariantFormat);
         }
 
+        /// <summary>
+        /// IgnorePatternWhitespace means whitespace in the pattern text is ignored and does not
+        /// match.
+        /// </summary>
         private static Regex escapedSequencePattern = new Regex(StringTable.ResourceText23875(), RegexOptions.IgnorePatternWhitespace);
 
         private static Regex specialCharacterPattern = new Regex(StringTable.ResourceText23876(), RegexOptions.IgnorePatternWhitespace);
