@@ -9,12 +9,11 @@ namespace Commands
     {
     }
 
-    // What a home page command is given: the value, the element it targets and the caller.
+    // What a home page command is given: the value and the element it targets.
     public class D
     {
         public object Value;
         public object Target;
-        public object Caller;
     }
 
     // What a home page command gives back.
