@@ -77,8 +77,7 @@ namespace hobd
 
         protected double Setting(string name, double fallback)
         {
-            double number;
-            return Commands.ValueParser.TryParse(Setting(name), out number) ? number : fallback;
+            return App.Core.Extensions.ToDouble(Setting(name), fallback);
         }
 
         /// <summary>
