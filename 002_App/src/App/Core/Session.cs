@@ -5,20 +5,18 @@ using App.Strings;
 namespace App.Core
 {
     /// <summary>
-    /// The driving session: the distance driven, the fuel used of each fuel, the distance of a
-    /// trip the engine was not read for, and the fuelings entered.
+    /// The driving session: the fuel used of each fuel, the distance of a trip the engine was not
+    /// read for, and the fuelings entered.
     /// </summary>
     public static class Session
     {
         // How far the distance may differ before a missing trip is asked for.
         public static double gmz = 1d;
 
-        private static double distance;
         private static double missingTrip;
         private static readonly double[] fuelUsed = new double[2];
-        private static readonly double[] fuelDistance = new double[2];
 
-        public static double TotalDistance() { return distance + missingTrip; }
+        public static double TotalDistance() { return missingTrip; }
 
         // Stores the distance of the missing trip.
         public static void B(double value) { missingTrip = value; }
@@ -30,7 +28,6 @@ namespace App.Core
         public static void A(double consumption, double correctedDistance, bool primary)
         {
             fuelUsed[primary ? 0 : 1] = consumption * correctedDistance / 100d;
-            fuelDistance[primary ? 0 : 1] = correctedDistance;
         }
 
         // Adds a fueling to the log.
@@ -46,10 +43,10 @@ namespace App.Core
             });
         }
 
-        // A new trip: the distance and fuel counted so far start again from zero.
+        // A new trip: the missing trip and fuel counted so far start again from zero.
         public static void d()
         {
-            distance = missingTrip = 0;
+            missingTrip = 0;
             Array.Clear(fuelUsed, 0, 2);
         }
 
