@@ -34,7 +34,7 @@ namespace Adapters
         }
         /// <summary>
         /// Draws the source rectangle at the target origin, so the destination position is always
-        /// 0,0; hdc is not used.
+        /// 0,0; clip is not used.
         /// </summary>
         public uint DrawItem(IntPtr hdc, ref Rectangle source, IntPtr clip)
         {
