@@ -78,7 +78,7 @@ namespace EcuProfiles2
                 {
                     // A skipped entry does not stop the loop; the next entry is still built. A
                     // null Key concatenates as an empty string.
-                    global::Protocol.Logger2.Write(global::Resources.StringTable.WarningTag(), global::Resources.StringTable.EntrySkippedMessage() + entry.Key);
+                    global::Protocol.Logger2.Warn(global::Resources.StringTable.WarningTag(), global::Resources.StringTable.EntrySkippedMessage() + entry.Key);
                 }
             }
             // Reached only when every entry was handled without an exception. If BuildValue,

@@ -79,7 +79,7 @@ namespace EcuProfiles2
                     // Skips the error report below. Only a null result reaches it.
                     continue;
                 }
-                Logger2.Report(StringTable.Eror(), StringTable.Param_eror() + item.Key);
+                Logger2.Error(StringTable.Eror(), StringTable.Param_eror() + item.Key);
             }
             // Reached only when no exception was raised above.
             _ecuxmlCreated = true;

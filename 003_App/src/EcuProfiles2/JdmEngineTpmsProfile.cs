@@ -66,7 +66,7 @@ namespace EcuProfiles2
 
                     continue;
                 }
-                Logger2.Report(StringTable.Eror(), StringTable.Param_eror() + item.Key);
+                Logger2.Error(StringTable.Eror(), StringTable.Param_eror() + item.Key);
             }
             _ecuxmlCreated = true;
         }

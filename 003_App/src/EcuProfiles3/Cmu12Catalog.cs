@@ -57,7 +57,7 @@ namespace EcuProfiles3
 				}
 				else
 				{
-					Logger2.Assert(StringTable.AssertSource(), StringTable.PidNotCreatedMessage() + pidEntry.Key);
+					Logger2.Error(StringTable.AssertSource(), StringTable.PidNotCreatedMessage() + pidEntry.Key);
 				}
 			}
 

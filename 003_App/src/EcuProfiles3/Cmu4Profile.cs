@@ -75,7 +75,7 @@ namespace EcuProfiles3
                 {
                     // The alert is raised once per failed entry and names it by Key. The loop then
                     // goes on, so one setup can show several warnings.
-                    Logger2.AlertBox(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
+                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
                 }
             }
             

@@ -68,7 +68,7 @@ namespace EcuProfiles3
                 else
                 {
                     // One alert per entry that could not be set up, identified by its Key.
-                    Logger2.AlertBox(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
+                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
                 }
             }
             

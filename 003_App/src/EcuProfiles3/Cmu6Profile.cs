@@ -65,7 +65,7 @@ namespace EcuProfiles3
                 else
                 {
                     // The warning names the entry by Key, and the loop then moves on.
-                    Logger2.AlertBox(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
+                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
                 }
             }
             

@@ -86,7 +86,7 @@ namespace EcuProfiles4 {
 					// The failed entry is identified only by its Key appended to the message. Its
 					// failure does not prevent _applied from being set below, so that entry cannot
 					// be retried through this instance.
-					Logger2.Write(StringTable.GetCreationOfClass(), StringTable.GetCannotCreateClass() + entry.Key);
+					Logger2.Warn(StringTable.GetCreationOfClass(), StringTable.GetCannotCreateClass() + entry.Key);
 				}
 			}
 			// Reached only when the loop finishes. If BuildValue, RegisterItem or SetRoute throws

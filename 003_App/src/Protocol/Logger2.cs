@@ -71,8 +71,6 @@ namespace Protocol {
         }
 
         // The names the callers use for the levels above.
-        public static bool IsDebugMode { get { return DebugEnabled; } }
-        public static bool DebugLogging { get { return DebugEnabled; } }
         public static void A(string mes, string t) { Error(mes, t); }
         public static void A(string mes, string t, Exception e) { ErrorWithException(mes, t, e); }
         public static void B(string mes, string t) { Debug(mes, t); }
@@ -80,17 +78,8 @@ namespace Protocol {
         public static void Log(string mes, string t, Exception e) { InfoWithException(mes, t, e); }
         public static void Log(string level, string mes, string t, Exception e) { WriteEntry(level, mes, t, e); }
         public static void LogMessage(string mes, string t) { Info(mes, t); }
-        public static void LogInfo(string mes, string t) { Info(mes, t); }
-        public static void LogDebug(string mes, string t) { Debug(mes, t); }
         public static void LogError(string mes, string t) { Error(mes, t); }
         public static void LogError(string mes, string t, Exception e) { ErrorWithException(mes, t, e); }
-        public static void LogException(string mes, string t, Exception e) { ErrorWithException(mes, t, e); }
-        public static void Assert(string mes, string t) { Error(mes, t); }
-        public static void Report(string mes, string t) { Error(mes, t); }
-        public static void ErrMsg(string mes, string t) { Error(mes, t); }
-        public static void AlertBox(string mes, string t) { Warn(mes, t); }
-        public static void Warning(string mes, string t) { Warn(mes, t); }
-        public static void Write(string mes, string t) { Warn(mes, t); }
 
         public static void Write(string mes, string t, string h) {
             WriteEntry(mes, t, h, null);

@@ -97,7 +97,7 @@ public class PersistentStore
                         loaded.Add (item);
 
                     } else {
-                        Logger2.Warning ("Collection", "SavedInstrument: " + name + " is undefined");
+                        Logger2.Warn ("Collection", "SavedInstrument: " + name + " is undefined");
                         // Unknown entries are kept and written back on save, so values for items
                         // not currently registered survive a save.
                         unknownEntries [name] = value;

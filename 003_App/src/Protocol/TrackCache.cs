@@ -184,7 +184,7 @@ namespace Protocol
                         FeedConfigDictionary.Add(cfg.Name, cfg);
                     }
 
-                    Logger2.LogInfo(StringTable.GetText1585(), StringTable.GetText1599() + cfg.Name
+                    Logger2.Info(StringTable.GetText1585(), StringTable.GetText1599() + cfg.Name
                         + StringTable.GetText1600() + cfg.Priority.ToString()
                         + StringTable.GetText1601() + cfg.Retries.ToString() + StringTable.GetText1602() + cfg.Attempts.ToString());
 
@@ -195,7 +195,7 @@ namespace Protocol
                     }
                     catch (Exception)
                     {
-                        Logger2.LogInfo(StringTable.GetText1585(), StringTable.GetText1603() + device.Label);
+                        Logger2.Info(StringTable.GetText1585(), StringTable.GetText1603() + device.Label);
                     }
                 }
             }
@@ -216,7 +216,7 @@ namespace Protocol
                     }
                     catch (Exception)
                     {
-                        Logger2.LogInfo(StringTable.GetText1585(), StringTable.GetText1603() + device.Label);
+                        Logger2.Info(StringTable.GetText1585(), StringTable.GetText1603() + device.Label);
                     }
                 }
             }
@@ -247,9 +247,9 @@ namespace Protocol
             if (lEveryFeed.Deadline == device.Timestamp) { return; }
             if (lEveryFeed.Deadline + lEveryFeed.Priority > device.Timestamp) { return; } //Throttling
 
-            if (Logger2.IsDebugMode)
+            if (Logger2.DebugEnabled)
             {
-                Logger2.LogDebug(StringTable.GetText1585(), StringTable.GetText1604() + device.Label);
+                Logger2.Debug(StringTable.GetText1585(), StringTable.GetText1604() + device.Label);
             }
 
             lock (lEveryFeed)

@@ -367,7 +367,7 @@ namespace hobd
             }
             catch (Exception t)
             {
-                Logger2.LogException(StringTable.LogTag(), StringTable.StateChangedHandlerFailed(), t);
+                Logger2.ErrorWithException(StringTable.LogTag(), StringTable.StateChangedHandlerFailed(), t);
             }
 
             // Notified handlers get every code, including error and repeated running, and run even
@@ -381,7 +381,7 @@ namespace hobd
             }
             catch (Exception x)
             {
-                Logger2.LogException(StringTable.LogTag(), StringTable.NotifiedHandlerFailed(), x);
+                Logger2.ErrorWithException(StringTable.LogTag(), StringTable.NotifiedHandlerFailed(), x);
             }
         }
 
@@ -399,9 +399,9 @@ namespace hobd
         protected void SendBytes(byte[] buff, int start, int n)
         {
             // Converting the bytes to text is skipped unless debug logging is on.
-            if (Logger2.DebugLogging)
+            if (Logger2.DebugEnabled)
             {
-                Logger2.LogDebug(StringTable.LogTag(), StringTable.SendPrefix() + Utf8.ToText(buff, start, n));
+                Logger2.Debug(StringTable.LogTag(), StringTable.SendPrefix() + Utf8.ToText(buff, start, n));
             }
 
             // Connection must have been set by Initialize; SendBytes does not check it for null.

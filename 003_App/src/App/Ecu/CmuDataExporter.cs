@@ -67,7 +67,7 @@ namespace App.Ecu
                 } else {
                     // The entry Key is appended to the message so the log shows which entry
                     // failed. Nothing is thrown here, so one bad entry does not block the rest.
-                    Logger2.ErrMsg(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + oModuleData.Key);
+                    Logger2.Error(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + oModuleData.Key);
                 }
             } // finished looping all modules
             // This is reached only when the whole loop completes without an exception.

@@ -54,7 +54,7 @@ namespace App.Ecu
                         moduleStructure.SetRoute(oItem, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 } else {
                     // A failed entry is logged with its Key and then skipped. Nothing is thrown.
-                    Logger2.ErrMsg(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + oModuleData.Key);
+                    Logger2.Error(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + oModuleData.Key);
                 }
             } // finished looping all modules
             // This is reached only when the whole loop completes.

@@ -59,7 +59,7 @@ namespace App.Ecu2
                 {
                     // A value that cannot be built is logged by key and skipped, so one bad entry
                     // does not stop the rest from loading; it also gets no routes.
-                    Logger2.Write(StringTable.GetErrorTitle(), StringTable.GetNotFoundMessage() + entry.Key);
+                    Logger2.Warn(StringTable.GetErrorTitle(), StringTable.GetNotFoundMessage() + entry.Key);
                 }
             }
             // Set only after the whole loop finishes; if BuildValue, RegisterItem or SetRoute
