@@ -47,7 +47,7 @@ namespace EcuData
         {
             byte[] bytes = (sensor as PidReading).GetPayload();
             // Offset moves the start inside the reading and shortens the length by the same
-            // amount. For example O()=2, M()=10 and Offset=3 read 7 bytes from index 5.
+            // amount. For example GetDataOffset()=2, RemainingBytes()=10 and Offset=3 read 7 bytes from index 5.
             Int32 offset = (sensor as PidReading).GetDataOffset() + this.Offset;
             Int32 length = (sensor as PidReading).RemainingBytes() - Offset;
 

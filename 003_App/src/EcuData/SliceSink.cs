@@ -36,12 +36,12 @@ namespace EcuData
         private void HandleSegment(ISensor sensor)
         {
             byte[] bytes = (sensor as PidReading).GetPayload();
-            // Skip moves the start and reduces the length, so the hex covers bytes from O()+Skip
+            // Skip moves the start and reduces the length, so the hex covers bytes from GetDataOffset()+Skip
             // up to the end of the reading.
             Int32 offset = (sensor as PidReading).GetDataOffset() + this.Skip;
             Int32 length = (sensor as PidReading).RemainingBytes() - Skip;
 
-            // Limit caps the byte count; for example M()=8, Skip=2 and Limit=4 format 4 bytes.
+            // Limit caps the byte count; for example RemainingBytes()=8, Skip=2 and Limit=4 format 4 bytes.
             SetBody(SensorBase.FormatHex(bytes, offset, Math.Min(length, this.Limit)));
         }
     }

@@ -17,8 +17,8 @@ namespace EcuData
         public ThroughputChannel(string id, string sourceId)
             : base(id, sourceId, null)
         {
-            // Rate is d() divided by j(), times 1000. The cast result is used without a null
-            // check, so a sensor that is not a BitReader throws NullReferenceException.
+            // Rate is GetByteCount() divided by GetElapsed(), times 1000. The cast result is used without a null
+            // check, so a sensor that is not a BlockReader throws NullReferenceException.
             this.Evaluator = (sensor, other) => {
                 BlockReader reader = sensor as BlockReader;
 

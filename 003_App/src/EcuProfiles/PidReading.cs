@@ -176,7 +176,7 @@ namespace EcuProfiles
             {
                 return false;
             }
-            // The type byte is checked only for code-based readings; after Id() sets an id, the
+            // The type byte is checked only for code-based readings; after SetSource sets an id, the
             // type is -1 and this is skipped.
             if (id == null && Category() != -1 && q[StartIndex + 1] != Category())
             {
