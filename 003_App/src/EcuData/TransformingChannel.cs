@@ -19,7 +19,7 @@ namespace EcuData
 
         protected override void OnSegment(ISensor sensor)
         {
-            // The transformed segment, not the raw one, becomes this channel's Id.
+            // The transformed segment, not the raw one, becomes this channel's body.
             this.SetBody(this.Transform(this.ReadSegment(sensor)));
         }
     }
