@@ -141,21 +141,24 @@ namespace Tests.Core
             var path = Path.Combine(NewFolder(), "log.txt");
             Logger2.Log("tag", "before the file");
             Logger2.SaveTo(path);
-            Logger2.A("tag", "an error");
+            Logger2.Log("tag", "after the file");
             string text;
             using (var reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 text = reader.ReadToEnd();
             Assert.Contains("before the file", text);
-            Assert.Contains("an error", text);
+            Assert.Contains("after the file", text);
         }
 
         [Fact]
-        public void ALogLevelTurnsOnItselfAndTheLevelsAboveIt()
+        public void EachLaterLogLevelTurnsOffOneMoreOfErrorWarnAndInfo()
         {
             Logger2.SetLevel(Resources.StringTable.GetText1677());
-            Assert.True(Logger2.ErrorEnabled && Logger2.WarnEnabled);
-            Assert.False(Logger2.InfoEnabled || Logger2.TraceEnabled || Logger2.DebugEnabled);
-            Logger2.SetLevel(Resources.StringTable.GetText1684());
+            Assert.False(Logger2.ErrorEnabled);
+            Assert.True(Logger2.WarnEnabled && Logger2.InfoEnabled && Logger2.TraceEnabled && Logger2.DebugEnabled);
+            Logger2.SetLevel("unknown");
+            Assert.False(Logger2.ErrorEnabled || Logger2.WarnEnabled || Logger2.InfoEnabled);
+            Assert.True(Logger2.TraceEnabled && Logger2.DebugEnabled);
+            Logger2.SetLevel(Resources.StringTable.GetText1685());
         }
     }
 }

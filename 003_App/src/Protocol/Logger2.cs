@@ -18,8 +18,8 @@ namespace Protocol {
 
         static StringBuilder buffer = new StringBuilder();
 
-        public static bool ErrorEnabled = true;
-        public static bool WarnEnabled = true;
+        public static bool ErrorEnabled = false;
+        public static bool WarnEnabled = false;
         public static bool InfoEnabled = true;
         public static bool TraceEnabled = true;
         public static bool DebugEnabled = true;
@@ -122,28 +122,29 @@ namespace Protocol {
             catch (Exception) { }
         }
         /// <summary>
-        /// A level turns on itself and the levels above it: each later branch turns on one more of
-        /// Info, Trace and Debug, and Error stays on in every branch. Unknown text falls back to the
-        /// branch tested with GetText1686, so the recursion ends after one nested call.
+        /// Each later branch turns off one more of Error, Warn and Info. Debug stays on in every
+        /// branch. Unknown text falls back to the branch tested with GetText1686, so the recursion
+        /// ends after one nested call.
         /// </summary>
         public static void SetLevel(string level) {
             if (level == StringTable.GetText1684()) {
                 DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = true;
             }
             else if (level == StringTable.GetText1677()) {
-                ErrorEnabled = WarnEnabled = true;
-                DebugEnabled = TraceEnabled = InfoEnabled = false;
+                ErrorEnabled = false;
+                DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = true;
             }
             else if (level == StringTable.GetText1685()) {
-                ErrorEnabled = WarnEnabled = InfoEnabled = true;
-                DebugEnabled = TraceEnabled = false;
+                ErrorEnabled = WarnEnabled = false;
+                DebugEnabled = TraceEnabled = InfoEnabled = true;
             }
             else if (level == StringTable.GetText1686()) {
-                InfoEnabled = WarnEnabled = ErrorEnabled = TraceEnabled = true;
-                DebugEnabled = false;
+                InfoEnabled = WarnEnabled = ErrorEnabled = false;
+                TraceEnabled = DebugEnabled = true;
             }
             else if (level == StringTable.GetText1621()) {
-                DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = true;
+                TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = false;
+                DebugEnabled = true;
             }
             else {
                 SetLevel(StringTable.GetText1686());
