@@ -11,10 +11,10 @@ namespace Adapters {
 			// The panel takes the capture's image size, so the source is drawn at 1:1.
 			Size = session.ImageSize;
 		}
-		[SpecialName]
 		/// <summary>
 		/// The new session is used on the next render, but the panel keeps its current size.
 		/// </summary>
+		[SpecialName]
 		public CaptureSession Source {
 			get { return source; }
 			set { source = value; }

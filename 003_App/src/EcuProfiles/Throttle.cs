@@ -47,7 +47,7 @@ public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
 
     public virtual void Send (string message)
     {
-        // Expects "value" or "value time". Without a time part, the current synced clock is used.
+        // Expects "value" or "value<sep>timestamp", the layout Receive() writes. Without a time part, the current synced clock is used.
         string[] parts = message.Split (new string[] { Resources.StringTable.GetString169 () }, StringSplitOptions.None);
 
         string text = parts [0];

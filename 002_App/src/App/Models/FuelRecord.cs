@@ -51,7 +51,7 @@ namespace App.Models
         public const string RawDataKey = "RawData";
 
         /// <summary>
-        /// Holds the text returned for the raw-data key.
+        /// A text field; nothing sets or reads it.
         /// </summary>
         public string Payload;
     }

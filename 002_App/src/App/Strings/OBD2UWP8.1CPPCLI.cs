@@ -1833,9 +1833,8 @@ namespace App.Strings
 
         public static string LoadString353()
         {
-            // Last slot, index 353, the final entry of a 354-element Cache. Its slice ends at 8789
-            // + 7 = 8796, the minimum size of Utf8Bytes. A new text needs a larger Cache and an
-            // offset of 8796.
+            // The last slice of the block. It ends at 8789 + 7 = 8796, the minimum size of
+            // Utf8Bytes.
             return Cache[353] ?? DecodeString(353,8789,7);
         }
     }
