@@ -178,13 +178,5 @@ namespace App.Core {
         public double M() { return Extensions.ToDouble(this.GetValue(StringTable.ResourceText23965()), 0d); }
         public string L() { return this.GetValue(StringTable.ResourceText23966()); }
         public string I() { return this.Theme(); }
-
-        // Sign-in stand-in: the user is no administrator.
-        public Account GetAccount() { return new Account(); }
-
-        public class Account
-        {
-            public bool IsAdmin() { return false; }
-        }
     }
 }
