@@ -14,9 +14,10 @@ namespace Tests.Core
         public readonly List<string> Requests = new List<string>();
         public readonly Queue<string> Replies = new Queue<string>();
         public string Opened;
+        public bool Gone;
         Queue<byte[]> pending = new Queue<byte[]>();
 
-        public void WriteText(string text) { Opened = text; }
+        public void WriteText(string text) { if (Gone) throw new System.IO.IOException(); Opened = text; }
         public void Flush() { }
         public bool IsClosed() { lock (pending) return pending.Count > 0; }
         public byte[] ReadBytes() { lock (pending) return pending.Count > 0 ? pending.Dequeue() : null; }
@@ -85,6 +86,31 @@ namespace Tests.Core
             engine.Stop();
             broker.Shutdown();
             Assert.False(speed.IsEnabled);
+        }
+
+        // The adapter is gone: the reset cannot reopen the channel, and the engine goes on reporting the error.
+        [Fact]
+        public void AnAdapterThatCannotBeReopenedLeavesTheEngineInTheErrorState()
+        {
+            var broker = new MessageBroker();
+            var speed = new PidReading { Id = "Speed" };
+            broker.RegisterItem(speed);
+            broker.Subscribe(speed, s => { });
+
+            var channel = new ScriptedChannel();
+            var errors = new Semaphore(0, 100);
+            var engine = Engine.Create(typeof(InteractiveOBD2Engine).FullName);
+            engine.Timeout = 200;
+            engine.Initialize(channel, "COM1", null);
+            engine.Profile = broker;
+            engine.Notified += state => { if (state == Engine.StatusError) errors.Release(); };
+            engine.Start();
+            channel.Gone = true;
+
+            Assert.True(errors.WaitOne(5000) && errors.WaitOne(5000));
+            Assert.Equal(Engine.StatusError, engine.State);
+            engine.Stop();
+            broker.Shutdown();
         }
     }
 }

@@ -48,7 +48,8 @@ namespace hobd
 		/// <summary>
 		/// While running, requests each subscribed reading in turn (its header followed by a
 		/// carriage return) and hands the reply to the reading. A reply that does not come within
-		/// Timeout reports an error and resets the adapter.
+		/// Timeout reports an error and resets the adapter; while the adapter cannot be reopened
+		/// the error state stays.
 		/// </summary>
 		private void Poll ()
 		{
@@ -66,8 +67,11 @@ namespace hobd
 						if (!Running)
 							break;
 						RaiseStateChanged (StatusError);
-						ResetAdapter ();
-						RaiseStateChanged (StatusWaiting);
+						try {
+							ResetAdapter ();
+							RaiseStateChanged (StatusWaiting);
+						} catch (Exception) {
+						}
 						break;
 					}
 					reading.Receive (Utf8.ToBytes (reply));
