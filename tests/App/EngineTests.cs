@@ -4,6 +4,20 @@ using Xunit;
 
 namespace Tests.App
 {
+    // A channel with one reply waiting; IsClosed tells that bytes wait, as the project's channels do.
+    class WaitingReplyChannel : Protocol.IDataChannel
+    {
+        public byte[] Reply = { 0x41, 0x0D, 0x32 };
+        public readonly ManualResetEvent Read = new ManualResetEvent(false);
+        public void WriteText(string text) { }
+        public void Flush() { }
+        public bool IsClosed() { return Reply != null; }
+        public byte[] ReadBytes() { byte[] reply = Reply; Reply = null; Read.Set(); return reply; }
+        public void WriteBytes(byte[] contents, int index, int count) { }
+        public bool CanRead() { return true; }
+        public string ReadText() { return null; }
+    }
+
     public class EngineTests
     {
         // The delayed engine connects its trip log after the delay, on a thread of its own, and
@@ -22,6 +36,18 @@ namespace Tests.App
             Assert.Equal(1000, engine.Timeout);
             engine.Stop();
             Assert.Equal(hobd.Engine.StatusNone, states[states.Count - 1]);
+        }
+
+        [Fact]
+        public void ThreadedEngineReadsAWaitingReply()
+        {
+            var channel = new WaitingReplyChannel();
+            var engine = new global::App.Core.ThreadedEngine { Profile = new Protocol.MessageBroker() };
+            engine.Initialize(channel, "COM1", null);
+            engine.Start();
+
+            Assert.True(channel.Read.WaitOne(5000));
+            engine.Stop();
         }
     }
 }

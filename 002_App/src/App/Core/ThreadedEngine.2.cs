@@ -25,7 +25,7 @@ namespace App.Core
             while (IsRunning())
             {
                 isProcessing = true;
-                if (Connection != null && !Connection.IsClosed())
+                if (Connection != null && Connection.IsClosed())
                 {
                     connected = true;
                     requestCount++;
