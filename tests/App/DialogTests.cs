@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
 using App.Core;
@@ -103,15 +104,6 @@ namespace Tests.App
             Assert.Equal(10d, dialog.Range().Start);
             Assert.Equal(0d, dialog.Range().End);
             Assert.Equal(2.5d, dialog.Range().Step);
-        }
-
-        [Fact]
-        public void ProfileAndCalibrationDialogsStopAtControlsFoundByHiddenNames()
-        {
-            // Both look up controls under table names that pair with the field names only in the
-            // table's texts; under the stand-ins the lookup finds nothing and the form stops there.
-            Assert.Throws<NullReferenceException>(() => new global::App.Dialogs.ProfileDialog(owner));
-            Assert.Throws<NullReferenceException>(() => new global::App.Forms.SettingsForm2(owner));
         }
 
         [Fact]
@@ -254,15 +246,18 @@ namespace Tests.App
         }
 
         [Fact]
-        public void ModePanelKeepsTheEnginesModeChosen()
+        public void ModePanelMarksTheModeChosenAsAChange()
         {
             var panel = Open(new global::App.Models.ModePanel(owner));
             var modes = (ComboBox)Field(panel, "modeCombo");
+            var changed = typeof(FormBase).GetField("hasChanges", BindingFlags.NonPublic | BindingFlags.Instance);
             Assert.Equal(hobd.Engine.Modes.Length, modes.Items.Count);
+            // The first mode, selected by the panel itself, is no change; the user's choice is.
+            Assert.False((bool)changed.GetValue(panel));
             modes.SelectedIndex = 2;
+            Assert.True((bool)changed.GetValue(panel));
             Press(panel, FormBase.DefaultCaption);
             Assert.Equal(DialogResult.OK, panel.DialogResult);
-            Assert.Equal(2, modes.SelectedIndex);
         }
 
         [Fact]

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Alerts;
 using App.Core;
@@ -14,14 +16,17 @@ namespace Tests.App
     [Collection("AppContext")]
     public class PageActionTests
     {
-        // Answers every modal dialog (message boxes, prompts) with the given result.
-        private static Timer Answer(DialogResult result)
+        // Answers every modal dialog (message boxes, prompts) with the given result, noting each one shown.
+        private static Timer Answer(DialogResult result, List<Form> shown = null)
         {
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (shown != null) shown.Add(form);
                     form.DialogResult = result;
+                }
             };
             timer.Start();
             return timer;
@@ -49,9 +54,14 @@ namespace Tests.App
             view.Refreshed += () => refreshed = true;
             view.Run(StringTable.EUv(), new Commands.D());
             Assert.True(refreshed);
-            var timer = Answer(DialogResult.OK);
+            // The store answers unpaid: the command warns under its own name.
+            var shown = new List<Form>();
+            var timer = Answer(DialogResult.OK, shown);
             view.Run(VehicleMenu.PurchaseCommand, new Commands.D());
             timer.Stop();
+            var box = Assert.Single(shown);
+            Assert.Equal(AppContext.e(StringTable.WarningCaption()), box.Text);
+            Assert.Equal(AppContext.e(VehicleMenu.PurchaseCommand), box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
         }
 
         [Fact]

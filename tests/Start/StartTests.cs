@@ -79,9 +79,8 @@ namespace Tests.Start
                 var engine = Assert.IsType<InteractiveOBD2Engine>(AppContext.Engine);
                 Assert.Same(broker, engine.Profile);
                 var channel = typeof(Engine).GetField("Connection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(engine);
-                string port = AppContext.ggg.a();
-                Assert.Equal(EcuProfiles.SocketClient.ParseEndpoint(port ?? string.Empty)[0] != null, channel is EcuProfiles.SocketClient);
-                Assert.NotNull(channel);
+                // The settings name no "host:port": the engine reads through the serial port.
+                Assert.IsType<PollingSerialPort>(channel);
 
                 var commands = Commands.ActionDispatcher.A().fjc.Keys.Concat(new[] { StringTable.EUU(), StringTable.EUr(), StringTable.EUs(), StringTable.EUV(),
                     StringTable.EA(), StringTable.EUT(), StringTable.EuW(), StringTable.Euw(), StringTable.EuX(), StringTable.Eux(), StringTable.EUv() });

@@ -30,7 +30,9 @@ namespace Tests.Ui
         [Fact]
         public void ContentDraggedPastTheTopSpringsBack()
         {
-            panel.HitTestRotated(new Point(50, 30), new Point(50, 80), true, new Point(50, 30));
+            panel.HitTestRotated(new Point(50, 30), new Point(50, 80), false, new Point(50, 30));
+            Assert.Equal(50, content.Location.Y);
+            panel.HitTestRotated(new Point(50, 80), new Point(50, 80), true, new Point(50, 30));
             Assert.True(Screen.Wait(() => content.Location.Y == 0, 2000));
         }
 
