@@ -71,12 +71,13 @@ namespace App
                 menu.OnEngineChanged(engine, state);
             };
 
-            // The gauges of the home layout; a tap runs the view's command it names.
+            // The gauges of the home layout; a tap runs the view's command it names, its value the
+            // gauge's name (the id of its sensor).
             var layout = new t();
             foreach (string name in view.exe.Keys)
             {
                 string command = name;
-                layout.Actions[command] = element => view.Run(command, new Commands.D { Target = element });
+                layout.Actions[command] = element => view.Run(command, new Commands.D { Value = element.Name, Target = element });
             }
             var controller = new InteractionController(new A(), layout, new App.Core.U());
             Widget home;

@@ -28,8 +28,8 @@ namespace Tests.Start
         }
 
         // A data folder whose settings hold a vehicle and name its ECU profile, and a home layout of one text
-        // gauge on the adapter's voltage sensor, its tap running the profile manager command.
-        static edn Start(string dir)
+        // gauge on the adapter's voltage sensor, its tap running the command given, else the profile manager.
+        static edn Start(string dir, string command = null)
         {
             AppContext.Load(dir);
             var car = new global::App.Core.DeviceData();
@@ -40,7 +40,7 @@ namespace Tests.Start
             AppContext.ggg.s();
             string layout = Path.Combine(dir, Program.HomeLayoutFile);
             File.WriteAllText(layout, string.Format("<text {0}='{1}' {2}='{3}'/>",
-                StringTable.LoadString288(), Resources.StringTable.VoltageSensorId(), StringTable.dC(), StringTable.EUU()));
+                StringTable.LoadString288(), Resources.StringTable.VoltageSensorId(), StringTable.dC(), command ?? StringTable.EUU()));
             return Program.Start(dir, layout);
         }
 
@@ -105,6 +105,23 @@ namespace Tests.Start
             }
             finally { timer.Stop(); AppContext.Sensors.Broker.Shutdown(); }
             Assert.Contains(typeof(global::App.Dialogs.ProfileManagerDialog), opened);
+        }
+
+        // The gauge settings opened from a gauge are its sensor's: OK saves them under the sensor's id.
+        [Fact]
+        public void ATapOnAGaugeOpensTheSettingsOfItsSensor()
+        {
+            var home = Home(Start(NewFolder(), Controls2.VehicleMenu.ShowConfigurationCommand));
+            home.Size = new Size(100, 100);
+            var opened = new List<Type>();
+            var timer = Answer(DialogResult.OK, opened);
+            try
+            {
+                Assert.True(home.HitTest(new Point(50, 50)));
+            }
+            finally { timer.Stop(); AppContext.Sensors.Broker.Shutdown(); }
+            Assert.Contains(typeof(global::App.Models.SettingsForm), opened);
+            Assert.Contains(AppContext.ggg.R().F().Keys, key => key.Split(global::App.Core.Constants.VariablePrefix[0]).Contains(Resources.StringTable.VoltageSensorId()));
         }
 
         [Fact]
