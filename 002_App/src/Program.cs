@@ -45,13 +45,17 @@ namespace App
             store.Load(broker);
             AppContext.Sensors.Broker = broker;
 
-            // A "host:port" setting is reached over TCP, any other through the serial port.
-            string port = AppContext.ggg.a();
-            IDataChannel channel = EcuProfiles.SocketClient.ParseEndpoint(port ?? string.Empty)[0] != null
+            // The port setup's choice: its network address, "host:port", is reached over TCP when it
+            // reads as one; else its serial port, "port,baud" (a speed of 0 leaves the port's own).
+            var settings = AppContext.ggg;
+            string port = settings.Endpoint() + ':' + settings.GetValue(StringTable.ResourceText24102());
+            IDataChannel channel = EcuProfiles.SocketClient.ParseEndpoint(port)[0] != null
                 ? (IDataChannel)new EcuProfiles.SocketClient() : new global::Core.PollingSerialPort();
+            if (channel is global::Core.PollingSerialPort)
+                port = settings.BaudRate() > 0 ? settings.PortName() + ',' + settings.BaudRate() : settings.PortName();
             hobd.Engine engine = hobd.Engine.Create(typeof(hobd.InteractiveOBD2Engine).FullName);
             engine.Profile = broker;
-            engine.Initialize(channel, port, null);
+            engine.Initialize(channel, port, settings.Protocol());
             AppContext.Engine = engine;
 
             var view = new edn();

@@ -124,6 +124,28 @@ namespace Tests.Start
             Assert.Contains(AppContext.ggg.R().F().Keys, key => key.Split(global::App.Core.Constants.VariablePrefix[0]).Contains(Resources.StringTable.VoltageSensorId()));
         }
 
+        // The port setup's serial port and speed, stored as its form stores them, are the channel the engine
+        // is given, with its protocol.
+        [Fact]
+        public void TheEngineIsGivenThePortSetupsChannelAndProtocol()
+        {
+            string dir = NewFolder();
+            AppContext.Load(dir);
+            AppContext.ggg.PortName("ttyS7");
+            AppContext.ggg.SetValue(StringTable.LoadString470(), "9600");
+            AppContext.ggg.Protocol("ISO 9141-2");
+            AppContext.ggg.s();
+            Start(dir);
+            Func<string, object> field = name => typeof(Engine).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppContext.Engine);
+            try
+            {
+                Assert.IsType<PollingSerialPort>(field("Connection"));
+                Assert.Equal("ttyS7,9600", field("Protocol"));
+                Assert.Equal("ISO 9141-2", field("Options"));
+            }
+            finally { AppContext.Sensors.Broker.Shutdown(); }
+        }
+
         [Fact]
         public void AValuePushedThroughTheBrokerReachesTheHomeGauge()
         {
