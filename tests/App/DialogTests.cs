@@ -204,6 +204,22 @@ namespace Tests.App
             Assert.Equal(12.5, dialog.Amount);
         }
 
+        // The stand-in number format shows only a number's sign, so the distance pushed turns the total negative.
+        [Fact]
+        public void AmountDialogsTotalFollowsTheDistancePushedThroughTheBroker()
+        {
+            var broker = AppContext.Sensors.Broker = new Protocol.MessageBroker();
+            var distance = new global::Core.SensorBase { Id = StringTable.DistanceSensorName() };
+            broker.RegisterItem(distance);
+            var dialog = Open(new global::App.Models.AmountDialog(owner));
+            Field(dialog, nameof(dialog.Amount)).Text = "12.5";
+            distance.Value = -20;
+            broker.ScheduleNow(distance);
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => { Application.DoEvents(); return Field(dialog, "totalTextBox").Text == Extensions.FormatDefault(-7.5); }, 2000));
+            dialog.Close();
+            broker.Shutdown();
+        }
+
         [Fact]
         public void OdometerIsStoredAndReadBack()
         {

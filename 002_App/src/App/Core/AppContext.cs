@@ -132,6 +132,11 @@ namespace App.Core
                 return Get(name);
             }
 
+            public void Subscribe(string name, Action<Protocol.ISensor> listener)
+            {
+                if (Broker != null) Broker.SubscribeByName(name, listener);
+            }
+
             public void Unsubscribe(Action<Protocol.ISensor> listener)
             {
                 if (Broker != null) Broker.UnsubscribeFromAll(listener);

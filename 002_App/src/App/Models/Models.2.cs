@@ -40,6 +40,7 @@ namespace App.Models
             amountTextBox.TextChanged += amountChanged;
             totalTextBox.TextChanged += amountChanged;
             sensorListener = sensor => BeginInvoke(new Action(() => amountChanged(null, null)));
+            AppContext.Sensors.Subscribe(StringTable.DistanceSensorName(), sensorListener);
             AddDefaultButton(value => DialogResult = DialogResult.OK);
             ShowFallbackHelp();
         }
