@@ -255,9 +255,12 @@ namespace Tests.App
         {
             var dialog = Open(new global::App.Models.FuelEntryDialog(owner));
             Field(dialog, StringTable.ResourceText23968()).Text = "30";
+            Field(dialog, StringTable.ResourceText23971()).Text = "1.5";
             Press(dialog, FormBase.DefaultCaption);
             var entry = AppContext.FuelingLog.LoadEntries().Last();
             Assert.Equal("30", entry[StringTable.GN()]);
+            Assert.Equal("1.5", entry[global::App.Models.FuelEntryDialog.FuelPrice]);
+            Assert.True(FuelingAnalyzer.MatchesCategory(entry, StringTable.FillingCategory()));
         }
 
         [Fact]

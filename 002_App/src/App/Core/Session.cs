@@ -38,6 +38,10 @@ namespace App.Core
                 { StringTable.GT(), (ticks == 0 ? DateTime.Now.Ticks : ticks).ToString(CultureFormats.InvariantFormat) },
                 { StringTable.Gm(), odometer.ToString(CultureFormats.InvariantFormat) },
                 { StringTable.GN(), amount.ToString(CultureFormats.InvariantFormat) },
+                { App.Models.FuelEntryDialog.FuelPrice, price.ToString(CultureFormats.InvariantFormat) },
+                { App.Models.FuelEntryDialog.TotalFuelPrice, totalPrice.ToString(CultureFormats.InvariantFormat) },
+                { App.Models.FuelEntryDialog.FullTank, fullTank.ToString() },
+                { App.Models.FuelEntryDialog.FuelType, primary.ToString() },
                 { StringTable.Gp(), StringTable.FillingCategory() },
                 { StringTable.GQ(), notes ?? StringTable.LoadString2() },
             });
