@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using App.Core;
@@ -135,11 +136,16 @@ namespace Controls2
 
         private sealed partial class ProgressState
         {
-            // Writes the report from the saved data file; an error is shown on the view.
+            // Saves the data file built from the recorded logs (every log of the recorder's folder: each
+            // path holds the folder), then writes the report from it, both in the data folder; an error
+            // is shown on the view.
             internal void A()
             {
                 try
                 {
+                    string logs = Path.Combine(AppContext.C(), StringTable.fa());
+                    Worker.DataFolder = Worker.ArchiveFolder = Directory.CreateDirectory(Path.Combine(AppContext.C(), StringTable.OutputFolder())).FullName;
+                    Worker.SaveToFile(new Protocol.RecordProcessor(AppContext.Sensors.Broker) { ProgressCallback = Worker.ReportHalfProgress }.BuildTree(new[] { logs }, new[] { logs }, null, null));
                     Worker.ProcessData((System.Collections.Generic.Dictionary<string, object>)Worker.LoadFromFile());
                 }
                 catch (Exception ex)
@@ -157,10 +163,11 @@ namespace Controls2
 
         private sealed partial class StaticCallbacks
         {
-            // The report's progress, in percent.
+            // The report's progress, in percent, in the title of the view.
             internal void A(int progress)
             {
-                Console.WriteLine(progress);
+                var view = Alerts.edn.Current;
+                view.A(new Action(() => view.Window.Text = AppContext.e(StringTable.EuW()) + StringTable.LoadString4() + progress));
             }
         }
     }

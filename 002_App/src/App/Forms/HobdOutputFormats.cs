@@ -32,10 +32,11 @@ namespace App.Forms
             return null;
         }
 
-        private void ReportHalfProgress(int value)
+        internal void ReportHalfProgress(int value)
         {
-            // Halves the value so that this stage reports only half of the full progress range.
-            ProgressChanged(value / 2);
+            // Halves the value so that this stage reports only half of the full progress range;
+            // ProcessData goes on from it.
+            ProgressChanged(progress = value / 2);
         }
     }
 
@@ -131,8 +132,13 @@ namespace App.Forms
         protected override IList<string> Columns() { return DetailColumns; }
     }
 
+    // A fueling's values (Session.A) and the consumption FuelingAnalyzer works out from them.
     public class FuelingsReportSection : ReportSectionBase
     {
-        protected override IList<string> Columns() { return HeaderNames; }
+        protected override IList<string> Columns()
+        {
+            return new[] { StringTable.GT(), StringTable.Gm(), StringTable.GN(), App.Models.FuelEntryDialog.FuelPrice, App.Models.FuelEntryDialog.TotalFuelPrice, App.Models.FuelEntryDialog.FullTank,
+                App.Models.FuelEntryDialog.FuelType, StringTable.GQ(), StringTable.Gn(), StringTable.GO(), StringTable.Go() };
+        }
     }
 }
