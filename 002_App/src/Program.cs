@@ -48,11 +48,10 @@ namespace App
             // The port setup's choice: its network address, "host:port", is reached over TCP when it
             // reads as one; else its serial port, "port,baud" (a speed of 0 leaves the port's own).
             var settings = AppContext.ggg;
-            string port = settings.Endpoint() + ':' + settings.GetValue(StringTable.ResourceText24102());
-            IDataChannel channel = EcuProfiles.SocketClient.ParseEndpoint(port)[0] != null
-                ? (IDataChannel)new EcuProfiles.SocketClient() : new global::Core.PollingSerialPort();
-            if (channel is global::Core.PollingSerialPort)
-                port = settings.BaudRate() > 0 ? settings.PortName() + ',' + settings.BaudRate() : settings.PortName();
+            string endpoint = settings.Endpoint() + ':' + settings.GetValue(StringTable.ResourceText24102());
+            bool network = EcuProfiles.SocketClient.ParseEndpoint(endpoint)[0] != null;
+            IDataChannel channel = network ? (IDataChannel)new EcuProfiles.SocketClient() : new global::Core.PollingSerialPort();
+            string port = network ? endpoint : settings.BaudRate() > 0 ? settings.PortName() + ',' + settings.BaudRate() : settings.PortName();
             hobd.Engine engine = hobd.Engine.Create(typeof(hobd.InteractiveOBD2Engine).FullName);
             engine.Profile = broker;
             engine.Initialize(channel, port, settings.Protocol());
