@@ -112,12 +112,14 @@ namespace Adapters
         }
 
         /// <summary>
-        /// Touches the list without the lock, unlike AddChild.
+        /// Touches the list under the lock, like AddChild.
         /// </summary>
         public virtual void InsertChildAfter(Widget child, Widget previous)
         {
-            if (!children.Contains(child))
+            lock (syncRoot)
             {
+                if (children.Contains(child)) return;
+
                 int index = children.IndexOf(previous);
                 // An unknown previous child puts the new one at the end.
                 if (index == -1)
@@ -126,15 +128,16 @@ namespace Adapters
                 }
 
                 children.Insert(index + 1, child);
-                child.Parent = this;
-
-                // Grows to fit the child even when not suspended.
-                base.Size = new Size(Math.Max(child.Bounds.Right, base.Size.Width), Math.Max(child.Bounds.Bottom, base.Size.Height));
-
-                child.RenderCallback = Invalidate;
-
-                if (Changed != null) Changed.Invoke();
             }
+
+            child.Parent = this;
+
+            // Grows to fit the child even when not suspended.
+            base.Size = new Size(Math.Max(child.Bounds.Right, base.Size.Width), Math.Max(child.Bounds.Bottom, base.Size.Height));
+
+            child.RenderCallback = Invalidate;
+
+            if (Changed != null) Changed.Invoke();
         }
 
         public new virtual Widget Name(string name)
