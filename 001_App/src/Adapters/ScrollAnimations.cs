@@ -19,14 +19,14 @@ namespace Adapters
 			int start = widget.Location.X;
 			widget.Behavior = new EasedAnimation(EasedAnimation.EasingFunctions.SqrtSineNormalized)
 			{
-				FromValue = start + (forward ? 1 : -1) * (-1000 + random.Next(1000 - start) - widget.Size.Width),
+				FromValue = start + (forward ? 1 : -1) * (-1000 + random.Next(Math.Max(0, 1000 - start)) - widget.Size.Width),
 				ToValue = start,
 				ValueChanged = x => widget.Location = new Point(x, widget.Location.Y)
 			};
 			widget.FallbackBehavior = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic)
 			{
 				FromValue = start,
-				ToValue = start + (forward ? 1 : -1) * (-1000 + random.Next(1000 - start) - widget.Size.Width),
+				ToValue = start + (forward ? 1 : -1) * (-1000 + random.Next(Math.Max(0, 1000 - start)) - widget.Size.Width),
 				ValueChanged = x => widget.Location = new Point(x, widget.Location.Y)
 			};
 			return widget;
