@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using Adapters;
 using App.Layout;
@@ -47,6 +48,25 @@ namespace Tests.Ui
             Assert.Equal(new Point(10, 40), flickedFrom);
             Assert.Equal(new Point(100, 40), flickedTo);
             window.Close2();
+        }
+
+        [Fact]
+        public void ALongPressRaisesNoSecondGesture()
+        {
+            var swipe = new SwipeDetector();
+            int longPresses = 0, drags = 0, others = 0;
+            swipe.LongPressed = p => longPresses++;
+            swipe.Dragged = (from, to) => drags++;
+            swipe.Tapped = p => others++;
+            swipe.Flicked = (from, to, ms) => others++;
+            swipe.Slid = (from, to, released) => others++;
+
+            swipe.Press(new Point(10, 10));
+            Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return longPresses > 0; }, 3000));
+            swipe.Release(new Point(10, 10));
+            Assert.Equal(1, longPresses);
+            Assert.Equal(1, drags);
+            Assert.Equal(0, others);
         }
     }
 }

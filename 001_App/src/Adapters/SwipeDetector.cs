@@ -93,6 +93,7 @@ namespace Adapters
 
 		public void Release(Point point)
 		{
+			if (!isTracking) return;
 			isTracking = false;
 			ElapsedMs = Environment.TickCount - pressTime;
 			isHoldCandidate = false;
@@ -189,6 +190,7 @@ namespace Adapters
 			{
 				RaiseLongPressed();
 				isHoldCandidate = false;
+				suppressNextRelease = true;
 				Release(lastPoint);
 			}
 		}
