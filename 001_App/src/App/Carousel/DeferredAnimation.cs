@@ -15,8 +15,9 @@ namespace App.Carousel
 		{
 			get
 			{
-				// Unlike the other members, this getter does not guard against a null animation.
-				return source().Position;
+				// Like the other members, this getter guards against a null animation.
+				IAnimation animation = source();
+				return animation != null ? animation.Position : 0;
 			}
 			set
 			{
