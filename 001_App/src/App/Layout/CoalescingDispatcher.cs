@@ -18,11 +18,12 @@ namespace App.Layout
         public void Dispose()
         {
             disposed = true;
-            if (worker != null)
+            Thread current = worker;
+            if (current != null)
             {
                 // Wakes the worker from its wait so Join does not block for the full timeout.
                 signal.Set();
-                worker.Join();
+                current.Join();
             }
         }
         private void EnsureWorker()
