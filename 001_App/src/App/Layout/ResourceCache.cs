@@ -26,7 +26,7 @@ namespace App.Layout
         /// <summary>
         /// Relative names passed to the FromPath methods are combined with this directory.
         /// </summary>
-        private ResourceCache() { BasePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase); }
+        private ResourceCache() { BasePath = System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath); }
 
         public string BasePath { get; set; }
 
@@ -70,7 +70,7 @@ namespace App.Layout
         }
         public CaptureSession LoadResourceFromAssembly(string name, string resourceName, Assembly assembly)
         {
-            return GetOrCreate(resources, name, () => GetLoader().LoadResource(name, assembly));
+            return GetOrCreate(resources, name, () => GetLoader().LoadResource(resourceName, assembly));
         }
         public Bitmap GetBitmap(string name)
         {
