@@ -13,17 +13,25 @@ namespace App.Layout
 
         public void Enqueue(Action action)
         {
-            queue.Enqueue(action);
+            lock (this)
+            {
+                queue.Enqueue(action);
+            }
             EnsureWorker();
         }
         public void Dispose()
         {
             // Pending actions are dropped. Join waits only for the action already running.
-            queue.Clear();
-            disposed = true;
-            if (worker != null)
+            Thread current;
+            lock (this)
             {
-                worker.Join();
+                queue.Clear();
+                disposed = true;
+                current = worker;
+            }
+            if (current != null)
+            {
+                current.Join();
             }
         }
         private void EnsureWorker()
@@ -39,13 +47,19 @@ namespace App.Layout
         }
         private void Run()
         {
-            while (!disposed && queue.Count > 0)
+            while (true)
             {
-                queue.Dequeue()();
-            }
-            lock (this)
-            {
-                worker = null;
+                Action next;
+                lock (this)
+                {
+                    if (disposed || queue.Count == 0)
+                    {
+                        worker = null;
+                        return;
+                    }
+                    next = queue.Dequeue();
+                }
+                next();
             }
         }
         private readonly Queue<Action> queue = new Queue<Action>();
