@@ -44,6 +44,24 @@ namespace Tests.App
             Directory.Delete(dir, true);
         }
 
+        // Data without the section after the events still gives each event its page, with no entries.
+        [Fact]
+        public void ReportWithoutTheFuelingsSectionStillWritesTheEventsPages()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            AppContext.Load(dir);
+            Directory.CreateDirectory(dir);
+            var report = new global::App.Forms.ReportJsonFile { DataFolder = dir, ArchiveFolder = Path.Combine(dir, "out") };
+            report.ProgressChanged = progress => { };
+            string events = StringTable.EventsSectionName();
+            report.SaveToFile(new Dictionary<string, object> { { events, new Dictionary<string, object> { { "e1", 2 } } } });
+
+            report.ProcessData((Dictionary<string, object>)report.LoadFromFile());
+
+            Assert.Single(File.ReadAllLines(Path.Combine(dir, "out", events + "e1")));
+            Directory.Delete(dir, true);
+        }
+
         // The report command reads the recorder's folder (its scan pattern is hidden, so the log is named after its
         // stand-in) and the fueling log, and shows its progress in the view's title.
         [Fact]

@@ -137,7 +137,7 @@ namespace Alerts
                             eventCount++;
                             // A page holds the entries of the next section whose key contains the
                             // current key, sorted by key.
-                            var pageData = ((IEnumerable<KeyValuePair<string, object>>)dict[nextSection])
+                            var pageData = (dict.ContainsKey(nextSection) ? (IEnumerable<KeyValuePair<string, object>>)dict[nextSection] : Enumerable.Empty<KeyValuePair<string, object>>())
                                 .Where((a) => a.Key.Contains(currentKey.Key))
                                 .OrderBy((a) => a.Key);
                             WriteSection(formatPeriod, pageData, currentSection, currentKey.Key, dictIndex);
