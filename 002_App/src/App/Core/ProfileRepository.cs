@@ -792,7 +792,7 @@ namespace App.Core {
         }
 
         public void LoadDefaults() {
-            this.SaveTo(StringTable.LoadString493());
+            this.LoadFile(StringTable.LoadString493(), new XmlReaderSettings());
         }
 
         /// <summary>
