@@ -76,7 +76,7 @@ namespace App.Dialogs
                 SearchDialog itemValue = new SearchDialog(this);
                 itemValue.ShowModal(delegate (DialogResult dialog)
                 {
-                    if (itemValue.SelectedEntry != null)
+                    if (dialog == DialogResult.OK && itemValue.SelectedEntry != null)
                     {
                         DeviceData copy = itemValue.SelectedEntry.Clone();
                         copy.SetName(itemValue.SelectedName);
