@@ -71,12 +71,11 @@ namespace App.Forms
             }
 
             /// <summary>
-            /// Hashing by the raw model only, while Equals trims, means entries differing only in
-            /// spaces may hash apart and not be merged; a null model throws here.
+            /// Hashing by the model, treated as in Equals: null is replaced and spaces are trimmed.
             /// </summary>
             public override int GetHashCode(DeviceData obj)
             {
-                return obj.GetModel().GetHashCode();
+                return (obj.GetModel() ?? StringTable.LoadString2()).Trim().GetHashCode();
             }
         }
 
