@@ -292,7 +292,8 @@ namespace App.Models
             // Changing the fuel replaces both the price and the amount with that fuel's defaults,
             // and each write triggers its own handler.
             this.priceBox.Text = Extensions.FormatCompact(this.DefaultPrice);
-            this.amountBox.Text = Extensions.FormatCompact(AppContext.ggp.A(StringTable.GV(), this.b().d()));
+            var fuelAmount = this.b() != null ? this.b().d() : 40d;
+            this.amountBox.Text = Extensions.FormatCompact(AppContext.ggp.A(StringTable.GV(), fuelAmount));
         }
 
         private void OnOdometerChanged(Object sender, EventArgs args)
