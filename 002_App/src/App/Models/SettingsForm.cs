@@ -323,9 +323,14 @@ namespace App.Models
             UIElementType previousType = ResolveElementType((ApplyMode)elementTypeCombo.Tag);
             UIElementType selectedType = (UIElementType)((EnumItem)elementTypeCombo.SelectedItem).Value;
             // If the resolved type differs from the one shown before, selecting the stored type
-            // here fires OnElementTypeChanged, which rebuilds the form.
+            // here fires OnElementTypeChanged, which rebuilds the form. If the stored type is
+            // already selected, the form is rebuilt directly.
             if (previousType != resolvedType)
             {
+                if (currentType == selectedType)
+                {
+                    Rebuild(SelectedMode);
+                }
                 foreach (EnumItem item in elementTypeCombo.Items)
                 {
                     if ((UIElementType)item.Value == currentType)
