@@ -343,9 +343,14 @@ namespace Charting
 
             global::A.z mui4 = (global::A.z)((EnumItem)cav.SelectedItem).GetValue ();
 
-            // A different resolved type goes through OnTypeChanged, which rebuilds the form.
+            // A different resolved type goes through OnTypeChanged, which rebuilds the form, or
+            // rebuilds directly when the type box already shows the stored type.
             // Otherwise the handler is detached and only the shown selection changes.
-            if (mui3 != mui)
+            if (mui3 != mui && mui2 == mui4)
+            {
+                Rebuild (GetSelectedScope ());
+            }
+            else if (mui3 != mui)
             {
                 foreach (EnumItem symbol1 in cav.Items)
                 {
