@@ -110,5 +110,23 @@ namespace Tests.App
             Assert.False(alerts.TyrePressure);
             AppContext.Sensors.Broker = null;
         }
+
+        // The alerts are checked when attached and again when the settings change, on any day.
+        [Fact]
+        public void EngineAlertsAreCheckedWhenAttachedAndWhenTheSettingsChange()
+        {
+            var view = NewView();
+            var broker = new Protocol.MessageBroker();
+            var light = new global::Core.SensorBase { Id = StringTable.fp(), Value = 1 };
+            broker.RegisterItem(light);
+            AppContext.Sensors.Broker = broker;
+            var alerts = new EngineAlerts();
+            alerts.Initialize(view);
+            Assert.True(alerts.CheckEngine);
+            light.Value = 0;
+            AppContext.k();
+            Assert.False(alerts.CheckEngine);
+            AppContext.Sensors.Broker = null;
+        }
     }
 }

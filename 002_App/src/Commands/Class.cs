@@ -181,16 +181,8 @@ namespace Alerts
 
         public void Initialize(edn view)
         {
-            // The view is stored before the day check, so it is always kept even when setup
-            // returns early.
+            // The view is stored first, before the initial check and subscriptions.
             fhd = view;
-            // The rest of setup, including the settings-change subscriptions, runs only when the
-            // current day is Sunday; on any other day the alerts are not refreshed when settings
-            // change.
-            if (DateTime.Now.DayOfWeek != DayOfWeek.Sunday)
-            {
-                return;
-            }
             this.B();
             // The same handler is subscribed twice, once per event-args type, so any of these
             // notifications triggers a re-check.
@@ -501,16 +493,27 @@ namespace Controls2
             {
                 if (result == DialogResult.Yes)
                 {
-                    try
+                    // Both folders are deleted recursively, each on its own, so a failure on one
+                    // does not skip the other. A folder that is already gone is not an error; any
+                    // other failure is reported to the user.
+                    Exception error = null;
+                    foreach (string folder in new[] { global::App.Strings.StringTable.fa(), global::App.Strings.StringTable.EsY() })
                     {
-                        // Both folders are deleted recursively. If the first delete throws, the
-                        // second is skipped, and every exception is swallowed, so the user gets no
-                        // report of a partial or failed wipe.
-                        Directory.Delete(Path.Combine(global::App.Core.AppContext.C(), global::App.Strings.StringTable.fa()), true);
-                        Directory.Delete(Path.Combine(global::App.Core.AppContext.C(), global::App.Strings.StringTable.EsY()), true);
+                        try
+                        {
+                            Directory.Delete(Path.Combine(global::App.Core.AppContext.C(), folder), true);
+                        }
+                        catch (DirectoryNotFoundException)
+                        {
+                        }
+                        catch (Exception ex)
+                        {
+                            error = ex;
+                        }
                     }
-                    catch (Exception)
+                    if (error != null)
                     {
+                        new VehicleMenu.ErrorDisplay { Error = error }.ShowError();
                     }
                 }
             }
