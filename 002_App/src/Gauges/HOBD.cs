@@ -598,7 +598,8 @@ namespace Gauges
 				int lastY = -1;
 				int maxColumn = 0;
 				int minColumn = 0;
-				double scale = height / (GetColorForValue(elf) - GetColorForValue(elg));
+				double span = GetColorForValue(elf) - GetColorForValue(elg);
+				double scale = span == 0d ? 0d : height / span;
 				// Scaled min maps to the baseline and scaled max maps to height pixels above it.
 				int zeroY = (int)(baseline + scale * GetColorForValue(elg));
 				graphics.DrawLine(pen, column, zeroY, column - width, zeroY);
