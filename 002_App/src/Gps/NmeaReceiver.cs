@@ -334,7 +334,8 @@ namespace Gps
             //Run through 'er
             theta = System.Math.Sin(lat1) * System.Math.Sin(lat2) + System.Math.Cos(lat1) * System.Math.Cos(lat2) * System.Math.Cos(lon2 - lon1);
             // Acos of the spherical cosine formula gives the central angle in radians. Rounding
-            // can push the argument slightly outside [-1, 1] and give NaN.
+            // can push the argument slightly outside [-1, 1], so it is clamped to that range.
+            theta = System.Math.Max(-1d, System.Math.Min(1d, theta));
             theta = System.Math.Acos(theta);
             theta = theta / conversionFactor; //Convert back to degrees because the method needs to do that.
 
@@ -344,7 +345,7 @@ namespace Gps
             switch (unit)
             {
                 case DistanceUnit.Kilometers: return CoordinateConverter.NauticalMilesToMeters((decimal)theta) / 1000;
-                case DistanceUnit.NauticalMiles: return CoordinateConverter.ParseDecimal((decimal)theta) / 1000;
+                case DistanceUnit.NauticalMiles: return CoordinateConverter.ParseDecimal((decimal)theta);
                 case DistanceUnit.Miles: return CoordinateConverter.ScaleBy1151((decimal)theta) / 1000;
                 default: return decimal.Zero;
             }
@@ -410,6 +411,7 @@ namespace Gps
 
             //Run through 'er
             theta = System.Math.Sin(lat1) * System.Math.Sin(lat2) + System.Math.Cos(lat1) * System.Math.Cos(lat2) * System.Math.Cos(lon2 - lon1);
+            theta = System.Math.Max(-1d, System.Math.Min(1d, theta));
             theta = System.Math.Acos(theta);
             theta = theta / conversionFactor; //Convert back to degrees because the method needs to do that.
 
@@ -419,7 +421,7 @@ namespace Gps
             switch (unit)
             {
                 case DistanceUnit.Kilometers: return CoordinateConverter.NauticalMilesToMeters((decimal)theta) / 1000;
-                case DistanceUnit.NauticalMiles: return CoordinateConverter.ParseDecimal((decimal)theta) / 1000;
+                case DistanceUnit.NauticalMiles: return CoordinateConverter.ParseDecimal((decimal)theta);
                 case DistanceUnit.Miles: return CoordinateConverter.ScaleBy1151((decimal)theta) / 1000;
                 default: return decimal.Zero;
             }
