@@ -532,7 +532,7 @@ namespace Renderers
 
             int offset = 0;
             int start = bel;
-            int end = w * (100 - beo) / 100;
+            int end = base.c ().Width * (100 - beo) / 100;
             double hi = 0;
             double low = 0;
             int xvalue = -1;
