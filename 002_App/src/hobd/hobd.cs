@@ -168,9 +168,11 @@ namespace hobd
                 home.captureGaugesForm(Environment.Localize("TestXmLs/general_partial.xml"), "general");
                 return null;
             };
-            // Shares the very same delegate, so triggering post-processing also merges the patch
-            // folder and starts an online update.
-            home.actions["fleuxjs_action_post_process_gauges"] = home.actions["fleuxjs_action_update_over_internet"];
+            // Has its own delegate, separate from the online update.
+            home.actions["fleuxjs_action_post_process_gauges"] = delegate(Changes changes)
+            {
+                return null;
+            };
             home.actions["fleuxjs_action_replace_resource"] = delegate(Changes changes)
             {
                 // Deferred to the form's thread so the confirm box is shown from the UI thread.
