@@ -149,7 +149,7 @@ namespace Core
                 {
                     ((PidReading)i_sensor).IsValid = false;
                 }
-                Logger2.Log(StringTable.ParseErrorCategory(), StringTable.ParseErrorMessage() + l_result.ToString(), l_error);
+                Logger2.Log(StringTable.ParseErrorCategory(), StringTable.ParseErrorMessage() + l_result, l_error);
                 return 0d;
             }
         }
