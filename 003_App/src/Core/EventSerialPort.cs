@@ -221,7 +221,7 @@ namespace Core
         private SerialPort serialPort;
 
         //buffer lettura
-        private Queue receivedQueue = new Queue();
+        private Queue receivedQueue = Queue.Synchronized(new Queue());
         /// <summary>
         /// The read buffer is 128 bytes, the same count passed to Read in SerialPort_DataReceived.
         /// </summary>
