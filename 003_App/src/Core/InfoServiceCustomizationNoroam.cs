@@ -46,10 +46,12 @@ namespace Core
       public static c GetWithQuery(string uRL, IDictionary<string, string> parameterDictionary)
       {
         string _s = Resources.StringTable.GetString40();
+        string _sep = Resources.StringTable.GetString40();
         foreach(string _k in parameterDictionary.Keys)
         {
           // Keys and values are both escaped. A null value makes EscapeDataString throw.
-          _s += Uri.EscapeDataString(_k) + Resources.StringTable.GetString222() + Uri.EscapeDataString(parameterDictionary[_k]);
+          _s += _sep + Uri.EscapeDataString(_k) + Resources.StringTable.GetString222() + Uri.EscapeDataString(parameterDictionary[_k]);
+          _sep = "&";
         }
         return Get(uRL + Resources.StringTable.LookupString1780() + _s);
       }
@@ -103,6 +105,8 @@ namespace Core
     			// The error reply's status code and body are still returned, marked with 4 instead
     			// of 0.
     			_response = _webEx.Response as HttpWebResponse;
+    			if(_response == null)
+    				throw;
     			_status_code = 4;
     		}
 
