@@ -96,7 +96,7 @@ namespace Core
 
 		public bool IsEmpty()
 		{
-			return Lower.CompareTo(Upper) <= 0;
+			return Lower.CompareTo(Upper) > 0 || (Lower.CompareTo(Upper) == 0 && !(IncludeLower && IncludeUpper));
 		}
 
 		public override string ToString()
