@@ -60,5 +60,11 @@ namespace Tests.Core
             Assert.Equal(2.0, gear.Temperature);
             broker.Shutdown();
         }
+
+        [Fact]
+        public void TheGearSensorGivesNoCoefficientBeforeItStarts()
+        {
+            Assert.Null(new GearSpeedCalculator().GetValue(Resources.StringTable.StringAt24303()));
+        }
     }
 }

@@ -33,7 +33,7 @@ namespace EcuData
 
         public object GetValue(string key) {
             if (key==Resources.StringTable.StringAt24303()) {
-                return calibration.Coefficient();
+                return calibration == null ? null : (object)calibration.Coefficient();
             }
 
             if (key==Resources.StringTable.StringAt24304()) {
