@@ -29,6 +29,19 @@ namespace Tests.Profiles
         }
 
         [Fact]
+        public void AnEntryAfterAGroupHeaderReadsThatHeader()
+        {
+            var broker = new MessageBroker();
+            var profile = new EcuParameterLoader();
+            profile.Apply(broker);
+
+            string Id(string key) => profile.keyPrefix + Resources.StringTable.GetString0() + key;
+            var entry = (EcuData.ConfigurableSensor)broker.FindItem(Id(Resources.StringTable.aAO()));
+            Assert.Equal(broker.FindItem(Id(Resources.StringTable.zR())).Label, entry.SourceName);
+            broker.Shutdown();
+        }
+
+        [Fact]
         public void SourceLoaderFindsAProfileByItsFileNameWithOrWithoutTheExtension()
         {
             Assert.IsType<Ecu.PhevProfile>(SourceLoader.Load(Ecu.PhevProfile.PhevFileName));

@@ -501,8 +501,7 @@ namespace EcuProfiles {
       item.BitWidth = -1;
       sections.Add(item);
       item = new PidEntry();
-      // Header entry. The entry that follows names the previous group header as its Group, not
-      // this one.
+      // Header entry. The entry that follows names this header as its Group.
       item.Key = StringTable.zR();
       item.Mode = 0;
       item.Channel = 0;
@@ -520,7 +519,7 @@ namespace EcuProfiles {
       item.Key = StringTable.aAO();
       item.Mode = 0;
       item.Channel = 0;
-      item.Group = StringTable.zl();
+      item.Group = StringTable.zR();
       item.Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[3] { StringTable.aAo(), StringTable.aAo(), null} } };
       item.Index = 2;
       item.Length = 0;
