@@ -66,5 +66,28 @@ namespace Tests.Core
         {
             Assert.Null(new GearSpeedCalculator().GetValue(Resources.StringTable.StringAt24303()));
         }
+
+        [Fact]
+        public void TheWindowedEnergyLeavesOutAPauseLongerThanItsPeriod()
+        {
+            var broker = new MessageBroker();
+            var power = new SensorBase { Id = "power" };
+            broker.RegisterItem(power);
+            var energy = new WindowedAverage("power", 5000);
+            broker.RegisterItem(energy);
+            broker.Subscribe(energy, s => { });
+
+            // Power 1 for 2 s adds 2; the 100 s pause after it is longer than the 5 s period and adds
+            // nothing.
+            foreach (var time in new long[] { 1000, 3000, 103000 })
+            {
+                power.Timestamp = time;
+                power.Value = 1;
+                broker.ScheduleNow(power);
+                broker.WaitForDrain(200);
+            }
+            Assert.Equal(2.0, energy.Temperature);
+            broker.Shutdown();
+        }
     }
 }

@@ -141,6 +141,7 @@ namespace EcuProfiles
 
         private void IntegrateWindowed(ISensor power)
         {
+            this.Timestamp = power.Timestamp;
             if (Category)
             {
                 previousReadTime = power.Timestamp;
@@ -158,7 +159,8 @@ namespace EcuProfiles
                 // Example: timestamp 45000, BucketLength 2000, 20 buckets gives 22 % 20 = bucket
                 // 2, so the window spans about 40000 time units.
                 int idx = (int)(this.Timestamp / BucketLength % valuesArr.Length);
-                // Entering a bucket clears it, dropping what it held one full cycle earlier.
+                // Entering a bucket clears it and the buckets skipped since the last one, dropping
+                // what they held one full cycle earlier.
                 if (idx != arrIdx)
                 {
                     VarSetter(arrIdx, idx);
@@ -183,8 +185,12 @@ namespace EcuProfiles
 
         private void VarSetter(int l,int m)
         {
-            valuesArr[m] = 0;
-            timesArr[m] = 0;
+            for (int i = (l + 1) % valuesArr.Length; ; i = (i + 1) % valuesArr.Length)
+            {
+                valuesArr[i] = 0;
+                timesArr[i] = 0;
+                if (i == m) break;
+            }
         }
 
         private void IntegrateTotal(ISensor power)
