@@ -708,7 +708,7 @@ namespace EcuProfiles2
                 Target = global::Resources.StringTable.ActiveTestKey29()
             };
             dictionary = new System.Collections.Generic.Dictionary<string, string[]>();
-            dictionary.Add(global::Resources.StringTable.GetString40(), new string[]
+            dictionary.Add(global::Resources.StringTable.GetString62(), new string[]
             {
                 global::Resources.StringTable.ActiveTestLink29(),
                 null,
@@ -873,7 +873,7 @@ namespace EcuProfiles2
                 Key = global::Resources.StringTable.ActiveTestKey38(),
                 Mode = 0,
                 Channel = 0,
-                Target = global::Resources.StringTable.ActiveTestKey09()
+                Target = global::Resources.StringTable.ActiveTestKey37()
             };
             dictionary = new System.Collections.Generic.Dictionary<string, string[]>();
             dictionary.Add(global::Resources.StringTable.GetString40(), new string[]
