@@ -25,5 +25,16 @@ namespace Tests
             Assert.Equal(2 + 3, (table.Length - table.Replace(lineEnd, "").Length) / lineEnd.Length);
             Directory.Delete(dir, true);
         }
+
+        [Fact]
+        public void AKeyThatMatchesNoFileEndsTheRunWithoutATable()
+        {
+            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+
+            Converter.Main(new[] { dir, "nothing" });
+
+            Assert.False(File.Exists(Path.Combine(dir, Resources.StringTable.GetText1630())));
+            Directory.Delete(dir, true);
+        }
     }
 }

@@ -24,6 +24,8 @@ namespace Protocol
             {
                 Console.WriteLine(match);
             }
+            if (matches.Any(match => match == null))
+                return;
             var output = new FileStream(Path.Combine(directory, StringTable.GetText1630()), FileMode.Create);
             var writer = new StreamWriter(output);
             var fileStreams = matches.Select(match => new FileStream(match, FileMode.Open)).ToList();
