@@ -16,17 +16,18 @@ namespace Protocol {
         /// </summary>
         private static bool IsOtherWeek(long c1, long c2) {
             DateTime dt = Clock.ToDateTime(c1), t = Clock.ToDateTime(c2);
+            if (dt.Year != t.Year) return true;
             long f1, f2;
             f1 = (dt.DayOfYear + (int)(new DateTime(dt.Year, 1, 1, 0, 0, 0).DayOfWeek) - 2) / 7;
             f2 = (t.DayOfYear + (int)(new DateTime(dt.Year, 1, 1, 0, 0, 0).DayOfWeek) - 2) / 7;
             if (f1 != f2) return true; else return false;
         }
         /// <summary>
-        /// Only the month number is compared, so the same month in two years counts as the same
+        /// The year and month are compared, so the same month in two years counts as a different
         /// month.
         /// </summary>
         private static bool IsOtherMonth(long c1, long c2) {
-            if (Clock.ToDateTime(c1).Month != Clock.ToDateTime(c2).Month) return true; else return false;
+            if (Clock.ToDateTime(c1).Year != Clock.ToDateTime(c2).Year || Clock.ToDateTime(c1).Month != Clock.ToDateTime(c2).Month) return true; else return false;
         }
 
         public static Dictionary<string, double> totalsByFile = new Dictionary<string, double>();
