@@ -150,14 +150,13 @@ namespace Tests.Core
         }
 
         [Fact]
-        public void EachLaterLogLevelTurnsOffOneMoreOfErrorWarnAndInfo()
+        public void EachLaterLogLevelTurnsOffOneMoreOfWarnAndInfoAndKeepsErrorOn()
         {
             Logger2.SetLevel(Resources.StringTable.GetText1677());
-            Assert.False(Logger2.ErrorEnabled);
-            Assert.True(Logger2.WarnEnabled && Logger2.InfoEnabled && Logger2.TraceEnabled && Logger2.DebugEnabled);
+            Assert.True(Logger2.ErrorEnabled && Logger2.WarnEnabled && Logger2.InfoEnabled && Logger2.TraceEnabled && Logger2.DebugEnabled);
             Logger2.SetLevel("unknown");
-            Assert.False(Logger2.ErrorEnabled || Logger2.WarnEnabled || Logger2.InfoEnabled);
-            Assert.True(Logger2.TraceEnabled && Logger2.DebugEnabled);
+            Assert.False(Logger2.WarnEnabled || Logger2.InfoEnabled);
+            Assert.True(Logger2.ErrorEnabled && Logger2.TraceEnabled && Logger2.DebugEnabled);
             Logger2.SetLevel(Resources.StringTable.GetText1685());
         }
     }

@@ -18,7 +18,7 @@ namespace Protocol {
 
         static StringBuilder buffer = new StringBuilder();
 
-        public static bool ErrorEnabled = false;
+        public static bool ErrorEnabled = true;
         public static bool WarnEnabled = false;
         public static bool InfoEnabled = true;
         public static bool TraceEnabled = true;
@@ -122,29 +122,28 @@ namespace Protocol {
             catch (Exception) { }
         }
         /// <summary>
-        /// Each later branch turns off one more of Error, Warn and Info. Debug stays on in every
-        /// branch. Unknown text falls back to the branch tested with GetText1686, so the recursion
-        /// ends after one nested call.
+        /// Each later branch turns off one more of Warn, Info and Trace. Error and Debug stay on in
+        /// every branch. Unknown text falls back to the branch tested with GetText1686, so the
+        /// recursion ends after one nested call.
         /// </summary>
         public static void SetLevel(string level) {
             if (level == StringTable.GetText1684()) {
                 DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = true;
             }
             else if (level == StringTable.GetText1677()) {
-                ErrorEnabled = false;
-                DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = true;
+                DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = true;
             }
             else if (level == StringTable.GetText1685()) {
-                ErrorEnabled = WarnEnabled = false;
-                DebugEnabled = TraceEnabled = InfoEnabled = true;
+                WarnEnabled = false;
+                DebugEnabled = TraceEnabled = InfoEnabled = ErrorEnabled = true;
             }
             else if (level == StringTable.GetText1686()) {
-                InfoEnabled = WarnEnabled = ErrorEnabled = false;
-                TraceEnabled = DebugEnabled = true;
+                InfoEnabled = WarnEnabled = false;
+                TraceEnabled = DebugEnabled = ErrorEnabled = true;
             }
             else if (level == StringTable.GetText1621()) {
-                TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = false;
-                DebugEnabled = true;
+                TraceEnabled = InfoEnabled = WarnEnabled = false;
+                DebugEnabled = ErrorEnabled = true;
             }
             else {
                 SetLevel(StringTable.GetText1686());
