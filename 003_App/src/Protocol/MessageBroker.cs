@@ -459,7 +459,9 @@ public class MessageBroker
             }
 
             if (item != null)
-                subscriptions.TryGetValue (item, out subscription);
+                lock (syncRoot) {
+                    subscriptions.TryGetValue (item, out subscription);
+                }
 
             if (subscription != null) {
                 System.Action<ISensor>[] handlers;
@@ -530,7 +532,9 @@ public class MessageBroker
     	            
         Subscription subscription = null;
 
-        subscriptions.TryGetValue (item, out subscription);
+        lock (syncRoot) {
+            subscriptions.TryGetValue (item, out subscription);
+        }
         
         if (Logger2.DebugEnabled && subscription != null)
             Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1554 () + item.Label + Resources.StringTable.GetString222 () + item.Temperature.ToString() + Resources.StringTable.GetText1555 () + subscription.Handlers.Count.ToString() + Resources.StringTable.GetText1556 () + (subscription.DueTime - Clock.SyncedMilliseconds ()).ToString());
