@@ -319,9 +319,14 @@ namespace Forms
             var tagType = Normalize((ApplyMode)this.cmbType.Tag);
             var selType = (hobd.UIElementType)(this.cmbType.SelectedItem as ModeItem).GetValue();
             // The mode resolves to a type the UI was not built for, so this selection runs
-            // ElementTypeChanged and rebuilds.
+            // ElementTypeChanged and rebuilds. If the stored type is already selected, the UI is
+            // rebuilt directly.
             if (tagType != actType)
             {
+                if (curType == selType)
+                {
+                    this.RebuildUI(this._applyMode);
+                }
                 foreach (ModeItem item in this.cmbType.Items)
                 {
                     if ((hobd.UIElementType)item.GetValue() == curType)
