@@ -1076,9 +1076,14 @@ namespace Options
 				UIElementType previousType = ResolveElementType((ApplyMode)(gmv.Tag));
 				UIElementType selectedType = (UIElementType)((EnumItem)gmv.SelectedItem).GetEnum();
 				// Setting gmv.SelectedItem here raises OnElementTypeChanged, which rebuilds the
-				// whole form for the new effective type.
+				// whole form for the new effective type. If the stored type is already selected,
+				// the form is rebuilt directly.
 				if(previousType != resolvedType)
 				{
+					if(configuredType == selectedType)
+					{
+						Rebuild(GetSelectedMode());
+					}
 					foreach (EnumItem item in gmv.Items)
 					{
 						if((UIElementType)(item.GetEnum()) == configuredType)
