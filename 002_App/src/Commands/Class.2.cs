@@ -121,7 +121,7 @@ namespace Controls2
                 picker.AddDefaultButton(name => picker.DialogResult = DialogResult.OK);
                 picker.ShowModal(result =>
                 {
-                    if (box.SelectedIndex >= 0)
+                    if (result == DialogResult.OK && box.SelectedIndex >= 0)
                         new ResetHandler { ActiveVehicle = new Commands.y() }.ResetSelectedProfile(profiles[box.SelectedIndex]);
                     Owner.B();
                 });
