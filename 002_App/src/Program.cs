@@ -32,7 +32,7 @@ namespace App
         /// sets it going; closing the view's window stops the engine and saves the recorders and
         /// the settings.
         /// </summary>
-        public static edn Start(string dataDirectory, string layoutFile)
+        public static HomePage Start(string dataDirectory, string layoutFile)
         {
             AppContext.Load(dataDirectory);
             var broker = new MessageBroker();
@@ -57,7 +57,7 @@ namespace App
             engine.Initialize(channel, port, settings.Protocol());
             AppContext.Engine = engine;
 
-            var view = new edn();
+            var view = new HomePage();
             var menu = new VehicleMenu();
             menu.RegisterCommands(view);
             var alerts = new EngineAlerts();
@@ -77,7 +77,7 @@ namespace App
             // The gauges of the home layout; a tap runs the view's command it names, its value the
             // gauge's name (the id of its sensor).
             var layout = new t();
-            foreach (string name in view.exe.Keys)
+            foreach (string name in view.Actions.Keys)
             {
                 string command = name;
                 layout.Actions[command] = element => view.Run(command, new Commands.D { Value = element.Name, Target = element });

@@ -32,14 +32,14 @@ namespace Tests.App
             return timer;
         }
 
-        private static edn NewView()
+        private static HomePage NewView()
         {
             AppContext.Load(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
             var car = new DeviceData();
             car.SetName("car");
             AppContext.Profiles.Add(car);
             AppContext.Profiles.SetCurrent("car");
-            return new edn();
+            return new HomePage();
         }
 
         [Fact]
@@ -47,9 +47,9 @@ namespace Tests.App
         {
             var view = NewView();
             new VehicleMenu().RegisterCommands(view);
-            Assert.Contains(VehicleMenu.NewFuelingCommand, view.exe.Keys);
-            Assert.Contains(VehicleMenu.PurchaseCommand, view.exe.Keys);
-            Assert.Same(view.exe[StringTable.EuW()], view.exe[StringTable.EuX()]);
+            Assert.Contains(VehicleMenu.NewFuelingCommand, view.Actions.Keys);
+            Assert.Contains(VehicleMenu.PurchaseCommand, view.Actions.Keys);
+            Assert.Same(view.Actions[StringTable.EuW()], view.Actions[StringTable.EuX()]);
             bool refreshed = false;
             view.Refreshed += () => refreshed = true;
             view.Run(StringTable.EUv(), new Commands.D());

@@ -29,7 +29,7 @@ namespace Tests.Start
 
         // A data folder whose settings hold a vehicle and name its ECU profile, and a home layout of one text
         // gauge on the adapter's voltage sensor, its tap running the command given, else the profile manager.
-        static edn Start(string dir, string command = null)
+        static HomePage Start(string dir, string command = null)
         {
             AppContext.Load(dir);
             var car = new global::App.Core.DeviceData();
@@ -44,7 +44,7 @@ namespace Tests.Start
             return Program.Start(dir, layout);
         }
 
-        static Widget Home(edn view)
+        static Widget Home(HomePage view)
         {
             var overlays = (List<Widget>)typeof(Adapters.CanvasControl).GetField("overlays", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view.Surface);
             return overlays.Single();
@@ -84,7 +84,7 @@ namespace Tests.Start
 
                 var commands = Commands.ActionDispatcher.A().fjc.Keys.Concat(new[] { StringTable.EUU(), StringTable.EUr(), StringTable.EUs(), StringTable.EUV(),
                     StringTable.EA(), StringTable.EUT(), StringTable.EuW(), StringTable.Euw(), StringTable.EuX(), StringTable.Eux(), StringTable.EUv() });
-                Assert.Empty(commands.Except(view.exe.Keys));
+                Assert.Empty(commands.Except(view.Actions.Keys));
                 Assert.Equal(Resources.StringTable.VoltageSensorId(), Home(view).Name);
             }
             finally { broker.Shutdown(); }

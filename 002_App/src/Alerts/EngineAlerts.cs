@@ -11,7 +11,7 @@ namespace Alerts
 {
     public partial class EngineAlerts
     {
-        private edn fhd;
+        private HomePage fhd;
 
         // Shows the alerts once when attached.
         private void B()
@@ -44,7 +44,7 @@ namespace Alerts
             TyrePressure = Active.Any(AlertFilters.IhOrIgFilter ?? (AlertFilters.IhOrIgFilter = filters.MatchesIhOrIg));
             TroubleCodes = Active.Any(AlertFilters.IdOrEWhFilter ?? (AlertFilters.IdOrEWhFilter = filters.MatchesIdOrEWh));
             if (fhd != null)
-                fhd.A(new Action(fhd.F));
+                fhd.RunOnWindowThread(new Action(fhd.Refresh));
         }
     }
 }
@@ -53,18 +53,18 @@ namespace Controls2
 {
     public partial class VehicleMenu
     {
-        private Alerts.edn fib;
+        private Alerts.HomePage fib;
 
         // Redraws the view after the vehicle or its settings changed.
         private void B()
         {
             if (fib != null)
-                fib.F();
+                fib.Refresh();
         }
 
         private sealed partial class MenuContext
         {
-            public Alerts.edn fic;
+            public Alerts.HomePage fic;
 
             private Form Window
             {
@@ -151,14 +151,14 @@ namespace Controls2
                 catch (Exception ex)
                 {
                     var display = new ErrorDisplay { Error = ex };
-                    Context.fic.A(new Action(display.ShowError));
+                    Context.fic.RunOnWindowThread(new Action(display.ShowError));
                 }
             }
         }
 
         private sealed partial class CommandInvoker
         {
-            public System.Collections.Generic.KeyValuePair<string, Action<Alerts.edn, object>> fik;
+            public System.Collections.Generic.KeyValuePair<string, Action<Alerts.HomePage, object>> fik;
         }
 
         private sealed partial class StaticCallbacks
@@ -166,17 +166,17 @@ namespace Controls2
             // The report's progress, in percent, in the title of the view.
             internal void A(int progress)
             {
-                var view = Alerts.edn.Current;
-                view.A(new Action(() => view.Window.Text = AppContext.e(StringTable.EuW()) + StringTable.LoadString4() + progress));
+                var view = Alerts.HomePage.Current;
+                view.RunOnWindowThread(new Action(() => view.Window.Text = AppContext.e(StringTable.EuW()) + StringTable.LoadString4() + progress));
             }
         }
     }
 
     public partial class MissingTripTracker
     {
-        private Alerts.edn fjh;
+        private Alerts.HomePage fjh;
 
-        public void Attach(Alerts.edn view)
+        public void Attach(Alerts.HomePage view)
         {
             fjh = view;
             this.B();
@@ -201,7 +201,7 @@ namespace Controls2
 
     public partial class SetupPrompts
     {
-        private Alerts.edn fjx;
+        private Alerts.HomePage fjx;
 
         private sealed partial class VehiclePromptState
         {

@@ -55,7 +55,7 @@ namespace Commands
     {
         private static ActionDispatcher instance;
 
-        public readonly Dictionary<string, Action<Alerts.edn, object>> fjc = new Dictionary<string, Action<Alerts.edn, object>>();
+        public readonly Dictionary<string, Action<Alerts.HomePage, object>> fjc = new Dictionary<string, Action<Alerts.HomePage, object>>();
 
         private ActionDispatcher()
         {
@@ -98,7 +98,7 @@ namespace Commands
         }
 
         // The form a command's dialog belongs to: the form it was run from, else the view's window.
-        private static Form Owner(Alerts.edn view, object owner)
+        private static Form Owner(Alerts.HomePage view, object owner)
         {
             return owner as Form ?? view.Window;
         }
@@ -116,10 +116,10 @@ namespace Commands
         // Runs the named command for the given owner form; a name with no command does nothing.
         public void Execute(string name, ActionCallback callback, Form owner)
         {
-            Action<Alerts.edn, object> action;
+            Action<Alerts.HomePage, object> action;
             if (!fjc.TryGetValue(name, out action))
                 return;
-            action(Alerts.edn.Current, owner);
+            action(Alerts.HomePage.Current, owner);
             if (callback != null) callback(null);
         }
     }

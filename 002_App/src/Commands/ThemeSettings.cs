@@ -179,7 +179,7 @@ namespace Alerts
         private const string TPMS_NORMAL_TROUBLE_CODE = "TPMSNorm";
         private const string TROUBLE_CODES_WARNING_TROUBLE_CODE = "Warning";
 
-        public void Initialize(edn view)
+        public void Initialize(HomePage view)
         {
             // The view is stored first, before the initial check and subscriptions.
             fhd = view;
@@ -311,14 +311,14 @@ namespace Controls2
         {
         }
 
-        public void RegisterCommands(Alerts.edn view)
+        public void RegisterCommands(Alerts.HomePage view)
         {
             VehicleMenu.MenuContext context = new VehicleMenu.MenuContext();
             context.fic = view;
             context.Owner = this;
             // The view is also stored on the menu itself; ResetActiveProfile clears it again.
             fib = context.fic;
-            var commands = context.fic.exe;
+            var commands = context.fic.Actions;
             commands[global::App.Strings.StringTable.EUU()] = new Func<global::Commands.D, global::Commands.c>(context.A);
             commands[global::App.Strings.StringTable.EUr()] = new Func<global::Commands.D, global::Commands.c>(context.a);
             commands[global::App.Strings.StringTable.EUs()] = new Func<global::Commands.D, global::Commands.c>(context.B);
@@ -334,14 +334,14 @@ namespace Controls2
             commands[global::App.Strings.StringTable.EUv()] = new Func<global::Commands.D, global::Commands.c>(context.RefreshVehicleView);
             // Entries from the shared action dispatcher are registered last, so if a key is
             // already taken they replace the built-in handler registered above.
-            foreach (KeyValuePair<string, Action<Alerts.edn, object>> action in global::Commands.ActionDispatcher.A().fjc)
+            foreach (KeyValuePair<string, Action<Alerts.HomePage, object>> action in global::Commands.ActionDispatcher.A().fjc)
             {
                 // A separate invoker is created for each pair so that each delegate captures its
                 // own entry rather than the loop variable.
                 VehicleMenu.CommandInvoker invoker = new VehicleMenu.CommandInvoker();
                 invoker.Context = context;
                 invoker.fik = action;
-                invoker.Context.fic.exe[invoker.fik.Key] = new Func<global::Commands.D, global::Commands.c>(invoker.InvokeCommand);
+                invoker.Context.fic.Actions[invoker.fik.Key] = new Func<global::Commands.D, global::Commands.c>(invoker.InvokeCommand);
             }
         }
 
@@ -376,13 +376,13 @@ namespace Controls2
 
             internal global::Commands.c ShowSettingsDialog(global::Commands.D command)
             {
-                fic.A(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBl()), global::App.Strings.StringTable.eBM());
+                fic.ShowSettings(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBl()), global::App.Strings.StringTable.eBM());
                 return null;
             }
 
             internal global::Commands.c StartRecalibration(global::Commands.D command)
             {
-                fic.A(VehicleMenu.StaticCallbacks.RecalibrateCallback ?? (VehicleMenu.StaticCallbacks.RecalibrateCallback = new Action(VehicleMenu.StaticCallbacks.Instance.PromptDeleteAll)));
+                fic.RunOnWindowThread(VehicleMenu.StaticCallbacks.RecalibrateCallback ?? (VehicleMenu.StaticCallbacks.RecalibrateCallback = new Action(VehicleMenu.StaticCallbacks.Instance.PromptDeleteAll)));
                 return null;
             }
 
@@ -408,7 +408,7 @@ namespace Controls2
                 if (result == DialogResult.OK)
                 {
                     fif.a();
-                    MenuContext.fic.F();
+                    MenuContext.fic.Refresh();
                 }
             }
         }
@@ -625,7 +625,7 @@ namespace Controls2
             // When no action is given, a shared no-op is used, so OnDialogClosed can always call
             // OnConfirm without a null check.
             dialog.OnConfirm = okAction ?? MissingTripCallbacks.PendingCallback ?? (MissingTripCallbacks.PendingCallback = new Action(MissingTripCallbacks.Instance.DoNothing));
-            fjh.A(new Action(dialog.A));
+            fjh.RunOnWindowThread(new Action(dialog.A));
             this.B();
         }
 
@@ -704,26 +704,26 @@ namespace Controls2
             // static. The flag is set when the prompt is queued, not when it is answered.
             if (!vehiclePromptShown && global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.ggg.a()))
             {
-                fjx.A(new Action<Action>(this.PromptVehicleSetup));
+                fjx.QueuePrompt(new Action<Action>(this.PromptVehicleSetup));
                 vehiclePromptShown = true;
             }
             if (!settingPromptShown && global::App.Core.AppContext.ggg.i(global::App.Strings.StringTable.EVb()) == null)
             {
                 // The welcome prompt is queued only when the setting has never been stored,
                 // meaning its value is null; an empty stored value does not count as missing.
-                fjx.A(SetupPrompts.StaticPrompts.Callback ?? (SetupPrompts.StaticPrompts.Callback = new Action<Action>(SetupPrompts.StaticPrompts.Instance.ShowWelcome)));
+                fjx.QueuePrompt(SetupPrompts.StaticPrompts.Callback ?? (SetupPrompts.StaticPrompts.Callback = new Action<Action>(SetupPrompts.StaticPrompts.Instance.ShowWelcome)));
                 settingPromptShown = true;
             }
             // The profile prompt needs a vehicle to be set first, so on the first run it can be
             // queued in the same pass as the vehicle prompt, right after it.
             if (!profilePromptShown && !global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.ggg.a()) && global::App.Core.AppContext.ggg.C() == global::App.Strings.StringTable.Ev())
             {
-                fjx.A(new Action<Action>(this.PromptProfileSetup));
+                fjx.QueuePrompt(new Action<Action>(this.PromptProfileSetup));
                 profilePromptShown = true;
             }
         }
 
-        public void Attach(Alerts.edn view)
+        public void Attach(Alerts.HomePage view)
         {
             fjx = view;
             // Attaching checks the prompts immediately, so pending prompts show as soon as a view

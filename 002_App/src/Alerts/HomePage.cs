@@ -10,16 +10,16 @@ namespace Alerts
     /// elements run by name, a queue of prompts shown one after another, and the settings
     /// section it opens, and the surface its gauges are drawn on.
     /// </summary>
-    public class edn : Adapters.CanvasHost
+    public class HomePage : Adapters.CanvasHost
     {
-        public static edn Current;
+        public static HomePage Current;
 
-        public readonly Dictionary<string, Func<Commands.D, Commands.c>> exe = new Dictionary<string, Func<Commands.D, Commands.c>>();
+        public readonly Dictionary<string, Func<Commands.D, Commands.c>> Actions = new Dictionary<string, Func<Commands.D, Commands.c>>();
         public event Action Refreshed;
         private readonly Queue<Action<Action>> prompts = new Queue<Action<Action>>();
         private bool prompting;
 
-        public edn()
+        public HomePage()
         {
             Current = this;
         }
@@ -28,11 +28,11 @@ namespace Alerts
         public Commands.c Run(string name, Commands.D argument)
         {
             Func<Commands.D, Commands.c> command;
-            return exe.TryGetValue(name, out command) ? command(argument) : null;
+            return Actions.TryGetValue(name, out command) ? command(argument) : null;
         }
 
         // Runs the action on the window's thread.
-        public void A(Action action)
+        public void RunOnWindowThread(Action action)
         {
             if (Window.IsHandleCreated && Window.InvokeRequired)
                 Window.BeginInvoke(action);
@@ -41,7 +41,7 @@ namespace Alerts
         }
 
         // Queues a prompt; each prompt is given the step that shows the next one.
-        public void A(Action<Action> prompt)
+        public void QueuePrompt(Action<Action> prompt)
         {
             prompts.Enqueue(prompt);
             if (!prompting)
@@ -54,18 +54,18 @@ namespace Alerts
             if (prompting)
             {
                 Action<Action> prompt = prompts.Dequeue();
-                A(() => prompt(Next));
+                RunOnWindowThread(() => prompt(Next));
             }
         }
 
         // Opens the settings dialog under the title, with the settings the section lists.
-        public void A(string title, string section)
+        public void ShowSettings(string title, string section)
         {
             new App.Forms.SettingsForm(Window, title, new[] { section }).ShowDialog();
         }
 
         // Redraws the view with the current settings and values.
-        public void F()
+        public void Refresh()
         {
             Window.Invalidate(true);
             if (Refreshed != null) Refreshed();
