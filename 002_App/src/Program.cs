@@ -80,7 +80,7 @@ namespace App
             foreach (string name in view.Actions.Keys)
             {
                 string command = name;
-                layout.Actions[command] = element => view.Run(command, new Commands.D { Value = element.Name, Target = element });
+                layout.Actions[command] = element => view.Run(command, new Commands.ActionArgs { Value = element.Name, Target = element });
             }
             var controller = new InteractionController(new A(), layout, new App.Core.U());
             Widget home;

@@ -52,12 +52,12 @@ namespace Tests.App
             Assert.Same(view.Actions[StringTable.EuW()], view.Actions[StringTable.EuX()]);
             bool refreshed = false;
             view.Refreshed += () => refreshed = true;
-            view.Run(StringTable.EUv(), new Commands.D());
+            view.Run(StringTable.EUv(), new Commands.ActionArgs());
             Assert.True(refreshed);
             // The store answers unpaid: the command warns under its own name.
             var shown = new List<Form>();
             var timer = Answer(DialogResult.OK, shown);
-            view.Run(VehicleMenu.PurchaseCommand, new Commands.D());
+            view.Run(VehicleMenu.PurchaseCommand, new Commands.ActionArgs());
             timer.Stop();
             var box = Assert.Single(shown);
             Assert.Equal(AppContext.e(StringTable.WarningCaption()), box.Text);

@@ -79,7 +79,7 @@ namespace Tests.App
             var view = new Alerts.HomePage();
             new Controls2.VehicleMenu().RegisterCommands(view);
 
-            view.Run(StringTable.EuW(), new Commands.D());
+            view.Run(StringTable.EuW(), new Commands.ActionArgs());
             // The logs' half reports 0; the tree's period names (003's texts) are none of the report's section names
             // (002's), so only the two fueling sections add 5 each.
             string title = AppContext.e(StringTable.EuW()) + StringTable.LoadString4() + 10;

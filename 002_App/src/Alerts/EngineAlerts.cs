@@ -72,7 +72,7 @@ namespace Controls2
             }
 
             // VehicleProfiles: the profile manager.
-            internal Commands.c A(Commands.D command)
+            internal Commands.ActionResult A(Commands.ActionArgs command)
             {
                 var dialog = new App.Dialogs.ProfileManagerDialog(Window);
                 dialog.ShowModal(result => Owner.B());
@@ -80,7 +80,7 @@ namespace Controls2
             }
 
             // VehicleNewProfile: a profile made from the current one, under a name the user gives.
-            internal Commands.c a(Commands.D command)
+            internal Commands.ActionResult a(Commands.ActionArgs command)
             {
                 var dialog = new App.Dialogs.ProfileDialog(Window);
                 dialog.ShowModal(result => Owner.B());
@@ -88,29 +88,29 @@ namespace Controls2
             }
 
             // VehicleSettings: the vehicle's settings; saving them restarts reading the vehicle.
-            internal Commands.c B(Commands.D command)
+            internal Commands.ActionResult B(Commands.ActionArgs command)
             {
-                var confirmation = new SaveConfirmation { MenuContext = this, fif = new Commands.y() };
+                var confirmation = new SaveConfirmation { MenuContext = this, ActiveVehicle = new Commands.ActiveVehicle() };
                 new SettingsForm(Window, StringTable.EuY(), SettingsForm.KeyList.Split(' ')).ShowModal(new Action<DialogResult>(confirmation.OnSaveConfirmed));
                 return null;
             }
 
             // FuelCalibration: speed and fuel calibration.
-            internal Commands.c b(Commands.D command)
+            internal Commands.ActionResult b(Commands.ActionArgs command)
             {
                 new SettingsForm2(Window).ShowModal(result => Owner.B());
                 return null;
             }
 
             // VehicleECUSettings: the data source of the vehicle.
-            internal Commands.c C(Commands.D command)
+            internal Commands.ActionResult C(Commands.ActionArgs command)
             {
                 new Dashboard.SensorSettingsDialog(Window).ShowModal(result => Owner.B());
                 return null;
             }
 
             // SelectVehicleProfile: picks one of the selectable profiles and makes it current.
-            internal Commands.c c(Commands.D command)
+            internal Commands.ActionResult c(Commands.ActionArgs command)
             {
                 var picker = new Controls.FormBase(Window);
                 ComboBox box = picker.AddComboBox(StringTable.EUT(), null);
@@ -122,7 +122,7 @@ namespace Controls2
                 picker.ShowModal(result =>
                 {
                     if (result == DialogResult.OK && box.SelectedIndex >= 0)
-                        new ResetHandler { ActiveVehicle = new Commands.y() }.ResetSelectedProfile(profiles[box.SelectedIndex]);
+                        new ResetHandler { ActiveVehicle = new Commands.ActiveVehicle() }.ResetSelectedProfile(profiles[box.SelectedIndex]);
                     Owner.B();
                 });
                 return null;
@@ -131,7 +131,7 @@ namespace Controls2
 
         private sealed partial class SaveConfirmation
         {
-            public Commands.y fif;
+            public Commands.ActiveVehicle ActiveVehicle;
         }
 
         private sealed partial class ProgressState

@@ -14,7 +14,7 @@ namespace Alerts
     {
         public static HomePage Current;
 
-        public readonly Dictionary<string, Func<Commands.D, Commands.c>> Actions = new Dictionary<string, Func<Commands.D, Commands.c>>();
+        public readonly Dictionary<string, Func<Commands.ActionArgs, Commands.ActionResult>> Actions = new Dictionary<string, Func<Commands.ActionArgs, Commands.ActionResult>>();
         public event Action Refreshed;
         private readonly Queue<Action<Action>> prompts = new Queue<Action<Action>>();
         private bool prompting;
@@ -25,9 +25,9 @@ namespace Alerts
         }
 
         // Runs a command by name; an unknown name gives null.
-        public Commands.c Run(string name, Commands.D argument)
+        public Commands.ActionResult Run(string name, Commands.ActionArgs argument)
         {
-            Func<Commands.D, Commands.c> command;
+            Func<Commands.ActionArgs, Commands.ActionResult> command;
             return Actions.TryGetValue(name, out command) ? command(argument) : null;
         }
 

@@ -5,19 +5,19 @@ using System.Windows.Forms;
 namespace Commands
 {
     // Base of the home page's action modules (VehicleMenu, EngineAlerts, MissingTripTracker, SetupPrompts).
-    public abstract class d
+    public abstract class PageActions
     {
     }
 
     // What a home page command is given: the value and the element it targets.
-    public class D
+    public class ActionArgs
     {
         public object Value;
         public object Target;
     }
 
     // What a home page command gives back.
-    public class c
+    public class ActionResult
     {
         public object Value;
 
@@ -28,18 +28,18 @@ namespace Commands
     }
 
     // The vehicle being driven: the engine that reads it.
-    public class y
+    public class ActiveVehicle
     {
         public hobd.Engine Engine;
 
         // Stops reading the vehicle, before its profile changes.
-        public void q()
+        public void StopReading()
         {
             if (Engine != null) Engine.Stop();
         }
 
         // Starts reading it again with the saved settings.
-        public void a()
+        public void StartReading()
         {
             if (Engine != null) Engine.Start();
         }
@@ -68,7 +68,7 @@ namespace Commands
             // The settings of the gauge the command came from (its value names the sensor).
             fjc[Controls2.VehicleMenu.ShowConfigurationCommand] = (view, argument) =>
             {
-                var command = argument as D;
+                var command = argument as ActionArgs;
                 string sensor = command != null && command.Value != null ? command.Value.ToString() : App.Strings.StringTable.LoadString2();
                 new App.Models.SettingsForm(Owner(view, argument), view.Window.Name, Controls2.VehicleMenu.ShowConfigurationCommand, sensor, sensor, hobd.UIElementType.Text).ShowDialog();
             };

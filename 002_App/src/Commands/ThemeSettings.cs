@@ -170,7 +170,7 @@ namespace Commands
 
 namespace Alerts
 {
-    public partial class EngineAlerts : global::Commands.d
+    public partial class EngineAlerts : global::Commands.PageActions
     {
         private long lastCheckTime;
         private const string CHECK_ENGINE_TROUBLE_CODE = "CheckEngine";
@@ -277,7 +277,7 @@ namespace Alerts
 
 namespace Controls2
 {
-    public partial class VehicleMenu : global::Commands.d
+    public partial class VehicleMenu : global::Commands.PageActions
     {
         internal const string EnterMissingTripCommand = "EnterMissingTrip";
         internal const string ShowConfigurationCommand = "ShowConfigurationElementPerSection";
@@ -319,19 +319,19 @@ namespace Controls2
             // The view is also stored on the menu itself; ResetActiveProfile clears it again.
             fib = context.fic;
             var commands = context.fic.Actions;
-            commands[global::App.Strings.StringTable.EUU()] = new Func<global::Commands.D, global::Commands.c>(context.A);
-            commands[global::App.Strings.StringTable.EUr()] = new Func<global::Commands.D, global::Commands.c>(context.a);
-            commands[global::App.Strings.StringTable.EUs()] = new Func<global::Commands.D, global::Commands.c>(context.B);
-            commands[global::App.Strings.StringTable.EUV()] = new Func<global::Commands.D, global::Commands.c>(context.b);
-            commands[global::App.Strings.StringTable.EA()] = new Func<global::Commands.D, global::Commands.c>(context.C);
-            commands[global::App.Strings.StringTable.EUT()] = new Func<global::Commands.D, global::Commands.c>(context.c);
-            commands[global::App.Strings.StringTable.EuW()] = new Func<global::Commands.D, global::Commands.c>(context.SyncProfileDirectories);
-            commands[global::App.Strings.StringTable.Euw()] = new Func<global::Commands.D, global::Commands.c>(context.ShowSettingsDialog);
+            commands[global::App.Strings.StringTable.EUU()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.A);
+            commands[global::App.Strings.StringTable.EUr()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.a);
+            commands[global::App.Strings.StringTable.EUs()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.B);
+            commands[global::App.Strings.StringTable.EUV()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.b);
+            commands[global::App.Strings.StringTable.EA()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.C);
+            commands[global::App.Strings.StringTable.EUT()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.c);
+            commands[global::App.Strings.StringTable.EuW()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.SyncProfileDirectories);
+            commands[global::App.Strings.StringTable.Euw()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.ShowSettingsDialog);
             // This key shares the same handler delegate as the one registered just above, so both
             // commands run the same directory sync.
             commands[global::App.Strings.StringTable.EuX()] = commands[global::App.Strings.StringTable.EuW()];
-            commands[global::App.Strings.StringTable.Eux()] = new Func<global::Commands.D, global::Commands.c>(context.StartRecalibration);
-            commands[global::App.Strings.StringTable.EUv()] = new Func<global::Commands.D, global::Commands.c>(context.RefreshVehicleView);
+            commands[global::App.Strings.StringTable.Eux()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.StartRecalibration);
+            commands[global::App.Strings.StringTable.EUv()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.RefreshVehicleView);
             // Entries from the shared action dispatcher are registered last, so if a key is
             // already taken they replace the built-in handler registered above.
             foreach (KeyValuePair<string, Action<Alerts.HomePage, object>> action in global::Commands.ActionDispatcher.A().fjc)
@@ -341,7 +341,7 @@ namespace Controls2
                 VehicleMenu.CommandInvoker invoker = new VehicleMenu.CommandInvoker();
                 invoker.Context = context;
                 invoker.fik = action;
-                invoker.Context.fic.Actions[invoker.fik.Key] = new Func<global::Commands.D, global::Commands.c>(invoker.InvokeCommand);
+                invoker.Context.fic.Actions[invoker.fik.Key] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(invoker.InvokeCommand);
             }
         }
 
@@ -354,7 +354,7 @@ namespace Controls2
             {
             }
 
-            internal global::Commands.c SyncProfileDirectories(global::Commands.D command)
+            internal global::Commands.ActionResult SyncProfileDirectories(global::Commands.ActionArgs command)
             {
                 VehicleMenu.ProgressState state = new VehicleMenu.ProgressState() { Context = this };
                 // The directory is copied only when the two locations differ, since copying a
@@ -374,19 +374,19 @@ namespace Controls2
                 return null;
             }
 
-            internal global::Commands.c ShowSettingsDialog(global::Commands.D command)
+            internal global::Commands.ActionResult ShowSettingsDialog(global::Commands.ActionArgs command)
             {
                 fic.ShowSettings(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBl()), global::App.Strings.StringTable.eBM());
                 return null;
             }
 
-            internal global::Commands.c StartRecalibration(global::Commands.D command)
+            internal global::Commands.ActionResult StartRecalibration(global::Commands.ActionArgs command)
             {
                 fic.RunOnWindowThread(VehicleMenu.StaticCallbacks.RecalibrateCallback ?? (VehicleMenu.StaticCallbacks.RecalibrateCallback = new Action(VehicleMenu.StaticCallbacks.Instance.PromptDeleteAll)));
                 return null;
             }
 
-            internal global::Commands.c RefreshVehicleView(global::Commands.D command)
+            internal global::Commands.ActionResult RefreshVehicleView(global::Commands.ActionArgs command)
             {
                 Owner.B();
                 return null;
@@ -407,7 +407,7 @@ namespace Controls2
                 // unchanged.
                 if (result == DialogResult.OK)
                 {
-                    fif.a();
+                    ActiveVehicle.StartReading();
                     MenuContext.fic.Refresh();
                 }
             }
@@ -447,7 +447,7 @@ namespace Controls2
             {
             }
 
-            internal global::Commands.c InvokeCommand(global::Commands.D command)
+            internal global::Commands.ActionResult InvokeCommand(global::Commands.ActionArgs command)
             {
                 // The dispatcher's action receives the view and the command. Its result is not
                 // used, and the command always reports null.
@@ -540,7 +540,7 @@ namespace Controls2
 
         private sealed class ResetHandler
         {
-            public global::Commands.y ActiveVehicle;
+            public global::Commands.ActiveVehicle ActiveVehicle;
 
             public ResetHandler()
             {
@@ -551,7 +551,7 @@ namespace Controls2
                 global::App.Core.DeviceData device = (global::App.Core.DeviceData)item;
                 // The active vehicle is acted on before the new profile is stored, saved and
                 // applied, and these steps run in this order.
-                ActiveVehicle.q();
+                ActiveVehicle.StopReading();
                 global::App.Core.AppContext.ggg.B(device.a());
                 global::App.Core.AppContext.ggg.s();
                 global::App.Core.AppContext.k();
@@ -559,7 +559,7 @@ namespace Controls2
         }
     }
 
-    public partial class MissingTripTracker : global::Commands.d
+    public partial class MissingTripTracker : global::Commands.PageActions
     {
         /// <summary>
         /// This value is two minutes expressed in milliseconds (2 * 60 * 1000 = 120000).
@@ -691,7 +691,7 @@ namespace Controls2
         }
     }
 
-    public partial class SetupPrompts : global::Commands.d
+    public partial class SetupPrompts : global::Commands.PageActions
     {
         public void OnEngineChanged(hobd.Engine engine, int state)
         {
