@@ -82,7 +82,7 @@ namespace Tests.Start
                 // The settings name no "host:port": the engine reads through the serial port.
                 Assert.IsType<PollingSerialPort>(channel);
 
-                var commands = Commands.ActionDispatcher.A().fjc.Keys.Concat(new[] { StringTable.EUU(), StringTable.EUr(), StringTable.EUs(), StringTable.EUV(),
+                var commands = Commands.ActionDispatcher.Get().fjc.Keys.Concat(new[] { StringTable.EUU(), StringTable.EUr(), StringTable.EUs(), StringTable.EUV(),
                     StringTable.EA(), StringTable.EUT(), StringTable.EuW(), StringTable.Euw(), StringTable.EuX(), StringTable.Eux(), StringTable.EUv() });
                 Assert.Empty(commands.Except(view.Actions.Keys));
                 Assert.Equal(Resources.StringTable.VoltageSensorId(), Home(view).Name);

@@ -11,12 +11,12 @@ namespace Alerts
 {
     public partial class EngineAlerts
     {
-        private HomePage fhd;
+        private HomePage homePage;
 
         // Shows the alerts once when attached.
-        private void B()
+        private void OnAttached()
         {
-            this.C();
+            this.CheckAlerts();
         }
 
         // The alerts raised now: one for each alert type whose sensor reads other than zero.
@@ -29,7 +29,7 @@ namespace Alerts
         /// Clears the alert entry, reads the alerts from the sensors of their types, sorts them
         /// through the filters and redraws the view.
         /// </summary>
-        private void C()
+        private void CheckAlerts()
         {
             RemoveAlertEntry();
             Active.Clear();
@@ -43,8 +43,8 @@ namespace Alerts
             CheckEngine = Active.Any(AlertFilters.FpFilter ?? (AlertFilters.FpFilter = filters.MatchesFp));
             TyrePressure = Active.Any(AlertFilters.IhOrIgFilter ?? (AlertFilters.IhOrIgFilter = filters.MatchesIhOrIg));
             TroubleCodes = Active.Any(AlertFilters.IdOrEWhFilter ?? (AlertFilters.IdOrEWhFilter = filters.MatchesIdOrEWh));
-            if (fhd != null)
-                fhd.RunOnWindowThread(new Action(fhd.Refresh));
+            if (homePage != null)
+                homePage.RunOnWindowThread(new Action(homePage.Refresh));
         }
     }
 }
@@ -53,42 +53,42 @@ namespace Controls2
 {
     public partial class VehicleMenu
     {
-        private Alerts.HomePage fib;
+        private Alerts.HomePage homePage;
 
         // Redraws the view after the vehicle or its settings changed.
-        private void B()
+        private void RefreshPage()
         {
-            if (fib != null)
-                fib.Refresh();
+            if (homePage != null)
+                homePage.Refresh();
         }
 
         private sealed partial class MenuContext
         {
-            public Alerts.HomePage fic;
+            public Alerts.HomePage Page;
 
             private Form Window
             {
-                get { return fic.Window; }
+                get { return Page.Window; }
             }
 
             // VehicleProfiles: the profile manager.
-            internal Commands.ActionResult A(Commands.ActionArgs command)
+            internal Commands.ActionResult ShowProfileManager(Commands.ActionArgs command)
             {
                 var dialog = new App.Dialogs.ProfileManagerDialog(Window);
-                dialog.ShowModal(result => Owner.B());
+                dialog.ShowModal(result => Owner.RefreshPage());
                 return null;
             }
 
             // VehicleNewProfile: a profile made from the current one, under a name the user gives.
-            internal Commands.ActionResult a(Commands.ActionArgs command)
+            internal Commands.ActionResult ShowNewProfile(Commands.ActionArgs command)
             {
                 var dialog = new App.Dialogs.ProfileDialog(Window);
-                dialog.ShowModal(result => Owner.B());
+                dialog.ShowModal(result => Owner.RefreshPage());
                 return null;
             }
 
             // VehicleSettings: the vehicle's settings; saving them restarts reading the vehicle.
-            internal Commands.ActionResult B(Commands.ActionArgs command)
+            internal Commands.ActionResult ShowVehicleSettings(Commands.ActionArgs command)
             {
                 var confirmation = new SaveConfirmation { MenuContext = this, ActiveVehicle = new Commands.ActiveVehicle() };
                 new SettingsForm(Window, StringTable.EuY(), SettingsForm.KeyList.Split(' ')).ShowModal(new Action<DialogResult>(confirmation.OnSaveConfirmed));
@@ -96,21 +96,21 @@ namespace Controls2
             }
 
             // FuelCalibration: speed and fuel calibration.
-            internal Commands.ActionResult b(Commands.ActionArgs command)
+            internal Commands.ActionResult ShowFuelCalibration(Commands.ActionArgs command)
             {
-                new SettingsForm2(Window).ShowModal(result => Owner.B());
+                new SettingsForm2(Window).ShowModal(result => Owner.RefreshPage());
                 return null;
             }
 
             // VehicleECUSettings: the data source of the vehicle.
-            internal Commands.ActionResult C(Commands.ActionArgs command)
+            internal Commands.ActionResult ShowEcuSettings(Commands.ActionArgs command)
             {
-                new Dashboard.SensorSettingsDialog(Window).ShowModal(result => Owner.B());
+                new Dashboard.SensorSettingsDialog(Window).ShowModal(result => Owner.RefreshPage());
                 return null;
             }
 
             // SelectVehicleProfile: picks one of the selectable profiles and makes it current.
-            internal Commands.ActionResult c(Commands.ActionArgs command)
+            internal Commands.ActionResult SelectProfile(Commands.ActionArgs command)
             {
                 var picker = new Controls.FormBase(Window);
                 ComboBox box = picker.AddComboBox(StringTable.EUT(), null);
@@ -123,7 +123,7 @@ namespace Controls2
                 {
                     if (result == DialogResult.OK && box.SelectedIndex >= 0)
                         new ResetHandler { ActiveVehicle = new Commands.ActiveVehicle() }.ResetSelectedProfile(profiles[box.SelectedIndex]);
-                    Owner.B();
+                    Owner.RefreshPage();
                 });
                 return null;
             }
@@ -139,7 +139,7 @@ namespace Controls2
             // Saves the data file built from the recorded logs (every log of the recorder's folder: each
             // path holds the folder), then writes the report from it, both in the data folder; an error
             // is shown on the view.
-            internal void A()
+            internal void BuildReport()
             {
                 try
                 {
@@ -151,20 +151,20 @@ namespace Controls2
                 catch (Exception ex)
                 {
                     var display = new ErrorDisplay { Error = ex };
-                    Context.fic.RunOnWindowThread(new Action(display.ShowError));
+                    Context.Page.RunOnWindowThread(new Action(display.ShowError));
                 }
             }
         }
 
         private sealed partial class CommandInvoker
         {
-            public System.Collections.Generic.KeyValuePair<string, Action<Alerts.HomePage, object>> fik;
+            public System.Collections.Generic.KeyValuePair<string, Action<Alerts.HomePage, object>> Entry;
         }
 
         private sealed partial class StaticCallbacks
         {
             // The report's progress, in percent, in the title of the view.
-            internal void A(int progress)
+            internal void ShowProgress(int progress)
             {
                 var view = Alerts.HomePage.Current;
                 view.RunOnWindowThread(new Action(() => view.Window.Text = AppContext.e(StringTable.EuW()) + StringTable.LoadString4() + progress));
@@ -174,26 +174,26 @@ namespace Controls2
 
     public partial class MissingTripTracker
     {
-        private Alerts.HomePage fjh;
+        private Alerts.HomePage homePage;
 
         public void Attach(Alerts.HomePage view)
         {
-            fjh = view;
-            this.B();
+            homePage = view;
+            this.RequestRestore();
         }
 
         // Asks again only after the engine restarts.
-        private void B()
+        private void RequestRestore()
         {
-            shouldRestoreMissingTrip = fjh != null;
+            shouldRestoreMissingTrip = homePage != null;
         }
 
         private sealed partial class MissingTripDialog
         {
             // Asks for the distance driven while the engine was not read.
-            internal void A()
+            internal void Show()
             {
-                var dialog = new App.Models.ConfigDialog(Owner.fjh.Window, AppContext.ggg.R());
+                var dialog = new App.Models.ConfigDialog(Owner.homePage.Window, AppContext.ggg.R());
                 dialog.ShowModal(new Action<DialogResult>(OnDialogClosed));
             }
         }
@@ -201,15 +201,15 @@ namespace Controls2
 
     public partial class SetupPrompts
     {
-        private Alerts.HomePage fjx;
+        private Alerts.HomePage homePage;
 
         private sealed partial class VehiclePromptState
         {
             // Yes opens the port setup, then the next prompt follows.
-            internal void A(DialogResult result)
+            internal void OnAnswered(DialogResult result)
             {
                 if (result == DialogResult.Yes)
-                    new PortSetupForm(Owner.fjx.Window).ShowDialog();
+                    new PortSetupForm(Owner.homePage.Window).ShowDialog();
                 Next();
             }
         }
@@ -217,10 +217,10 @@ namespace Controls2
         private sealed partial class ProfilePromptState
         {
             // Yes opens the profile of the vehicle, then the next prompt follows.
-            internal void A(DialogResult result)
+            internal void OnAnswered(DialogResult result)
             {
                 if (result == DialogResult.Yes)
-                    new App.Dialogs.ProfileDialog(Owner.fjx.Window).ShowDialog();
+                    new App.Dialogs.ProfileDialog(Owner.homePage.Window).ShowDialog();
                 Next();
             }
         }

@@ -103,14 +103,14 @@ namespace Commands
             return owner as Form ?? view.Window;
         }
 
-        public static ActionDispatcher A()
+        public static ActionDispatcher Get()
         {
             return instance ?? (instance = new ActionDispatcher());
         }
 
         public static ActionDispatcher GetInstance()
         {
-            return A();
+            return Get();
         }
 
         // Runs the named command for the given owner form; a name with no command does nothing.

@@ -182,8 +182,8 @@ namespace Alerts
         public void Initialize(HomePage view)
         {
             // The view is stored first, before the initial check and subscriptions.
-            fhd = view;
-            this.B();
+            homePage = view;
+            this.OnAttached();
             // The same handler is subscribed twice, once per event-args type, so any of these
             // notifications triggers a re-check.
             global::App.Core.AppContext.ggo.A(new EventHandler<global::App.Core.U>(this.OnSettingsChanged));
@@ -192,12 +192,12 @@ namespace Alerts
 
         public void RefreshAlerts()
         {
-            this.C();
+            this.CheckAlerts();
         }
 
         public void OnEngineStateChanged(hobd.Engine engine, int state)
         {
-            this.C();
+            this.CheckAlerts();
         }
 
         private static void RemoveAlertEntry()
@@ -207,7 +207,7 @@ namespace Alerts
 
         private void OnSettingsChanged(object sender, EventArgs e)
         {
-            this.C();
+            this.CheckAlerts();
         }
 
         public EngineAlerts()
@@ -304,7 +304,7 @@ namespace Controls2
 
         public void ResetActiveProfile()
         {
-            fib = null;
+            homePage = null;
         }
 
         public void OnActivated()
@@ -314,17 +314,17 @@ namespace Controls2
         public void RegisterCommands(Alerts.HomePage view)
         {
             VehicleMenu.MenuContext context = new VehicleMenu.MenuContext();
-            context.fic = view;
+            context.Page = view;
             context.Owner = this;
             // The view is also stored on the menu itself; ResetActiveProfile clears it again.
-            fib = context.fic;
-            var commands = context.fic.Actions;
-            commands[global::App.Strings.StringTable.EUU()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.A);
-            commands[global::App.Strings.StringTable.EUr()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.a);
-            commands[global::App.Strings.StringTable.EUs()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.B);
-            commands[global::App.Strings.StringTable.EUV()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.b);
-            commands[global::App.Strings.StringTable.EA()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.C);
-            commands[global::App.Strings.StringTable.EUT()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.c);
+            homePage = context.Page;
+            var commands = context.Page.Actions;
+            commands[global::App.Strings.StringTable.EUU()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.ShowProfileManager);
+            commands[global::App.Strings.StringTable.EUr()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.ShowNewProfile);
+            commands[global::App.Strings.StringTable.EUs()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.ShowVehicleSettings);
+            commands[global::App.Strings.StringTable.EUV()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.ShowFuelCalibration);
+            commands[global::App.Strings.StringTable.EA()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.ShowEcuSettings);
+            commands[global::App.Strings.StringTable.EUT()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.SelectProfile);
             commands[global::App.Strings.StringTable.EuW()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.SyncProfileDirectories);
             commands[global::App.Strings.StringTable.Euw()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.ShowSettingsDialog);
             // This key shares the same handler delegate as the one registered just above, so both
@@ -334,14 +334,14 @@ namespace Controls2
             commands[global::App.Strings.StringTable.EUv()] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(context.RefreshVehicleView);
             // Entries from the shared action dispatcher are registered last, so if a key is
             // already taken they replace the built-in handler registered above.
-            foreach (KeyValuePair<string, Action<Alerts.HomePage, object>> action in global::Commands.ActionDispatcher.A().fjc)
+            foreach (KeyValuePair<string, Action<Alerts.HomePage, object>> action in global::Commands.ActionDispatcher.Get().fjc)
             {
                 // A separate invoker is created for each pair so that each delegate captures its
                 // own entry rather than the loop variable.
                 VehicleMenu.CommandInvoker invoker = new VehicleMenu.CommandInvoker();
                 invoker.Context = context;
-                invoker.fik = action;
-                invoker.Context.fic.Actions[invoker.fik.Key] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(invoker.InvokeCommand);
+                invoker.Entry = action;
+                invoker.Context.Page.Actions[invoker.Entry.Key] = new Func<global::Commands.ActionArgs, global::Commands.ActionResult>(invoker.InvokeCommand);
             }
         }
 
@@ -367,28 +367,28 @@ namespace Controls2
                 state.Worker = new global::App.Forms.ReportJsonFile();
                 // The progress callback is created once and cached in a static field; every later
                 // run reuses the same delegate.
-                state.Worker.ProgressChanged = VehicleMenu.StaticCallbacks.ProgressCallback ?? (VehicleMenu.StaticCallbacks.ProgressCallback = new Action<int>(VehicleMenu.StaticCallbacks.Instance.A));
+                state.Worker.ProgressChanged = VehicleMenu.StaticCallbacks.ProgressCallback ?? (VehicleMenu.StaticCallbacks.ProgressCallback = new Action<int>(VehicleMenu.StaticCallbacks.Instance.ShowProgress));
                 // The work runs on a new foreground thread, so the UI is not blocked. The command
                 // returns null at once, before the work has finished.
-                new System.Threading.Thread(new System.Threading.ThreadStart(state.A)).Start();
+                new System.Threading.Thread(new System.Threading.ThreadStart(state.BuildReport)).Start();
                 return null;
             }
 
             internal global::Commands.ActionResult ShowSettingsDialog(global::Commands.ActionArgs command)
             {
-                fic.ShowSettings(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBl()), global::App.Strings.StringTable.eBM());
+                Page.ShowSettings(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBl()), global::App.Strings.StringTable.eBM());
                 return null;
             }
 
             internal global::Commands.ActionResult StartRecalibration(global::Commands.ActionArgs command)
             {
-                fic.RunOnWindowThread(VehicleMenu.StaticCallbacks.RecalibrateCallback ?? (VehicleMenu.StaticCallbacks.RecalibrateCallback = new Action(VehicleMenu.StaticCallbacks.Instance.PromptDeleteAll)));
+                Page.RunOnWindowThread(VehicleMenu.StaticCallbacks.RecalibrateCallback ?? (VehicleMenu.StaticCallbacks.RecalibrateCallback = new Action(VehicleMenu.StaticCallbacks.Instance.PromptDeleteAll)));
                 return null;
             }
 
             internal global::Commands.ActionResult RefreshVehicleView(global::Commands.ActionArgs command)
             {
-                Owner.B();
+                Owner.RefreshPage();
                 return null;
             }
         }
@@ -408,7 +408,7 @@ namespace Controls2
                 if (result == DialogResult.OK)
                 {
                     ActiveVehicle.StartReading();
-                    MenuContext.fic.Refresh();
+                    MenuContext.Page.Refresh();
                 }
             }
         }
@@ -451,7 +451,7 @@ namespace Controls2
             {
                 // The dispatcher's action receives the view and the command. Its result is not
                 // used, and the command always reports null.
-                fik.Value(Context.fic, command);
+                Entry.Value(Context.Page, command);
                 return null;
             }
         }
@@ -577,8 +577,8 @@ namespace Controls2
 
         public void ResetTrip()
         {
-            fjh = null;
-            this.B();
+            homePage = null;
+            this.RequestRestore();
         }
 
         public void Arm()
@@ -619,14 +619,14 @@ namespace Controls2
             // The dialog is not shown when there is no view, when the tracker has not been armed,
             // or when the user has previously declined, which is recorded by the stored flag that
             // MissingTripDialog sets on cancel.
-            if (fjh == null || !effectivelyEnterMissingTrip || global::App.Core.AppContext.ggg.i(global::App.Strings.StringTable.EVB()) == global::App.Strings.StringTable.LoadString235())
+            if (homePage == null || !effectivelyEnterMissingTrip || global::App.Core.AppContext.ggg.i(global::App.Strings.StringTable.EVB()) == global::App.Strings.StringTable.LoadString235())
                 return;
 
             // When no action is given, a shared no-op is used, so OnDialogClosed can always call
             // OnConfirm without a null check.
             dialog.OnConfirm = okAction ?? MissingTripCallbacks.PendingCallback ?? (MissingTripCallbacks.PendingCallback = new Action(MissingTripCallbacks.Instance.DoNothing));
-            fjh.RunOnWindowThread(new Action(dialog.A));
-            this.B();
+            homePage.RunOnWindowThread(new Action(dialog.Show));
+            this.RequestRestore();
         }
 
         private void StateChanged(hobd.Engine engine, int state)
@@ -704,28 +704,28 @@ namespace Controls2
             // static. The flag is set when the prompt is queued, not when it is answered.
             if (!vehiclePromptShown && global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.ggg.a()))
             {
-                fjx.QueuePrompt(new Action<Action>(this.PromptVehicleSetup));
+                homePage.QueuePrompt(new Action<Action>(this.PromptVehicleSetup));
                 vehiclePromptShown = true;
             }
             if (!settingPromptShown && global::App.Core.AppContext.ggg.i(global::App.Strings.StringTable.EVb()) == null)
             {
                 // The welcome prompt is queued only when the setting has never been stored,
                 // meaning its value is null; an empty stored value does not count as missing.
-                fjx.QueuePrompt(SetupPrompts.StaticPrompts.Callback ?? (SetupPrompts.StaticPrompts.Callback = new Action<Action>(SetupPrompts.StaticPrompts.Instance.ShowWelcome)));
+                homePage.QueuePrompt(SetupPrompts.StaticPrompts.Callback ?? (SetupPrompts.StaticPrompts.Callback = new Action<Action>(SetupPrompts.StaticPrompts.Instance.ShowWelcome)));
                 settingPromptShown = true;
             }
             // The profile prompt needs a vehicle to be set first, so on the first run it can be
             // queued in the same pass as the vehicle prompt, right after it.
             if (!profilePromptShown && !global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.ggg.a()) && global::App.Core.AppContext.ggg.C() == global::App.Strings.StringTable.Ev())
             {
-                fjx.QueuePrompt(new Action<Action>(this.PromptProfileSetup));
+                homePage.QueuePrompt(new Action<Action>(this.PromptProfileSetup));
                 profilePromptShown = true;
             }
         }
 
         public void Attach(Alerts.HomePage view)
         {
-            fjx = view;
+            homePage = view;
             // Attaching checks the prompts immediately, so pending prompts show as soon as a view
             // is present.
             this.CheckPrompts();
@@ -733,7 +733,7 @@ namespace Controls2
 
         public void Detach()
         {
-            fjx = null;
+            homePage = null;
         }
 
         public void OnActivated()
@@ -757,7 +757,7 @@ namespace Controls2
             SetupPrompts.VehiclePromptState state = new SetupPrompts.VehiclePromptState();
             state.Owner = this;
             state.Next = next;
-            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.e(global::App.Strings.StringTable.EVC()), global::App.Core.AppContext.e(global::App.Strings.StringTable.EVc()), new Action<DialogResult>(state.A));
+            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.e(global::App.Strings.StringTable.EVC()), global::App.Core.AppContext.e(global::App.Strings.StringTable.EVc()), new Action<DialogResult>(state.OnAnswered));
         }
 
         private void PromptProfileSetup(Action next)
@@ -765,7 +765,7 @@ namespace Controls2
             SetupPrompts.ProfilePromptState state = new SetupPrompts.ProfilePromptState();
             state.Owner = this;
             state.Next = next;
-            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.e(global::App.Strings.StringTable.EVD()), global::App.Core.AppContext.e(global::App.Strings.StringTable.EVd()), new Action<DialogResult>(state.A));
+            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.e(global::App.Strings.StringTable.EVD()), global::App.Core.AppContext.e(global::App.Strings.StringTable.EVd()), new Action<DialogResult>(state.OnAnswered));
         }
 
         private sealed partial class VehiclePromptState
