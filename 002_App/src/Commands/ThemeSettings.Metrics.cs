@@ -5,7 +5,7 @@ namespace Commands
         /// <summary>
         /// The metrics of the dialogs: control height, label width, tall rows.
         /// </summary>
-        public static readonly Metrics isn = new Metrics();
+        public static readonly Metrics DialogMetrics = new Metrics();
 
         /// <summary>
         /// The theme in use; its row height and large size lay out the lists and pickers.
@@ -15,23 +15,23 @@ namespace Commands
         public int RowHeight = 40;
         public int LargeSize = 60;
 
-        public static float A()
+        public static float GetScale()
         {
             return Scale;
         }
 
         public class Metrics
         {
-            public int etv = 28;
-            public int etx = 140;
-            public int ett = 36;
+            public int ControlHeight = 28;
+            public int LabelWidth = 140;
+            public int TallRowHeight = 36;
         }
     }
 
     /// <summary>
     /// A named style of the theme (ThemeSettings.Styles): its colours and font size.
     /// </summary>
-    public class b
+    public class ThemeStyle
     {
         public System.Drawing.Color ForeColor;
         public System.Drawing.Color BackColor;

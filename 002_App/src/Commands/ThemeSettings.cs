@@ -16,7 +16,7 @@ namespace Commands
         public const string LightBrightness = "light";
         private string accentColorName;
         private string backColorName;
-        public Dictionary<string, b> Styles;
+        public Dictionary<string, ThemeStyle> Styles;
         public Dictionary<string, int> Dimensions;
         public Dictionary<string, string> ThemeStrings;
         public Dictionary<string, Color> ThemeColors;
@@ -105,7 +105,7 @@ namespace Commands
             // The size is multiplied by the global scale factor, and the result is clamped so no
             // dimension falls below 6 pixels; for example 4 at scale 1 becomes 6, while 10 at
             // scale 1.5 becomes 15.
-            float scaled = size * A();
+            float scaled = size * GetScale();
             if (scaled < 6f)
             {
                 scaled = 6f;

@@ -202,8 +202,8 @@ namespace Controls
         {
             // Scale starts at 0.5, and the grid starts at row 1, column 2.
             this.Scale = 0.5f;
-            this.labelWidth = ThemeSettings.isn.etx;
-            this.controlHeight = ThemeSettings.isn.etv;
+            this.labelWidth = ThemeSettings.DialogMetrics.LabelWidth;
+            this.controlHeight = ThemeSettings.DialogMetrics.ControlHeight;
             this.gridRow = 1;
             this.gridColumn = 2;
             var initialized = false;

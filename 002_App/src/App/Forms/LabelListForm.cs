@@ -10,7 +10,7 @@ namespace App.Forms
         public LabelListForm(Form form, string title, string[] labelNames) : base(form)
         {
             Name = title;
-            controlHeight = ThemeSettings.isn.etv;
+            controlHeight = ThemeSettings.DialogMetrics.ControlHeight;
             // A read-only list: nothing to save.
             HasChanges(false);
             foreach (string labelName in labelNames)

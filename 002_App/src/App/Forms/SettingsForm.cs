@@ -124,8 +124,8 @@ namespace App.Forms
             ShowFallbackHelp();
             HasChanges(true);
             // These sizes are assigned after AddSeparatorLabels has already added its controls.
-            controlHeight = ThemeSettings.isn.ett;
-            labelWidth = ThemeSettings.isn.ett;
+            controlHeight = ThemeSettings.DialogMetrics.TallRowHeight;
+            labelWidth = ThemeSettings.DialogMetrics.TallRowHeight;
         }
 
         /// <summary>
