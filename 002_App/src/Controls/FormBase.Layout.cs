@@ -17,7 +17,7 @@ namespace Controls
             this.AddActionControl(name, action);
         }
 
-        public void A(String name, Action<String> action)
+        public void AddCommandButton(String name, Action<String> action)
         {
             this.AddActionControl(name, action);
         }
@@ -28,7 +28,7 @@ namespace Controls
         /// control takes a row of its own; the buttons share the last row. Controls without text
         /// show the translation of their name.
         /// </summary>
-        protected void e()
+        protected void LayoutControls()
         {
             var placed = new HashSet<Control>();
             var buttons = new List<Control>();

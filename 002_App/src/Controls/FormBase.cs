@@ -218,7 +218,7 @@ namespace Controls
             // The dialog takes its owner's size, so the owner must not be null.
             this.Size = this.parentForm.Size;
             this.SizeChanged += new EventHandler(this.ResizeLayout);
-            // Layout e() runs on the first activation only. The initialized flag is captured per
+            // LayoutControls runs on the first activation only. The initialized flag is captured per
             // instance so that reactivation does not lay out again, though a resize still does.
             this.Activated += delegate(Object sender, EventArgs args)
             {
@@ -227,7 +227,7 @@ namespace Controls
                 {
                     return;
                 }
-                this.e();
+                this.LayoutControls();
                 try
                 {
                     Cursor.Current = Cursors.Default;
@@ -388,7 +388,7 @@ namespace Controls
 
         protected void Initialize()
         {
-            this.e();
+            this.LayoutControls();
         }
 
         /// <summary>
@@ -465,7 +465,7 @@ namespace Controls
 
         private void ResizeLayout(Object sender, EventArgs args)
         {
-            this.e();
+            this.LayoutControls();
         }
     }
 }

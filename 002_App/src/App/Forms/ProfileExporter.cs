@@ -105,7 +105,7 @@ namespace App.Forms
         {
             statusLabel.Text = scanResult ?? AppContext.Translate(StringTable.ResourceText24103());
             if (IsHandleCreated)
-                e();
+                LayoutControls();
         }
 
         private void OnPortsChanged(object sender, AppEventArgs args)

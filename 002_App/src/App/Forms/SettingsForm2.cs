@@ -85,7 +85,7 @@ namespace App.Forms
 			cboPeakCons.LostFocus += new EventHandler(OnPeakLostFocus);
 
 			lblSpeedFuel = AddLabel(StringTable.ResourceText24035());
-			A(StringTable.eAL(), OnApply);
+			AddCommandButton(StringTable.eAL(), OnApply);
 			btnSave = FindControl(StringTable.eAL()) as Button;
 
 			lblCaptionSpeedAndFuel1 = AddLabel(StringTable.LoadString341());
@@ -258,7 +258,7 @@ namespace App.Forms
 			
 			state = mode == 3;
 			lblCaptionSpeedAndFuelAB2.Enabled = txtSpeedAndFuelB2.Enabled = state;
-			e();
+			LayoutControls();
 
 		}
 
