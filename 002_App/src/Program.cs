@@ -76,13 +76,13 @@ namespace App
 
             // The gauges of the home layout; a tap runs the view's command it names, its value the
             // gauge's name (the id of its sensor).
-            var layout = new t();
+            var layout = new PageLayout();
             foreach (string name in view.Actions.Keys)
             {
                 string command = name;
                 layout.Actions[command] = element => view.Run(command, new Commands.ActionArgs { Value = element.Name, Target = element });
             }
-            var controller = new InteractionController(new A(), layout, new App.Core.U());
+            var controller = new InteractionController(new PropertyGroup(), layout, new App.Core.U());
             Widget home;
             using (var reader = XmlReader.Create(layoutFile))
                 home = new ElementContext(broker, 2, controller).ReadElement(reader);

@@ -119,11 +119,11 @@ namespace Tests.Gauges
             // The controller reads the settings; other tests load their own, so they are loaded only when none are.
             if (global::App.Core.AppContext.ggg == null)
                 global::App.Core.AppContext.Load(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
-            var layout = new t();
+            var layout = new PageLayout();
             string ran = null;
             layout.Actions["refresh"] = w => ran = w.Name + " refresh";
             layout.Actions[StringTable.LoadString293()] = w => ran = w.Name + " hold";
-            var controller = new InteractionController(new A(), layout, new global::App.Core.U());
+            var controller = new InteractionController(new PropertyGroup(), layout, new global::App.Core.U());
             string xml = string.Format("<{0}><text {1}='a'/><bar {1}='b' {2}='refresh'/></{0}>", StringTable.ResourceText23848(), Id, StringTable.dC());
             var home = Read(xml, null, controller);
             home.Size = new Size(200, 100);

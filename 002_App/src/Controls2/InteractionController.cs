@@ -9,7 +9,7 @@ using AppContext = App.Core.AppContext;
 
 namespace Controls2
 {
-    public partial class InteractionController : T
+    public partial class InteractionController : ControllerBase
     {
         public const string UiIdKey = "ui-id";
         public const string IdKey = "id";
@@ -18,16 +18,16 @@ namespace Controls2
         public const string OnHoldKey = "onhold";
         public const string OnDoubleClickKey = "ondoubleclick";
         public const string ActionsKey = "actions";
-        private readonly A propertyGroup;
-        private readonly t layout;
-        private readonly R resolver;
+        private readonly PropertyGroup propertyGroup;
+        private readonly PageLayout layout;
+        private readonly PropertyResolver resolver;
         private readonly u options;
 
         /// <summary>
         /// Every argument is checked for null before any field is set, so a failed check leaves no
         /// half-built controller behind.
         /// </summary>
-        public InteractionController(A propertyGroup, t layout, U context)
+        public InteractionController(PropertyGroup propertyGroup, PageLayout layout, U context)
         {
             if (propertyGroup == null)
             {
@@ -41,7 +41,7 @@ namespace Controls2
             {
                 throw new ArgumentNullException(StringTable.Dz());
             }
-            resolver = new R(propertyGroup, layout, context);
+            resolver = new PropertyResolver(propertyGroup, layout, context);
             this.propertyGroup = propertyGroup;
             this.layout = layout;
             // Options start from null and only get a value when the current app context matches
@@ -66,13 +66,13 @@ namespace Controls2
             {
                 // The action for a click is read from the element's attributes at tap time, so a
                 // missing key throws here rather than at setup.
-                this.owner.layout.A(this.frl, this.attributes[StringTable.dC()]);
+                this.owner.layout.Run(this.frl, this.attributes[StringTable.dC()]);
                 return true;
             }
 
             internal bool HandleDoubleClick(Point point)
             {
-                this.owner.layout.A(this.frl, this.attributes[StringTable.ResourceText23862()]);
+                this.owner.layout.Run(this.frl, this.attributes[StringTable.ResourceText23862()]);
                 return true;
             }
 
@@ -80,7 +80,7 @@ namespace Controls2
             {
                 // A hold always passes a fixed action string, whatever the element's attributes
                 // hold.
-                this.owner.layout.A(this.frl, StringTable.LoadString293());
+                this.owner.layout.Run(this.frl, StringTable.LoadString293());
                 return true;
             }
         }

@@ -12,20 +12,20 @@ namespace Controls2
     }
 
     // A group of element properties; its format, for the formatters built on it.
-    public class A
+    public class PropertyGroup
     {
-        protected string gaj;
+        protected string format;
     }
 
     /// <summary>
     /// The home page layout's actions by name (the home view's commands): an element's tap runs
     /// one of them for the element.
     /// </summary>
-    public class t
+    public class PageLayout
     {
         public readonly Dictionary<string, Action<Widget>> Actions = new Dictionary<string, Action<Widget>>();
 
-        public void A(Widget element, string action)
+        public void Run(Widget element, string action)
         {
             Action<Widget> run;
             if (Actions.TryGetValue(action, out run))
@@ -36,13 +36,13 @@ namespace Controls2
     }
 
     // Finds the values an element's properties name, in its layout and context.
-    public class R
+    public class PropertyResolver
     {
-        public readonly A Properties;
-        public readonly t Layout;
+        public readonly PropertyGroup Properties;
+        public readonly PageLayout Layout;
         public readonly U Context;
 
-        public R(A properties, t layout, U context)
+        public PropertyResolver(PropertyGroup properties, PageLayout layout, U context)
         {
             Properties = properties;
             Layout = layout;
@@ -51,7 +51,7 @@ namespace Controls2
     }
 
     // Base of the controllers that handle an element's taps.
-    public abstract class T
+    public abstract class ControllerBase
     {
     }
 }

@@ -35,7 +35,7 @@ namespace Controls2
         /// A number's text in the format given (the invariant number format); text that is no
         /// number is given back as it is.
         /// </summary>
-        public static new string A(string value, string format)
+        public static string FormatAs(string value, string format)
         {
             double number;
             if (!double.TryParse(value, System.Globalization.NumberStyles.Float, CultureFormats.InvariantFormat, out number))

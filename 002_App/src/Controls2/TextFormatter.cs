@@ -2,7 +2,7 @@ using App.Core;
 
 namespace Controls2
 {
-    public class TextFormatter : A
+    public class TextFormatter : PropertyGroup
     {
         private readonly string suffix;
 
@@ -11,7 +11,7 @@ namespace Controls2
         /// </summary>
         public string FormatValue(string value)
         {
-            return NumberFormatter.A(value, this.gaj) + this.suffix;
+            return NumberFormatter.FormatAs(value, this.format) + this.suffix;
         }
     }
 }
