@@ -11,17 +11,17 @@ namespace Controls2
     /// </summary>
     public partial class InteractionController
     {
-        private static readonly Dictionary<string, HandlerScope> frg = new Dictionary<string, HandlerScope>();
+        private static readonly Dictionary<string, HandlerScope> scopesByUiId = new Dictionary<string, HandlerScope>();
 
         private sealed partial class HandlerScope
         {
-            public Widget frl;
+            public Widget element;
         }
 
-        private static Widget A(string id)
+        private static Widget FindElement(string id)
         {
             HandlerScope scope;
-            return frg.TryGetValue(id, out scope) ? scope.frl : null;
+            return scopesByUiId.TryGetValue(id, out scope) ? scope.element : null;
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace Controls2
         /// </summary>
         public void Attach(Widget element, Dictionary<string, string> attributes)
         {
-            var scope = new HandlerScope { owner = this, attributes = attributes, frl = element };
+            var scope = new HandlerScope { owner = this, attributes = attributes, element = element };
             if (attributes.ContainsKey(StringTable.dC()))
             {
                 element.HitTester = scope.HandleClick;
@@ -42,7 +42,7 @@ namespace Controls2
             element.PointTester = scope.HandleHold;
             if (attributes.ContainsKey(StringTable.LoadString288()))
             {
-                frg[ExtractUiId(attributes)] = scope;
+                scopesByUiId[ExtractUiId(attributes)] = scope;
             }
         }
     }

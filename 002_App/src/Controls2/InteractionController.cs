@@ -66,13 +66,13 @@ namespace Controls2
             {
                 // The action for a click is read from the element's attributes at tap time, so a
                 // missing key throws here rather than at setup.
-                this.owner.layout.Run(this.frl, this.attributes[StringTable.dC()]);
+                this.owner.layout.Run(this.element, this.attributes[StringTable.dC()]);
                 return true;
             }
 
             internal bool HandleDoubleClick(Point point)
             {
-                this.owner.layout.Run(this.frl, this.attributes[StringTable.ResourceText23862()]);
+                this.owner.layout.Run(this.element, this.attributes[StringTable.ResourceText23862()]);
                 return true;
             }
 
@@ -80,7 +80,7 @@ namespace Controls2
             {
                 // A hold always passes a fixed action string, whatever the element's attributes
                 // hold.
-                this.owner.layout.Run(this.frl, StringTable.LoadString293());
+                this.owner.layout.Run(this.element, StringTable.LoadString293());
                 return true;
             }
         }
@@ -97,7 +97,7 @@ namespace Controls2
         private static bool HasMatchingFocusMode(IDictionary<string, string> attributes, string id)
         {
             string mode;
-            return attributes.TryGetValue(StringTable.dA(), out mode) && mode == StringTable.dI() && A(id) != null;
+            return attributes.TryGetValue(StringTable.dA(), out mode) && mode == StringTable.dI() && FindElement(id) != null;
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace Controls2
             {
                 throw new ArgumentNullException(StringTable.LoadString288());
             }
-            frg.Remove(id);
+            scopesByUiId.Remove(id);
         }
     }
 }
