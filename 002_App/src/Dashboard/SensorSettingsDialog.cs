@@ -123,7 +123,7 @@ namespace Dashboard
 				    {
 					    if (result == DialogResult.OK)
 					    {
-						    this.A();
+						    this.StoreSelection();
 						    AppContext.L();
 						    // W.A has no follow-up step, but N() still runs after it.
 						    switch (selector.SelectedKind)
@@ -153,7 +153,7 @@ namespace Dashboard
 					{
 						if (result == DialogResult.OK)
 						{
-							this.A();
+							this.StoreSelection();
 							base.DeleteProfile();
 							DialogResult = DialogResult.OK;
 						}
@@ -161,7 +161,7 @@ namespace Dashboard
 					// Returns so the save below runs only after the user confirms.
 					return;
 				}
-				this.A();
+				this.StoreSelection();
 				base.DeleteProfile();
 				DialogResult = DialogResult.OK;
 			}
@@ -241,7 +241,7 @@ namespace Dashboard
 		/// Stores the chosen source and mode in the profile, the two values as the fuel limits,
 		/// and the fields kept by key.
 		/// </summary>
-		private void A()
+		private void StoreSelection()
 		{
 			profile.G(Math.Max(this.sourceCombo.SelectedIndex, 0));
 			profile.F()[StringTable.ResourceText23916()] = this.modeValues[Math.Max(this.modeCombo.SelectedIndex, 0)];
