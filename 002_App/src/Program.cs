@@ -37,7 +37,7 @@ namespace App
             AppContext.Load(dataDirectory);
             var broker = new MessageBroker();
             // The vehicle's ECU profile: a profile file name (SourceAdapter) or a sensor set's class.
-            broker.LoadPlugin(AppContext.ggg.ProfileName());
+            broker.LoadPlugin(AppContext.Repository.ProfileName());
             broker.AddPlugin(new hobd.ELMSensors());
             var cache = new TrackCache(Path.Combine(dataDirectory, StringTable.fa()));
             cache.AttachSource(broker);
@@ -47,7 +47,7 @@ namespace App
 
             // The port setup's choice: its network address, "host:port", is reached over TCP when it
             // reads as one; else its serial port, "port,baud" (a speed of 0 leaves the port's own).
-            var settings = AppContext.ggg;
+            var settings = AppContext.Repository;
             string endpoint = settings.Endpoint() + ':' + settings.GetValue(StringTable.ResourceText24102());
             bool network = EcuProfiles.SocketClient.ParseEndpoint(endpoint)[0] != null;
             IDataChannel channel = network ? (IDataChannel)new EcuProfiles.SocketClient() : new global::Core.PollingSerialPort();

@@ -117,7 +117,7 @@ namespace Tests.Gauges
         public void ATapOnAGaugeRunsItsCommandThroughTheInteractionController()
         {
             // The controller reads the settings; other tests load their own, so they are loaded only when none are.
-            if (global::App.Core.AppContext.ggg == null)
+            if (global::App.Core.AppContext.Repository == null)
                 global::App.Core.AppContext.Load(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
             var layout = new t();
             string ran = null;

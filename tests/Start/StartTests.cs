@@ -36,8 +36,8 @@ namespace Tests.Start
             car.SetName("car");
             AppContext.Profiles.Add(car);
             AppContext.Profiles.SetCurrent("car");
-            AppContext.ggg.ProfileName(typeof(Ecu.CatalogProvider).FullName);
-            AppContext.ggg.s();
+            AppContext.Repository.ProfileName(typeof(Ecu.CatalogProvider).FullName);
+            AppContext.Repository.s();
             string layout = Path.Combine(dir, Program.HomeLayoutFile);
             File.WriteAllText(layout, string.Format("<text {0}='{1}' {2}='{3}'/>",
                 StringTable.LoadString288(), Resources.StringTable.VoltageSensorId(), StringTable.dC(), command ?? StringTable.EUU()));
@@ -120,7 +120,7 @@ namespace Tests.Start
             }
             finally { timer.Stop(); AppContext.Sensors.Broker.Shutdown(); }
             Assert.Contains(typeof(global::App.Models.SettingsForm), opened);
-            Assert.Contains(AppContext.ggg.R().F().Keys, key => key.Split(global::App.Core.Constants.VariablePrefix[0]).Contains(Resources.StringTable.VoltageSensorId()));
+            Assert.Contains(AppContext.Repository.R().F().Keys, key => key.Split(global::App.Core.Constants.VariablePrefix[0]).Contains(Resources.StringTable.VoltageSensorId()));
         }
 
         // The port setup's serial port and speed, stored as its form stores them, are the channel the engine
@@ -130,10 +130,10 @@ namespace Tests.Start
         {
             string dir = NewFolder();
             AppContext.Load(dir);
-            AppContext.ggg.PortName("ttyS7");
-            AppContext.ggg.SetValue(StringTable.LoadString470(), "9600");
-            AppContext.ggg.Protocol("ISO 9141-2");
-            AppContext.ggg.s();
+            AppContext.Repository.PortName("ttyS7");
+            AppContext.Repository.SetValue(StringTable.LoadString470(), "9600");
+            AppContext.Repository.Protocol("ISO 9141-2");
+            AppContext.Repository.s();
             Start(dir);
             Func<string, object> field = name => typeof(Engine).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppContext.Engine);
             try

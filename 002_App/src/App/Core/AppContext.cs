@@ -19,7 +19,6 @@ namespace App.Core
         public static readonly Translator Translations = new Translator();
         public static readonly FuelingLogFile FuelingLog = new FuelingLogFile();
 
-        public static ProfileRepository ggg { get { return Repository; } }
         public static ProfileRepository Profiles { get { return Repository; } }
         public static ProfileRepository Settings { get { return Repository; } }
 

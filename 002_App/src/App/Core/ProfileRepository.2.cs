@@ -142,7 +142,7 @@ namespace App.Core {
             SaveSettings();
         }
 
-        // The settings by key, as the screens call them through AppContext.ggg.
+        // The settings by key, as the screens call them through AppContext.Repository.
         public string i(string key) { return this.GetValue(key); }
         public void A(string key, string value) { this.SetValue(key, value); }
         public void Set(string key, string value) { this.SetValue(key, value); }
@@ -157,7 +157,7 @@ namespace App.Core {
             SaveSettings();
         }
 
-        // The vehicle profiles, as the screens call them through AppContext.Profiles and AppContext.ggg.
+        // The vehicle profiles, as the screens call them through AppContext.Profiles and AppContext.Repository.
         public string C() { return this.Host(); }
         public string GetCurrentName() { return this.Host(); }
         public void SetCurrent(string name) { this.Host(name); }

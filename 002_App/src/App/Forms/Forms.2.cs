@@ -81,7 +81,7 @@ namespace App.Forms
         // Saves the adapter's port, speed, address and protocol.
         private void OnApply(string value)
         {
-            var settings = AppContext.ggg;
+            var settings = AppContext.Repository;
             settings.PortName(portCombo.Text);
             settings.SetValue(StringTable.LoadString470(), baudRateControl.Text);
             settings.Endpoint(hostBox.Text);
@@ -143,7 +143,7 @@ namespace App.Forms
             ports.Sort(new EntryComparer());
             foreach (PortItem port in ports.Where(IsUnlisted))
                 portCombo.Items.Add(port.a());
-            string stored = AppContext.ggg.i(WheelCountKey);
+            string stored = AppContext.Repository.i(WheelCountKey);
             portCombo.SelectedItem = stored;
             portCombo.SelectedIndexChanged += delegate
             {
@@ -152,8 +152,8 @@ namespace App.Forms
             };
             AddDefaultButton(delegate
             {
-                AppContext.ggg.A(WheelCountKey, portCombo.Text);
-                AppContext.ggg.s();
+                AppContext.Repository.A(WheelCountKey, portCombo.Text);
+                AppContext.Repository.s();
                 DialogResult = DialogResult.OK;
             });
             ShowFallbackHelp();

@@ -27,11 +27,11 @@ namespace App.Forms
             var loc = profileName;
             if (loc == null)
             {
-                loc = AppContext.ggg.C();
+                loc = AppContext.Repository.C();
             }
 
-            usesDefault = loc == AppContext.ggg.C();
-            profile = AppContext.ggg.K(loc);
+            usesDefault = loc == AppContext.Repository.C();
+            profile = AppContext.Repository.K(loc);
             if (profile == null)
             {
                 throw new ArgumentException(StringTable.ResourceText24041());
@@ -58,7 +58,7 @@ namespace App.Forms
                 // name.
                 newProfile.a(StringTable.ResourceText24042() + new Random().Next());
                 newProfile.SetCategory(StringTable.ep());
-                AppContext.ggg.b().Add(newProfile);
+                AppContext.Repository.b().Add(newProfile);
                 profile = newProfile;
             }
 
@@ -99,13 +99,13 @@ namespace App.Forms
         }
 
         /// <summary>
-        /// Removes the profile by name, then calls AppContext.ggg.s() and AppContext.k(), in that
+        /// Removes the profile by name, then calls AppContext.Repository.s() and AppContext.k(), in that
         /// order.
         /// </summary>
         protected virtual void DeleteProfile()
         {
-            AppContext.ggg.B(profile.a());
-            AppContext.ggg.s();
+            AppContext.Repository.B(profile.a());
+            AppContext.Repository.s();
             AppContext.k();
         }
     }

@@ -29,50 +29,50 @@ namespace App.Models
 		// Stores the prices of the two fuels and the rate.
 		private void A()
 		{
-			AppContext.ggg.A(StringTable.EUt(), this.firstValueBox.Text);
+			AppContext.Repository.A(StringTable.EUt(), this.firstValueBox.Text);
 			if (this.secondValueBox != null)
 			{
-				AppContext.ggg.A(StringTable.ResourceText23965(), this.secondValueBox.Text);
+				AppContext.Repository.A(StringTable.ResourceText23965(), this.secondValueBox.Text);
 			}
-			AppContext.ggg.A(StringTable.ResourceText23966(), this.classCombo.Text);
-			AppContext.ggg.s();
+			AppContext.Repository.A(StringTable.ResourceText23966(), this.classCombo.Text);
+			AppContext.Repository.s();
 		}
 
 		private void Build()
 		{
             this.Name = StringTable.ResourceText23964();
-            var vb = (int)AppContext.ggg.R().G();
+            var vb = (int)AppContext.Repository.R().G();
 		    // The hint and the second value appear only when the current source needs them.
 		    // Otherwise secondValueBox stays null.
-		    if (AppContext.ggg.R().f())
+		    if (AppContext.Repository.R().f())
                 {
 		        AddLabel(StringTable.ResourceText23949());
 		        AddLabel(StringTable.LoadString2()).Text = Localize(DeviceData.A(DeviceData.gej[vb]));
 		    }
 		    this.firstValueBox = CreateTextBox(StringTable.EUt(), 1);
-            firstValueBox.Text = Extensions.FormatCompact(AppContext.ggg.l());
+            firstValueBox.Text = Extensions.FormatCompact(AppContext.Repository.l());
 		    System.Collections.Generic.List<string> items;
             AppContext.ggk.B(StringTable.Ht());
-            if (AppContext.ggg.R().f())
+            if (AppContext.Repository.R().f())
             {
                 AddSeparatorLabels();
                 AddLabel(StringTable.ResourceText23952());
                 var hintLabel = AddLabel(StringTable.LoadString2());
                 secondValueBox = CreateTextBox(StringTable.ResourceText23965(), 1);
-                secondValueBox.Text = Extensions.FormatCompact(AppContext.ggg.M());
+                secondValueBox.Text = Extensions.FormatCompact(AppContext.Repository.M());
                 hintLabel.Text = Localize(DeviceData.A(DeviceData.gek[vb]));
             }
 
 		    items = Presets.Rates.ToList();
 		    // Looks for the saved rate among the presets. When it is not found, the index is -1,
 		    // and the editable combo shows the saved text as typed.
-		    var selectedIndex = items.FindIndex(item => item == AppContext.ggg.L());
+		    var selectedIndex = items.FindIndex(item => item == AppContext.Repository.L());
 		    classCombo = AddComboBox(StringTable.ResourceText23966(), items.ToArray(), null);
 		    // DropDown, not DropDownList, so a rate that is not in the list can be typed in and
 		    // shown.
 		    classCombo.DropDownStyle = ComboBoxStyle.DropDown;
 		    classCombo.SelectedIndex = selectedIndex;
-		    if (selectedIndex < 0) classCombo.Text = AppContext.ggg.L();
+		    if (selectedIndex < 0) classCombo.Text = AppContext.Repository.L();
 
             AddDefaultButton(value => {
                 this.A();

@@ -71,8 +71,8 @@ namespace App.Models
         /// </summary>
         private void ApplyFuelSelection()
         {
-            this.FuelLimit = this.primaryFuel ? AppContext.ggg.o() : AppContext.ggg.P();
-            this.DefaultPrice = this.primaryFuel ? AppContext.ggg.l() : AppContext.ggg.M();
+            this.FuelLimit = this.primaryFuel ? AppContext.Repository.o() : AppContext.Repository.P();
+            this.DefaultPrice = this.primaryFuel ? AppContext.Repository.l() : AppContext.Repository.M();
             this.SessionValue = this.primaryFuel ? Session.A(true) : Session.A(false);
             this.A(this.primaryFuel ? ieq : ier);
         }
@@ -81,9 +81,9 @@ namespace App.Models
         {
             // The fuel type selector is only built when this setting allows two fuel types.
             // Without it fuelTypeBox stays null and primaryFuel stays true.
-            if (AppContext.ggg.R().f())
+            if (AppContext.Repository.R().f())
             {
-                String[] fuelTypes = new String[2] { AppContext.ggg.R().g(), AppContext.ggg.R().H() };
+                String[] fuelTypes = new String[2] { AppContext.Repository.R().g(), AppContext.Repository.R().H() };
                 this.fuelTypeBox = this.AddComboBox(StringTable.ResourceText23967(), fuelTypes, null);
                 this.fuelTypeBox.SelectedIndex = 0;
             }
@@ -92,7 +92,7 @@ namespace App.Models
             // The full-tank choice from the last save is restored here. A null setting keeps the
             // default of checked, and a stored value that is not "True" or "False" makes
             // Boolean.Parse throw.
-            var fullTankSetting = AppContext.ggg.i(StringTable.ResourceText23970());
+            var fullTankSetting = AppContext.Repository.i(StringTable.ResourceText23970());
             if (fullTankSetting != null)
             {
                 this.fullTankBox.IsChecked = Boolean.Parse(fullTankSetting);
@@ -115,9 +115,9 @@ namespace App.Models
             this.correctionBox.SelectedIndex = 0;
             // This restores the correction mode saved by SaveEntry. The stored index must fall
             // inside the three entries, or setting SelectedIndex throws.
-            if (AppContext.ggg.i(StringTable.ResourceText23975()) != null)
+            if (AppContext.Repository.i(StringTable.ResourceText23975()) != null)
             {
-                this.correctionBox.SelectedIndex = Int32.Parse(AppContext.ggg.i(StringTable.ResourceText23975()));
+                this.correctionBox.SelectedIndex = Int32.Parse(AppContext.Repository.i(StringTable.ResourceText23975()));
             }
             this.notesBox = this.CreateTextBox(StringTable.hG(), 0);
             this.notesBox.Text = StringTable.LoadString2();
@@ -135,7 +135,7 @@ namespace App.Models
             this.amountBox.Text = Extensions.FormatDefault(initialAmount);
             // The price is filled before the handlers are attached, so this assignment triggers no
             // recalculation. AttachHandlers computes the total afterwards.
-            this.priceBox.Text = Extensions.FormatAlternate(AppContext.ggg.l());
+            this.priceBox.Text = Extensions.FormatAlternate(AppContext.Repository.l());
             this.totalBox.Text = StringTable.LoadString2();
         }
 
@@ -154,7 +154,7 @@ namespace App.Models
             this.odometerAltBox.TextChanged += new EventHandler(this.OnConvertedOdometerChanged);
             // This runs the odometer handler once so the linked odometer fields start in step.
             this.OnOdometerChanged(null, null);
-            if (AppContext.ggg.R().f())
+            if (AppContext.Repository.R().f())
             {
                 // fuelTypeBox exists only under the same condition that created it, so this check
                 // must stay in step with CreateControls.
@@ -199,9 +199,9 @@ namespace App.Models
                           this.primaryFuel);
             // The full-tank flag and correction index saved here are read back by CreateControls
             // the next time the dialog opens.
-            AppContext.ggg.A(StringTable.ResourceText23970(), this.fullTankBox.IsChecked.ToString());
-            AppContext.ggg.A(StringTable.ResourceText23975(), this.correctionBox.SelectedIndex.ToString());
-            AppContext.ggg.s();
+            AppContext.Repository.A(StringTable.ResourceText23970(), this.fullTankBox.IsChecked.ToString());
+            AppContext.Repository.A(StringTable.ResourceText23975(), this.correctionBox.SelectedIndex.ToString());
+            AppContext.Repository.s();
             this.DialogResult = DialogResult.OK;
         }
 

@@ -90,7 +90,7 @@ namespace App.Models
     {
         public ConsumptionCalculator(Form owner, string profileName) : base(owner)
         {
-            this.device = AppContext.ggg.K(profileName);
+            this.device = AppContext.Repository.K(profileName);
             this.catalog = new ModelCatalog();
             this.models = this.catalog.Models().ToArray();
             this.coefficientBoxes = new List<TextBox>();
@@ -150,7 +150,7 @@ namespace App.Forms
             private void Confirm(DialogResult result)
             {
                 if (result == DialogResult.Yes)
-                    AppContext.ggg.s();
+                    AppContext.Repository.s();
             }
         }
     }
