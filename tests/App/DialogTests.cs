@@ -61,11 +61,11 @@ namespace Tests.App
             {
                 new global::App.Dialogs.ProfileManagerDialog(owner),
                 new global::App.Dialogs.PresetDialog(owner), new global::App.Forms.TextInputDialog(owner),
-                new global::App.Forms.SearchDialog(owner), new global::App.Forms.TireSettingsForm(owner, AppContext.Repository.R()),
+                new global::App.Forms.SearchDialog(owner), new global::App.Forms.TireSettingsForm(owner, AppContext.Repository.CurrentProfile()),
                 new global::App.Forms.SettingsForm(owner, "s", global::App.Forms.SettingsForm.KeyList.Split(' ')),
                 new global::App.Forms.PortSetupForm(owner),
                 new global::App.Forms.WheelCounter(owner), new global::App.Forms.LabelListForm(owner, "t", new[] { "a" }),
-                new global::App.Models.AmountDialog(owner), new global::App.Models.ConfigDialog(owner, AppContext.Repository.R()),
+                new global::App.Models.AmountDialog(owner), new global::App.Models.ConfigDialog(owner, AppContext.Repository.CurrentProfile()),
                 new global::App.Models.ConsumptionCalculator(owner), new global::App.Models.DataSourcePanel(owner),
                 new global::App.Models.FuelEntryDialog(owner), new global::App.Models.ProtocolSelector(owner),
                 new global::App.Models.RangeDialog(owner), new global::Dashboard.SensorSettingsDialog(owner),
@@ -113,7 +113,7 @@ namespace Tests.App
             ((ComboBox)Field(dialog, StringTable.ResourceText24523())).SelectedIndex = 1;
             ((CheckBox)Field(dialog, "0")).Checked = true;
             Press(dialog, FormBase.DefaultCaption);
-            var commands = AppContext.Repository.R().GetCommands();
+            var commands = AppContext.Repository.CurrentProfile().GetCommands();
             Assert.Contains(StringTable.LoadString562(), commands);
             Assert.Contains(StringTable.ResourceText24528() + "0", commands);
         }
@@ -129,7 +129,7 @@ namespace Tests.App
             dialog.Controls.OfType<ComboBox>().First().SelectedItem = "other";
             Press(dialog, FormBase.DefaultCaption);
             Assert.Equal("other", dialog.SaveNewProfile());
-            Assert.Equal("other", AppContext.Repository.C());
+            Assert.Equal("other", AppContext.Repository.GetCurrentName());
         }
 
         [Fact]
@@ -143,12 +143,12 @@ namespace Tests.App
         [Fact]
         public void TireSettingsAreStoredInTheProfile()
         {
-            var dialog = Open(new global::App.Forms.TireSettingsForm(owner, AppContext.Repository.R()));
+            var dialog = Open(new global::App.Forms.TireSettingsForm(owner, AppContext.Repository.CurrentProfile()));
             foreach (var box in dialog.Controls.OfType<ComboBox>())
                 box.SelectedIndex = 0;
             Field(dialog, StringTable.ResourceText24066()).Text = "1.05";
             Press(dialog, FormBase.DefaultCaption);
-            Assert.Equal("1.05", AppContext.Repository.R().GetProperty(StringTable.ResourceText24068(), null));
+            Assert.Equal("1.05", AppContext.Repository.CurrentProfile().GetProperty(StringTable.ResourceText24068(), null));
         }
 
         [Fact]
@@ -157,7 +157,7 @@ namespace Tests.App
             var dialog = Open(new global::App.Forms.SettingsForm(owner, "s", new[] { StringTable.ResourceText24135() }));
             dialog.Controls.OfType<ComboBox>().First().SelectedIndex = 2;
             Press(dialog, FormBase.DefaultCaption);
-            Assert.Equal(StringTable.en(), AppContext.Repository.i(StringTable.Ey()));
+            Assert.Equal(StringTable.en(), AppContext.Repository.GetValue(StringTable.Ey()));
         }
 
         [Fact]
@@ -176,7 +176,7 @@ namespace Tests.App
             var ports = dialog.Controls.OfType<ComboBox>().First();
             ports.SelectedIndex = 1;
             Press(dialog, FormBase.DefaultCaption);
-            Assert.Equal(ports.Text, AppContext.Repository.i("wheel-count"));
+            Assert.Equal(ports.Text, AppContext.Repository.GetValue("wheel-count"));
         }
 
         [Fact]
@@ -215,7 +215,7 @@ namespace Tests.App
         [Fact]
         public void OdometerIsStoredAndReadBack()
         {
-            var dialog = Open(new global::App.Models.ConfigDialog(owner, AppContext.Repository.R()));
+            var dialog = Open(new global::App.Models.ConfigDialog(owner, AppContext.Repository.CurrentProfile()));
             Field(dialog, StringTable.DistanceSettingKey()).Text = "12345";
             Press(dialog, FormBase.DefaultCaption);
             Assert.Equal(12345d, AppContext.Settings.GetDouble(StringTable.DistanceSettingKey(), 0));
@@ -230,7 +230,7 @@ namespace Tests.App
             for (int i = 1; i <= 9; i++)
                 Field(dialog, StringTable.ResourceText23990() + i).Text = i < 5 ? "1." + i : "";
             Press(dialog, FormBase.DefaultCaption);
-            Assert.Equal("4.1", AppContext.Repository.R().F()[StringTable.ResourceText23989()]);
+            Assert.Equal("4.1", AppContext.Repository.CurrentProfile().F()[StringTable.ResourceText23989()]);
         }
 
         [Fact]
@@ -239,7 +239,7 @@ namespace Tests.App
             var dialog = Open(new global::App.Models.DataSourcePanel(owner));
             Field(dialog, StringTable.EUt()).Text = "1.75";
             Press(dialog, FormBase.DefaultCaption);
-            Assert.Equal(1.75, AppContext.Repository.l());
+            Assert.Equal(1.75, AppContext.Repository.PrimaryFuelPrice());
         }
 
         [Fact]
@@ -285,7 +285,7 @@ namespace Tests.App
             var dialog = Open(new global::Dashboard.SensorSettingsDialog(owner));
             Field(dialog, StringTable.ResourceText23950()).Text = "55";
             Press(dialog, StringTable.ResourceText24001());
-            Assert.Equal(55d, AppContext.Repository.o());
+            Assert.Equal(55d, AppContext.Repository.PrimaryTankCapacity());
         }
 
         [Fact]
@@ -313,7 +313,7 @@ namespace Tests.App
             values[0].Text = "7";
             Press(dialog, FormBase.DefaultCaption);
             dialog.Close();
-            Assert.Contains(AppContext.Repository.R().F(), setting => setting.Key.EndsWith((string)values[0].Tag) && setting.Value == "7");
+            Assert.Contains(AppContext.Repository.CurrentProfile().F(), setting => setting.Key.EndsWith((string)values[0].Tag) && setting.Value == "7");
         }
     }
 }

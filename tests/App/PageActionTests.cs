@@ -72,7 +72,7 @@ namespace Tests.App
             new SetupPrompts().Attach(view);
             timer.Stop();
             // The welcome (second in the queue, after the vehicle prompt) stored that it was shown.
-            Assert.Equal(StringTable.ResourceText24140(), AppContext.Repository.i(StringTable.EVb()));
+            Assert.Equal(StringTable.ResourceText24140(), AppContext.Repository.GetValue(StringTable.EVb()));
         }
 
         [Fact]
@@ -84,11 +84,11 @@ namespace Tests.App
             tracker.Arm();
             var timer = Answer(DialogResult.Cancel);
             tracker.OnEngineStatusChanged(new ThreadedEngine(), 3);
-            Assert.Null(AppContext.Repository.i(StringTable.EVB()));
+            Assert.Null(AppContext.Repository.GetValue(StringTable.EVB()));
             tracker.OnEngineStatusChanged(new hobd.InteractiveOBD2Engine(), 3);
             timer.Stop();
             // Declining the prompt is remembered.
-            Assert.Equal(StringTable.LoadString235(), AppContext.Repository.i(StringTable.EVB()));
+            Assert.Equal(StringTable.LoadString235(), AppContext.Repository.GetValue(StringTable.EVB()));
         }
 
         // An alert is raised by the sensor of its type; the filters tell check engine from the rest.

@@ -19,16 +19,16 @@ namespace Tests.App
             car.SetProperty("tyre", "205/55");
             AppContext.Profiles.Add(car);
             AppContext.Profiles.SetCurrent("car");
-            AppContext.Repository.A("consumption", "6.5");
-            AppContext.Repository.A(StringTable.LoadString478(), "9");
-            AppContext.Repository.s();
+            AppContext.Repository.SetValue("consumption", "6.5");
+            AppContext.Repository.SetValue(StringTable.LoadString478(), "9");
+            AppContext.Repository.SaveAll();
 
             AppContext.Load(dir);
 
-            Assert.Equal("6.5", AppContext.Repository.i("consumption"));
+            Assert.Equal("6.5", AppContext.Repository.GetValue("consumption"));
             Assert.Equal(9, AppContext.Repository.Width());
-            Assert.Equal("car", AppContext.Repository.C());
-            Assert.Equal("205/55", AppContext.Repository.R().GetProperty("tyre", null));
+            Assert.Equal("car", AppContext.Repository.GetCurrentName());
+            Assert.Equal("205/55", AppContext.Repository.CurrentProfile().GetProperty("tyre", null));
             Directory.Delete(dir, true);
         }
     }

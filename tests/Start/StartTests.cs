@@ -37,7 +37,7 @@ namespace Tests.Start
             AppContext.Profiles.Add(car);
             AppContext.Profiles.SetCurrent("car");
             AppContext.Repository.ProfileName(typeof(Ecu.CatalogProvider).FullName);
-            AppContext.Repository.s();
+            AppContext.Repository.SaveAll();
             string layout = Path.Combine(dir, Program.HomeLayoutFile);
             File.WriteAllText(layout, string.Format("<text {0}='{1}' {2}='{3}'/>",
                 StringTable.LoadString288(), Resources.StringTable.VoltageSensorId(), StringTable.dC(), command ?? StringTable.EUU()));
@@ -120,7 +120,7 @@ namespace Tests.Start
             }
             finally { timer.Stop(); AppContext.Sensors.Broker.Shutdown(); }
             Assert.Contains(typeof(global::App.Models.SettingsForm), opened);
-            Assert.Contains(AppContext.Repository.R().F().Keys, key => key.Split(global::App.Core.Constants.VariablePrefix[0]).Contains(Resources.StringTable.VoltageSensorId()));
+            Assert.Contains(AppContext.Repository.CurrentProfile().F().Keys, key => key.Split(global::App.Core.Constants.VariablePrefix[0]).Contains(Resources.StringTable.VoltageSensorId()));
         }
 
         // The port setup's serial port and speed, stored as its form stores them, are the channel the engine
@@ -133,7 +133,7 @@ namespace Tests.Start
             AppContext.Repository.PortName("ttyS7");
             AppContext.Repository.SetValue(StringTable.LoadString470(), "9600");
             AppContext.Repository.Protocol("ISO 9141-2");
-            AppContext.Repository.s();
+            AppContext.Repository.SaveAll();
             Start(dir);
             Func<string, object> field = name => typeof(Engine).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppContext.Engine);
             try

@@ -114,10 +114,10 @@ namespace Controls2
             {
                 var picker = new Controls.FormBase(Window);
                 ComboBox box = picker.AddComboBox(StringTable.EUT(), null);
-                var profiles = AppContext.Repository.b().Where(StaticCallbacks.SelectableFilter ?? (StaticCallbacks.SelectableFilter = StaticCallbacks.Instance.IsSelectableProfile)).ToList();
+                var profiles = AppContext.Repository.Profiles().Where(StaticCallbacks.SelectableFilter ?? (StaticCallbacks.SelectableFilter = StaticCallbacks.Instance.IsSelectableProfile)).ToList();
                 foreach (DeviceData profile in profiles)
                     box.Items.Add((StaticCallbacks.DisplayNameSelector ?? (StaticCallbacks.DisplayNameSelector = StaticCallbacks.Instance.GetDisplayName))(profile));
-                box.SelectedIndex = profiles.FindIndex(p => p.a() == AppContext.Repository.C());
+                box.SelectedIndex = profiles.FindIndex(p => p.a() == AppContext.Repository.GetCurrentName());
                 picker.AddDefaultButton(name => picker.DialogResult = DialogResult.OK);
                 picker.ShowModal(result =>
                 {
@@ -193,7 +193,7 @@ namespace Controls2
             // Asks for the distance driven while the engine was not read.
             internal void A()
             {
-                var dialog = new App.Models.ConfigDialog(Owner.fjh.Window, AppContext.Repository.R());
+                var dialog = new App.Models.ConfigDialog(Owner.fjh.Window, AppContext.Repository.CurrentProfile());
                 dialog.ShowModal(new Action<DialogResult>(OnDialogClosed));
             }
         }

@@ -534,7 +534,7 @@ namespace Controls2
             {
                 // A profile is selectable either when its type matches a fixed value or when it is
                 // the profile currently active.
-                return device.A() == global::App.Strings.StringTable.ep() || device.a() == global::App.Core.AppContext.Repository.C();
+                return device.A() == global::App.Strings.StringTable.ep() || device.a() == global::App.Core.AppContext.Repository.GetCurrentName();
             }
         }
 
@@ -552,8 +552,8 @@ namespace Controls2
                 // The active vehicle is acted on before the new profile is stored, saved and
                 // applied, and these steps run in this order.
                 ActiveVehicle.q();
-                global::App.Core.AppContext.Repository.B(device.a());
-                global::App.Core.AppContext.Repository.s();
+                global::App.Core.AppContext.Repository.SetCurrent(device.a());
+                global::App.Core.AppContext.Repository.SaveAll();
                 global::App.Core.AppContext.k();
             }
         }
@@ -619,7 +619,7 @@ namespace Controls2
             // The dialog is not shown when there is no view, when the tracker has not been armed,
             // or when the user has previously declined, which is recorded by the stored flag that
             // MissingTripDialog sets on cancel.
-            if (fjh == null || !effectivelyEnterMissingTrip || global::App.Core.AppContext.Repository.i(global::App.Strings.StringTable.EVB()) == global::App.Strings.StringTable.LoadString235())
+            if (fjh == null || !effectivelyEnterMissingTrip || global::App.Core.AppContext.Repository.GetValue(global::App.Strings.StringTable.EVB()) == global::App.Strings.StringTable.LoadString235())
                 return;
 
             // When no action is given, a shared no-op is used, so OnDialogClosed can always call
@@ -671,7 +671,7 @@ namespace Controls2
                 }
                 // Any result other than OK stores the decline flag, which suppresses every later
                 // missing-trip prompt.
-                global::App.Core.AppContext.Repository.A(global::App.Strings.StringTable.EVB(), global::App.Strings.StringTable.LoadString235());
+                global::App.Core.AppContext.Repository.SetValue(global::App.Strings.StringTable.EVB(), global::App.Strings.StringTable.LoadString235());
             }
         }
 
@@ -702,12 +702,12 @@ namespace Controls2
         {
             // Each prompt is queued at most once per process, because the "shown" flags are
             // static. The flag is set when the prompt is queued, not when it is answered.
-            if (!vehiclePromptShown && global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.Repository.a()))
+            if (!vehiclePromptShown && global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.Repository.PortName()))
             {
                 fjx.A(new Action<Action>(this.PromptVehicleSetup));
                 vehiclePromptShown = true;
             }
-            if (!settingPromptShown && global::App.Core.AppContext.Repository.i(global::App.Strings.StringTable.EVb()) == null)
+            if (!settingPromptShown && global::App.Core.AppContext.Repository.GetValue(global::App.Strings.StringTable.EVb()) == null)
             {
                 // The welcome prompt is queued only when the setting has never been stored,
                 // meaning its value is null; an empty stored value does not count as missing.
@@ -716,7 +716,7 @@ namespace Controls2
             }
             // The profile prompt needs a vehicle to be set first, so on the first run it can be
             // queued in the same pass as the vehicle prompt, right after it.
-            if (!profilePromptShown && !global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.Repository.a()) && global::App.Core.AppContext.Repository.C() == global::App.Strings.StringTable.Ev())
+            if (!profilePromptShown && !global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.Repository.PortName()) && global::App.Core.AppContext.Repository.GetCurrentName() == global::App.Strings.StringTable.Ev())
             {
                 fjx.A(new Action<Action>(this.PromptProfileSetup));
                 profilePromptShown = true;
@@ -820,8 +820,8 @@ namespace Controls2
                 state.Next = next;
                 // The setting is stored and saved before the dialog is shown, so the welcome
                 // message counts as seen even if the app closes while it is still open.
-                global::App.Core.AppContext.Repository.A(global::App.Strings.StringTable.EVb(), global::App.Strings.StringTable.ResourceText24140());
-                global::App.Core.AppContext.Repository.s();
+                global::App.Core.AppContext.Repository.SetValue(global::App.Strings.StringTable.EVb(), global::App.Strings.StringTable.ResourceText24140());
+                global::App.Core.AppContext.Repository.SaveAll();
                 global::Alerts.MessageDialogs.ShowOk(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBP()), global::App.Core.AppContext.e(global::App.Strings.StringTable.eBp()), new Action<DialogResult>(state.OnClosed));
             }
         }

@@ -86,7 +86,7 @@ namespace Commands
             };
             fjc[Controls2.VehicleMenu.NewFuelingCommand] = (view, owner) => new App.Models.FuelEntryDialog(Owner(view, owner)).ShowDialog();
             fjc[Controls2.VehicleMenu.ChangeLiterCostCommand] = (view, owner) => new App.Models.DataSourcePanel(Owner(view, owner)).ShowDialog();
-            fjc[Controls2.VehicleMenu.SetupOdometerCommand] = (view, owner) => new App.Models.ConfigDialog(Owner(view, owner), App.Core.AppContext.Repository.R()).ShowDialog();
+            fjc[Controls2.VehicleMenu.SetupOdometerCommand] = (view, owner) => new App.Models.ConfigDialog(Owner(view, owner), App.Core.AppContext.Repository.CurrentProfile()).ShowDialog();
             fjc[Controls2.VehicleMenu.PurchaseCommand] = (view, owner) =>
             {
                 if (!Billing.Store.Purchase())

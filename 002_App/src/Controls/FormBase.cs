@@ -151,7 +151,7 @@ namespace Controls
             // The second unit field is kept only when this setting has the expected value.
             // Otherwise it is removed, and altBox still refers to a control that is no longer on
             // the form.
-            if (AppContext.Repository.i(StringTable.ErR()) != StringTable.LoadString235())
+            if (AppContext.Repository.GetValue(StringTable.ErR()) != StringTable.LoadString235())
             {
                 this.RemoveControls(name + StringTable.Erq());
             }

@@ -47,7 +47,7 @@ namespace Controls2
             // Options start from null and only get a value when the current app context matches
             // the configured one.
             options = new u(null);
-            if (AppContext.Repository.I() == StringTable.LoadString337())
+            if (AppContext.Repository.Theme() == StringTable.LoadString337())
             {
                 options.a = StringTable.ResourceText23856();
             }

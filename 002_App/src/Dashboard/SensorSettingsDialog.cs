@@ -115,7 +115,7 @@ namespace Dashboard
 			{
 				text = DeviceData.gez[this.sourceCombo.SelectedIndex];
 			}
-			if (!AppContext.Repository.R().f() && DeviceData.e(text))
+			if (!AppContext.Repository.CurrentProfile().f() && DeviceData.e(text))
 			{
 			    ProtocolSelector selector = new ProtocolSelector(this);
 
@@ -147,7 +147,7 @@ namespace Dashboard
 			}
 			else
 			{
-				if (AppContext.Repository.R().f() && !DeviceData.e(text))
+				if (AppContext.Repository.CurrentProfile().f() && !DeviceData.e(text))
 				{
 					MessageDialogs.ShowOkCancel(Localize(StringTable.eBX()), Localize(StringTable.eBx()), delegate(DialogResult result)
 					{
@@ -208,10 +208,10 @@ namespace Dashboard
 		protected override void a()
 		{
 			base.a();
-			int num = (int)AppContext.Repository.R().G();
+			int num = (int)AppContext.Repository.CurrentProfile().G();
 			this.sourceCombo.SelectedIndex = num;
-			this.firstValueBox.Text = Extensions.FormatDefault(AppContext.ggp.A(StringTable.GV(), AppContext.Repository.o()));
-			this.secondValueBox.Text = Extensions.FormatDefault(AppContext.ggp.A(StringTable.GV(), AppContext.Repository.P()));
+			this.firstValueBox.Text = Extensions.FormatDefault(AppContext.ggp.A(StringTable.GV(), AppContext.Repository.PrimaryTankCapacity()));
+			this.secondValueBox.Text = Extensions.FormatDefault(AppContext.ggp.A(StringTable.GV(), AppContext.Repository.SecondaryTankCapacity()));
 			if (string.IsNullOrWhiteSpace(this.modeTextBox.Text))
 			{
 				this.modeTextBox.Text = StringTable.ResourceText23918();
@@ -245,8 +245,8 @@ namespace Dashboard
 		{
 			profile.G(Math.Max(this.sourceCombo.SelectedIndex, 0));
 			profile.F()[StringTable.ResourceText23916()] = this.modeValues[Math.Max(this.modeCombo.SelectedIndex, 0)];
-			AppContext.Repository.A(StringTable.Esy(), this.firstValueBox.Text);
-			AppContext.Repository.A(StringTable.fc(), this.secondValueBox.Text);
+			AppContext.Repository.SetValue(StringTable.Esy(), this.firstValueBox.Text);
+			AppContext.Repository.SetValue(StringTable.fc(), this.secondValueBox.Text);
 			SaveSettings();
 		}
 

@@ -78,7 +78,7 @@ namespace App.Core
         // Whether the welcome is still to be shown.
         public static bool e()
         {
-            return Repository == null || Repository.i(App.Strings.StringTable.EVb()) == null;
+            return Repository == null || Repository.GetValue(App.Strings.StringTable.EVb()) == null;
         }
 
         // Stops reading the vehicle, starts it again, and saves the settings a new data source needs.
@@ -88,7 +88,7 @@ namespace App.Core
 
         public static void StoreSettings()
         {
-            Repository.s();
+            Repository.SaveAll();
             k();
         }
 

@@ -135,16 +135,10 @@ namespace App.Core {
         /// Saves the settings and the profiles of AppContext.Repository.
         /// </summary>
         public static void Refresh() {
-            AppContext.Repository.s();
-        }
-
-        public static void S() {
-            SaveSettings();
+            AppContext.Repository.SaveAll();
         }
 
         // The settings by key, as the screens call them through AppContext.Repository.
-        public string i(string key) { return this.GetValue(key); }
-        public void A(string key, string value) { this.SetValue(key, value); }
         public void Set(string key, string value) { this.SetValue(key, value); }
         public double GetDouble(string key, double defaultValue) { return Extensions.ToDouble(this.GetValue(key), defaultValue); }
 
@@ -152,31 +146,24 @@ namespace App.Core {
             return string.Join(StringTable.LoadString217(), map.Select(entry => entry.Key + StringTable.LoadString341() + entry.Value));
         }
 
-        public void s() {
+        public void SaveAll() {
             this.Save();
             SaveSettings();
         }
 
         // The vehicle profiles, as the screens call them through AppContext.Profiles and AppContext.Repository.
-        public string C() { return this.Host(); }
         public string GetCurrentName() { return this.Host(); }
         public void SetCurrent(string name) { this.Host(name); }
-        public DeviceData K(string name) { return this.FindProfile(name); }
         public DeviceData Find(string name) { return this.FindProfile(name); }
-        public DeviceData R() { return this.CurrentProfile(); }
-        public IList<DeviceData> b() { return this.Profiles(); }
         public IList<DeviceData> GetAll() { return this.Profiles(); }
         public void Add(DeviceData profile) { this.SetProfile(profile); }
-        public void B(string name) { this.Host(name); }
-        public string a() { return this.PortName(); }
 
-        // The fuel limits (tank capacities) and prices of the primary and secondary fuel, the
-        // rate, and the theme the elements' options depend on.
-        public double o() { return Extensions.ToDouble(this.GetValue(StringTable.Esy()), this.TankVolume()); }
-        public double P() { return Extensions.ToDouble(this.GetValue(StringTable.fc()), this.TankVolume()); }
-        public double l() { return Extensions.ToDouble(this.GetValue(StringTable.EUt()), 0d); }
-        public double M() { return Extensions.ToDouble(this.GetValue(StringTable.ResourceText23965()), 0d); }
-        public string L() { return this.GetValue(StringTable.ResourceText23966()); }
-        public string I() { return this.Theme(); }
+        // The fuel limits (tank capacities) and prices of the primary and secondary fuel, and the
+        // rate.
+        public double PrimaryTankCapacity() { return Extensions.ToDouble(this.GetValue(StringTable.Esy()), this.TankVolume()); }
+        public double SecondaryTankCapacity() { return Extensions.ToDouble(this.GetValue(StringTable.fc()), this.TankVolume()); }
+        public double PrimaryFuelPrice() { return Extensions.ToDouble(this.GetValue(StringTable.EUt()), 0d); }
+        public double SecondaryFuelPrice() { return Extensions.ToDouble(this.GetValue(StringTable.ResourceText23965()), 0d); }
+        public string Rate() { return this.GetValue(StringTable.ResourceText23966()); }
     }
 }

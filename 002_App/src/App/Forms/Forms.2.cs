@@ -87,7 +87,7 @@ namespace App.Forms
             settings.Endpoint(hostBox.Text);
             settings.SetValue(StringTable.ResourceText24102(), portBox.Text);
             settings.Protocol(FindControl(StringTable.ResourceText24124()).Text);
-            settings.s();
+            settings.SaveAll();
             AppContext.k();
             DialogResult = DialogResult.OK;
         }
@@ -143,7 +143,7 @@ namespace App.Forms
             ports.Sort(new EntryComparer());
             foreach (PortItem port in ports.Where(IsUnlisted))
                 portCombo.Items.Add(port.a());
-            string stored = AppContext.Repository.i(WheelCountKey);
+            string stored = AppContext.Repository.GetValue(WheelCountKey);
             portCombo.SelectedItem = stored;
             portCombo.SelectedIndexChanged += delegate
             {
@@ -152,8 +152,8 @@ namespace App.Forms
             };
             AddDefaultButton(delegate
             {
-                AppContext.Repository.A(WheelCountKey, portCombo.Text);
-                AppContext.Repository.s();
+                AppContext.Repository.SetValue(WheelCountKey, portCombo.Text);
+                AppContext.Repository.SaveAll();
                 DialogResult = DialogResult.OK;
             });
             ShowFallbackHelp();

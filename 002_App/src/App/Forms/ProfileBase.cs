@@ -27,11 +27,11 @@ namespace App.Forms
             var loc = profileName;
             if (loc == null)
             {
-                loc = AppContext.Repository.C();
+                loc = AppContext.Repository.GetCurrentName();
             }
 
-            usesDefault = loc == AppContext.Repository.C();
-            profile = AppContext.Repository.K(loc);
+            usesDefault = loc == AppContext.Repository.GetCurrentName();
+            profile = AppContext.Repository.FindProfile(loc);
             if (profile == null)
             {
                 throw new ArgumentException(StringTable.ResourceText24041());
@@ -58,11 +58,11 @@ namespace App.Forms
                 // name.
                 newProfile.a(StringTable.ResourceText24042() + new Random().Next());
                 newProfile.SetCategory(StringTable.ep());
-                AppContext.Repository.b().Add(newProfile);
+                AppContext.Repository.Profiles().Add(newProfile);
                 profile = newProfile;
             }
 
-            ProfileRepository.S();
+            ProfileRepository.SaveSettings();
         }
 
         /// <summary>
@@ -99,13 +99,13 @@ namespace App.Forms
         }
 
         /// <summary>
-        /// Removes the profile by name, then calls AppContext.Repository.s() and AppContext.k(), in that
+        /// Removes the profile by name, then calls AppContext.Repository.SaveAll() and AppContext.k(), in that
         /// order.
         /// </summary>
         protected virtual void DeleteProfile()
         {
-            AppContext.Repository.B(profile.a());
-            AppContext.Repository.s();
+            AppContext.Repository.SetCurrent(profile.a());
+            AppContext.Repository.SaveAll();
             AppContext.k();
         }
     }

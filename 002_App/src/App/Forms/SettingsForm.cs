@@ -181,7 +181,7 @@ namespace App.Forms
             // Reverse of the save mapping: null selects 0, a value equal to LoadString235 selects
             // 1, and any other stored value selects 2. For example, a stored LoadString234 loads
             // as 2 and saves back as LoadString234.
-            ctrl.SelectedIndex = AppContext.Repository.i(controlName) == null ? 0 : AppContext.Repository.i(controlName) == StringTable.LoadString235() ? 1 : 2;
+            ctrl.SelectedIndex = AppContext.Repository.GetValue(controlName) == null ? 0 : AppContext.Repository.GetValue(controlName) == StringTable.LoadString235() ? 1 : 2;
             // The Tag marks the control as a flag. FlaggedModLatchedMod only writes controls
             // carrying this marker.
             ctrl.Tag = typeof(bool);
@@ -209,7 +209,7 @@ namespace App.Forms
                 AgProfileBrandCtrl.Items.Add(StringTable.ResourceText24137());
                 AgProfileBrandCtrl.Items.Add(StringTable.ResourceText24138());
                 // A missing value selects the "not set" entry at index 0.
-                if (AppContext.Repository.i(StringTable.Ey()) == null)
+                if (AppContext.Repository.GetValue(StringTable.Ey()) == null)
                 {
                     AgProfileBrandCtrl.SelectedIndex = 0;
                 }
@@ -218,11 +218,11 @@ namespace App.Forms
                     // A stored value that is not among the fixed items is appended, so
                     // SelectedItem can select it and saving keeps it unchanged instead of losing
                     // it.
-                    if (AgProfileBrandCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.Ey())) == -1)
+                    if (AgProfileBrandCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.Ey())) == -1)
                     {
-                        AgProfileBrandCtrl.Items.Add(AppContext.Repository.i(StringTable.Ey()));
+                        AgProfileBrandCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.Ey()));
                     }
-                    AgProfileBrandCtrl.SelectedItem = AppContext.Repository.i(StringTable.Ey());
+                    AgProfileBrandCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.Ey());
                 }
                 Controls.Add(AgProfileBrandCtrl);
             }
@@ -232,56 +232,56 @@ namespace App.Forms
                 // An empty or missing value leaves the box empty, and saving writes back whatever
                 // text is in the box.
                 AgProfileColdRevsCtrl = new TextBox();
-                AgProfileColdRevsCtrl.Text = AppContext.Repository.i(StringTable.EZ());
+                AgProfileColdRevsCtrl.Text = AppContext.Repository.GetValue(StringTable.EZ());
                 Controls.Add(AgProfileColdRevsCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.fg());
                 AgProfileHotRevsCtrl = new TextBox();
-                AgProfileHotRevsCtrl.Text = AppContext.Repository.i(StringTable.fg());
+                AgProfileHotRevsCtrl.Text = AppContext.Repository.GetValue(StringTable.fg());
                 Controls.Add(AgProfileHotRevsCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.fh());
                 AgProfileToRevsCtrl = new TextBox();
-                AgProfileToRevsCtrl.Text = AppContext.Repository.i(StringTable.fh());
+                AgProfileToRevsCtrl.Text = AppContext.Repository.GetValue(StringTable.fh());
                 Controls.Add(AgProfileToRevsCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.ea());
                 AgProfileDriveFmCtrl = new TextBox();
-                AgProfileDriveFmCtrl.Text = AppContext.Repository.i(StringTable.ea());
+                AgProfileDriveFmCtrl.Text = AppContext.Repository.GetValue(StringTable.ea());
                 Controls.Add(AgProfileDriveFmCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.LoadString281());
                 AgProfileDriveToCtrl = new TextBox();
-                AgProfileDriveToCtrl.Text = AppContext.Repository.i(StringTable.LoadString281());
+                AgProfileDriveToCtrl.Text = AppContext.Repository.GetValue(StringTable.LoadString281());
                 Controls.Add(AgProfileDriveToCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.eE());
                 AgProfileCruiseFmCtrl = new TextBox();
-                AgProfileCruiseFmCtrl.Text = AppContext.Repository.i(StringTable.eE());
+                AgProfileCruiseFmCtrl.Text = AppContext.Repository.GetValue(StringTable.eE());
                 Controls.Add(AgProfileCruiseFmCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.Eo());
                 AgProfileCruiseToCtrl = new TextBox();
-                AgProfileCruiseToCtrl.Text = AppContext.Repository.i(StringTable.Eo());
+                AgProfileCruiseToCtrl.Text = AppContext.Repository.GetValue(StringTable.Eo());
                 Controls.Add(AgProfileCruiseToCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.Fq());
                 AgProfileClutchHoldDurationCtrl = new TextBox();
-                AgProfileClutchHoldDurationCtrl.Text = AppContext.Repository.i(StringTable.Fq());
+                AgProfileClutchHoldDurationCtrl.Text = AppContext.Repository.GetValue(StringTable.Fq());
                 Controls.Add(AgProfileClutchHoldDurationCtrl);
             }
             if (IsListed(StringTable.Euy()))
@@ -289,28 +289,28 @@ namespace App.Forms
                 AddLabel(StringTable.Fh());
                 // The profile value is passed into CreateModeCombo, and ToFlagValue reads the
                 // selected index on save, so this list must follow the index 0/1/other layout.
-                AgProfileCostPerGallonCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.Fh()));
+                AgProfileCostPerGallonCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.Fh()));
                 Controls.Add(AgProfileCostPerGallonCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.Esy());
                 AgProfileFuelCapacityCtrl = new TextBox();
-                AgProfileFuelCapacityCtrl.Text = AppContext.Repository.i(StringTable.Esy());
+                AgProfileFuelCapacityCtrl.Text = AppContext.Repository.GetValue(StringTable.Esy());
                 Controls.Add(AgProfileFuelCapacityCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.fH());
                 AgProfileFuelLevelCtrl = new TextBox();
-                AgProfileFuelLevelCtrl.Text = AppContext.Repository.i(StringTable.fH());
+                AgProfileFuelLevelCtrl.Text = AppContext.Repository.GetValue(StringTable.fH());
                 Controls.Add(AgProfileFuelLevelCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.Ez());
                 AgProfileFuelTankSensorOffsetCtrl = new TextBox();
-                AgProfileFuelTankSensorOffsetCtrl.Text = AppContext.Repository.i(StringTable.Ez());
+                AgProfileFuelTankSensorOffsetCtrl.Text = AppContext.Repository.GetValue(StringTable.Ez());
                 Controls.Add(AgProfileFuelTankSensorOffsetCtrl);
             }
             if (IsListed(StringTable.Euy()))
@@ -322,57 +322,57 @@ namespace App.Forms
                 AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24139());
                 AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.Add(StringTable.ResourceText24140());
                 AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.Add(StringTable.ResourceText24141());
-                if (AppContext.Repository.i(StringTable.EVb()) == null)
+                if (AppContext.Repository.GetValue(StringTable.EVb()) == null)
                 {
                     AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.EVb())) == -1)
+                    if (AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.EVb())) == -1)
                     {
-                        AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.Add(AppContext.Repository.i(StringTable.EVb()));
+                        AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.EVb()));
                     }
-                    AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.SelectedItem = AppContext.Repository.i(StringTable.EVb());
+                    AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.EVb());
                 }
                 Controls.Add(AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.ResourceText24142());
-                AgProfileFuelUsagePulseCoefficientCompanionCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.ResourceText24142()));
+                AgProfileFuelUsagePulseCoefficientCompanionCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.ResourceText24142()));
                 Controls.Add(AgProfileFuelUsagePulseCoefficientCompanionCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.ResourceText24143());
                 AgProfilePassiveFuelCutoffCoeffCtrl = new TextBox();
-                AgProfilePassiveFuelCutoffCoeffCtrl.Text = AppContext.Repository.i(StringTable.ResourceText24143());
+                AgProfilePassiveFuelCutoffCoeffCtrl.Text = AppContext.Repository.GetValue(StringTable.ResourceText24143());
                 Controls.Add(AgProfilePassiveFuelCutoffCoeffCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.fE());
                 AgProfilePassiveFuelCutoffOverrunRevsCtrl = new TextBox();
-                AgProfilePassiveFuelCutoffOverrunRevsCtrl.Text = AppContext.Repository.i(StringTable.fE());
+                AgProfilePassiveFuelCutoffOverrunRevsCtrl.Text = AppContext.Repository.GetValue(StringTable.fE());
                 Controls.Add(AgProfilePassiveFuelCutoffOverrunRevsCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.fc());
                 AgProfileFuelOvertankCapacityCtrl = new TextBox();
-                AgProfileFuelOvertankCapacityCtrl.Text = AppContext.Repository.i(StringTable.fc());
+                AgProfileFuelOvertankCapacityCtrl.Text = AppContext.Repository.GetValue(StringTable.fc());
                 Controls.Add(AgProfileFuelOvertankCapacityCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.EtF());
-                AgProfileOvertankFuelVolumetricConversionUnitOfLengthCompanionCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.EtF()));
+                AgProfileOvertankFuelVolumetricConversionUnitOfLengthCompanionCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.EtF()));
                 Controls.Add(AgProfileOvertankFuelVolumetricConversionUnitOfLengthCompanionCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.Ew());
-                AgProfileOvertankFuelUsagePulseCoefficientCompanionCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.i(StringTable.Ew()));
+                AgProfileOvertankFuelUsagePulseCoefficientCompanionCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.GetValue(StringTable.Ew()));
                 Controls.Add(AgProfileOvertankFuelUsagePulseCoefficientCompanionCtrl);
             }
             if (IsListed(StringTable.dn()))
@@ -382,24 +382,24 @@ namespace App.Forms
                 AgProfileGearCountCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24144());
                 AgProfileGearCountCtrl.Items.Add(StringTable.LoadString266());
                 AgProfileGearCountCtrl.Items.Add(StringTable.ResourceText24145());
-                if (AppContext.Repository.i(StringTable.eb()) == null)
+                if (AppContext.Repository.GetValue(StringTable.eb()) == null)
                 {
                     AgProfileGearCountCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileGearCountCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.eb())) == -1)
+                    if (AgProfileGearCountCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.eb())) == -1)
                     {
-                        AgProfileGearCountCtrl.Items.Add(AppContext.Repository.i(StringTable.eb()));
+                        AgProfileGearCountCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.eb()));
                     }
-                    AgProfileGearCountCtrl.SelectedItem = AppContext.Repository.i(StringTable.eb());
+                    AgProfileGearCountCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.eb());
                 }
                 Controls.Add(AgProfileGearCountCtrl);
             }
             if (IsListed(StringTable.ResourceText24146()))
             {
                 AddLabel(StringTable.ResourceText24147());
-                AgProfileFinalDriveRatioCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.i(StringTable.ResourceText24147()));
+                AgProfileFinalDriveRatioCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.GetValue(StringTable.ResourceText24147()));
                 Controls.Add(AgProfileFinalDriveRatioCtrl);
             }
             if (IsListed(StringTable.dn()))
@@ -415,7 +415,7 @@ namespace App.Forms
                 AgProfileTransmissionEfficiencyPercentCtrl.Items.Add(StringTable.ResourceText24149());
                 AgProfileTransmissionEfficiencyPercentCtrl.Items.Add(StringTable.ResourceText24150());
                 AgProfileTransmissionEfficiencyPercentCtrl.Items.Add(StringTable.ResourceText24151());
-                if (AppContext.Repository.i(StringTable.LoadString291()) == null)
+                if (AppContext.Repository.GetValue(StringTable.LoadString291()) == null)
                 {
                     AgProfileTransmissionEfficiencyPercentCtrl.SelectedIndex = 0;
                 }
@@ -423,11 +423,11 @@ namespace App.Forms
                 {
                     // If an unknown stored value is appended here, it becomes selectable and
                     // survives a save without changes.
-                    if (AgProfileTransmissionEfficiencyPercentCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.LoadString291())) == -1)
+                    if (AgProfileTransmissionEfficiencyPercentCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.LoadString291())) == -1)
                     {
-                        AgProfileTransmissionEfficiencyPercentCtrl.Items.Add(AppContext.Repository.i(StringTable.LoadString291()));
+                        AgProfileTransmissionEfficiencyPercentCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.LoadString291()));
                     }
-                    AgProfileTransmissionEfficiencyPercentCtrl.SelectedItem = AppContext.Repository.i(StringTable.LoadString291());
+                    AgProfileTransmissionEfficiencyPercentCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.LoadString291());
                 }
                 Controls.Add(AgProfileTransmissionEfficiencyPercentCtrl);
             }
@@ -444,17 +444,17 @@ namespace App.Forms
                 AgProfileGalileoRotationCtrl.Items.Add(StringTable.ResourceText24155());
                 AgProfileGalileoRotationCtrl.Items.Add(StringTable.ResourceText24156());
                 AgProfileGalileoRotationCtrl.Items.Add(StringTable.ResourceText24157());
-                if (AppContext.Repository.i(StringTable.eB()) == null)
+                if (AppContext.Repository.GetValue(StringTable.eB()) == null)
                 {
                     AgProfileGalileoRotationCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileGalileoRotationCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.eB())) == -1)
+                    if (AgProfileGalileoRotationCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.eB())) == -1)
                     {
-                        AgProfileGalileoRotationCtrl.Items.Add(AppContext.Repository.i(StringTable.eB()));
+                        AgProfileGalileoRotationCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.eB()));
                     }
-                    AgProfileGalileoRotationCtrl.SelectedItem = AppContext.Repository.i(StringTable.eB());
+                    AgProfileGalileoRotationCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.eB());
                 }
                 Controls.Add(AgProfileGalileoRotationCtrl);
             }
@@ -468,17 +468,17 @@ namespace App.Forms
                 AgProfileGalileoPackageEnergyCtrl.Items.Add(StringTable.LoadString266());
                 AgProfileGalileoPackageEnergyCtrl.Items.Add(StringTable.LoadString269());
                 AgProfileGalileoPackageEnergyCtrl.Items.Add(StringTable.LoadString271());
-                if (AppContext.Repository.i(StringTable.EV()) == null)
+                if (AppContext.Repository.GetValue(StringTable.EV()) == null)
                 {
                     AgProfileGalileoPackageEnergyCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileGalileoPackageEnergyCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.EV())) == -1)
+                    if (AgProfileGalileoPackageEnergyCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.EV())) == -1)
                     {
-                        AgProfileGalileoPackageEnergyCtrl.Items.Add(AppContext.Repository.i(StringTable.EV()));
+                        AgProfileGalileoPackageEnergyCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.EV()));
                     }
-                    AgProfileGalileoPackageEnergyCtrl.SelectedItem = AppContext.Repository.i(StringTable.EV());
+                    AgProfileGalileoPackageEnergyCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.EV());
                 }
                 Controls.Add(AgProfileGalileoPackageEnergyCtrl);
             }
@@ -490,17 +490,17 @@ namespace App.Forms
                 AgProfileGalileoThermalDiameterCtrl.Items.Add(StringTable.ResourceText24158());
                 AgProfileGalileoThermalDiameterCtrl.Items.Add(StringTable.LoadString266());
                 AgProfileGalileoThermalDiameterCtrl.Items.Add(StringTable.EW());
-                if (AppContext.Repository.i(StringTable.eC()) == null)
+                if (AppContext.Repository.GetValue(StringTable.eC()) == null)
                 {
                     AgProfileGalileoThermalDiameterCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileGalileoThermalDiameterCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.eC())) == -1)
+                    if (AgProfileGalileoThermalDiameterCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.eC())) == -1)
                     {
-                        AgProfileGalileoThermalDiameterCtrl.Items.Add(AppContext.Repository.i(StringTable.eC()));
+                        AgProfileGalileoThermalDiameterCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.eC()));
                     }
-                    AgProfileGalileoThermalDiameterCtrl.SelectedItem = AppContext.Repository.i(StringTable.eC());
+                    AgProfileGalileoThermalDiameterCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.eC());
                 }
                 Controls.Add(AgProfileGalileoThermalDiameterCtrl);
             }
@@ -513,17 +513,17 @@ namespace App.Forms
                 AgProfileGalileoThermalThicknessCtrl.Items.Add(StringTable.EsC());
                 AgProfileGalileoThermalThicknessCtrl.Items.Add(StringTable.ResourceText24159());
                 AgProfileGalileoThermalThicknessCtrl.Items.Add(StringTable.EsE());
-                if (AppContext.Repository.i(StringTable.eD()) == null)
+                if (AppContext.Repository.GetValue(StringTable.eD()) == null)
                 {
                     AgProfileGalileoThermalThicknessCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileGalileoThermalThicknessCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.eD())) == -1)
+                    if (AgProfileGalileoThermalThicknessCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.eD())) == -1)
                     {
-                        AgProfileGalileoThermalThicknessCtrl.Items.Add(AppContext.Repository.i(StringTable.eD()));
+                        AgProfileGalileoThermalThicknessCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.eD()));
                     }
-                    AgProfileGalileoThermalThicknessCtrl.SelectedItem = AppContext.Repository.i(StringTable.eD());
+                    AgProfileGalileoThermalThicknessCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.eD());
                 }
                 Controls.Add(AgProfileGalileoThermalThicknessCtrl);
             }
@@ -534,17 +534,17 @@ namespace App.Forms
                 AgProfileWheelDiameterCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24160());
                 AgProfileWheelDiameterCtrl.Items.Add(StringTable.ETm());
                 AgProfileWheelDiameterCtrl.Items.Add(StringTable.ETM());
-                if (AppContext.Repository.i(StringTable.ed()) == null)
+                if (AppContext.Repository.GetValue(StringTable.ed()) == null)
                 {
                     AgProfileWheelDiameterCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileWheelDiameterCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.ed())) == -1)
+                    if (AgProfileWheelDiameterCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.ed())) == -1)
                     {
-                        AgProfileWheelDiameterCtrl.Items.Add(AppContext.Repository.i(StringTable.ed()));
+                        AgProfileWheelDiameterCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.ed()));
                     }
-                    AgProfileWheelDiameterCtrl.SelectedItem = AppContext.Repository.i(StringTable.ed());
+                    AgProfileWheelDiameterCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.ed());
                 }
                 Controls.Add(AgProfileWheelDiameterCtrl);
             }
@@ -556,30 +556,30 @@ namespace App.Forms
                 AgProfileVehicleWeightCtrl.Items.Add(StringTable.LoadString337());
                 AgProfileVehicleWeightCtrl.Items.Add(StringTable.LoadString266());
                 AgProfileVehicleWeightCtrl.Items.Add(StringTable.dT());
-                if (AppContext.Repository.i(StringTable.ec()) == null)
+                if (AppContext.Repository.GetValue(StringTable.ec()) == null)
                 {
                     AgProfileVehicleWeightCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileVehicleWeightCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.ec())) == -1)
+                    if (AgProfileVehicleWeightCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.ec())) == -1)
                     {
-                        AgProfileVehicleWeightCtrl.Items.Add(AppContext.Repository.i(StringTable.ec()));
+                        AgProfileVehicleWeightCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.ec()));
                     }
-                    AgProfileVehicleWeightCtrl.SelectedItem = AppContext.Repository.i(StringTable.ec());
+                    AgProfileVehicleWeightCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.ec());
                 }
                 Controls.Add(AgProfileVehicleWeightCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.ResourceText23885());
-                AgProfileVehicleSurfaceAreaCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.ResourceText23885()));
+                AgProfileVehicleSurfaceAreaCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.ResourceText23885()));
                 Controls.Add(AgProfileVehicleSurfaceAreaCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.ResourceText24162());
-                AgProfileVehicleDragCoefficientCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.i(StringTable.ResourceText24162()));
+                AgProfileVehicleDragCoefficientCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.GetValue(StringTable.ResourceText24162()));
                 Controls.Add(AgProfileVehicleDragCoefficientCtrl);
             }
             if (IsListed(StringTable.dn()))
@@ -593,55 +593,55 @@ namespace App.Forms
                 AgProfileCostPerGallonCurrencyCtrl.Items.Add(StringTable.ESV());
                 AgProfileCostPerGallonCurrencyCtrl.Items.Add(StringTable.ESW());
                 AgProfileCostPerGallonCurrencyCtrl.Items.Add(StringTable.ESw());
-                if (AppContext.Repository.i(StringTable.ResourceText24163()) == null)
+                if (AppContext.Repository.GetValue(StringTable.ResourceText24163()) == null)
                 {
                     AgProfileCostPerGallonCurrencyCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileCostPerGallonCurrencyCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.ResourceText24163())) == -1)
+                    if (AgProfileCostPerGallonCurrencyCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.ResourceText24163())) == -1)
                     {
-                        AgProfileCostPerGallonCurrencyCtrl.Items.Add(AppContext.Repository.i(StringTable.ResourceText24163()));
+                        AgProfileCostPerGallonCurrencyCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.ResourceText24163()));
                     }
-                    AgProfileCostPerGallonCurrencyCtrl.SelectedItem = AppContext.Repository.i(StringTable.ResourceText24163());
+                    AgProfileCostPerGallonCurrencyCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.ResourceText24163());
                 }
                 Controls.Add(AgProfileCostPerGallonCurrencyCtrl);
             }
             if (IsListed(StringTable.ResourceText24146()))
             {
                 AddLabel(StringTable.EYT());
-                AgProfileForceAmpCompanionCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.EYT()));
+                AgProfileForceAmpCompanionCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.EYT()));
                 Controls.Add(AgProfileForceAmpCompanionCtrl);
             }
             if (IsListed(StringTable.ResourceText24146()))
             {
                 AddLabel(StringTable.EYt());
-                AgProfileRuntimeExtensionPrimaryCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.EYt()));
+                AgProfileRuntimeExtensionPrimaryCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.EYt()));
                 Controls.Add(AgProfileRuntimeExtensionPrimaryCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.dE());
-                AgProfileRuntimeExtensionSecondaryCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.dE()));
+                AgProfileRuntimeExtensionSecondaryCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.dE()));
                 Controls.Add(AgProfileRuntimeExtensionSecondaryCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.Ete());
-                AgProfileRuntimeExtensionTernaryCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.Ete()));
+                AgProfileRuntimeExtensionTernaryCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.Ete()));
                 Controls.Add(AgProfileRuntimeExtensionTernaryCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.Etm());
-                AgProfileRuntimeExtensionTOPCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.Etm()));
+                AgProfileRuntimeExtensionTOPCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.Etm()));
                 Controls.Add(AgProfileRuntimeExtensionTOPCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.EYU());
                 AgProfileRuntimeExtensionDurationSecondsCtrl2 = new TextBox();
-                AgProfileRuntimeExtensionDurationSecondsCtrl2.Text = AppContext.Repository.i(StringTable.EYU());
+                AgProfileRuntimeExtensionDurationSecondsCtrl2.Text = AppContext.Repository.GetValue(StringTable.EYU());
                 Controls.Add(AgProfileRuntimeExtensionDurationSecondsCtrl2);
             }
             if (IsListed(StringTable.dn()))
@@ -658,17 +658,17 @@ namespace App.Forms
                 AgProfileRuntimeExtensionMPHDeltaCtrl.Items.Add(StringTable.LoadString243());
                 AgProfileRuntimeExtensionMPHDeltaCtrl.Items.Add(StringTable.EYw());
                 AgProfileRuntimeExtensionMPHDeltaCtrl.Items.Add(StringTable.EYX());
-                if (AppContext.Repository.i(StringTable.EYu()) == null)
+                if (AppContext.Repository.GetValue(StringTable.EYu()) == null)
                 {
                     AgProfileRuntimeExtensionMPHDeltaCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileRuntimeExtensionMPHDeltaCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.EYu())) == -1)
+                    if (AgProfileRuntimeExtensionMPHDeltaCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.EYu())) == -1)
                     {
-                        AgProfileRuntimeExtensionMPHDeltaCtrl.Items.Add(AppContext.Repository.i(StringTable.EYu()));
+                        AgProfileRuntimeExtensionMPHDeltaCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.EYu()));
                     }
-                    AgProfileRuntimeExtensionMPHDeltaCtrl.SelectedItem = AppContext.Repository.i(StringTable.EYu());
+                    AgProfileRuntimeExtensionMPHDeltaCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.EYu());
                 }
                 Controls.Add(AgProfileRuntimeExtensionMPHDeltaCtrl);
             }
@@ -684,24 +684,24 @@ namespace App.Forms
                 AgProfileRuntimeExtensionRPMCtrl.Items.Add(StringTable.LoadString243());
                 AgProfileRuntimeExtensionRPMCtrl.Items.Add(StringTable.EYw());
                 AgProfileRuntimeExtensionRPMCtrl.Items.Add(StringTable.EYX());
-                if (AppContext.Repository.i(StringTable.EYx()) == null)
+                if (AppContext.Repository.GetValue(StringTable.EYx()) == null)
                 {
                     AgProfileRuntimeExtensionRPMCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileRuntimeExtensionRPMCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.EYx())) == -1)
+                    if (AgProfileRuntimeExtensionRPMCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.EYx())) == -1)
                     {
-                        AgProfileRuntimeExtensionRPMCtrl.Items.Add(AppContext.Repository.i(StringTable.EYx()));
+                        AgProfileRuntimeExtensionRPMCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.EYx()));
                     }
-                    AgProfileRuntimeExtensionRPMCtrl.SelectedItem = AppContext.Repository.i(StringTable.EYx());
+                    AgProfileRuntimeExtensionRPMCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.EYx());
                 }
                 Controls.Add(AgProfileRuntimeExtensionRPMCtrl);
             }
             if (IsListed(StringTable.EYY()))
             {
                 AddLabel(StringTable.ErR());
-                AgProfileTenthsLitersPerRevCompanionCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.i(StringTable.ErR()));
+                AgProfileTenthsLitersPerRevCompanionCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.GetValue(StringTable.ErR()));
                 Controls.Add(AgProfileTenthsLitersPerRevCompanionCtrl);
             }
             if (IsListed(StringTable.dn()))
@@ -717,17 +717,17 @@ namespace App.Forms
                 AgProfileVolumetricEfficiencyCtrl.Items.Add(StringTable.IZ());
                 AgProfileVolumetricEfficiencyCtrl.Items.Add(StringTable.EsK());
                 AgProfileVolumetricEfficiencyCtrl.Items.Add(StringTable.dXV());
-                if (AppContext.Repository.i(StringTable.eF()) == null)
+                if (AppContext.Repository.GetValue(StringTable.eF()) == null)
                 {
                     AgProfileVolumetricEfficiencyCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileVolumetricEfficiencyCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.eF())) == -1)
+                    if (AgProfileVolumetricEfficiencyCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.eF())) == -1)
                     {
-                        AgProfileVolumetricEfficiencyCtrl.Items.Add(AppContext.Repository.i(StringTable.eF()));
+                        AgProfileVolumetricEfficiencyCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.eF()));
                     }
-                    AgProfileVolumetricEfficiencyCtrl.SelectedItem = AppContext.Repository.i(StringTable.eF());
+                    AgProfileVolumetricEfficiencyCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.eF());
                 }
                 Controls.Add(AgProfileVolumetricEfficiencyCtrl);
             }
@@ -745,102 +745,102 @@ namespace App.Forms
                 AgProfileMapRPMCtrl1.Items.Add(StringTable.ESu());
                 AgProfileMapRPMCtrl1.Items.Add(StringTable.EyA());
                 AgProfileMapRPMCtrl1.Items.Add(StringTable.Eya());
-                if (AppContext.Repository.i(StringTable.ef()) == null)
+                if (AppContext.Repository.GetValue(StringTable.ef()) == null)
                 {
                     AgProfileMapRPMCtrl1.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (AgProfileMapRPMCtrl1.Items.IndexOf(AppContext.Repository.i(StringTable.ef())) == -1)
+                    if (AgProfileMapRPMCtrl1.Items.IndexOf(AppContext.Repository.GetValue(StringTable.ef())) == -1)
                     {
-                        AgProfileMapRPMCtrl1.Items.Add(AppContext.Repository.i(StringTable.ef()));
+                        AgProfileMapRPMCtrl1.Items.Add(AppContext.Repository.GetValue(StringTable.ef()));
                     }
-                    AgProfileMapRPMCtrl1.SelectedItem = AppContext.Repository.i(StringTable.ef());
+                    AgProfileMapRPMCtrl1.SelectedItem = AppContext.Repository.GetValue(StringTable.ef());
                 }
                 Controls.Add(AgProfileMapRPMCtrl1);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.Etv());
-                AgProfileMapRPMCtrl2 = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.i(StringTable.Etv()));
+                AgProfileMapRPMCtrl2 = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.GetValue(StringTable.Etv()));
                 Controls.Add(AgProfileMapRPMCtrl2);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.EuP());
-                AgProfileMapOrientationCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.i(StringTable.EuP()));
+                AgProfileMapOrientationCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.GetValue(StringTable.EuP()));
                 Controls.Add(AgProfileMapOrientationCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.EyB());
-                AgProfileZonePosCtrl1 = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.EyB()));
+                AgProfileZonePosCtrl1 = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.EyB()));
                 Controls.Add(AgProfileZonePosCtrl1);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.Etg());
                 AgProfileZonePosCtrl2 = new TextBox();
-                AgProfileZonePosCtrl2.Text = AppContext.Repository.i(StringTable.Etg());
+                AgProfileZonePosCtrl2.Text = AppContext.Repository.GetValue(StringTable.Etg());
                 Controls.Add(AgProfileZonePosCtrl2);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.EtH());
                 AgProfileRuntimeExtensionThresholdMPHDeltaCompanionCtrl = new TextBox();
-                AgProfileRuntimeExtensionThresholdMPHDeltaCompanionCtrl.Text = AppContext.Repository.i(StringTable.EtH());
+                AgProfileRuntimeExtensionThresholdMPHDeltaCompanionCtrl.Text = AppContext.Repository.GetValue(StringTable.EtH());
                 Controls.Add(AgProfileRuntimeExtensionThresholdMPHDeltaCompanionCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.Eyb());
                 AgProfileRuntimeExtensionThresholdRPMCompanionCtrl = new TextBox();
-                AgProfileRuntimeExtensionThresholdRPMCompanionCtrl.Text = AppContext.Repository.i(StringTable.Eyb());
+                AgProfileRuntimeExtensionThresholdRPMCompanionCtrl.Text = AppContext.Repository.GetValue(StringTable.Eyb());
                 Controls.Add(AgProfileRuntimeExtensionThresholdRPMCompanionCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.Etf());
-                AgProfileTireRollingResistanceTmpCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.Etf()));
+                AgProfileTireRollingResistanceTmpCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.Etf()));
                 Controls.Add(AgProfileTireRollingResistanceTmpCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.EtG());
-                AgProfileTireRollingResistanceCoeffCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.i(StringTable.EtG()));
+                AgProfileTireRollingResistanceCoeffCtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.GetValue(StringTable.EtG()));
                 Controls.Add(AgProfileTireRollingResistanceCoeffCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.eh());
-                AgProfileRuntimeExtensionMPHCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.i(StringTable.eh()));
+                AgProfileRuntimeExtensionMPHCtrl = ComboBoxFactory.CreateModeCombo(V.a, AppContext.Repository.GetValue(StringTable.eh()));
                 Controls.Add(AgProfileRuntimeExtensionMPHCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.ei());
                 AgProfileRuntimeExtensionThresholdMPHCompanionCtrl = new TextBox();
-                AgProfileRuntimeExtensionThresholdMPHCompanionCtrl.Text = AppContext.Repository.i(StringTable.ei());
+                AgProfileRuntimeExtensionThresholdMPHCompanionCtrl.Text = AppContext.Repository.GetValue(StringTable.ei());
                 Controls.Add(AgProfileRuntimeExtensionThresholdMPHCompanionCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.eJ());
                 AgProfileRuntimeExtensionTOPThresholdMPHCompanionCtrl = new TextBox();
-                AgProfileRuntimeExtensionTOPThresholdMPHCompanionCtrl.Text = AppContext.Repository.i(StringTable.eJ());
+                AgProfileRuntimeExtensionTOPThresholdMPHCompanionCtrl.Text = AppContext.Repository.GetValue(StringTable.eJ());
                 Controls.Add(AgProfileRuntimeExtensionTOPThresholdMPHCompanionCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.eI());
                 AgProfileRuntimeExtensionDurationSecondsCtrl = new TextBox();
-                AgProfileRuntimeExtensionDurationSecondsCtrl.Text = AppContext.Repository.i(StringTable.eI());
+                AgProfileRuntimeExtensionDurationSecondsCtrl.Text = AppContext.Repository.GetValue(StringTable.eI());
                 Controls.Add(AgProfileRuntimeExtensionDurationSecondsCtrl);
             }
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.EtE());
-                FuelEconomyLegacyOBDIICtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.i(StringTable.EtE()));
+                FuelEconomyLegacyOBDIICtrl = ComboBoxFactory.CreateModeCombo(V.A, AppContext.Repository.GetValue(StringTable.EtE()));
                 Controls.Add(FuelEconomyLegacyOBDIICtrl);
             }
             if (IsListed(StringTable.ew()))
@@ -857,17 +857,17 @@ namespace App.Forms
                 OnRampDaemonInspectionCtrl.Items.Add(StringTable.EsH());
                 OnRampDaemonInspectionCtrl.Items.Add(StringTable.Esh());
                 OnRampDaemonInspectionCtrl.Items.Add(StringTable.ResourceText24122());
-                if (AppContext.Repository.i(StringTable.fW()) == null)
+                if (AppContext.Repository.GetValue(StringTable.fW()) == null)
                 {
                     OnRampDaemonInspectionCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (OnRampDaemonInspectionCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.fW())) == -1)
+                    if (OnRampDaemonInspectionCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.fW())) == -1)
                     {
-                        OnRampDaemonInspectionCtrl.Items.Add(AppContext.Repository.i(StringTable.fW()));
+                        OnRampDaemonInspectionCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.fW()));
                     }
-                    OnRampDaemonInspectionCtrl.SelectedItem = AppContext.Repository.i(StringTable.fW());
+                    OnRampDaemonInspectionCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.fW());
                 }
                 Controls.Add(OnRampDaemonInspectionCtrl);
             }
@@ -881,17 +881,17 @@ namespace App.Forms
                 CanSnifferSourceCtrl.Items.Add(StringTable.dXV());
                 CanSnifferSourceCtrl.Items.Add(StringTable.ESu());
                 CanSnifferSourceCtrl.Items.Add(StringTable.Esf());
-                if (AppContext.Repository.i(StringTable.fV()) == null)
+                if (AppContext.Repository.GetValue(StringTable.fV()) == null)
                 {
                     CanSnifferSourceCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (CanSnifferSourceCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.fV())) == -1)
+                    if (CanSnifferSourceCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.fV())) == -1)
                     {
-                        CanSnifferSourceCtrl.Items.Add(AppContext.Repository.i(StringTable.fV()));
+                        CanSnifferSourceCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.fV()));
                     }
-                    CanSnifferSourceCtrl.SelectedItem = AppContext.Repository.i(StringTable.fV());
+                    CanSnifferSourceCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.fV());
                 }
                 Controls.Add(CanSnifferSourceCtrl);
             }
@@ -908,17 +908,17 @@ namespace App.Forms
                 VedConstantVoltageRegulatorCtrl.Items.Add(StringTable.ESu());
                 VedConstantVoltageRegulatorCtrl.Items.Add(StringTable.Esf());
                 VedConstantVoltageRegulatorCtrl.Items.Add(StringTable.EsH());
-                if (AppContext.Repository.i(StringTable.EyD()) == null)
+                if (AppContext.Repository.GetValue(StringTable.EyD()) == null)
                 {
                     VedConstantVoltageRegulatorCtrl.SelectedIndex = 0;
                 }
                 else
                 {
-                    if (VedConstantVoltageRegulatorCtrl.Items.IndexOf(AppContext.Repository.i(StringTable.EyD())) == -1)
+                    if (VedConstantVoltageRegulatorCtrl.Items.IndexOf(AppContext.Repository.GetValue(StringTable.EyD())) == -1)
                     {
-                        VedConstantVoltageRegulatorCtrl.Items.Add(AppContext.Repository.i(StringTable.EyD()));
+                        VedConstantVoltageRegulatorCtrl.Items.Add(AppContext.Repository.GetValue(StringTable.EyD()));
                     }
-                    VedConstantVoltageRegulatorCtrl.SelectedItem = AppContext.Repository.i(StringTable.EyD());
+                    VedConstantVoltageRegulatorCtrl.SelectedItem = AppContext.Repository.GetValue(StringTable.EyD());
                 }
                 Controls.Add(VedConstantVoltageRegulatorCtrl);
             }
@@ -937,367 +937,367 @@ namespace App.Forms
                 // storing the placeholder text.
                 if (AgProfileBrandCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.Ey(), null);
+                    AppContext.Repository.SetValue(StringTable.Ey(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.Ey(), AgProfileBrandCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.Ey(), AgProfileBrandCtrl.Text);
                 }
             }
             if (IsListed(StringTable.Euy()))
             {
                 // Text boxes store their text as entered, including an empty string. No parsing or
                 // range check happens here.
-                AppContext.Repository.A(StringTable.EZ(), AgProfileColdRevsCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.EZ(), AgProfileColdRevsCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.fg(), AgProfileHotRevsCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.fg(), AgProfileHotRevsCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.fh(), AgProfileToRevsCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.fh(), AgProfileToRevsCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.ea(), AgProfileDriveFmCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.ea(), AgProfileDriveFmCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.LoadString281(), AgProfileDriveToCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.LoadString281(), AgProfileDriveToCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.eE(), AgProfileCruiseFmCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.eE(), AgProfileCruiseFmCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.Eo(), AgProfileCruiseToCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.Eo(), AgProfileCruiseToCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.Fq(), AgProfileClutchHoldDurationCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.Fq(), AgProfileClutchHoldDurationCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
                 // Mode combos are stored through ToFlagValue, so they save null, LoadString235 or
                 // LoadString234, never their display text.
-                AppContext.Repository.A(StringTable.Fh(), ToFlagValue(AgProfileCostPerGallonCtrl));
+                AppContext.Repository.SetValue(StringTable.Fh(), ToFlagValue(AgProfileCostPerGallonCtrl));
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.Esy(), AgProfileFuelCapacityCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.Esy(), AgProfileFuelCapacityCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.fH(), AgProfileFuelLevelCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.fH(), AgProfileFuelLevelCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.Ez(), AgProfileFuelTankSensorOffsetCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.Ez(), AgProfileFuelTankSensorOffsetCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
                 // Choice lists store the selected item's text unless index 0 is chosen.
                 if (AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.EVb(), null);
+                    AppContext.Repository.SetValue(StringTable.EVb(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.EVb(), AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.EVb(), AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Text);
                 }
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.ResourceText24142(), ToFlagValue(AgProfileFuelUsagePulseCoefficientCompanionCtrl));
+                AppContext.Repository.SetValue(StringTable.ResourceText24142(), ToFlagValue(AgProfileFuelUsagePulseCoefficientCompanionCtrl));
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.ResourceText24143(), AgProfilePassiveFuelCutoffCoeffCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.ResourceText24143(), AgProfilePassiveFuelCutoffCoeffCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.fE(), AgProfilePassiveFuelCutoffOverrunRevsCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.fE(), AgProfilePassiveFuelCutoffOverrunRevsCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.fc(), AgProfileFuelOvertankCapacityCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.fc(), AgProfileFuelOvertankCapacityCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.EtF(), ToFlagValue(AgProfileOvertankFuelVolumetricConversionUnitOfLengthCompanionCtrl));
+                AppContext.Repository.SetValue(StringTable.EtF(), ToFlagValue(AgProfileOvertankFuelVolumetricConversionUnitOfLengthCompanionCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.Ew(), ToFlagValue(AgProfileOvertankFuelUsagePulseCoefficientCompanionCtrl));
+                AppContext.Repository.SetValue(StringTable.Ew(), ToFlagValue(AgProfileOvertankFuelUsagePulseCoefficientCompanionCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileGearCountCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.eb(), null);
+                    AppContext.Repository.SetValue(StringTable.eb(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.eb(), AgProfileGearCountCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.eb(), AgProfileGearCountCtrl.Text);
                 }
             }
             if (IsListed(StringTable.ResourceText24146()))
             {
-                AppContext.Repository.A(StringTable.ResourceText24147(), ToFlagValue(AgProfileFinalDriveRatioCtrl));
+                AppContext.Repository.SetValue(StringTable.ResourceText24147(), ToFlagValue(AgProfileFinalDriveRatioCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileTransmissionEfficiencyPercentCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.LoadString291(), null);
+                    AppContext.Repository.SetValue(StringTable.LoadString291(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.LoadString291(), AgProfileTransmissionEfficiencyPercentCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.LoadString291(), AgProfileTransmissionEfficiencyPercentCtrl.Text);
                 }
             }
             if (IsListed(StringTable.Euy()))
             {
                 if (AgProfileGalileoRotationCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.eB(), null);
+                    AppContext.Repository.SetValue(StringTable.eB(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.eB(), AgProfileGalileoRotationCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.eB(), AgProfileGalileoRotationCtrl.Text);
                 }
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileGalileoPackageEnergyCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.EV(), null);
+                    AppContext.Repository.SetValue(StringTable.EV(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.EV(), AgProfileGalileoPackageEnergyCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.EV(), AgProfileGalileoPackageEnergyCtrl.Text);
                 }
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileGalileoThermalDiameterCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.eC(), null);
+                    AppContext.Repository.SetValue(StringTable.eC(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.eC(), AgProfileGalileoThermalDiameterCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.eC(), AgProfileGalileoThermalDiameterCtrl.Text);
                 }
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileGalileoThermalThicknessCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.eD(), null);
+                    AppContext.Repository.SetValue(StringTable.eD(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.eD(), AgProfileGalileoThermalThicknessCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.eD(), AgProfileGalileoThermalThicknessCtrl.Text);
                 }
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileWheelDiameterCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.ed(), null);
+                    AppContext.Repository.SetValue(StringTable.ed(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.ed(), AgProfileWheelDiameterCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.ed(), AgProfileWheelDiameterCtrl.Text);
                 }
             }
             if (IsListed(StringTable.ResourceText24146()))
             {
                 if (AgProfileVehicleWeightCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.ec(), null);
+                    AppContext.Repository.SetValue(StringTable.ec(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.ec(), AgProfileVehicleWeightCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.ec(), AgProfileVehicleWeightCtrl.Text);
                 }
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.ResourceText23885(), ToFlagValue(AgProfileVehicleSurfaceAreaCtrl));
+                AppContext.Repository.SetValue(StringTable.ResourceText23885(), ToFlagValue(AgProfileVehicleSurfaceAreaCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.ResourceText24162(), ToFlagValue(AgProfileVehicleDragCoefficientCtrl));
+                AppContext.Repository.SetValue(StringTable.ResourceText24162(), ToFlagValue(AgProfileVehicleDragCoefficientCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileCostPerGallonCurrencyCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.ResourceText24163(), null);
+                    AppContext.Repository.SetValue(StringTable.ResourceText24163(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.ResourceText24163(), AgProfileCostPerGallonCurrencyCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.ResourceText24163(), AgProfileCostPerGallonCurrencyCtrl.Text);
                 }
             }
             if (IsListed(StringTable.ResourceText24146()))
             {
-                AppContext.Repository.A(StringTable.EYT(), ToFlagValue(AgProfileForceAmpCompanionCtrl));
+                AppContext.Repository.SetValue(StringTable.EYT(), ToFlagValue(AgProfileForceAmpCompanionCtrl));
             }
             if (IsListed(StringTable.ResourceText24146()))
             {
-                AppContext.Repository.A(StringTable.EYt(), ToFlagValue(AgProfileRuntimeExtensionPrimaryCtrl));
+                AppContext.Repository.SetValue(StringTable.EYt(), ToFlagValue(AgProfileRuntimeExtensionPrimaryCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.dE(), ToFlagValue(AgProfileRuntimeExtensionSecondaryCtrl));
+                AppContext.Repository.SetValue(StringTable.dE(), ToFlagValue(AgProfileRuntimeExtensionSecondaryCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.Ete(), ToFlagValue(AgProfileRuntimeExtensionTernaryCtrl));
+                AppContext.Repository.SetValue(StringTable.Ete(), ToFlagValue(AgProfileRuntimeExtensionTernaryCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.Etm(), ToFlagValue(AgProfileRuntimeExtensionTOPCtrl));
+                AppContext.Repository.SetValue(StringTable.Etm(), ToFlagValue(AgProfileRuntimeExtensionTOPCtrl));
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.EYU(), AgProfileRuntimeExtensionDurationSecondsCtrl2.Text);
+                AppContext.Repository.SetValue(StringTable.EYU(), AgProfileRuntimeExtensionDurationSecondsCtrl2.Text);
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileRuntimeExtensionMPHDeltaCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.EYu(), null);
+                    AppContext.Repository.SetValue(StringTable.EYu(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.EYu(), AgProfileRuntimeExtensionMPHDeltaCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.EYu(), AgProfileRuntimeExtensionMPHDeltaCtrl.Text);
                 }
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileRuntimeExtensionRPMCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.EYx(), null);
+                    AppContext.Repository.SetValue(StringTable.EYx(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.EYx(), AgProfileRuntimeExtensionRPMCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.EYx(), AgProfileRuntimeExtensionRPMCtrl.Text);
                 }
             }
             if (IsListed(StringTable.EYY()))
             {
-                AppContext.Repository.A(StringTable.ErR(), ToFlagValue(AgProfileTenthsLitersPerRevCompanionCtrl));
+                AppContext.Repository.SetValue(StringTable.ErR(), ToFlagValue(AgProfileTenthsLitersPerRevCompanionCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileVolumetricEfficiencyCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.eF(), null);
+                    AppContext.Repository.SetValue(StringTable.eF(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.eF(), AgProfileVolumetricEfficiencyCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.eF(), AgProfileVolumetricEfficiencyCtrl.Text);
                 }
             }
             if (IsListed(StringTable.dn()))
             {
                 if (AgProfileMapRPMCtrl1.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.ef(), null);
+                    AppContext.Repository.SetValue(StringTable.ef(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.ef(), AgProfileMapRPMCtrl1.Text);
+                    AppContext.Repository.SetValue(StringTable.ef(), AgProfileMapRPMCtrl1.Text);
                 }
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.Etv(), ToFlagValue(AgProfileMapRPMCtrl2));
+                AppContext.Repository.SetValue(StringTable.Etv(), ToFlagValue(AgProfileMapRPMCtrl2));
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.EuP(), ToFlagValue(AgProfileMapOrientationCtrl));
+                AppContext.Repository.SetValue(StringTable.EuP(), ToFlagValue(AgProfileMapOrientationCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.EyB(), ToFlagValue(AgProfileZonePosCtrl1));
+                AppContext.Repository.SetValue(StringTable.EyB(), ToFlagValue(AgProfileZonePosCtrl1));
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.Etg(), AgProfileZonePosCtrl2.Text);
+                AppContext.Repository.SetValue(StringTable.Etg(), AgProfileZonePosCtrl2.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.EtH(), AgProfileRuntimeExtensionThresholdMPHDeltaCompanionCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.EtH(), AgProfileRuntimeExtensionThresholdMPHDeltaCompanionCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.Eyb(), AgProfileRuntimeExtensionThresholdRPMCompanionCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.Eyb(), AgProfileRuntimeExtensionThresholdRPMCompanionCtrl.Text);
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.Etf(), ToFlagValue(AgProfileTireRollingResistanceTmpCtrl));
+                AppContext.Repository.SetValue(StringTable.Etf(), ToFlagValue(AgProfileTireRollingResistanceTmpCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.EtG(), ToFlagValue(AgProfileTireRollingResistanceCoeffCtrl));
+                AppContext.Repository.SetValue(StringTable.EtG(), ToFlagValue(AgProfileTireRollingResistanceCoeffCtrl));
             }
             if (IsListed(StringTable.dn()))
             {
-                AppContext.Repository.A(StringTable.eh(), ToFlagValue(AgProfileRuntimeExtensionMPHCtrl));
+                AppContext.Repository.SetValue(StringTable.eh(), ToFlagValue(AgProfileRuntimeExtensionMPHCtrl));
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.ei(), AgProfileRuntimeExtensionThresholdMPHCompanionCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.ei(), AgProfileRuntimeExtensionThresholdMPHCompanionCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.eJ(), AgProfileRuntimeExtensionTOPThresholdMPHCompanionCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.eJ(), AgProfileRuntimeExtensionTOPThresholdMPHCompanionCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.eI(), AgProfileRuntimeExtensionDurationSecondsCtrl.Text);
+                AppContext.Repository.SetValue(StringTable.eI(), AgProfileRuntimeExtensionDurationSecondsCtrl.Text);
             }
             if (IsListed(StringTable.Euy()))
             {
-                AppContext.Repository.A(StringTable.EtE(), ToFlagValue(FuelEconomyLegacyOBDIICtrl));
+                AppContext.Repository.SetValue(StringTable.EtE(), ToFlagValue(FuelEconomyLegacyOBDIICtrl));
             }
             if (IsListed(StringTable.ew()))
             {
                 if (OnRampDaemonInspectionCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.fW(), null);
+                    AppContext.Repository.SetValue(StringTable.fW(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.fW(), OnRampDaemonInspectionCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.fW(), OnRampDaemonInspectionCtrl.Text);
                 }
             }
             if (IsListed(StringTable.ew()))
             {
                 if (CanSnifferSourceCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.fV(), null);
+                    AppContext.Repository.SetValue(StringTable.fV(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.fV(), CanSnifferSourceCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.fV(), CanSnifferSourceCtrl.Text);
                 }
             }
             if (IsListed(StringTable.ResourceText24135()))
             {
                 if (VedConstantVoltageRegulatorCtrl.SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(StringTable.EyD(), null);
+                    AppContext.Repository.SetValue(StringTable.EyD(), null);
                 }
                 else
                 {
-                    AppContext.Repository.A(StringTable.EyD(), VedConstantVoltageRegulatorCtrl.Text);
+                    AppContext.Repository.SetValue(StringTable.EyD(), VedConstantVoltageRegulatorCtrl.Text);
                 }
             }
             // Latched mods are written last. If a latched key matches one of the fixed keys above,
@@ -1312,14 +1312,14 @@ namespace App.Forms
         public static string KeyList = StringTable.Eye();
 
         /// <summary>
-        /// The values must be written into the profile before Repository.s() runs. Otherwise the saved
+        /// The values must be written into the profile before Repository.SaveAll() runs. Otherwise the saved
         /// profiles would lack this dialog's edits. Setting DialogResult last closes a modal dialog
         /// only after saving has finished.
         /// </summary>
         private void HandleClose(string controlName)
         {
             ShowDefaultHelp();
-            AppContext.Repository.s();
+            AppContext.Repository.SaveAll();
             DialogResult = DialogResult.OK;
         }
 
@@ -1337,12 +1337,12 @@ namespace App.Forms
                 // Index 0 clears the key, matching the null case of ToFlagValue.
                 if ((ctrl as ComboBox).SelectedIndex == 0)
                 {
-                    AppContext.Repository.A(configurationProfile, null);
+                    AppContext.Repository.SetValue(configurationProfile, null);
                     return;
                 }
                 // Index 1 maps to LoadString235 and every other index maps to LoadString234, the
                 // same mapping AddLatchedMod reads back.
-                AppContext.Repository.A(configurationProfile, (ctrl as ComboBox).SelectedIndex == 1 ? StringTable.LoadString235() : StringTable.LoadString234());
+                AppContext.Repository.SetValue(configurationProfile, (ctrl as ComboBox).SelectedIndex == 1 ? StringTable.LoadString235() : StringTable.LoadString234());
             }
         }
 

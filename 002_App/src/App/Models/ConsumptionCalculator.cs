@@ -19,7 +19,7 @@ namespace App.Models
         private ComboBox modelBox;
         public const int ReadingCount = 9;
 
-        public ConsumptionCalculator(Form owner) : this(owner, AppContext.Repository.C())
+        public ConsumptionCalculator(Form owner) : this(owner, AppContext.Repository.GetCurrentName())
         {
         }
 

@@ -29,50 +29,50 @@ namespace App.Models
 		// Stores the prices of the two fuels and the rate.
 		private void A()
 		{
-			AppContext.Repository.A(StringTable.EUt(), this.firstValueBox.Text);
+			AppContext.Repository.SetValue(StringTable.EUt(), this.firstValueBox.Text);
 			if (this.secondValueBox != null)
 			{
-				AppContext.Repository.A(StringTable.ResourceText23965(), this.secondValueBox.Text);
+				AppContext.Repository.SetValue(StringTable.ResourceText23965(), this.secondValueBox.Text);
 			}
-			AppContext.Repository.A(StringTable.ResourceText23966(), this.classCombo.Text);
-			AppContext.Repository.s();
+			AppContext.Repository.SetValue(StringTable.ResourceText23966(), this.classCombo.Text);
+			AppContext.Repository.SaveAll();
 		}
 
 		private void Build()
 		{
             this.Name = StringTable.ResourceText23964();
-            var vb = (int)AppContext.Repository.R().G();
+            var vb = (int)AppContext.Repository.CurrentProfile().G();
 		    // The hint and the second value appear only when the current source needs them.
 		    // Otherwise secondValueBox stays null.
-		    if (AppContext.Repository.R().f())
+		    if (AppContext.Repository.CurrentProfile().f())
                 {
 		        AddLabel(StringTable.ResourceText23949());
 		        AddLabel(StringTable.LoadString2()).Text = Localize(DeviceData.A(DeviceData.gej[vb]));
 		    }
 		    this.firstValueBox = CreateTextBox(StringTable.EUt(), 1);
-            firstValueBox.Text = Extensions.FormatCompact(AppContext.Repository.l());
+            firstValueBox.Text = Extensions.FormatCompact(AppContext.Repository.PrimaryFuelPrice());
 		    System.Collections.Generic.List<string> items;
             AppContext.ggk.B(StringTable.Ht());
-            if (AppContext.Repository.R().f())
+            if (AppContext.Repository.CurrentProfile().f())
             {
                 AddSeparatorLabels();
                 AddLabel(StringTable.ResourceText23952());
                 var hintLabel = AddLabel(StringTable.LoadString2());
                 secondValueBox = CreateTextBox(StringTable.ResourceText23965(), 1);
-                secondValueBox.Text = Extensions.FormatCompact(AppContext.Repository.M());
+                secondValueBox.Text = Extensions.FormatCompact(AppContext.Repository.SecondaryFuelPrice());
                 hintLabel.Text = Localize(DeviceData.A(DeviceData.gek[vb]));
             }
 
 		    items = Presets.Rates.ToList();
 		    // Looks for the saved rate among the presets. When it is not found, the index is -1,
 		    // and the editable combo shows the saved text as typed.
-		    var selectedIndex = items.FindIndex(item => item == AppContext.Repository.L());
+		    var selectedIndex = items.FindIndex(item => item == AppContext.Repository.Rate());
 		    classCombo = AddComboBox(StringTable.ResourceText23966(), items.ToArray(), null);
 		    // DropDown, not DropDownList, so a rate that is not in the list can be typed in and
 		    // shown.
 		    classCombo.DropDownStyle = ComboBoxStyle.DropDown;
 		    classCombo.SelectedIndex = selectedIndex;
-		    if (selectedIndex < 0) classCombo.Text = AppContext.Repository.L();
+		    if (selectedIndex < 0) classCombo.Text = AppContext.Repository.Rate();
 
             AddDefaultButton(value => {
                 this.A();

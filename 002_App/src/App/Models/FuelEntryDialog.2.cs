@@ -23,7 +23,7 @@ namespace App.Models
         {
             this.fuelUnit = this.fuelAltUnit = StringTable.GV();
             this.odometerUnit = this.odometerAltUnit = StringTable.GU();
-            this.previousOdometer = Extensions.ToDouble(AppContext.Repository.i(ProfileRepository.FuelingLastOdometerKey), 0d);
+            this.previousOdometer = Extensions.ToDouble(AppContext.Repository.GetValue(ProfileRepository.FuelingLastOdometerKey), 0d);
         }
 
         private void A(AppContext.SensorValue sensor)
@@ -91,7 +91,7 @@ namespace App.Models
 
         private void G()
         {
-            AppContext.Repository.A(ProfileRepository.FuelingLastOdometerKey, this.odometer.ToString(CultureFormats.InvariantFormat));
+            AppContext.Repository.SetValue(ProfileRepository.FuelingLastOdometerKey, this.odometer.ToString(CultureFormats.InvariantFormat));
             this.SaveEntry();
         }
     }

@@ -71,8 +71,8 @@ namespace App.Models
         /// </summary>
         private void ApplyFuelSelection()
         {
-            this.FuelLimit = this.primaryFuel ? AppContext.Repository.o() : AppContext.Repository.P();
-            this.DefaultPrice = this.primaryFuel ? AppContext.Repository.l() : AppContext.Repository.M();
+            this.FuelLimit = this.primaryFuel ? AppContext.Repository.PrimaryTankCapacity() : AppContext.Repository.SecondaryTankCapacity();
+            this.DefaultPrice = this.primaryFuel ? AppContext.Repository.PrimaryFuelPrice() : AppContext.Repository.SecondaryFuelPrice();
             this.SessionValue = this.primaryFuel ? Session.A(true) : Session.A(false);
             this.A(this.primaryFuel ? ieq : ier);
         }
@@ -81,9 +81,9 @@ namespace App.Models
         {
             // The fuel type selector is only built when this setting allows two fuel types.
             // Without it fuelTypeBox stays null and primaryFuel stays true.
-            if (AppContext.Repository.R().f())
+            if (AppContext.Repository.CurrentProfile().f())
             {
-                String[] fuelTypes = new String[2] { AppContext.Repository.R().g(), AppContext.Repository.R().H() };
+                String[] fuelTypes = new String[2] { AppContext.Repository.CurrentProfile().g(), AppContext.Repository.CurrentProfile().H() };
                 this.fuelTypeBox = this.AddComboBox(StringTable.ResourceText23967(), fuelTypes, null);
                 this.fuelTypeBox.SelectedIndex = 0;
             }
@@ -92,7 +92,7 @@ namespace App.Models
             // The full-tank choice from the last save is restored here. A null setting keeps the
             // default of checked, and a stored value that is not "True" or "False" makes
             // Boolean.Parse throw.
-            var fullTankSetting = AppContext.Repository.i(StringTable.ResourceText23970());
+            var fullTankSetting = AppContext.Repository.GetValue(StringTable.ResourceText23970());
             if (fullTankSetting != null)
             {
                 this.fullTankBox.IsChecked = Boolean.Parse(fullTankSetting);
@@ -115,9 +115,9 @@ namespace App.Models
             this.correctionBox.SelectedIndex = 0;
             // This restores the correction mode saved by SaveEntry. The stored index must fall
             // inside the three entries, or setting SelectedIndex throws.
-            if (AppContext.Repository.i(StringTable.ResourceText23975()) != null)
+            if (AppContext.Repository.GetValue(StringTable.ResourceText23975()) != null)
             {
-                this.correctionBox.SelectedIndex = Int32.Parse(AppContext.Repository.i(StringTable.ResourceText23975()));
+                this.correctionBox.SelectedIndex = Int32.Parse(AppContext.Repository.GetValue(StringTable.ResourceText23975()));
             }
             this.notesBox = this.CreateTextBox(StringTable.hG(), 0);
             this.notesBox.Text = StringTable.LoadString2();
@@ -135,7 +135,7 @@ namespace App.Models
             this.amountBox.Text = Extensions.FormatDefault(initialAmount);
             // The price is filled before the handlers are attached, so this assignment triggers no
             // recalculation. AttachHandlers computes the total afterwards.
-            this.priceBox.Text = Extensions.FormatAlternate(AppContext.Repository.l());
+            this.priceBox.Text = Extensions.FormatAlternate(AppContext.Repository.PrimaryFuelPrice());
             this.totalBox.Text = StringTable.LoadString2();
         }
 
@@ -154,7 +154,7 @@ namespace App.Models
             this.odometerAltBox.TextChanged += new EventHandler(this.OnConvertedOdometerChanged);
             // This runs the odometer handler once so the linked odometer fields start in step.
             this.OnOdometerChanged(null, null);
-            if (AppContext.Repository.R().f())
+            if (AppContext.Repository.CurrentProfile().f())
             {
                 // fuelTypeBox exists only under the same condition that created it, so this check
                 // must stay in step with CreateControls.
@@ -199,9 +199,9 @@ namespace App.Models
                           this.primaryFuel);
             // The full-tank flag and correction index saved here are read back by CreateControls
             // the next time the dialog opens.
-            AppContext.Repository.A(StringTable.ResourceText23970(), this.fullTankBox.IsChecked.ToString());
-            AppContext.Repository.A(StringTable.ResourceText23975(), this.correctionBox.SelectedIndex.ToString());
-            AppContext.Repository.s();
+            AppContext.Repository.SetValue(StringTable.ResourceText23970(), this.fullTankBox.IsChecked.ToString());
+            AppContext.Repository.SetValue(StringTable.ResourceText23975(), this.correctionBox.SelectedIndex.ToString());
+            AppContext.Repository.SaveAll();
             this.DialogResult = DialogResult.OK;
         }
 

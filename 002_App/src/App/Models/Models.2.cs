@@ -81,7 +81,7 @@ namespace App.Models
         {
             double value = Extensions.ToDouble(distanceTextBox.Text);
             AppContext.Settings.Set(StringTable.DistanceSettingKey(), value.ToString(CultureFormats.InvariantFormat));
-            AppContext.Settings.s();
+            AppContext.Settings.SaveAll();
             Session.B(value - GetSensorDistance());
         }
     }
@@ -90,7 +90,7 @@ namespace App.Models
     {
         public ConsumptionCalculator(Form owner, string profileName) : base(owner)
         {
-            this.device = AppContext.Repository.K(profileName);
+            this.device = AppContext.Repository.FindProfile(profileName);
             this.catalog = new ModelCatalog();
             this.models = this.catalog.Models().ToArray();
             this.coefficientBoxes = new List<TextBox>();
@@ -119,7 +119,7 @@ namespace App.Models
                 this.device.F()[StringTable.ResourceText23989()] = this.factorBox.Text;
                 for (int index = 0; index < this.coefficientBoxes.Count; index++)
                     this.device.F()[StringTable.ResourceText23990() + (index + 1)] = this.coefficientBoxes[index].Text;
-                ProfileRepository.S();
+                ProfileRepository.SaveSettings();
             }
             this.DialogResult = DialogResult.OK;
         }
@@ -150,7 +150,7 @@ namespace App.Forms
             private void Confirm(DialogResult result)
             {
                 if (result == DialogResult.Yes)
-                    AppContext.Repository.s();
+                    AppContext.Repository.SaveAll();
             }
         }
     }

@@ -37,7 +37,7 @@ namespace App.Models
             this.uiItem = uiItem;
             this.sensor = new GaugeSensor(sensorId);
             this.defaultElementType = defaultElementType;
-            this.settingsStore = new GaugeSettings(AppContext.Repository.R().F());
+            this.settingsStore = new GaugeSettings(AppContext.Repository.CurrentProfile().F());
             Rebuild(ApplyMode.UISensor);
         }
 
@@ -46,7 +46,7 @@ namespace App.Models
             if (DialogResult == DialogResult.OK)
             {
                 ApplyAll();
-                AppContext.Repository.s();
+                AppContext.Repository.SaveAll();
             }
             base.OnFormClosed(e);
         }
