@@ -24,7 +24,7 @@ namespace App
         [STAThread]
         public static void Main()
         {
-            DpiHelper.Run(Start(AppContext.b(), Path.Combine(AppContext.b(), HomeLayoutFile)));
+            DpiHelper.Run(Start(AppContext.InstallDirectory(), Path.Combine(AppContext.InstallDirectory(), HomeLayoutFile)));
         }
 
         /// <summary>

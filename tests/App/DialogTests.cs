@@ -226,7 +226,7 @@ namespace Tests.App
         public void GearRatiosAreStoredInTheProfile()
         {
             var dialog = Open(new global::App.Models.ConsumptionCalculator(owner));
-            Field(dialog, AppContext.e(StringTable.ResourceText23989())).Text = "4.1";
+            Field(dialog, AppContext.Translate(StringTable.ResourceText23989())).Text = "4.1";
             for (int i = 1; i <= 9; i++)
                 Field(dialog, StringTable.ResourceText23990() + i).Text = i < 5 ? "1." + i : "";
             Press(dialog, FormBase.DefaultCaption);

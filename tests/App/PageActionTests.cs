@@ -60,8 +60,8 @@ namespace Tests.App
             view.Run(VehicleMenu.PurchaseCommand, new Commands.D());
             timer.Stop();
             var box = Assert.Single(shown);
-            Assert.Equal(AppContext.e(StringTable.WarningCaption()), box.Text);
-            Assert.Equal(AppContext.e(VehicleMenu.PurchaseCommand), box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+            Assert.Equal(AppContext.Translate(StringTable.WarningCaption()), box.Text);
+            Assert.Equal(AppContext.Translate(VehicleMenu.PurchaseCommand), box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
         }
 
         [Fact]
@@ -124,7 +124,7 @@ namespace Tests.App
             alerts.Initialize(view);
             Assert.True(alerts.CheckEngine);
             light.Value = 0;
-            AppContext.k();
+            AppContext.NotifySettingsChanged();
             Assert.False(alerts.CheckEngine);
             AppContext.Sensors.Broker = null;
         }

@@ -71,7 +71,7 @@ namespace Tests.App
             AppContext.Load(dir);
             var broker = AppContext.Sensors.Broker = new Protocol.MessageBroker();
             // The command first copies this folder of the installed program into the data folder.
-            Directory.CreateDirectory(Path.Combine(AppContext.b(), StringTable.EsY()));
+            Directory.CreateDirectory(Path.Combine(AppContext.InstallDirectory(), StringTable.EsY()));
             string log = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, StringTable.fa())).FullName, Resources.StringTable.GetText1648());
             using (var writer = new BinaryWriter(File.Create(log)))
                 foreach (double value in new[] { 100d, 130d }) { writer.Write(new DateTime(2024, 5, 6).Ticks / 10000); writer.Write(value); }
@@ -82,7 +82,7 @@ namespace Tests.App
             view.Run(StringTable.EuW(), new Commands.D());
             // The logs' half reports 0; the tree's period names (003's texts) are none of the report's section names
             // (002's), so only the two fueling sections add 5 each.
-            string title = AppContext.e(StringTable.EuW()) + StringTable.LoadString4() + 10;
+            string title = AppContext.Translate(StringTable.EuW()) + StringTable.LoadString4() + 10;
             Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return view.Window.Text == title; }, 5000));
             broker.Shutdown();
 

@@ -143,8 +143,8 @@ namespace Controls2
             {
                 try
                 {
-                    string logs = Path.Combine(AppContext.C(), StringTable.fa());
-                    Worker.DataFolder = Worker.ArchiveFolder = Directory.CreateDirectory(Path.Combine(AppContext.C(), StringTable.OutputFolder())).FullName;
+                    string logs = Path.Combine(AppContext.DataDirectory(), StringTable.fa());
+                    Worker.DataFolder = Worker.ArchiveFolder = Directory.CreateDirectory(Path.Combine(AppContext.DataDirectory(), StringTable.OutputFolder())).FullName;
                     Worker.SaveToFile(new Protocol.RecordProcessor(AppContext.Sensors.Broker) { ProgressCallback = Worker.ReportHalfProgress }.BuildTree(new[] { logs }, new[] { logs }, null, null));
                     Worker.ProcessData((System.Collections.Generic.Dictionary<string, object>)Worker.LoadFromFile());
                 }
@@ -167,7 +167,7 @@ namespace Controls2
             internal void A(int progress)
             {
                 var view = Alerts.edn.Current;
-                view.A(new Action(() => view.Window.Text = AppContext.e(StringTable.EuW()) + StringTable.LoadString4() + progress));
+                view.A(new Action(() => view.Window.Text = AppContext.Translate(StringTable.EuW()) + StringTable.LoadString4() + progress));
             }
         }
     }

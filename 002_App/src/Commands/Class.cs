@@ -186,8 +186,8 @@ namespace Alerts
             this.B();
             // The same handler is subscribed twice, once per event-args type, so any of these
             // notifications triggers a re-check.
-            global::App.Core.AppContext.ggo.A(new EventHandler<global::App.Core.U>(this.OnSettingsChanged));
-            global::App.Core.AppContext.ggo.A(new EventHandler<EventArgs>(this.OnSettingsChanged));
+            global::App.Core.AppContext.SettingsChanged.Subscribe(new EventHandler<global::App.Core.U>(this.OnSettingsChanged));
+            global::App.Core.AppContext.SettingsChanged.Subscribe(new EventHandler<EventArgs>(this.OnSettingsChanged));
         }
 
         public void RefreshAlerts()
@@ -360,9 +360,9 @@ namespace Controls2
                 // The directory is copied only when the two locations differ, since copying a
                 // folder onto itself would make no sense. The strings are compared by value, so
                 // differences in case or a trailing separator still count as different.
-                if (global::App.Core.AppContext.b() != global::App.Core.AppContext.C())
+                if (global::App.Core.AppContext.InstallDirectory() != global::App.Core.AppContext.DataDirectory())
                 {
-                    global::App.Core.Extensions.CopyDirectory(new DirectoryInfo(Path.Combine(global::App.Core.AppContext.b(), global::App.Strings.StringTable.EsY())), new DirectoryInfo(Path.Combine(global::App.Core.AppContext.C(), global::App.Strings.StringTable.EsY())));
+                    global::App.Core.Extensions.CopyDirectory(new DirectoryInfo(Path.Combine(global::App.Core.AppContext.InstallDirectory(), global::App.Strings.StringTable.EsY())), new DirectoryInfo(Path.Combine(global::App.Core.AppContext.DataDirectory(), global::App.Strings.StringTable.EsY())));
                 }
                 state.Worker = new global::App.Forms.ReportJsonFile();
                 // The progress callback is created once and cached in a static field; every later
@@ -376,7 +376,7 @@ namespace Controls2
 
             internal global::Commands.c ShowSettingsDialog(global::Commands.D command)
             {
-                fic.A(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBl()), global::App.Strings.StringTable.eBM());
+                fic.A(global::App.Core.AppContext.Translate(global::App.Strings.StringTable.eBl()), global::App.Strings.StringTable.eBM());
                 return null;
             }
 
@@ -435,7 +435,7 @@ namespace Controls2
             {
                 // The same localized text serves as the message prefix and the caption, with the
                 // exception message appended to the prefix.
-                global::Alerts.MessageDialogs.ShowMessage(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBN()) + Error.Message, global::App.Core.AppContext.e(global::App.Strings.StringTable.eBN()));
+                global::Alerts.MessageDialogs.ShowMessage(global::App.Core.AppContext.Translate(global::App.Strings.StringTable.eBN()) + Error.Message, global::App.Core.AppContext.Translate(global::App.Strings.StringTable.eBN()));
             }
         }
 
@@ -483,7 +483,7 @@ namespace Controls2
 
             internal void PromptDeleteAll()
             {
-                global::Alerts.MessageDialogs.ShowYesNo(global::App.Strings.StringTable.eBO(), global::App.Core.AppContext.e(global::App.Strings.StringTable.EUy()), ConfirmDeleteCallback ?? (ConfirmDeleteCallback = new Action<DialogResult>(Instance.DeleteAllData)));
+                global::Alerts.MessageDialogs.ShowYesNo(global::App.Strings.StringTable.eBO(), global::App.Core.AppContext.Translate(global::App.Strings.StringTable.EUy()), ConfirmDeleteCallback ?? (ConfirmDeleteCallback = new Action<DialogResult>(Instance.DeleteAllData)));
             }
 
             /// <summary>
@@ -501,7 +501,7 @@ namespace Controls2
                     {
                         try
                         {
-                            Directory.Delete(Path.Combine(global::App.Core.AppContext.C(), folder), true);
+                            Directory.Delete(Path.Combine(global::App.Core.AppContext.DataDirectory(), folder), true);
                         }
                         catch (DirectoryNotFoundException)
                         {
@@ -554,7 +554,7 @@ namespace Controls2
                 ActiveVehicle.q();
                 global::App.Core.AppContext.Repository.SetCurrent(device.a());
                 global::App.Core.AppContext.Repository.SaveAll();
-                global::App.Core.AppContext.k();
+                global::App.Core.AppContext.NotifySettingsChanged();
             }
         }
     }
@@ -603,7 +603,7 @@ namespace Controls2
 
         private static double GetMissingTrip()
         {
-            return global::App.Core.AppContext.ggk.B(global::App.Strings.StringTable.gF()).d();
+            return global::App.Core.AppContext.Sensors.Get(global::App.Strings.StringTable.gF()).GetValue();
         }
 
         private void TryEnterMissingTrip(double displayFuel)
@@ -642,7 +642,7 @@ namespace Controls2
             if (!shouldRestoreMissingTrip || state != 3)
                 return;
 
-            double previousMissingValue = global::App.Core.AppContext.ggk.B(global::App.Strings.StringTable.uC()).d();
+            double previousMissingValue = global::App.Core.AppContext.Sensors.Get(global::App.Strings.StringTable.uC()).GetValue();
             shouldRestoreMissingTrip = false;
             TryEnterMissingTrip(previousMissingValue, null);
         }
@@ -749,7 +749,7 @@ namespace Controls2
         /// This is computed once when the type is initialized: if the condition is false, the
         /// welcome prompt is treated as already shown and never appears.
         /// </summary>
-        private static bool settingPromptShown = !global::App.Core.AppContext.e();
+        private static bool settingPromptShown = !global::App.Core.AppContext.IsWelcomePending();
         private static bool profilePromptShown = false;
 
         private void PromptVehicleSetup(Action next)
@@ -757,7 +757,7 @@ namespace Controls2
             SetupPrompts.VehiclePromptState state = new SetupPrompts.VehiclePromptState();
             state.Owner = this;
             state.Next = next;
-            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.e(global::App.Strings.StringTable.EVC()), global::App.Core.AppContext.e(global::App.Strings.StringTable.EVc()), new Action<DialogResult>(state.A));
+            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.Translate(global::App.Strings.StringTable.EVC()), global::App.Core.AppContext.Translate(global::App.Strings.StringTable.EVc()), new Action<DialogResult>(state.A));
         }
 
         private void PromptProfileSetup(Action next)
@@ -765,7 +765,7 @@ namespace Controls2
             SetupPrompts.ProfilePromptState state = new SetupPrompts.ProfilePromptState();
             state.Owner = this;
             state.Next = next;
-            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.e(global::App.Strings.StringTable.EVD()), global::App.Core.AppContext.e(global::App.Strings.StringTable.EVd()), new Action<DialogResult>(state.A));
+            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.Translate(global::App.Strings.StringTable.EVD()), global::App.Core.AppContext.Translate(global::App.Strings.StringTable.EVd()), new Action<DialogResult>(state.A));
         }
 
         private sealed partial class VehiclePromptState
@@ -822,7 +822,7 @@ namespace Controls2
                 // message counts as seen even if the app closes while it is still open.
                 global::App.Core.AppContext.Repository.SetValue(global::App.Strings.StringTable.EVb(), global::App.Strings.StringTable.ResourceText24140());
                 global::App.Core.AppContext.Repository.SaveAll();
-                global::Alerts.MessageDialogs.ShowOk(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBP()), global::App.Core.AppContext.e(global::App.Strings.StringTable.eBp()), new Action<DialogResult>(state.OnClosed));
+                global::Alerts.MessageDialogs.ShowOk(global::App.Core.AppContext.Translate(global::App.Strings.StringTable.eBP()), global::App.Core.AppContext.Translate(global::App.Strings.StringTable.eBp()), new Action<DialogResult>(state.OnClosed));
             }
         }
     }

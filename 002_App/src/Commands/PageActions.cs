@@ -90,7 +90,7 @@ namespace Commands
             fjc[Controls2.VehicleMenu.PurchaseCommand] = (view, owner) =>
             {
                 if (!Billing.Store.Purchase())
-                    Alerts.MessageDialogs.ShowMessage(App.Core.AppContext.e(Controls2.VehicleMenu.PurchaseCommand), App.Core.AppContext.e(App.Strings.StringTable.WarningCaption()));
+                    Alerts.MessageDialogs.ShowMessage(App.Core.AppContext.Translate(Controls2.VehicleMenu.PurchaseCommand), App.Core.AppContext.Translate(App.Strings.StringTable.WarningCaption()));
             };
             // The profile dialog's buttons for the gear ratios and the wheel sensor port.
             fjc[App.Strings.StringTable.LoadString314()] = (view, owner) => new App.Models.ConsumptionCalculator(Owner(view, owner)).ShowDialog();

@@ -18,9 +18,9 @@ namespace Controls
 				DropDownStyle = ComboBoxStyle.DropDownList,
 				Items = 
 				{
-					global::App.Core.AppContext.e(StringTable.El()) + StringTable.LoadString4() + global::App.Core.AppContext.e((mode == V.a) ? StringTable.dx() : StringTable.dX()),
-					global::App.Core.AppContext.e(StringTable.dx()),
-					global::App.Core.AppContext.e(StringTable.dX())
+					global::App.Core.AppContext.Translate(StringTable.El()) + StringTable.LoadString4() + global::App.Core.AppContext.Translate((mode == V.a) ? StringTable.dx() : StringTable.dX()),
+					global::App.Core.AppContext.Translate(StringTable.dx()),
+					global::App.Core.AppContext.Translate(StringTable.dX())
 				},
 				SelectedIndex = ((selected == null) ? 0 : ((selected == StringTable.LoadString235()) ? 1 : 2))
 			};

@@ -122,20 +122,20 @@ namespace Controls
         {
             // A caption-specific key is looked up first, then the plain key, and finally
             // defaultText.
-            var text = AppContext.A(this.Caption + StringTable.LoadString218() + key, null);
+            var text = AppContext.TranslateOrDefault(this.Caption + StringTable.LoadString218() + key, null);
             if (text == null)
             {
-                text = AppContext.A(key, defaultText);
+                text = AppContext.TranslateOrDefault(key, defaultText);
             }
             return text;
         }
 
         protected String GetHelpText(String key)
         {
-            var text = AppContext.A(this.Caption + StringTable.LoadString218() + key + StringTable.Erp(), null);
+            var text = AppContext.TranslateOrDefault(this.Caption + StringTable.LoadString218() + key + StringTable.Erp(), null);
             if (text == null)
             {
-                text = AppContext.A(this.Caption + StringTable.ErQ() + key, null);
+                text = AppContext.TranslateOrDefault(this.Caption + StringTable.ErQ() + key, null);
             }
             return text;
         }
@@ -145,9 +145,9 @@ namespace Controls
             var textBox = this.CreateTextBox(name, mode);
             // The label text becomes the localized name with the unit wrapped in the given
             // delimiters.
-            this.FindControl(name).Text = this.Localize(name) + StringTable.FO() + AppContext.gic(unit) + StringTable.Fo();
+            this.FindControl(name).Text = this.Localize(name) + StringTable.FO() + AppContext.GetUnitName(unit) + StringTable.Fo();
             altBox = this.CreateTextBox(name + StringTable.Erq(), mode);
-            this.FindControl(name + StringTable.Erq()).Text = this.Localize(name) + StringTable.FO() + AppContext.gic(altUnit) + StringTable.Fo();
+            this.FindControl(name + StringTable.Erq()).Text = this.Localize(name) + StringTable.FO() + AppContext.GetUnitName(altUnit) + StringTable.Fo();
             // The second unit field is kept only when this setting has the expected value.
             // Otherwise it is removed, and altBox still refers to a control that is no longer on
             // the form.
@@ -296,9 +296,9 @@ namespace Controls
             var comboBox = new ComboBox();
             comboBox.Name = name + StringTable.Err();
             comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            comboBox.Items.Add(AppContext.e(StringTable.El()));
-            comboBox.Items.Add(AppContext.e(StringTable.dx()));
-            comboBox.Items.Add(AppContext.e(StringTable.dX()));
+            comboBox.Items.Add(AppContext.Translate(StringTable.El()));
+            comboBox.Items.Add(AppContext.Translate(StringTable.dx()));
+            comboBox.Items.Add(AppContext.Translate(StringTable.dX()));
             this.Controls.Add(comboBox);
         }
 
@@ -344,7 +344,7 @@ namespace Controls
                 link.TabStop = true;
                 link.Click += delegate(Object sender, EventArgs args)
                 {
-                    var title = AppContext.e(StringTable.ResourceText23992());
+                    var title = AppContext.Translate(StringTable.ResourceText23992());
                     new LabelListForm(this, title, new String[1] { helpText }).ShowDialog();
                 };
                 label = link;
@@ -424,7 +424,7 @@ namespace Controls
                         return;
                     }
                     var menuItem = new MenuItem();
-                    menuItem.Text = AppContext.e(name);
+                    menuItem.Text = AppContext.Translate(name);
                     menuItem.Click += delegate(Object sender, EventArgs args) { action(name); };
                     if (this.Menu == null)
                     {

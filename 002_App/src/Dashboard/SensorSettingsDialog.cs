@@ -124,7 +124,7 @@ namespace Dashboard
 					    if (result == DialogResult.OK)
 					    {
 						    this.A();
-						    AppContext.L();
+						    AppContext.StopEngine();
 						    // W.A has no follow-up step, but N() still runs after it.
 						    switch (selector.SelectedKind)
 						    {
@@ -135,12 +135,12 @@ namespace Dashboard
 							    Session.E();
 							    break;
 						    case W.b:
-							    AppContext.i();
+							    AppContext.StoreSettings();
 							    break;
 						    case W.A:
 							    break;
 						    }
-						    AppContext.N();
+						    AppContext.StartEngine();
 						    DialogResult = DialogResult.OK;
 					    }
 				    });
@@ -210,8 +210,8 @@ namespace Dashboard
 			base.a();
 			int num = (int)AppContext.Repository.CurrentProfile().G();
 			this.sourceCombo.SelectedIndex = num;
-			this.firstValueBox.Text = Extensions.FormatDefault(AppContext.ggp.A(StringTable.GV(), AppContext.Repository.PrimaryTankCapacity()));
-			this.secondValueBox.Text = Extensions.FormatDefault(AppContext.ggp.A(StringTable.GV(), AppContext.Repository.SecondaryTankCapacity()));
+			this.firstValueBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(StringTable.GV(), AppContext.Repository.PrimaryTankCapacity()));
+			this.secondValueBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(StringTable.GV(), AppContext.Repository.SecondaryTankCapacity()));
 			if (string.IsNullOrWhiteSpace(this.modeTextBox.Text))
 			{
 				this.modeTextBox.Text = StringTable.ResourceText23918();

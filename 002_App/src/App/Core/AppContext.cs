@@ -32,64 +32,59 @@ namespace App.Core
         }
 
         // The folder of the user's data and the one the application was installed to.
-        public static string C() { return dataDirectory; }
         public static string DataDirectory() { return dataDirectory; }
-        public static string b() { return AppDomain.CurrentDomain.BaseDirectory; }
+        public static string InstallDirectory() { return AppDomain.CurrentDomain.BaseDirectory; }
 
-        // Texts: the translation of a key, or the key itself; A gives defaultText when it has none.
-        public static string e(string key) { return Translations.Lookup(key); }
+        // Texts: the translation of a key, or the key itself; TranslateOrDefault gives defaultText when it has none.
         public static string Translate(string key) { return Translations.Lookup(key); }
-        public static string A(string key, string defaultText) { return Translations.LookupOrDefault(key, defaultText); }
+        public static string TranslateOrDefault(string key, string defaultText) { return Translations.LookupOrDefault(key, defaultText); }
 
         // The display name of a unit, of a report column, and of a value name.
-        public static string gic(string unit) { return Translate(unit); }
+        public static string GetUnitName(string unit) { return Translate(unit); }
         public static string GetColumnDescription(string name) { return Translate(name); }
-        public static string GetDisplayName(string name, string replacement) { return A(name, replacement); }
+        public static string GetDisplayName(string name, string replacement) { return TranslateOrDefault(name, replacement); }
 
         // The sensor broker of the vehicle's ECU profile, and its values by sensor name.
         public static readonly SensorValues Sensors = new SensorValues();
-        public static SensorValues ggk { get { return Sensors; } }
-        public static SensorValues A() { return Sensors; }
 
-        // The engine reading the vehicle; A hands it to an action (every engine there is).
+        // The engine reading the vehicle; WithEngine hands it to an action (every engine there is).
         public static hobd.Engine Engine;
-        public static void A(Action<hobd.Engine> action) { if (Engine != null) action(Engine); }
+        public static void WithEngine(Action<hobd.Engine> action) { if (Engine != null) action(Engine); }
 
-        // Told when the settings change (k).
-        public static readonly SettingsEvents ggo = new SettingsEvents();
+        // Told when the settings change (NotifySettingsChanged).
+        public static readonly SettingsEvents SettingsChanged = new SettingsEvents();
 
         // The units values are shown in.
-        public static readonly Units ggp = new Units();
+        public static readonly Units DisplayUnits = new Units();
 
         private static App.Models.PortCatalog ports;
 
         // The ports an adapter can be found at.
-        public static App.Models.PortCatalog Instance()
+        public static App.Models.PortCatalog Ports()
         {
             return ports ?? (ports = new App.Models.PortCatalog());
         }
 
         // Applies the settings saved: tells every subscriber.
-        public static void k()
+        public static void NotifySettingsChanged()
         {
-            ggo.Raise();
+            SettingsChanged.Raise();
         }
 
         // Whether the welcome is still to be shown.
-        public static bool e()
+        public static bool IsWelcomePending()
         {
             return Repository == null || Repository.GetValue(App.Strings.StringTable.EVb()) == null;
         }
 
         // Stops reading the vehicle, starts it again, and saves the settings a new data source needs.
-        public static void L() { if (Engine != null) Engine.Stop(); }
-        public static void N() { if (Engine != null) Engine.Start(); }
-        public static void i() { StoreSettings(); }
+        public static void StopEngine() { if (Engine != null) Engine.Stop(); }
+        public static void StartEngine() { if (Engine != null) Engine.Start(); }
 
         public static void StoreSettings()
         {
             Repository.SaveAll();
-            k();
+            NotifySettingsChanged();
         }
 
         // The tyre settings changed: the speed is no longer corrected until a new factor is worked out.
@@ -105,13 +100,13 @@ namespace App.Core
             private Action<SensorValues> listeners;
 
             // Tells the listener the values now and whenever they are refreshed (Refresh).
-            public void A(Action<SensorValues> listener)
+            public void AddListener(Action<SensorValues> listener)
             {
                 listeners += listener;
                 listener(this);
             }
 
-            public void a(Action<SensorValues> listener)
+            public void RemoveListener(Action<SensorValues> listener)
             {
                 listeners -= listener;
             }
@@ -124,11 +119,6 @@ namespace App.Core
             public SensorValue Get(string name)
             {
                 return new SensorValue(Broker == null ? null : Broker.FindItem(name));
-            }
-
-            public SensorValue B(string name)
-            {
-                return Get(name);
             }
 
             public void Subscribe(string name, Action<Protocol.ISensor> listener)
@@ -156,11 +146,6 @@ namespace App.Core
             {
                 return Sensor == null ? 0d : Sensor.Temperature;
             }
-
-            public double d()
-            {
-                return GetValue();
-            }
         }
 
         public class SettingsEvents
@@ -168,8 +153,8 @@ namespace App.Core
             private event EventHandler<U> changedKey;
             private event EventHandler<EventArgs> changed;
 
-            public void A(EventHandler<U> handler) { changedKey += handler; }
-            public void A(EventHandler<EventArgs> handler) { changed += handler; }
+            public void Subscribe(EventHandler<U> handler) { changedKey += handler; }
+            public void Subscribe(EventHandler<EventArgs> handler) { changed += handler; }
 
             internal void Raise()
             {
@@ -181,10 +166,10 @@ namespace App.Core
         // Units: values are kept and shown in the same (metric) units.
         public class Units
         {
-            public double A(string unit, double value) { return value; }
-            public double a(string unit, double value) { return value; }
-            public bool B(string unit) { return Translations.HasKey(unit); }
-            public string C(string unit) { return unit; }
+            public double ToUnit(string unit, double value) { return value; }
+            public double FromUnit(string unit, double value) { return value; }
+            public bool IsKnown(string unit) { return Translations.HasKey(unit); }
+            public string DisplayUnit(string unit) { return unit; }
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace App.Core
 		public static int DefaultPrecision = 1;
 		/// <summary>
 		/// The unit is stored as given. unitIsKey decides whether FormatValue looks the unit up
-		/// again through ggp.C on every call.
+		/// again through DisplayUnits.DisplayUnit on every call.
 		/// </summary>
 		public NumberFormatter(string unit)
 		{
@@ -21,12 +21,12 @@ namespace App.Core
 			this.Precision = DefaultPrecision;
 			this.Rounded = true;
 			this.unit = unit;
-			this.unitIsKey = AppContext.ggp.B(unit);
+			this.unitIsKey = AppContext.DisplayUnits.IsKnown(unit);
 		}
 
 		public static string Format(double value, string unit)
 		{
-			return new NumberFormatter(AppContext.ggp.C(unit)).FormatValue(value);
+			return new NumberFormatter(AppContext.DisplayUnits.DisplayUnit(unit)).FormatValue(value);
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace App.Core
 		/// </summary>
 		public static string FormatWithPrecision(double value, int precision, string unit)
 		{
-			return new NumberFormatter(AppContext.ggp.C(unit))
+			return new NumberFormatter(AppContext.DisplayUnits.DisplayUnit(unit))
 			{
 				Precision = precision
 			}.FormatValue(value);
@@ -46,9 +46,9 @@ namespace App.Core
 			string text = this.unit;
 			if (this.unitIsKey)
 			{
-				text = AppContext.ggp.C(this.unit);
+				text = AppContext.DisplayUnits.DisplayUnit(this.unit);
 			}
-			string format = AppContext.gic(text);
+			string format = AppContext.GetUnitName(text);
 			return this.A(value, length, this.Rounded, format);
 		}
 	}

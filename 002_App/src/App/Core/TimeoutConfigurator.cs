@@ -23,7 +23,7 @@ namespace App.Core
 
         private void ApplyToEngines()
         {
-            AppContext.A(new Action<hobd.Engine>(ApplyTo));
+            AppContext.WithEngine(new Action<hobd.Engine>(ApplyTo));
         }
     }
 }

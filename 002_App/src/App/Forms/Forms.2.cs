@@ -88,7 +88,7 @@ namespace App.Forms
             settings.SetValue(StringTable.ResourceText24102(), portBox.Text);
             settings.Protocol(FindControl(StringTable.ResourceText24124()).Text);
             settings.SaveAll();
-            AppContext.k();
+            AppContext.NotifySettingsChanged();
             DialogResult = DialogResult.OK;
         }
 
@@ -139,7 +139,7 @@ namespace App.Forms
             portCombo = AddComboBox(nameof(portCombo), presetNames.ToArray());
             statusLabel = AddLabel(nameof(statusLabel));
             infoLabel = AddLabel(nameof(infoLabel));
-            ports = AppContext.Instance().GetPorts().ToList();
+            ports = AppContext.Ports().GetPorts().ToList();
             ports.Sort(new EntryComparer());
             foreach (PortItem port in ports.Where(IsUnlisted))
                 portCombo.Items.Add(port.a());

@@ -34,7 +34,7 @@ namespace App.Forms {
 		private string scanResult;
 		private System.Threading.Thread scanThread;
 		public PortSetupForm(Form owner):base(owner){
-			global::App.Core.AppContext.Instance().AddPortsChanged(OnPortsChanged);
+			global::App.Core.AppContext.Ports().AddPortsChanged(OnPortsChanged);
 			Disposed+=OnDisposed;
 			Activated+=OnActivated;
 			BuildLayout();
@@ -155,7 +155,7 @@ namespace App.Forms {
 		/// calling into a disposed form.
 		/// </summary>
 		private void OnDisposed(object sender,EventArgs e){
-			global::App.Core.AppContext.Instance().RemovePortsChanged(OnPortsChanged);
+			global::App.Core.AppContext.Ports().RemovePortsChanged(OnPortsChanged);
 		}
 
 		/// <summary>
@@ -191,7 +191,7 @@ namespace App.Forms {
 		/// afterwards is what lets the next StartScan begin a new scan.
 		/// </summary>
 		private void ScanPorts(){
-			global::App.Core.AppContext.Instance().Refresh();
+			global::App.Core.AppContext.Ports().Refresh();
 			scanThread=null;
 		}
 	}

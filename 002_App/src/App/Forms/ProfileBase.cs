@@ -99,14 +99,14 @@ namespace App.Forms
         }
 
         /// <summary>
-        /// Removes the profile by name, then calls AppContext.Repository.SaveAll() and AppContext.k(), in that
+        /// Removes the profile by name, then calls AppContext.Repository.SaveAll() and AppContext.NotifySettingsChanged(), in that
         /// order.
         /// </summary>
         protected virtual void DeleteProfile()
         {
             AppContext.Repository.SetCurrent(profile.a());
             AppContext.Repository.SaveAll();
-            AppContext.k();
+            AppContext.NotifySettingsChanged();
         }
     }
 }

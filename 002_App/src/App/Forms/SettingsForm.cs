@@ -201,9 +201,9 @@ namespace App.Forms
                 // DropDownList blocks typing, so only the listed items, or the stored value
                 // appended below, can be chosen.
                 AgProfileBrandCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                // The first item is a "not set" entry built from AppContext.e(El()). On save,
+                // The first item is a "not set" entry built from AppContext.Translate(El()). On save,
                 // index 0 is stored as null, not as this text.
-                AgProfileBrandCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24136());
+                AgProfileBrandCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.ResourceText24136());
                 AgProfileBrandCtrl.Items.Add(StringTable.dM());
                 AgProfileBrandCtrl.Items.Add(StringTable.en());
                 AgProfileBrandCtrl.Items.Add(StringTable.ResourceText24137());
@@ -319,7 +319,7 @@ namespace App.Forms
                 // The same "not set" at index 0 rule applies. Saving writes Text, which is the
                 // selected item's string.
                 AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24139());
+                AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.ResourceText24139());
                 AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.Add(StringTable.ResourceText24140());
                 AgProfileFuelVolumetricConversionUnitOfLengthCompanionCtrl.Items.Add(StringTable.ResourceText24141());
                 if (AppContext.Repository.GetValue(StringTable.EVb()) == null)
@@ -379,7 +379,7 @@ namespace App.Forms
             {
                 AddLabel(StringTable.eb());
                 AgProfileGearCountCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileGearCountCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24144());
+                AgProfileGearCountCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.ResourceText24144());
                 AgProfileGearCountCtrl.Items.Add(StringTable.LoadString266());
                 AgProfileGearCountCtrl.Items.Add(StringTable.ResourceText24145());
                 if (AppContext.Repository.GetValue(StringTable.eb()) == null)
@@ -410,7 +410,7 @@ namespace App.Forms
                 // index 0 is not selected.
                 AgProfileTransmissionEfficiencyPercentCtrl = new ComboBox();
                 FormBase.EnableEditing(AgProfileTransmissionEfficiencyPercentCtrl);
-                AgProfileTransmissionEfficiencyPercentCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.LoadString4());
+                AgProfileTransmissionEfficiencyPercentCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.LoadString4());
                 AgProfileTransmissionEfficiencyPercentCtrl.Items.Add(StringTable.ResourceText24148());
                 AgProfileTransmissionEfficiencyPercentCtrl.Items.Add(StringTable.ResourceText24149());
                 AgProfileTransmissionEfficiencyPercentCtrl.Items.Add(StringTable.ResourceText24150());
@@ -437,7 +437,7 @@ namespace App.Forms
                 // This list is also editable, so Text may hold a typed value that matches no item.
                 AgProfileGalileoRotationCtrl = new ComboBox();
                 FormBase.EnableEditing(AgProfileGalileoRotationCtrl);
-                AgProfileGalileoRotationCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24152());
+                AgProfileGalileoRotationCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.ResourceText24152());
                 AgProfileGalileoRotationCtrl.Items.Add(StringTable.EsH());
                 AgProfileGalileoRotationCtrl.Items.Add(StringTable.ResourceText24153());
                 AgProfileGalileoRotationCtrl.Items.Add(StringTable.ResourceText24154());
@@ -462,7 +462,7 @@ namespace App.Forms
             {
                 AddLabel(StringTable.EV());
                 AgProfileGalileoPackageEnergyCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileGalileoPackageEnergyCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24144());
+                AgProfileGalileoPackageEnergyCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.ResourceText24144());
                 AgProfileGalileoPackageEnergyCtrl.Items.Add(StringTable.EU());
                 AgProfileGalileoPackageEnergyCtrl.Items.Add(StringTable.LoadString265());
                 AgProfileGalileoPackageEnergyCtrl.Items.Add(StringTable.LoadString266());
@@ -486,7 +486,7 @@ namespace App.Forms
             {
                 AddLabel(StringTable.eC());
                 AgProfileGalileoThermalDiameterCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileGalileoThermalDiameterCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24144());
+                AgProfileGalileoThermalDiameterCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.ResourceText24144());
                 AgProfileGalileoThermalDiameterCtrl.Items.Add(StringTable.ResourceText24158());
                 AgProfileGalileoThermalDiameterCtrl.Items.Add(StringTable.LoadString266());
                 AgProfileGalileoThermalDiameterCtrl.Items.Add(StringTable.EW());
@@ -508,7 +508,7 @@ namespace App.Forms
             {
                 AddLabel(StringTable.eD());
                 AgProfileGalileoThermalThicknessCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileGalileoThermalThicknessCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.LoadString4());
+                AgProfileGalileoThermalThicknessCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.LoadString4());
                 AgProfileGalileoThermalThicknessCtrl.Items.Add(StringTable.LoadString220());
                 AgProfileGalileoThermalThicknessCtrl.Items.Add(StringTable.EsC());
                 AgProfileGalileoThermalThicknessCtrl.Items.Add(StringTable.ResourceText24159());
@@ -531,7 +531,7 @@ namespace App.Forms
             {
                 AddLabel(StringTable.ed());
                 AgProfileWheelDiameterCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileWheelDiameterCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24160());
+                AgProfileWheelDiameterCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.ResourceText24160());
                 AgProfileWheelDiameterCtrl.Items.Add(StringTable.ETm());
                 AgProfileWheelDiameterCtrl.Items.Add(StringTable.ETM());
                 if (AppContext.Repository.GetValue(StringTable.ed()) == null)
@@ -552,7 +552,7 @@ namespace App.Forms
             {
                 AddLabel(StringTable.ec());
                 AgProfileVehicleWeightCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileVehicleWeightCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24161());
+                AgProfileVehicleWeightCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.ResourceText24161());
                 AgProfileVehicleWeightCtrl.Items.Add(StringTable.LoadString337());
                 AgProfileVehicleWeightCtrl.Items.Add(StringTable.LoadString266());
                 AgProfileVehicleWeightCtrl.Items.Add(StringTable.dT());
@@ -587,7 +587,7 @@ namespace App.Forms
                 AddLabel(StringTable.ResourceText24163());
                 AgProfileCostPerGallonCurrencyCtrl = new ComboBox();
                 FormBase.EnableEditing(AgProfileCostPerGallonCurrencyCtrl);
-                AgProfileCostPerGallonCurrencyCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.LoadString4());
+                AgProfileCostPerGallonCurrencyCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.LoadString4());
                 AgProfileCostPerGallonCurrencyCtrl.Items.Add(StringTable.ResourceText24164());
                 AgProfileCostPerGallonCurrencyCtrl.Items.Add(StringTable.ResourceText24165());
                 AgProfileCostPerGallonCurrencyCtrl.Items.Add(StringTable.ESV());
@@ -650,7 +650,7 @@ namespace App.Forms
                 // This list and the one below share the same fixed items. Each loads and saves its
                 // own key.
                 AgProfileRuntimeExtensionMPHDeltaCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileRuntimeExtensionMPHDeltaCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.EYV());
+                AgProfileRuntimeExtensionMPHDeltaCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.EYV());
                 AgProfileRuntimeExtensionMPHDeltaCtrl.Items.Add(StringTable.EYv());
                 AgProfileRuntimeExtensionMPHDeltaCtrl.Items.Add(StringTable.EYW());
                 AgProfileRuntimeExtensionMPHDeltaCtrl.Items.Add(StringTable.EsA());
@@ -676,7 +676,7 @@ namespace App.Forms
             {
                 AddLabel(StringTable.EYx());
                 AgProfileRuntimeExtensionRPMCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileRuntimeExtensionRPMCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.EYV());
+                AgProfileRuntimeExtensionRPMCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.EYV());
                 AgProfileRuntimeExtensionRPMCtrl.Items.Add(StringTable.EYv());
                 AgProfileRuntimeExtensionRPMCtrl.Items.Add(StringTable.EYW());
                 AgProfileRuntimeExtensionRPMCtrl.Items.Add(StringTable.EsA());
@@ -708,7 +708,7 @@ namespace App.Forms
             {
                 AddLabel(StringTable.eF());
                 AgProfileVolumetricEfficiencyCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileVolumetricEfficiencyCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24139());
+                AgProfileVolumetricEfficiencyCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.ResourceText24139());
                 AgProfileVolumetricEfficiencyCtrl.Items.Add(StringTable.ResourceText24140());
                 AgProfileVolumetricEfficiencyCtrl.Items.Add(StringTable.IY());
                 AgProfileVolumetricEfficiencyCtrl.Items.Add(StringTable.LoadString242());
@@ -735,7 +735,7 @@ namespace App.Forms
             {
                 AddLabel(StringTable.ef());
                 AgProfileMapRPMCtrl1 = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                AgProfileMapRPMCtrl1.Items.Add(AppContext.e(StringTable.El()) + StringTable.ResourceText24139());
+                AgProfileMapRPMCtrl1.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.ResourceText24139());
                 AgProfileMapRPMCtrl1.Items.Add(StringTable.ResourceText24140());
                 AgProfileMapRPMCtrl1.Items.Add(StringTable.ESx());
                 AgProfileMapRPMCtrl1.Items.Add(StringTable.iA());
@@ -850,7 +850,7 @@ namespace App.Forms
                 // checks the same key before reading it.
                 OnRampDaemonInspectionCtrl = new ComboBox();
                 FormBase.EnableEditing(OnRampDaemonInspectionCtrl);
-                OnRampDaemonInspectionCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.EyC());
+                OnRampDaemonInspectionCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.EyC());
                 OnRampDaemonInspectionCtrl.Items.Add(StringTable.ESu());
                 OnRampDaemonInspectionCtrl.Items.Add(StringTable.Esf());
                 OnRampDaemonInspectionCtrl.Items.Add(StringTable.EsG());
@@ -876,7 +876,7 @@ namespace App.Forms
                 AddLabel(StringTable.fV());
                 CanSnifferSourceCtrl = new ComboBox();
                 FormBase.EnableEditing(CanSnifferSourceCtrl);
-                CanSnifferSourceCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.Eyc());
+                CanSnifferSourceCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.Eyc());
                 CanSnifferSourceCtrl.Items.Add(StringTable.LoadString242());
                 CanSnifferSourceCtrl.Items.Add(StringTable.dXV());
                 CanSnifferSourceCtrl.Items.Add(StringTable.ESu());
@@ -901,7 +901,7 @@ namespace App.Forms
                 // This list shares the ResourceText24135() condition with the first block, so the
                 // two are created and saved together.
                 VedConstantVoltageRegulatorCtrl = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
-                VedConstantVoltageRegulatorCtrl.Items.Add(AppContext.e(StringTable.El()) + StringTable.Eyd());
+                VedConstantVoltageRegulatorCtrl.Items.Add(AppContext.Translate(StringTable.El()) + StringTable.Eyd());
                 VedConstantVoltageRegulatorCtrl.Items.Add(StringTable.EyE());
                 VedConstantVoltageRegulatorCtrl.Items.Add(StringTable.LoadString242());
                 VedConstantVoltageRegulatorCtrl.Items.Add(StringTable.dXV());
@@ -1368,7 +1368,7 @@ namespace App.Forms
                 {
                     // The ?? assignment caches the delegate, so repeated OK results pass the same
                     // callback instance.
-                    MessageDialogs.ShowYesNo(AppContext.e(StringTable.eCb()), AppContext.e(StringTable.eCC()), OnResult ?? (OnResult = new Action<DialogResult>(this.Confirm)));
+                    MessageDialogs.ShowYesNo(AppContext.Translate(StringTable.eCb()), AppContext.Translate(StringTable.eCC()), OnResult ?? (OnResult = new Action<DialogResult>(this.Confirm)));
                 }
             }
         }

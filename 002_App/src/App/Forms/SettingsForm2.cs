@@ -79,7 +79,7 @@ namespace App.Forms
 			}
 			cboPeakCons = AddComboBox(StringTable.eAk(), null, null);
 			cboPeakCons.Items.AddRange(Presets.Aliases.Select(delegate(string aa) {
-				return App.Core.AppContext.e(aa);
+				return App.Core.AppContext.Translate(aa);
 			}).ToArray());
 			cboPeakCons.SelectedIndexChanged += new EventHandler(OnPeakSelectionChanged);
 			cboPeakCons.LostFocus += new EventHandler(OnPeakLostFocus);
@@ -143,11 +143,11 @@ namespace App.Forms
 				if (aa is StyledCheckBox && (aa as StyledCheckBox).IsChecked) {
 					(aa as StyledCheckBox).IsChecked = false;
 					MessageBox.Show(
-					App.Core.AppContext.e(StringTable.EuA()) + App.Core.AppContext.e(StringTable.Eua()), App.Core.AppContext.e(StringTable.EUz()));
+					App.Core.AppContext.Translate(StringTable.EuA()) + App.Core.AppContext.Translate(StringTable.Eua()), App.Core.AppContext.Translate(StringTable.EUz()));
 				}
 				if (aa is ComboBox && (aa as ComboBox).SelectedIndex != 0) {
 					(aa as ComboBox).SelectedIndex = 0;
-					MessageBox.Show(App.Core.AppContext.e(StringTable.EuA()) + App.Core.AppContext.e(StringTable.Eua()), App.Core.AppContext.e(StringTable.EUz()));
+					MessageBox.Show(App.Core.AppContext.Translate(StringTable.EuA()) + App.Core.AppContext.Translate(StringTable.Eua()), App.Core.AppContext.Translate(StringTable.EUz()));
 				}
 			};
 			(FindControl(StringTable.eAu()) as ComboBox).SelectedIndexChanged += checkedChanged;
@@ -159,13 +159,13 @@ namespace App.Forms
 			// Settings load only after every control and key mapping exists, since LoadSettings
 			// reads them.
 			LoadSettings();
-			A(App.Core.AppContext.A());
+			A(App.Core.AppContext.Sensors);
 			// Subscription is removed again in OnClosed so the closed form is no longer called.
-			App.Core.AppContext.A().A(A);
+			App.Core.AppContext.Sensors.AddListener(A);
 		}
 
 		protected override void OnClosed(EventArgs e) {
-			App.Core.AppContext.A().a(A);
+			App.Core.AppContext.Sensors.RemoveListener(A);
 			base.OnClosed(e);
 		}
 

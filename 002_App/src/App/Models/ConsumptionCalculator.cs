@@ -91,7 +91,7 @@ namespace App.Models
             this.modelBox = this.AddComboBox(StringTable.ResourceText23988(), names, null);
             // The last model in the list starts out selected.
             this.modelBox.SelectedIndex = names.Length - 1;
-            this.factorBox = this.CreateTextBox(AppContext.e(StringTable.ResourceText23989()), 1);
+            this.factorBox = this.CreateTextBox(AppContext.Translate(StringTable.ResourceText23989()), 1);
             var index = 1;
             // Nine coefficient boxes are always created, labelled 1 to 9. A model with more than
             // nine coefficients would overflow them in ShowModel.

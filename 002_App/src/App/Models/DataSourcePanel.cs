@@ -52,7 +52,7 @@ namespace App.Models
 		    this.firstValueBox = CreateTextBox(StringTable.EUt(), 1);
             firstValueBox.Text = Extensions.FormatCompact(AppContext.Repository.PrimaryFuelPrice());
 		    System.Collections.Generic.List<string> items;
-            AppContext.ggk.B(StringTable.Ht());
+            AppContext.Sensors.Get(StringTable.Ht());
             if (AppContext.Repository.CurrentProfile().f())
             {
                 AddSeparatorLabels();

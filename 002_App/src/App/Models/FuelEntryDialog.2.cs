@@ -46,14 +46,14 @@ namespace App.Models
         private void J()
         {
             this.odometerAltBox.TextChanged -= new EventHandler(this.OnConvertedOdometerChanged);
-            this.odometerAltBox.Text = Extensions.FormatDefault(AppContext.ggp.a(this.odometerAltUnit, Extensions.ToDouble(this.odometerBox.Text)));
+            this.odometerAltBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.FromUnit(this.odometerAltUnit, Extensions.ToDouble(this.odometerBox.Text)));
             this.odometerAltBox.TextChanged += new EventHandler(this.OnConvertedOdometerChanged);
         }
 
         private void i()
         {
             this.odometerBox.TextChanged -= new EventHandler(this.OnOdometerChanged);
-            this.odometerBox.Text = Extensions.FormatDefault(AppContext.ggp.A(this.odometerAltUnit, Extensions.ToDouble(this.odometerAltBox.Text)));
+            this.odometerBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(this.odometerAltUnit, Extensions.ToDouble(this.odometerAltBox.Text)));
             this.odometerBox.TextChanged += new EventHandler(this.OnOdometerChanged);
         }
 
@@ -65,8 +65,8 @@ namespace App.Models
             this.amount = Extensions.ToDouble(this.amountBox.Text);
             this.price = this.H();
             this.totalPrice = Extensions.ToDouble(this.totalBox.Text);
-            this.odometer = AppContext.ggp.a(this.odometerUnit, Extensions.ToDouble(this.odometerBox.Text));
-            this.fuelAdded = AppContext.ggp.a(this.fuelUnit, this.amount);
+            this.odometer = AppContext.DisplayUnits.FromUnit(this.odometerUnit, Extensions.ToDouble(this.odometerBox.Text));
+            this.fuelAdded = AppContext.DisplayUnits.FromUnit(this.fuelUnit, this.amount);
             this.distance = this.previousOdometer > 0 ? this.odometer - this.previousOdometer : 0d;
             this.correctedDistance = this.distance;
             this.consumption = this.distance > 0 ? this.fuelAdded / this.distance * 100d : 0d;

@@ -59,9 +59,9 @@ namespace App.Models
 
         private void LoadUnits()
         {
-            ieq = AppContext.ggk.B(StringTable.gE());
-            ier = AppContext.ggk.B(StringTable.Ht());
-            ies = AppContext.ggk.B(StringTable.gZ());
+            ieq = AppContext.Sensors.Get(StringTable.gE());
+            ier = AppContext.Sensors.Get(StringTable.Ht());
+            ies = AppContext.Sensors.Get(StringTable.gZ());
         }
 
         /// <summary>
@@ -100,10 +100,10 @@ namespace App.Models
             this.priceBox = this.CreateTextBox(StringTable.ResourceText23971(), 1);
             this.totalBox = this.CreateTextBox(StringTable.ResourceText23972(), 1);
             this.odometerBox = this.AddPairedFields(StringTable.ResourceText23973(), 1, this.odometerUnit, this.odometerAltUnit, out this.odometerAltBox);
-            this.currentOdometer = this.ies.d();
+            this.currentOdometer = this.ies.GetValue();
             // The prefilled odometer is the converted current reading rounded up to a whole
             // number, so 12345.2 shows as 12346.
-            this.odometerBox.Text = Extensions.FormatDefault(Math.Ceiling(AppContext.ggp.A(StringTable.GU(), this.currentOdometer)));
+            this.odometerBox.Text = Extensions.FormatDefault(Math.Ceiling(AppContext.DisplayUnits.ToUnit(StringTable.GU(), this.currentOdometer)));
             this.dateBox = null;
             var corrections = new String[3]
                         {
@@ -123,10 +123,10 @@ namespace App.Models
             this.notesBox.Text = StringTable.LoadString2();
             // The amount starts at the converted 40 units unless b() supplies a value. A negative
             // result is clamped to zero.
-            var initialAmount = AppContext.ggp.A(StringTable.GV(), 40d);
+            var initialAmount = AppContext.DisplayUnits.ToUnit(StringTable.GV(), 40d);
             if (this.b() != null)
             {
-                initialAmount = AppContext.ggp.A(StringTable.GV(), this.b().d());
+                initialAmount = AppContext.DisplayUnits.ToUnit(StringTable.GV(), this.b().GetValue());
             }
             if (initialAmount < 0)
             {
@@ -224,7 +224,7 @@ namespace App.Models
                 else
                 {
                     var converted = Double.Parse(this.amountAltBox.Text, CultureFormats.InvariantFormat);
-                    this.amountBox.Text = Extensions.FormatAlternate(AppContext.ggp.A(this.fuelAltUnit, converted));
+                    this.amountBox.Text = Extensions.FormatAlternate(AppContext.DisplayUnits.ToUnit(this.fuelAltUnit, converted));
                 }
             }
             catch (Exception)
@@ -242,7 +242,7 @@ namespace App.Models
             try
             {
                 var fuel = Double.Parse(this.amountBox.Text, CultureFormats.InvariantFormat);
-                this.amountAltBox.Text = Extensions.FormatAlternate(AppContext.ggp.a(this.fuelAltUnit, fuel));
+                this.amountAltBox.Text = Extensions.FormatAlternate(AppContext.DisplayUnits.FromUnit(this.fuelAltUnit, fuel));
             }
             catch (Exception)
             {
@@ -292,8 +292,8 @@ namespace App.Models
             // Changing the fuel replaces both the price and the amount with that fuel's defaults,
             // and each write triggers its own handler.
             this.priceBox.Text = Extensions.FormatCompact(this.DefaultPrice);
-            var fuelAmount = this.b() != null ? this.b().d() : 40d;
-            this.amountBox.Text = Extensions.FormatCompact(AppContext.ggp.A(StringTable.GV(), fuelAmount));
+            var fuelAmount = this.b() != null ? this.b().GetValue() : 40d;
+            this.amountBox.Text = Extensions.FormatCompact(AppContext.DisplayUnits.ToUnit(StringTable.GV(), fuelAmount));
         }
 
         private void OnOdometerChanged(Object sender, EventArgs args)

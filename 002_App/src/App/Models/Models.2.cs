@@ -138,7 +138,7 @@ namespace App.Forms
                 BeginInvoke(new Action<AppContext.SensorValues>(A), values);
                 return;
             }
-            lblSpeedFuel.Text = Localize(StringTable.ResourceText24035()) + StringTable.LoadString4() + Extensions.FormatCompact(values.B(StringTable.GV()).d());
+            lblSpeedFuel.Text = Localize(StringTable.ResourceText24035()) + StringTable.LoadString4() + Extensions.FormatCompact(values.Get(StringTable.GV()).GetValue());
         }
     }
 
