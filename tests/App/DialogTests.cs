@@ -230,7 +230,7 @@ namespace Tests.App
             for (int i = 1; i <= 9; i++)
                 Field(dialog, StringTable.ResourceText23990() + i).Text = i < 5 ? "1." + i : "";
             Press(dialog, FormBase.DefaultCaption);
-            Assert.Equal("4.1", AppContext.Repository.CurrentProfile().F()[StringTable.ResourceText23989()]);
+            Assert.Equal("4.1", AppContext.Repository.CurrentProfile().Settings()[StringTable.ResourceText23989()]);
         }
 
         [Fact]
@@ -313,7 +313,7 @@ namespace Tests.App
             values[0].Text = "7";
             Press(dialog, FormBase.DefaultCaption);
             dialog.Close();
-            Assert.Contains(AppContext.Repository.CurrentProfile().F(), setting => setting.Key.EndsWith((string)values[0].Tag) && setting.Value == "7");
+            Assert.Contains(AppContext.Repository.CurrentProfile().Settings(), setting => setting.Key.EndsWith((string)values[0].Tag) && setting.Value == "7");
         }
     }
 }

@@ -120,7 +120,7 @@ namespace Tests.Start
             }
             finally { timer.Stop(); AppContext.Sensors.Broker.Shutdown(); }
             Assert.Contains(typeof(global::App.Models.SettingsForm), opened);
-            Assert.Contains(AppContext.Repository.CurrentProfile().F().Keys, key => key.Split(global::App.Core.Constants.VariablePrefix[0]).Contains(Resources.StringTable.VoltageSensorId()));
+            Assert.Contains(AppContext.Repository.CurrentProfile().Settings().Keys, key => key.Split(global::App.Core.Constants.VariablePrefix[0]).Contains(Resources.StringTable.VoltageSensorId()));
         }
 
         // The port setup's serial port and speed, stored as its form stores them, are the channel the engine

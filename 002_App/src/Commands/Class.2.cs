@@ -117,7 +117,7 @@ namespace Controls2
                 var profiles = AppContext.Repository.Profiles().Where(StaticCallbacks.SelectableFilter ?? (StaticCallbacks.SelectableFilter = StaticCallbacks.Instance.IsSelectableProfile)).ToList();
                 foreach (DeviceData profile in profiles)
                     box.Items.Add((StaticCallbacks.DisplayNameSelector ?? (StaticCallbacks.DisplayNameSelector = StaticCallbacks.Instance.GetDisplayName))(profile));
-                box.SelectedIndex = profiles.FindIndex(p => p.a() == AppContext.Repository.GetCurrentName());
+                box.SelectedIndex = profiles.FindIndex(p => p.Name() == AppContext.Repository.GetCurrentName());
                 picker.AddDefaultButton(name => picker.DialogResult = DialogResult.OK);
                 picker.ShowModal(result =>
                 {

@@ -521,20 +521,20 @@ namespace Controls2
             internal string GetDisplayName(object item)
             {
                 // This cast throws InvalidCastException if the item is not a DeviceData.
-                return ((global::App.Core.DeviceData)item).a();
+                return ((global::App.Core.DeviceData)item).Name();
             }
 
             internal string GetDisplayLabel(object item)
             {
                 global::App.Core.DeviceData device = (global::App.Core.DeviceData)item;
-                return device.B() + global::App.Strings.StringTable.LoadString4() + device.b();
+                return device.GetMake() + global::App.Strings.StringTable.LoadString4() + device.GetModel();
             }
 
             internal bool IsSelectableProfile(global::App.Core.DeviceData device)
             {
                 // A profile is selectable either when its type matches a fixed value or when it is
                 // the profile currently active.
-                return device.A() == global::App.Strings.StringTable.ep() || device.a() == global::App.Core.AppContext.Repository.GetCurrentName();
+                return device.GetCategory() == global::App.Strings.StringTable.ep() || device.Name() == global::App.Core.AppContext.Repository.GetCurrentName();
             }
         }
 
@@ -552,7 +552,7 @@ namespace Controls2
                 // The active vehicle is acted on before the new profile is stored, saved and
                 // applied, and these steps run in this order.
                 ActiveVehicle.q();
-                global::App.Core.AppContext.Repository.SetCurrent(device.a());
+                global::App.Core.AppContext.Repository.SetCurrent(device.Name());
                 global::App.Core.AppContext.Repository.SaveAll();
                 global::App.Core.AppContext.NotifySettingsChanged();
             }

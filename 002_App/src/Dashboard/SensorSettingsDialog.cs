@@ -60,7 +60,7 @@ namespace Dashboard
 		private void Build()
 		{
 			this.Name = StringTable.eBU();
-			this.sourceCombo = AddComboBox(StringTable.eBu(), DeviceData.gez, null);
+			this.sourceCombo = AddComboBox(StringTable.eBu(), DeviceData.Sources, null);
 			this.sourceCombo.SelectedIndexChanged += OnSourceChanged;
 			AddLabel(StringTable.ResourceText23949());
 			this.firstHintLabel = AddLabel(StringTable.LoadString2());
@@ -110,12 +110,12 @@ namespace Dashboard
 		private void Save(string value)
 		{
 			// A selection of -1 falls back to the first source.
-			string text = DeviceData.gez[0];
+			string text = DeviceData.Sources[0];
 			if (this.sourceCombo.SelectedIndex >= 0)
 			{
-				text = DeviceData.gez[this.sourceCombo.SelectedIndex];
+				text = DeviceData.Sources[this.sourceCombo.SelectedIndex];
 			}
-			if (!AppContext.Repository.CurrentProfile().f() && DeviceData.e(text))
+			if (!AppContext.Repository.CurrentProfile().NeedsProtocol() && DeviceData.NeedsProtocol(text))
 			{
 			    ProtocolSelector selector = new ProtocolSelector(this);
 
@@ -147,7 +147,7 @@ namespace Dashboard
 			}
 			else
 			{
-				if (AppContext.Repository.CurrentProfile().f() && !DeviceData.e(text))
+				if (AppContext.Repository.CurrentProfile().NeedsProtocol() && !DeviceData.NeedsProtocol(text))
 				{
 					MessageDialogs.ShowOkCancel(Localize(StringTable.eBX()), Localize(StringTable.eBx()), delegate(DialogResult result)
 					{
@@ -191,9 +191,9 @@ namespace Dashboard
 			{
 				num = 0;
 			}
-			visibility = DeviceData.e(DeviceData.gez[num]);
-			this.firstHintLabel.Text = Localize(DeviceData.A(DeviceData.gej[num]));
-			this.secondHintLabel.Text = Localize(DeviceData.A(DeviceData.gek[num]));
+			visibility = DeviceData.NeedsProtocol(DeviceData.Sources[num]);
+			this.firstHintLabel.Text = Localize(DeviceData.HintKey(DeviceData.FirstValueHints[num]));
+			this.secondHintLabel.Text = Localize(DeviceData.HintKey(DeviceData.SecondValueHints[num]));
 			foreach (Control current in this.dependentControls)
 			{
 				current.Visible = visibility;
@@ -208,7 +208,7 @@ namespace Dashboard
 		protected override void a()
 		{
 			base.a();
-			int num = (int)AppContext.Repository.CurrentProfile().G();
+			int num = (int)AppContext.Repository.CurrentProfile().GetSource();
 			this.sourceCombo.SelectedIndex = num;
 			this.firstValueBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(StringTable.GV(), AppContext.Repository.PrimaryTankCapacity()));
 			this.secondValueBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(StringTable.GV(), AppContext.Repository.SecondaryTankCapacity()));
@@ -227,7 +227,7 @@ namespace Dashboard
 				this.firstNumberBox.Text = Extensions.FormatDefault(40.0);
 			}
 			string rhs = null;
-			profile.F().TryGetValue(StringTable.ResourceText23916(), out rhs);
+			profile.Settings().TryGetValue(StringTable.ResourceText23916(), out rhs);
 			// A missing or unknown saved mode gives -1, which falls back to index 0.
 			int num2 = Array.IndexOf<string>(this.modeValues, rhs);
 			if (num2 == -1)
@@ -243,8 +243,8 @@ namespace Dashboard
 		/// </summary>
 		private void A()
 		{
-			profile.G(Math.Max(this.sourceCombo.SelectedIndex, 0));
-			profile.F()[StringTable.ResourceText23916()] = this.modeValues[Math.Max(this.modeCombo.SelectedIndex, 0)];
+			profile.SetSource(Math.Max(this.sourceCombo.SelectedIndex, 0));
+			profile.Settings()[StringTable.ResourceText23916()] = this.modeValues[Math.Max(this.modeCombo.SelectedIndex, 0)];
 			AppContext.Repository.SetValue(StringTable.Esy(), this.firstValueBox.Text);
 			AppContext.Repository.SetValue(StringTable.fc(), this.secondValueBox.Text);
 			SaveSettings();

@@ -14,9 +14,9 @@ namespace App.Core
     {
         // The data sources a vehicle's values can come from (SensorSettingsDialog), with the hint
         // shown for each source's first and second value.
-        public static string[] gez = { StringTable.LoadString2() };
-        public static string[] gej = { StringTable.LoadString2() };
-        public static string[] gek = { StringTable.LoadString2() };
+        public static string[] Sources = { StringTable.LoadString2() };
+        public static string[] FirstValueHints = { StringTable.LoadString2() };
+        public static string[] SecondValueHints = { StringTable.LoadString2() };
 
         [DataMember] private string name;
         [DataMember] private string category;
@@ -34,28 +34,23 @@ namespace App.Core
         [DataMember] private Dictionary<string, string> settings = new Dictionary<string, string>();
 
         // The hint text of a source, as a translation key.
-        public static string A(string hint) { return hint; }
+        public static string HintKey(string hint) { return hint; }
 
         // True when the source needs an adapter protocol, and so the second value and mode: every
         // source but the first (the vehicle's own) does.
-        public static bool e(string source) { return System.Array.IndexOf(gez, source) > 0; }
+        public static bool NeedsProtocol(string source) { return System.Array.IndexOf(Sources, source) > 0; }
 
         public string Name() { return name; }
         public string GetName() { return name; }
         public void SetName(string value) { name = value; }
-        public string a() { return name; }
-        public void a(string value) { name = value; }
 
         public string GetCategory() { return category; }
         public void SetCategory(string value) { category = value; }
-        public string A() { return category; }
 
         public string GetMake() { return make; }
         public void SetMake(string value) { make = value; }
-        public string B() { return make; }
         public string GetModel() { return model; }
         public void SetModel(string value) { model = value; }
-        public string b() { return model; }
         public string GetEngine() { return engine; }
         public void SetEngine(string value) { engine = value; }
         public string GetVariant() { return variant; }
@@ -65,15 +60,14 @@ namespace App.Core
         public void SetInitCommand(string value) { initCommand = value; }
         public List<string> GetCommands() { return commands ?? (commands = new List<string>()); }
 
-        // The data source (an index of gez) and the two fuels of a vehicle whose source needs them.
-        public int G() { return source; }
-        public void G(int value) { source = value; }
-        public bool f() { return source >= 0 && source < gez.Length && e(gez[source]); }
-        public string g() { return primaryFuel; }
-        public string H() { return secondaryFuel; }
+        // The data source (an index of Sources) and the two fuels of a vehicle whose source needs them.
+        public int GetSource() { return source; }
+        public void SetSource(int value) { source = value; }
+        public bool NeedsProtocol() { return source >= 0 && source < Sources.Length && NeedsProtocol(Sources[source]); }
+        public string GetPrimaryFuel() { return primaryFuel; }
+        public string GetSecondaryFuel() { return secondaryFuel; }
 
         public Dictionary<string, string> Settings() { return settings ?? (settings = new Dictionary<string, string>()); }
-        public Dictionary<string, string> F() { return Settings(); }
         public Dictionary<string, string> GetParameters() { return Settings(); }
 
         public string GetProperty(string key, string defaultValue)
@@ -91,7 +85,5 @@ namespace App.Core
             copy.settings = new Dictionary<string, string>(Settings());
             return copy;
         }
-
-        public DeviceData h() { return Clone(); }
     }
 }

@@ -51,12 +51,12 @@ namespace App.Forms
         /// </summary>
         protected virtual void SaveNewProfile()
         {
-            if (profile.A() != StringTable.ep())
+            if (profile.GetCategory() != StringTable.ep())
             {
-                var newProfile = profile.h();
+                var newProfile = profile.Clone();
                 // Random gives no uniqueness guarantee, so two copies can end up with the same
                 // name.
-                newProfile.a(StringTable.ResourceText24042() + new Random().Next());
+                newProfile.SetName(StringTable.ResourceText24042() + new Random().Next());
                 newProfile.SetCategory(StringTable.ep());
                 AppContext.Repository.Profiles().Add(newProfile);
                 profile = newProfile;
@@ -73,7 +73,7 @@ namespace App.Forms
         {
             foreach (var item in controlsByName.Where(item => item.Value != null))
             {
-                profile.F()[item.Key] = item.Value.Text;
+                profile.Settings()[item.Key] = item.Value.Text;
             }
             SaveNewProfile();
         }
@@ -86,7 +86,7 @@ namespace App.Forms
             string value;
             foreach (var item in controlsByName)
             {
-                if (item.Value != null && profile.F().TryGetValue(item.Key, out value))
+                if (item.Value != null && profile.Settings().TryGetValue(item.Key, out value))
                 {
                     item.Value.Text = value;
                 }
@@ -104,7 +104,7 @@ namespace App.Forms
         /// </summary>
         protected virtual void DeleteProfile()
         {
-            AppContext.Repository.SetCurrent(profile.a());
+            AppContext.Repository.SetCurrent(profile.Name());
             AppContext.Repository.SaveAll();
             AppContext.NotifySettingsChanged();
         }

@@ -70,11 +70,11 @@ namespace App.Forms
 			base.Caption = StringTable.ResourceText24043();
 			base.HasChanges(true);
 
-			if (profile.f()) {
+			if (profile.NeedsProtocol()) {
 				if (driving) {
-					Name += StringTable.dW() + Localize(profile.H());
+					Name += StringTable.dW() + Localize(profile.GetSecondaryFuel());
 				} else {
-					Name += StringTable.dW() + Localize(profile.g());
+					Name += StringTable.dW() + Localize(profile.GetPrimaryFuel());
 				}
 			}
 			cboPeakCons = AddComboBox(StringTable.eAk(), null, null);
@@ -180,13 +180,13 @@ namespace App.Forms
 		protected override void SaveSettings() {
 			// No selection leaves the stored value untouched.
 			if (cboCalibSpeedAndFuel.SelectedIndex != -1)
-				profile.F()[KeyFor(StringTable.HJ())] = Presets.Titles[cboCalibSpeedAndFuel.SelectedIndex];
+				profile.Settings()[KeyFor(StringTable.HJ())] = Presets.Titles[cboCalibSpeedAndFuel.SelectedIndex];
 
 			if (cboPeakCons.SelectedIndex != -1) {
 				string j = StringTable.gn();
 				if (driving)
 					j = StringTable.ResourceText23910();
-				profile.F()[j] = Presets.Codes[cboPeakCons.SelectedIndex];
+				profile.Settings()[j] = Presets.Codes[cboPeakCons.SelectedIndex];
 			}
 
 			// Index 0 of the mode combo stores null text and not its label.
@@ -199,9 +199,9 @@ namespace App.Forms
 		protected override void LoadSettings() {
 
 			int i = -1;
-			if (profile.F().ContainsKey(KeyFor(StringTable.HJ())))
+			if (profile.Settings().ContainsKey(KeyFor(StringTable.HJ())))
 			{
-				string stored = profile.F()[KeyFor(StringTable.HJ())];
+				string stored = profile.Settings()[KeyFor(StringTable.HJ())];
 				// One stored value is read as another before lookup.
 				if (stored == StringTable.LoadString235())
 					stored = StringTable.Hm();
@@ -216,8 +216,8 @@ namespace App.Forms
 			if (driving)
 				key = StringTable.ResourceText23910();
 
-			if (profile.F().ContainsKey(key)) {
-				string code = profile.F()[key];
+			if (profile.Settings().ContainsKey(key)) {
+				string code = profile.Settings()[key];
 				for (int idx = 0; idx < Presets.Codes.Length; idx++)
 					if (Presets.Codes[idx] == code) {
 						cboPeakCons.SelectedIndex = idx;

@@ -41,26 +41,26 @@ namespace App.Models
 		private void Build()
 		{
             this.Name = StringTable.ResourceText23964();
-            var vb = (int)AppContext.Repository.CurrentProfile().G();
+            var vb = (int)AppContext.Repository.CurrentProfile().GetSource();
 		    // The hint and the second value appear only when the current source needs them.
 		    // Otherwise secondValueBox stays null.
-		    if (AppContext.Repository.CurrentProfile().f())
+		    if (AppContext.Repository.CurrentProfile().NeedsProtocol())
                 {
 		        AddLabel(StringTable.ResourceText23949());
-		        AddLabel(StringTable.LoadString2()).Text = Localize(DeviceData.A(DeviceData.gej[vb]));
+		        AddLabel(StringTable.LoadString2()).Text = Localize(DeviceData.HintKey(DeviceData.FirstValueHints[vb]));
 		    }
 		    this.firstValueBox = CreateTextBox(StringTable.EUt(), 1);
             firstValueBox.Text = Extensions.FormatCompact(AppContext.Repository.PrimaryFuelPrice());
 		    System.Collections.Generic.List<string> items;
             AppContext.Sensors.Get(StringTable.Ht());
-            if (AppContext.Repository.CurrentProfile().f())
+            if (AppContext.Repository.CurrentProfile().NeedsProtocol())
             {
                 AddSeparatorLabels();
                 AddLabel(StringTable.ResourceText23952());
                 var hintLabel = AddLabel(StringTable.LoadString2());
                 secondValueBox = CreateTextBox(StringTable.ResourceText23965(), 1);
                 secondValueBox.Text = Extensions.FormatCompact(AppContext.Repository.SecondaryFuelPrice());
-                hintLabel.Text = Localize(DeviceData.A(DeviceData.gek[vb]));
+                hintLabel.Text = Localize(DeviceData.HintKey(DeviceData.SecondValueHints[vb]));
             }
 
 		    items = Presets.Rates.ToList();

@@ -81,9 +81,9 @@ namespace App.Models
         {
             // The fuel type selector is only built when this setting allows two fuel types.
             // Without it fuelTypeBox stays null and primaryFuel stays true.
-            if (AppContext.Repository.CurrentProfile().f())
+            if (AppContext.Repository.CurrentProfile().NeedsProtocol())
             {
-                String[] fuelTypes = new String[2] { AppContext.Repository.CurrentProfile().g(), AppContext.Repository.CurrentProfile().H() };
+                String[] fuelTypes = new String[2] { AppContext.Repository.CurrentProfile().GetPrimaryFuel(), AppContext.Repository.CurrentProfile().GetSecondaryFuel() };
                 this.fuelTypeBox = this.AddComboBox(StringTable.ResourceText23967(), fuelTypes, null);
                 this.fuelTypeBox.SelectedIndex = 0;
             }
@@ -154,7 +154,7 @@ namespace App.Models
             this.odometerAltBox.TextChanged += new EventHandler(this.OnConvertedOdometerChanged);
             // This runs the odometer handler once so the linked odometer fields start in step.
             this.OnOdometerChanged(null, null);
-            if (AppContext.Repository.CurrentProfile().f())
+            if (AppContext.Repository.CurrentProfile().NeedsProtocol())
             {
                 // fuelTypeBox exists only under the same condition that created it, so this check
                 // must stay in step with CreateControls.

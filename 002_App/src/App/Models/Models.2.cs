@@ -116,9 +116,9 @@ namespace App.Models
                 return;
             if (this.device != null)
             {
-                this.device.F()[StringTable.ResourceText23989()] = this.factorBox.Text;
+                this.device.Settings()[StringTable.ResourceText23989()] = this.factorBox.Text;
                 for (int index = 0; index < this.coefficientBoxes.Count; index++)
-                    this.device.F()[StringTable.ResourceText23990() + (index + 1)] = this.coefficientBoxes[index].Text;
+                    this.device.Settings()[StringTable.ResourceText23990() + (index + 1)] = this.coefficientBoxes[index].Text;
                 ProfileRepository.SaveSettings();
             }
             this.DialogResult = DialogResult.OK;

@@ -37,7 +37,7 @@ namespace App.Models
             this.uiItem = uiItem;
             this.sensor = new GaugeSensor(sensorId);
             this.defaultElementType = defaultElementType;
-            this.settingsStore = new GaugeSettings(AppContext.Repository.CurrentProfile().F());
+            this.settingsStore = new GaugeSettings(AppContext.Repository.CurrentProfile().Settings());
             Rebuild(ApplyMode.UISensor);
         }
 
