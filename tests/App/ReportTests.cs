@@ -75,7 +75,7 @@ namespace Tests.App
             string log = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, StringTable.fa())).FullName, Resources.StringTable.GetText1648());
             using (var writer = new BinaryWriter(File.Create(log)))
                 foreach (double value in new[] { 100d, 130d }) { writer.Write(new DateTime(2024, 5, 6).Ticks / 10000); writer.Write(value); }
-            Session.A(30, 37.5, 1.25, 12000, 0, true, null, true);
+            Session.AddFueling(30, 37.5, 1.25, 12000, 0, true, null, true);
             var view = new Alerts.edn();
             new Controls2.VehicleMenu().RegisterCommands(view);
 

@@ -236,32 +236,32 @@ namespace Alerts
 
             internal bool MatchesFp(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.fp();
+                return alert.GetKind() == global::App.Strings.StringTable.fp();
             }
 
             internal bool MatchesEWh(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.ResourceText23935();
+                return alert.GetKind() == global::App.Strings.StringTable.ResourceText23935();
             }
 
             internal bool MatchesIdOrEWh(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.Id() || alert.A() == global::App.Strings.StringTable.ResourceText23935();
+                return alert.GetKind() == global::App.Strings.StringTable.Id() || alert.GetKind() == global::App.Strings.StringTable.ResourceText23935();
             }
 
             internal bool MatchesIg(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.Ig();
+                return alert.GetKind() == global::App.Strings.StringTable.Ig();
             }
 
             internal bool MatchesIh(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.Ih();
+                return alert.GetKind() == global::App.Strings.StringTable.Ih();
             }
 
             internal bool MatchesIhOrIg(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.Ih() || alert.A() == global::App.Strings.StringTable.Ig();
+                return alert.GetKind() == global::App.Strings.StringTable.Ih() || alert.GetKind() == global::App.Strings.StringTable.Ig();
             }
 
             /// <summary>
@@ -269,7 +269,7 @@ namespace Alerts
             /// </summary>
             internal bool MatchesFpStrict(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.fp();
+                return alert.GetKind() == global::App.Strings.StringTable.fp();
             }
         }
     }
@@ -591,14 +591,14 @@ namespace Controls2
             double vehicleDistance = idealValue + GetMissingTrip();
             // The comparison needs at least 1 unit of combined distance, and a gap larger than the
             // session tolerance; anything within the tolerance is left alone.
-            return vehicleDistance >= 1d && Math.Abs(currentTotalFuel - vehicleDistance) > global::App.Core.Session.gmz;
+            return vehicleDistance >= 1d && Math.Abs(currentTotalFuel - vehicleDistance) > global::App.Core.Session.DistanceTolerance;
         }
 
         private static void NormalizeMissingTrip(double idealValue)
         {
             // The value stored is the ideal value minus the missing trip, so that adding the
             // missing trip back later gives the ideal value again.
-            global::App.Core.Session.B(idealValue - GetMissingTrip());
+            global::App.Core.Session.SetMissingTrip(idealValue - GetMissingTrip());
         }
 
         private static double GetMissingTrip()

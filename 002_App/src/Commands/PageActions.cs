@@ -63,7 +63,7 @@ namespace Commands
             {
                 var dialog = new App.Models.AmountDialog(Owner(view, owner));
                 if (dialog.ShowDialog() == DialogResult.OK)
-                    App.Core.Session.B(dialog.Amount);
+                    App.Core.Session.SetMissingTrip(dialog.Amount);
             };
             // The settings of the gauge the command came from (its value names the sensor).
             fjc[Controls2.VehicleMenu.ShowConfigurationCommand] = (view, argument) =>

@@ -49,7 +49,7 @@ namespace Controls2
             options = new u(null);
             if (AppContext.Repository.Theme() == StringTable.LoadString337())
             {
-                options.a = StringTable.ResourceText23856();
+                options.Kind = StringTable.ResourceText23856();
             }
         }
 

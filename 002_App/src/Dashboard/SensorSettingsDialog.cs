@@ -129,10 +129,10 @@ namespace Dashboard
 						    switch (selector.SelectedKind)
 						    {
 						    case W.a:
-							    Session.d();
+							    Session.ResetTrip();
 							    break;
 						    case W.B:
-							    Session.E();
+							    Session.ResetFuelUsed();
 							    break;
 						    case W.b:
 							    AppContext.StoreSettings();

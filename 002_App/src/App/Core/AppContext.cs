@@ -173,7 +173,7 @@ namespace App.Core
         }
 
         /// <summary>
-        /// The fuelings entered (Session.A), kept in the data folder.
+        /// The fuelings entered (Session.AddFueling), kept in the data folder.
         /// </summary>
         public class FuelingLogFile
         {

@@ -2,19 +2,19 @@ using System;
 
 namespace App.Core
 {
-    // An alert of the home page by its type, or the options of an element (a = its mode).
+    // An alert of the home page by its type, or the options of an element (Kind = its mode).
     public class u
     {
-        public string a;
+        public string Kind;
 
         public u(string type)
         {
-            a = type;
+            Kind = type;
         }
 
-        public string A()
+        public string GetKind()
         {
-            return a;
+            return Kind;
         }
     }
 

@@ -11,7 +11,7 @@ namespace App.Core
     public static class Session
     {
         // How far the distance may differ before a missing trip is asked for.
-        public static double gmz = 1d;
+        public static double DistanceTolerance = 1d;
 
         private static double missingTrip;
         private static readonly double[] fuelUsed = new double[2];
@@ -19,19 +19,19 @@ namespace App.Core
         public static double TotalDistance() { return missingTrip; }
 
         // Stores the distance of the missing trip.
-        public static void B(double value) { missingTrip = value; }
+        public static void SetMissingTrip(double value) { missingTrip = value; }
 
         // The fuel used of the primary or the secondary fuel.
-        public static double A(bool primary) { return fuelUsed[primary ? 0 : 1]; }
+        public static double FuelUsed(bool primary) { return fuelUsed[primary ? 0 : 1]; }
 
         // A consumption measured over a corrected distance, for the primary or the secondary fuel.
-        public static void A(double consumption, double correctedDistance, bool primary)
+        public static void SetConsumption(double consumption, double correctedDistance, bool primary)
         {
             fuelUsed[primary ? 0 : 1] = consumption * correctedDistance / 100d;
         }
 
         // Adds a fueling to the log.
-        public static void A(double amount, double totalPrice, double price, double odometer, long ticks, bool fullTank, string notes, bool primary)
+        public static void AddFueling(double amount, double totalPrice, double price, double odometer, long ticks, bool fullTank, string notes, bool primary)
         {
             AppContext.FuelingLog.Add(new Dictionary<string, string>
             {
@@ -48,14 +48,14 @@ namespace App.Core
         }
 
         // A new trip: the missing trip and fuel counted so far start again from zero.
-        public static void d()
+        public static void ResetTrip()
         {
             missingTrip = 0;
             Array.Clear(fuelUsed, 0, 2);
         }
 
         // The distance is kept, the fuel counts start again.
-        public static void E()
+        public static void ResetFuelUsed()
         {
             Array.Clear(fuelUsed, 0, 2);
         }

@@ -14,7 +14,7 @@ namespace App.Core
     public static class B
     {
         // The stored value of a setting left at its default.
-        public static readonly string C = StringTable.LoadString2();
+        public static readonly string DefaultValue = StringTable.LoadString2();
     }
 }
 

@@ -132,7 +132,7 @@ namespace App.Forms
         protected override IList<string> Columns() { return DetailColumns; }
     }
 
-    // A fueling's values (Session.A) and the consumption FuelingAnalyzer works out from them.
+    // A fueling's values (Session.AddFueling) and the consumption FuelingAnalyzer works out from them.
     public class FuelingsReportSection : ReportSectionBase
     {
         protected override IList<string> Columns()

@@ -73,7 +73,7 @@ namespace App.Models
         {
             this.FuelLimit = this.primaryFuel ? AppContext.Repository.PrimaryTankCapacity() : AppContext.Repository.SecondaryTankCapacity();
             this.DefaultPrice = this.primaryFuel ? AppContext.Repository.PrimaryFuelPrice() : AppContext.Repository.SecondaryFuelPrice();
-            this.SessionValue = this.primaryFuel ? Session.A(true) : Session.A(false);
+            this.SessionValue = this.primaryFuel ? Session.FuelUsed(true) : Session.FuelUsed(false);
             this.A(this.primaryFuel ? ieq : ier);
         }
 
@@ -189,7 +189,7 @@ namespace App.Models
         private void SaveEntry()
         {
             // When dateBox is null, as CreateControls leaves it, the entry is stored with 0 ticks.
-            Session.A(this.amount,
+            Session.AddFueling(this.amount,
                           this.totalPrice,
                           this.price,
                           this.odometer,
@@ -349,7 +349,7 @@ namespace App.Models
         {
             if (result == DialogResult.Yes)
             {
-                Session.A(this.consumption, this.correctedDistance, this.primaryFuel);
+                Session.SetConsumption(this.consumption, this.correctedDistance, this.primaryFuel);
                 this.G();
             }
         }

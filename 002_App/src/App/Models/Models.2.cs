@@ -82,7 +82,7 @@ namespace App.Models
             double value = Extensions.ToDouble(distanceTextBox.Text);
             AppContext.Settings.Set(StringTable.DistanceSettingKey(), value.ToString(CultureFormats.InvariantFormat));
             AppContext.Settings.SaveAll();
-            Session.B(value - GetSensorDistance());
+            Session.SetMissingTrip(value - GetSensorDistance());
         }
     }
 
