@@ -13,44 +13,44 @@ namespace App.Models
     public partial class FuelEntryDialog
     {
         // The fuel used of the primary and the secondary fuel, and the odometer, as sensed.
-        private AppContext.SensorValue ieq;
-        private AppContext.SensorValue ier;
-        private AppContext.SensorValue ies;
+        private AppContext.SensorValue primaryFuelSensor;
+        private AppContext.SensorValue secondaryFuelSensor;
+        private AppContext.SensorValue odometerSensor;
         private AppContext.SensorValue fuelSensor;
 
         // The units the amounts and the odometer are entered in.
-        private void C()
+        private void InitUnits()
         {
             this.fuelUnit = this.fuelAltUnit = StringTable.GV();
             this.odometerUnit = this.odometerAltUnit = StringTable.GU();
             this.previousOdometer = Extensions.ToDouble(AppContext.Repository.GetValue(ProfileRepository.FuelingLastOdometerKey), 0d);
         }
 
-        private void A(AppContext.SensorValue sensor)
+        private void SetFuelSensor(AppContext.SensorValue sensor)
         {
             this.fuelSensor = sensor;
         }
 
         // The sensed fuel used of the fuel chosen, if it is sensed.
-        private AppContext.SensorValue b()
+        private AppContext.SensorValue SensedFuel()
         {
             return this.fuelSensor != null && this.fuelSensor.Sensor != null ? this.fuelSensor : null;
         }
 
         // The price of a unit: the price typed, else the fuel's default price.
-        private double H()
+        private double UnitPrice()
         {
             return Extensions.ToDouble(this.priceBox.Text, this.DefaultPrice);
         }
 
-        private void J()
+        private void UpdateConvertedOdometer()
         {
             this.odometerAltBox.TextChanged -= new EventHandler(this.OnConvertedOdometerChanged);
             this.odometerAltBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.FromUnit(this.odometerAltUnit, Extensions.ToDouble(this.odometerBox.Text)));
             this.odometerAltBox.TextChanged += new EventHandler(this.OnConvertedOdometerChanged);
         }
 
-        private void i()
+        private void UpdateOdometer()
         {
             this.odometerBox.TextChanged -= new EventHandler(this.OnOdometerChanged);
             this.odometerBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(this.odometerAltUnit, Extensions.ToDouble(this.odometerAltBox.Text)));
@@ -60,10 +60,10 @@ namespace App.Models
         /// <summary>
         /// Reads the entry; values out of range are saved only when the user confirms them.
         /// </summary>
-        private void A(string value)
+        private void ReadEntry(string value)
         {
             this.amount = Extensions.ToDouble(this.amountBox.Text);
-            this.price = this.H();
+            this.price = this.UnitPrice();
             this.totalPrice = Extensions.ToDouble(this.totalBox.Text);
             this.odometer = AppContext.DisplayUnits.FromUnit(this.odometerUnit, Extensions.ToDouble(this.odometerBox.Text));
             this.fuelAdded = AppContext.DisplayUnits.FromUnit(this.fuelUnit, this.amount);
@@ -75,21 +75,21 @@ namespace App.Models
                 MessageDialogs.ShowYesNo(this.Localize(nameof(IsOutOfRange)), this.Localize(StringTable.WarningCaption()), new Action<DialogResult>(this.OnConfirmResult));
                 return;
             }
-            this.f();
+            this.ConfirmCorrection();
         }
 
         // A correction chosen is applied to the fuel counted when the user confirms it.
-        private void f()
+        private void ConfirmCorrection()
         {
             if (this.correctionBox.SelectedIndex > 0)
             {
                 MessageDialogs.ShowYesNo(this.Localize(this.correctionBox.Text), this.Localize(StringTable.WarningCaption()), new Action<DialogResult>(this.OnCorrectionConfirmed));
                 return;
             }
-            this.G();
+            this.StoreEntry();
         }
 
-        private void G()
+        private void StoreEntry()
         {
             AppContext.Repository.SetValue(ProfileRepository.FuelingLastOdometerKey, this.odometer.ToString(CultureFormats.InvariantFormat));
             this.SaveEntry();

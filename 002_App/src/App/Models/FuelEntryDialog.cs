@@ -59,9 +59,9 @@ namespace App.Models
 
         private void LoadUnits()
         {
-            ieq = AppContext.Sensors.Get(StringTable.gE());
-            ier = AppContext.Sensors.Get(StringTable.Ht());
-            ies = AppContext.Sensors.Get(StringTable.gZ());
+            primaryFuelSensor = AppContext.Sensors.Get(StringTable.gE());
+            secondaryFuelSensor = AppContext.Sensors.Get(StringTable.Ht());
+            odometerSensor = AppContext.Sensors.Get(StringTable.gZ());
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace App.Models
             this.FuelLimit = this.primaryFuel ? AppContext.Repository.PrimaryTankCapacity() : AppContext.Repository.SecondaryTankCapacity();
             this.DefaultPrice = this.primaryFuel ? AppContext.Repository.PrimaryFuelPrice() : AppContext.Repository.SecondaryFuelPrice();
             this.SessionValue = this.primaryFuel ? Session.FuelUsed(true) : Session.FuelUsed(false);
-            this.A(this.primaryFuel ? ieq : ier);
+            this.SetFuelSensor(this.primaryFuel ? primaryFuelSensor : secondaryFuelSensor);
         }
 
         private void CreateControls()
@@ -100,7 +100,7 @@ namespace App.Models
             this.priceBox = this.CreateTextBox(StringTable.ResourceText23971(), 1);
             this.totalBox = this.CreateTextBox(StringTable.ResourceText23972(), 1);
             this.odometerBox = this.AddPairedFields(StringTable.ResourceText23973(), 1, this.odometerUnit, this.odometerAltUnit, out this.odometerAltBox);
-            this.currentOdometer = this.ies.GetValue();
+            this.currentOdometer = this.odometerSensor.GetValue();
             // The prefilled odometer is the converted current reading rounded up to a whole
             // number, so 12345.2 shows as 12346.
             this.odometerBox.Text = Extensions.FormatDefault(Math.Ceiling(AppContext.DisplayUnits.ToUnit(StringTable.GU(), this.currentOdometer)));
@@ -121,12 +121,12 @@ namespace App.Models
             }
             this.notesBox = this.CreateTextBox(StringTable.hG(), 0);
             this.notesBox.Text = StringTable.LoadString2();
-            // The amount starts at the converted 40 units unless b() supplies a value. A negative
+            // The amount starts at the converted 40 units unless SensedFuel() supplies a value. A negative
             // result is clamped to zero.
             var initialAmount = AppContext.DisplayUnits.ToUnit(StringTable.GV(), 40d);
-            if (this.b() != null)
+            if (this.SensedFuel() != null)
             {
-                initialAmount = AppContext.DisplayUnits.ToUnit(StringTable.GV(), this.b().GetValue());
+                initialAmount = AppContext.DisplayUnits.ToUnit(StringTable.GV(), this.SensedFuel().GetValue());
             }
             if (initialAmount < 0)
             {
@@ -165,14 +165,14 @@ namespace App.Models
         private void InitializeDialog()
         {
             this.Name = StringTable.ResourceText23976();
-            this.C();
+            this.InitUnits();
             this.LoadUnits();
             this.ApplyFuelSelection();
             this.CreateControls();
             this.AttachHandlers();
             // The order matters here. Units and fuel selection must be set before CreateControls,
-            // because that method reads fuelUnit, odometerUnit and ies.
-            this.AddDefaultButton(new Action<String>(this.A));
+            // because that method reads fuelUnit, odometerUnit and odometerSensor.
+            this.AddDefaultButton(new Action<String>(this.ReadEntry));
             base.ShowFallbackHelp();
             base.HasChanges(true);
         }
@@ -211,7 +211,7 @@ namespace App.Models
             // fire OnFuelAmountChanged and rewrite the total the user is typing. The handler is
             // attached again even after a parse failure.
             this.amountBox.TextChanged -= new EventHandler(this.OnFuelAmountChanged);
-            var unitPrice = this.H();
+            var unitPrice = this.UnitPrice();
             try
             {
                 if (!fromConverted)
@@ -256,7 +256,7 @@ namespace App.Models
             // The handler is detached so that writing the total does not trigger a
             // back-calculation of the amount.
             this.totalBox.TextChanged -= new EventHandler(this.OnTotalPriceChanged);
-            var unitPrice = this.H();
+            var unitPrice = this.UnitPrice();
             try
             {
                 var fuel = Double.Parse(this.amountBox.Text, CultureFormats.InvariantFormat);
@@ -292,18 +292,18 @@ namespace App.Models
             // Changing the fuel replaces both the price and the amount with that fuel's defaults,
             // and each write triggers its own handler.
             this.priceBox.Text = Extensions.FormatCompact(this.DefaultPrice);
-            var fuelAmount = this.b() != null ? this.b().GetValue() : 40d;
+            var fuelAmount = this.SensedFuel() != null ? this.SensedFuel().GetValue() : 40d;
             this.amountBox.Text = Extensions.FormatCompact(AppContext.DisplayUnits.ToUnit(StringTable.GV(), fuelAmount));
         }
 
         private void OnOdometerChanged(Object sender, EventArgs args)
         {
-            this.J();
+            this.UpdateConvertedOdometer();
         }
 
         private void OnConvertedOdometerChanged(Object sender, EventArgs args)
         {
-            this.i();
+            this.UpdateOdometer();
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace App.Models
         {
             if (result == DialogResult.Yes)
             {
-                this.f();
+                this.ConfirmCorrection();
             }
         }
 
@@ -350,7 +350,7 @@ namespace App.Models
             if (result == DialogResult.Yes)
             {
                 Session.SetConsumption(this.consumption, this.correctedDistance, this.primaryFuel);
-                this.G();
+                this.StoreEntry();
             }
         }
 
@@ -358,7 +358,7 @@ namespace App.Models
         {
             if (result == DialogResult.OK)
             {
-                this.G();
+                this.StoreEntry();
             }
         }
 
