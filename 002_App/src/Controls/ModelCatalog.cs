@@ -44,7 +44,7 @@ namespace Controls
 
         private VehicleModel FindModel(String name)
         {
-            return this.A(name);
+            return this.FindByName(name);
         }
     }
 

@@ -159,13 +159,13 @@ namespace App.Forms
 			// Settings load only after every control and key mapping exists, since LoadSettings
 			// reads them.
 			LoadSettings();
-			A(App.Core.AppContext.Sensors);
+			ShowSensorValues(App.Core.AppContext.Sensors);
 			// Subscription is removed again in OnClosed so the closed form is no longer called.
-			App.Core.AppContext.Sensors.AddListener(A);
+			App.Core.AppContext.Sensors.AddListener(ShowSensorValues);
 		}
 
 		protected override void OnClosed(EventArgs e) {
-			App.Core.AppContext.Sensors.RemoveListener(A);
+			App.Core.AppContext.Sensors.RemoveListener(ShowSensorValues);
 			base.OnClosed(e);
 		}
 

@@ -28,7 +28,7 @@ namespace App.Models
             // When nothing is selected, this falls back to A() instead of indexing models with -1.
             if (this.modelBox.SelectedIndex == -1)
             {
-                return this.A();
+                return this.DefaultModel();
             }
             return this.models[this.modelBox.SelectedIndex];
         }

@@ -12,17 +12,17 @@ namespace App.Models
         /// </summary>
         public FuelRecord(string name, int index) : base(name, StringTable.ResourceText23925(), index)
         {
-            this.A(this.h().Concat(new string[]
+            this.SetKeys(this.GetKeys().Concat(new string[]
             {
                 StringTable.ResourceText23926()
             }).ToArray<string>());
-            this.god.Add(StringTable.ResourceText23926(), StringTable.LoadString2());
-            this.D(StringTable.hq());
+            this.values.Add(StringTable.ResourceText23926(), StringTable.LoadString2());
+            this.SetFormat(StringTable.hq());
         }
 
         public virtual bool ProcessData(byte[] data)
         {
-            return this.A(data, 0);
+            return this.StoreData(data, 0);
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace App.Models
                 object result;
                 if (isRawData)
                 {
-                    result = this.B;
+                    result = this.rawData;
                 }
                 else
                 {

@@ -104,7 +104,7 @@ namespace App.Models
         }
 
         // The model shown when none is chosen: the last of the catalog.
-        private VehicleModel A()
+        private VehicleModel DefaultModel()
         {
             return this.models.Last();
         }
@@ -131,11 +131,11 @@ namespace App.Forms
     public partial class SettingsForm2
     {
         // Shows the live speed and fuel values the calibration is made against.
-        private void A(AppContext.SensorValues values)
+        private void ShowSensorValues(AppContext.SensorValues values)
         {
             if (IsHandleCreated && InvokeRequired)
             {
-                BeginInvoke(new Action<AppContext.SensorValues>(A), values);
+                BeginInvoke(new Action<AppContext.SensorValues>(ShowSensorValues), values);
                 return;
             }
             lblSpeedFuel.Text = Localize(StringTable.ResourceText24035()) + StringTable.LoadString4() + Extensions.FormatCompact(values.Get(StringTable.GV()).GetValue());
@@ -161,7 +161,7 @@ namespace Controls
     public partial class ModelCatalog
     {
         // The model of that name, or null.
-        private VehicleModel A(System.String name)
+        private VehicleModel FindByName(System.String name)
         {
             return this.Models().FirstOrDefault(model => model.Name == name);
         }

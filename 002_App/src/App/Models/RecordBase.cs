@@ -4,16 +4,16 @@ using System.Collections.Generic;
 namespace App.Models
 {
     /// <summary>
-    /// A record read from a device: its named values (god) under its keys, and the raw data of the
-    /// last data given to it (B), as hex text.
+    /// A record read from a device: its named values (values) under its keys, and the raw data of the
+    /// last data given to it (rawData), as hex text.
     /// </summary>
     public abstract class RecordBase
     {
         protected readonly string Name;
         protected readonly string Kind;
         protected readonly int Index;
-        protected readonly Dictionary<string, object> god = new Dictionary<string, object>();
-        protected string B;
+        protected readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        protected string rawData;
         private string[] keys = new string[0];
         private string format;
 
@@ -24,28 +24,28 @@ namespace App.Models
             Index = index;
         }
 
-        protected string[] h()
+        protected string[] GetKeys()
         {
             return keys;
         }
 
-        protected void A(string[] names)
+        protected void SetKeys(string[] names)
         {
             keys = names;
         }
 
         // The format the record's values are shown in.
-        protected void D(string value)
+        protected void SetFormat(string value)
         {
             format = value;
         }
 
         // Keeps the data from the offset on; false when there is none.
-        protected bool A(byte[] data, int offset)
+        protected bool StoreData(byte[] data, int offset)
         {
             if (data == null || offset >= data.Length)
                 return false;
-            B = BitConverter.ToString(data, offset);
+            rawData = BitConverter.ToString(data, offset);
             return true;
         }
 
@@ -54,7 +54,7 @@ namespace App.Models
             get
             {
                 object value;
-                return key != null && god.TryGetValue(key, out value) ? value : null;
+                return key != null && values.TryGetValue(key, out value) ? value : null;
             }
         }
     }
