@@ -37,7 +37,7 @@ namespace Tests.App
                 var overlay = new global::Alerts.CalibrationOverlay(owner, new Rectangle(10, 10, 200, 100), Color.White, Color.Black, new List<string> { "Speed" });
                 var form = Application.OpenForms.OfType<global::Alerts.DraggableForm>().Single();
                 var label = form.Controls.OfType<Label>().Single();
-                Assert.Equal(string.Format(StringTable.ResourceText24098(), AppContext.GetDisplayName("Speed", "Speed"), new NumberFormatter(null).A(42, 1, true, null)), label.Text);
+                Assert.Equal(string.Format(StringTable.ResourceText24098(), AppContext.GetDisplayName("Speed", "Speed"), new NumberFormatter(null).FormatNumber(42, 1, true, null)), label.Text);
 
                 int changes = 0;
                 overlay.Changed += delegate { changes++; };

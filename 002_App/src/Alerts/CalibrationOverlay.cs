@@ -90,7 +90,7 @@ namespace Alerts
             var sensor = AppContext.Sensors.Get(name);
             // Invoke runs the text change on the form's UI thread and blocks until it is done.
             form.Invoke(new Action(() =>
-                marker.Label.Text = string.Format(StringTable.ResourceText24098(), AppContext.GetDisplayName(name, name), marker.Binding.A(sensor.GetValue(), 1, true, null))));
+                marker.Label.Text = string.Format(StringTable.ResourceText24098(), AppContext.GetDisplayName(name, name), marker.Binding.FormatNumber(sensor.GetValue(), 1, true, null))));
         }
 
         /// <summary>

@@ -94,11 +94,11 @@ namespace Dashboard
 			namesByKey[StringTable.ResourceText23917()] = StringTable.ik();
 			namesByKey[StringTable.ResourceText23919()] = StringTable.ik();
 			namesByKey[StringTable.ResourceText23920()] = StringTable.ik();
-			// Runs once here for the first layout, before a() fills in the saved selection.
+			// Runs once here for the first layout, before ShowSettings() fills in the saved selection.
 			UpdateVisibility();
 			AddHelpAction(StringTable.ResourceText24001(), new Action<string>(this.Save));
 			ShowFallbackHelp();
-			a();
+			ShowSettings();
 		}
 
 		/// <summary>
@@ -205,9 +205,9 @@ namespace Dashboard
 		/// Fills in the controls from saved settings. Setting SelectedIndex fires OnSourceChanged
 		/// and OnModeChanged, so visibility and enabled states follow the loaded values.
 		/// </summary>
-		protected override void a()
+		protected override void ShowSettings()
 		{
-			base.a();
+			base.ShowSettings();
 			int num = (int)AppContext.Repository.CurrentProfile().GetSource();
 			this.sourceCombo.SelectedIndex = num;
 			this.firstValueBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(StringTable.GV(), AppContext.Repository.PrimaryTankCapacity()));

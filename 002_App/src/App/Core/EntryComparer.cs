@@ -11,16 +11,16 @@ namespace App.Core
         }
 
         /// <summary>
-        /// Entries whose a() contains any of the three marker strings sort before all others;
-        /// within each group, entries sort by a() with string CompareTo.
+        /// Entries whose GetListName() contains any of the three marker strings sort before all others;
+        /// within each group, entries sort by GetListName() with string CompareTo.
         /// </summary>
         public override int Compare(PortItem x, PortItem y)
         {
-            bool xPreferred = x.a().Contains(StringTable.Ik()) || x.a().Contains(StringTable.IR()) || x.a().Contains(StringTable.Ir());
-            bool yPreferred = y.a().Contains(StringTable.Ik()) || y.a().Contains(StringTable.IR()) || y.a().Contains(StringTable.Ir());
+            bool xPreferred = x.GetListName().Contains(StringTable.Ik()) || x.GetListName().Contains(StringTable.IR()) || x.GetListName().Contains(StringTable.Ir());
+            bool yPreferred = y.GetListName().Contains(StringTable.Ik()) || y.GetListName().Contains(StringTable.IR()) || y.GetListName().Contains(StringTable.Ir());
             if (xPreferred == yPreferred)
             {
-                return x.a().CompareTo(y.a());
+                return x.GetListName().CompareTo(y.GetListName());
             }
             if (!xPreferred)
             {

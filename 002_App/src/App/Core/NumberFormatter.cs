@@ -49,7 +49,7 @@ namespace App.Core
 				text = AppContext.DisplayUnits.DisplayUnit(this.unit);
 			}
 			string format = AppContext.GetUnitName(text);
-			return this.A(value, length, this.Rounded, format);
+			return this.FormatNumber(value, length, this.Rounded, format);
 		}
 	}
 }
@@ -59,7 +59,7 @@ namespace App.Core
     public partial class NumberFormatter
     {
         // The value with its precision (rounded or cut), followed by the unit's display text.
-        internal string A(double value, int precision, bool rounded, string unitText)
+        internal string FormatNumber(double value, int precision, bool rounded, string unitText)
         {
             double shown = rounded ? Math.Round(value, precision) : Math.Truncate(value * Math.Pow(10, precision)) / Math.Pow(10, precision);
             return shown.ToString(CultureFormats.InvariantFormat) + StringTable.LoadString4() + unitText;

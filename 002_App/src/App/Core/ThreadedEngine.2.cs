@@ -6,12 +6,12 @@ namespace App.Core
     {
         private int pollInterval;
 
-        private void a(int timeout)
+        private void SetTimeout(int timeout)
         {
             Timeout = timeout;
         }
 
-        private void b(int interval)
+        private void SetPollInterval(int interval)
         {
             pollInterval = interval;
         }
@@ -20,7 +20,7 @@ namespace App.Core
         /// The worker: while running, asks the channel for the next record, hands the reply to a
         /// record of its own and counts the requests and the replies a record took.
         /// </summary>
-        private void h()
+        private void RunWorker()
         {
             while (IsRunning())
             {

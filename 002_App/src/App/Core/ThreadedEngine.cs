@@ -19,9 +19,9 @@ namespace App.Core
         public ThreadedEngine()
         {
             //设置延时
-            a(1000 * 10);
+            SetTimeout(1000 * 10);
             // The first argument works out to 10,000 ms.
-            b(100);
+            SetPollInterval(100);
         }
 
         public override void Start()
@@ -31,7 +31,7 @@ namespace App.Core
             // Calling Start again while the worker exists starts no second thread.
             if (workerThread == null)
             {
-                workerThread = new System.Threading.Thread(new System.Threading.ThreadStart(h));
+                workerThread = new System.Threading.Thread(new System.Threading.ThreadStart(RunWorker));
                 workerThread.Start();
             }
         }

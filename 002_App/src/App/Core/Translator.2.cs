@@ -6,7 +6,7 @@ namespace App.Core
     public partial class Translator
     {
         // Values known per language key (ResolvedValues lists those of CurrentKey).
-        private readonly ValueLists giw = new ValueLists();
+        private readonly ValueLists valueLists = new ValueLists();
 
         public Translator()
         {
@@ -16,7 +16,7 @@ namespace App.Core
         internal class ValueLists : Dictionary<string, List<string>>
         {
             // The values under key, else those under fallback, else none.
-            public IEnumerable<string> A(string key, string fallback)
+            public IEnumerable<string> GetValues(string key, string fallback)
             {
                 List<string> values;
                 if (key != null && TryGetValue(key, out values)) return values;

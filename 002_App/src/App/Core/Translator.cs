@@ -132,7 +132,7 @@ namespace App.Core
         {
             get
             {
-                return giw.A(this.CurrentKey, null);
+                return valueLists.GetValues(this.CurrentKey, null);
             }
         }
 

@@ -74,7 +74,7 @@ namespace App.Core
         }
 
         // The port list's name of the entry (PortCatalog, EntryComparer, WheelCounter).
-        public string a() { return this.DTCString; }
+        public string GetListName() { return this.DTCString; }
 
         public string DTCString
         {

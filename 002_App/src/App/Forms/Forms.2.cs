@@ -95,7 +95,7 @@ namespace App.Forms
         // Lists the devices found by the last search.
         private void DeleteProfile()
         {
-            knownDevices = discoveredPorts.GroupBy(port => port.a()).ToDictionary(group => group.Key, group => group.First().Description);
+            knownDevices = discoveredPorts.GroupBy(port => port.GetListName()).ToDictionary(group => group.Key, group => group.First().Description);
             deviceCombo.Items.Clear();
             deviceCombo.Items.AddRange(knownDevices.Keys.ToArray());
             UpdateControls();
@@ -133,7 +133,7 @@ namespace App.Forms
         /// Lists the ports a wheel sensor can be at, marks the one stored, and polls the chosen port
         /// for whether it answers.
         /// </summary>
-        private void A()
+        private void Build()
         {
             Name = nameof(WheelCounter);
             portCombo = AddComboBox(nameof(portCombo), presetNames.ToArray());
@@ -142,13 +142,13 @@ namespace App.Forms
             ports = AppContext.Ports().GetPorts().ToList();
             ports.Sort(new EntryComparer());
             foreach (PortItem port in ports.Where(IsUnlisted))
-                portCombo.Items.Add(port.a());
+                portCombo.Items.Add(port.GetListName());
             string stored = AppContext.Repository.GetValue(WheelCountKey);
             portCombo.SelectedItem = stored;
             portCombo.SelectedIndexChanged += delegate
             {
                 lock (syncRoot)
-                    selectedPort = ports.FirstOrDefault(port => port.a() == portCombo.Text);
+                    selectedPort = ports.FirstOrDefault(port => port.GetListName() == portCombo.Text);
             };
             AddDefaultButton(delegate
             {
@@ -172,7 +172,7 @@ namespace App.Forms
                 if (port != null && port != currentPort)
                 {
                     currentPort = port;
-                    bool open = System.IO.Ports.SerialPort.GetPortNames().Contains(port.a());
+                    bool open = System.IO.Ports.SerialPort.GetPortNames().Contains(port.GetListName());
                     if (IsHandleCreated)
                         BeginInvoke(new Action(() => statusLabel.ForeColor = open ? ForeColor : errorColor));
                 }

@@ -93,7 +93,7 @@ namespace App.Forms
             }
         }
 
-        protected virtual void a()
+        protected virtual void ShowSettings()
         {
             LoadSettings();
         }

@@ -55,7 +55,7 @@ namespace App.Forms
 
         public WheelCounter(Form owner) : base(owner)
         {
-            A();
+            Build();
         }
 
         protected override void Dispose(bool disposing)
@@ -71,7 +71,7 @@ namespace App.Forms
         /// </summary>
         private bool IsUnlisted(PortItem port)
         {
-            return port.a() != null && portCombo.Items.IndexOf(port.a()) == -1;
+            return port.GetListName() != null && portCombo.Items.IndexOf(port.GetListName()) == -1;
         }
     }
 }

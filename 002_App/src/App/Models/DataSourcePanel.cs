@@ -27,7 +27,7 @@ namespace App.Models
 		}
 
 		// Stores the prices of the two fuels and the rate.
-		private void A()
+		private void SaveValues()
 		{
 			AppContext.Repository.SetValue(StringTable.EUt(), this.firstValueBox.Text);
 			if (this.secondValueBox != null)
@@ -75,7 +75,7 @@ namespace App.Models
 		    if (selectedIndex < 0) classCombo.Text = AppContext.Repository.Rate();
 
             AddDefaultButton(value => {
-                this.A();
+                this.SaveValues();
                 DialogResult = DialogResult.OK;
             });
             ShowFallbackHelp();

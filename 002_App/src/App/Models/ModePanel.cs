@@ -12,13 +12,13 @@ namespace App.Models
 
 		public ModePanel(Form owner) : base(owner)
 		{
-			// A() builds the panel's controls.
-			A();
+			// Build() builds the panel's controls.
+			Build();
 		}
 
 		// The engine's modes to choose from; a choice the user makes, not one set while the panel
 		// updates itself, marks the panel changed.
-		private void A()
+		private void Build()
 		{
 			Name = nameof(ModePanel);
 			modeCombo = AddComboBox(nameof(modeCombo), hobd.Engine.Modes);

@@ -10,7 +10,7 @@ namespace App.Models
     public partial class PortCatalog
     {
         // Keeps the ports the watcher found, besides the serial ports, and passes the news on.
-        private void A(object sender, AppEventArgs e)
+        private void OnPortsFound(object sender, AppEventArgs e)
         {
             if (e.Exception == null) ports = e.DTCs;
             if (portsChanged != null) portsChanged(this, e);

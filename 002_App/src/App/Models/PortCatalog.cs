@@ -17,7 +17,7 @@ namespace App.Models
         public PortCatalog()
         {
             SetWatcher(new PortWatcher());
-            GetWatcher().A(new EventHandler<AppEventArgs>(A));
+            GetWatcher().A(new EventHandler<AppEventArgs>(OnPortsFound));
         }
 
         public PortWatcher GetWatcher()

@@ -10,14 +10,14 @@ namespace App.Models
 
 		public StatusPanel(Form owner) : base(owner)
 		{
-			A();
+			Build();
 			HasChanges(true);
 			// Scales the layout to 70% once the controls exist.
 			Scale = 0.7f;
 		}
 
 		// The status and its detail, one line each, over the button that closes the panel.
-		private void A()
+		private void Build()
 		{
 			Name = nameof(StatusPanel);
 			statusLabel = AddLabel(nameof(statusLabel));
