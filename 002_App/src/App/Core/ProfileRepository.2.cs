@@ -85,37 +85,37 @@ namespace App.Core {
         /// Keys kept in fields go to their fields (text parsed as GetValue writes it); any other key
         /// goes to the dictionary, a null value removing it.
         /// </summary>
-        public void SetValue(string aw, string ax) {
+        public void SetValue(string key, string value) {
             int number;
-            if (aw == StringTable.LoadString465()) { this.Label(ax); }
-            else if (aw == StringTable.LoadString466()) { this.Title(ax); }
-            else if (aw == StringTable.LoadString467()) { this.Host(ax); }
-            else if (aw == StringTable.LoadString468()) { this.PortName(ax); }
-            else if (aw == StringTable.LoadString469()) { this.Theme(ax); }
-            else if (aw == StringTable.LoadString470()) { this.BaudRate(int.TryParse(ax, out number) ? number : 0); }
-            else if (aw == StringTable.LoadString461()) { this.Enabled(ax == StringTable.LoadString235()); }
-            else if (aw == StringTable.LoadString471()) { this.Protocol(ax); }
-            else if (aw == StringTable.LoadString472()) { this.ProfileName(ax); }
-            else if (aw == StringTable.LoadString473()) { this.Culture(ax); }
-            else if (aw == StringTable.LoadString291()) {
-                string[] size = (ax ?? StringTable.LoadString2()).Split(new[] { StringTable.LoadString341() }, StringSplitOptions.None);
+            if (key == StringTable.LoadString465()) { this.Label(value); }
+            else if (key == StringTable.LoadString466()) { this.Title(value); }
+            else if (key == StringTable.LoadString467()) { this.Host(value); }
+            else if (key == StringTable.LoadString468()) { this.PortName(value); }
+            else if (key == StringTable.LoadString469()) { this.Theme(value); }
+            else if (key == StringTable.LoadString470()) { this.BaudRate(int.TryParse(value, out number) ? number : 0); }
+            else if (key == StringTable.LoadString461()) { this.Enabled(value == StringTable.LoadString235()); }
+            else if (key == StringTable.LoadString471()) { this.Protocol(value); }
+            else if (key == StringTable.LoadString472()) { this.ProfileName(value); }
+            else if (key == StringTable.LoadString473()) { this.Culture(value); }
+            else if (key == StringTable.LoadString291()) {
+                string[] size = (value ?? StringTable.LoadString2()).Split(new[] { StringTable.LoadString341() }, StringSplitOptions.None);
                 int height;
                 this.WindowSize(size.Length == 2 && int.TryParse(size[0], out number) && int.TryParse(size[1], out height) ? new Size(number, height) : Size.Empty);
             }
-            else if (aw == StringTable.LoadString474()) { this.FontName(ax); }
-            else if (aw == StringTable.LoadString475()) { this.Encoding(ax); }
-            else if (aw == StringTable.LoadString281()) { this.Skin(ax); }
-            else if (aw == StringTable.LoadString477()) { this.Unit(ax); }
-            else if (aw == StringTable.LoadString478()) { this.Width(int.TryParse(ax, out number) ? number : 0); }
-            else if (aw == StringTable.LoadString479()) { this.Height(int.TryParse(ax, out number) ? number : 0); }
-            else if (aw == StringTable.LoadString480()) { this.Timeout(int.TryParse(ax, out number) ? number : 0); }
-            else if (aw == StringTable.LoadString481()) { this.Language(ax); }
-            else if (aw == StringTable.LoadString482()) { this.Endpoint(ax); }
-            else if (aw == StringTable.LoadString483()) { this.Visible(ax == StringTable.LoadString235()); }
-            else if (aw == StringTable.LoadString485()) { this.Notes(ax); }
-            else if (aw == StringTable.LoadString486()) { this.Retries(int.TryParse(ax, out number) ? number : 0); }
-            else if (ax == null) { this.values.Remove(aw); }
-            else { this.values[aw] = ax; }
+            else if (key == StringTable.LoadString474()) { this.FontName(value); }
+            else if (key == StringTable.LoadString475()) { this.Encoding(value); }
+            else if (key == StringTable.LoadString281()) { this.Skin(value); }
+            else if (key == StringTable.LoadString477()) { this.Unit(value); }
+            else if (key == StringTable.LoadString478()) { this.Width(int.TryParse(value, out number) ? number : 0); }
+            else if (key == StringTable.LoadString479()) { this.Height(int.TryParse(value, out number) ? number : 0); }
+            else if (key == StringTable.LoadString480()) { this.Timeout(int.TryParse(value, out number) ? number : 0); }
+            else if (key == StringTable.LoadString481()) { this.Language(value); }
+            else if (key == StringTable.LoadString482()) { this.Endpoint(value); }
+            else if (key == StringTable.LoadString483()) { this.Visible(value == StringTable.LoadString235()); }
+            else if (key == StringTable.LoadString485()) { this.Notes(value); }
+            else if (key == StringTable.LoadString486()) { this.Retries(int.TryParse(value, out number) ? number : 0); }
+            else if (value == null) { this.values.Remove(key); }
+            else { this.values[key] = value; }
         }
 
         public static IEnumerable<DeviceData> ReadProfiles(FileStorage storage, string name) {

@@ -150,8 +150,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Title(string aw) {
-            this.title = aw;
+        public void Title(string value) {
+            this.title = value;
         }
 
         [SpecialName]
@@ -160,8 +160,8 @@ namespace App.Core {
         }
 		
 		[SpecialName]
-        public void Label(string aw) {
-            this.label = aw;
+        public void Label(string value) {
+            this.label = value;
         }
 
         [SpecialName]
@@ -175,8 +175,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Host(string aw) {
-            this.host = aw;
+        public void Host(string value) {
+            this.host = value;
         }
 
         [SpecialName]
@@ -185,8 +185,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void PortName(string aw) {
-            this.portName = aw;
+        public void PortName(string value) {
+            this.portName = value;
         }
 
         [SpecialName]
@@ -199,8 +199,8 @@ namespace App.Core {
         /// sets it to 0.
         /// </summary>
         [SpecialName]
-        private void BaudRate(int aw) {
-            this.baudRate = aw;
+        private void BaudRate(int value) {
+            this.baudRate = value;
         }
 
         [SpecialName]
@@ -209,8 +209,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Enabled(bool aw) {
-            this.enabled = aw;
+        public void Enabled(bool value) {
+            this.enabled = value;
         }
 
         [SpecialName]
@@ -219,8 +219,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Protocol(string aw) {
-            this.protocol = aw;
+        public void Protocol(string value) {
+            this.protocol = value;
         }
 
         [SpecialName]
@@ -229,8 +229,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void WindowSize(Size aw) {
-            this.windowSize = aw;
+        public void WindowSize(Size value) {
+            this.windowSize = value;
         }
 
         [SpecialName]
@@ -239,8 +239,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Theme(string aw) {
-            this.theme = aw;
+        public void Theme(string value) {
+            this.theme = value;
         }
 
         /// <summary>
@@ -256,8 +256,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void LocalizedName(string aw) {
-            this.values[StringTable.LoadString445()] = aw;
+        public void LocalizedName(string value) {
+            this.values[StringTable.LoadString445()] = value;
         }
 
         [SpecialName]
@@ -266,8 +266,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Skin(string aw) {
-            this.skin = aw;
+        public void Skin(string value) {
+            this.skin = value;
         }
 
         [SpecialName]
@@ -276,8 +276,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Width(int aw) {
-            this.width = aw;
+        public void Width(int value) {
+            this.width = value;
         }
 
         [SpecialName]
@@ -286,8 +286,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Height(int aw) {
-            this.height = aw;
+        public void Height(int value) {
+            this.height = value;
         }
 
         [SpecialName]
@@ -296,8 +296,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Language(string aw) {
-            this.language = aw;
+        public void Language(string value) {
+            this.language = value;
         }
 
         [SpecialName]
@@ -306,8 +306,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Culture(string aw) {
-            this.culture = aw;
+        public void Culture(string value) {
+            this.culture = value;
         }
 
         [SpecialName]
@@ -316,8 +316,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void FontName(string aw) {
-            this.fontName = aw;
+        public void FontName(string value) {
+            this.fontName = value;
         }
 
         [SpecialName]
@@ -326,8 +326,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Encoding(string aw) {
-            this.encoding = aw;
+        public void Encoding(string value) {
+            this.encoding = value;
         }
 
         [SpecialName]
@@ -336,8 +336,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void ProfileName(string aw) {
-            this.profileName = aw;
+        public void ProfileName(string value) {
+            this.profileName = value;
         }
 
         [SpecialName]
@@ -346,8 +346,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Unit(string aw) {
-            this.unit = aw;
+        public void Unit(string value) {
+            this.unit = value;
         }
 
         [SpecialName]
@@ -356,8 +356,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Timeout(int aw) {
-            this.timeout = aw;
+        public void Timeout(int value) {
+            this.timeout = value;
         }
 
         [SpecialName]
@@ -366,8 +366,8 @@ namespace App.Core {
         }
 		
 		[SpecialName]
-        public void Endpoint(string aw) {
-            this.endpoint = aw;
+        public void Endpoint(string value) {
+            this.endpoint = value;
         }
 
         /// <summary>
@@ -379,11 +379,11 @@ namespace App.Core {
             if (!this.values.ContainsKey(StringTable.LoadString446())) {
                 return this.Scale();
             }
-            double aw;
-            if (!double.TryParse(this.values[StringTable.LoadString446()], NumberStyles.Float, CultureFormats.InvariantFormat, out aw)) {
+            double value;
+            if (!double.TryParse(this.values[StringTable.LoadString446()], NumberStyles.Float, CultureFormats.InvariantFormat, out value)) {
                 return this.Scale();
             }
-            return aw;
+            return value;
         }
 
         /// <summary>
@@ -391,8 +391,8 @@ namespace App.Core {
         /// locale is.
         /// </summary>
         [SpecialName]
-        public void Latitude(double aw) {
-            this.values[StringTable.LoadString446()] = aw.ToString(CultureFormats.InvariantFormat);
+        public void Latitude(double value) {
+            this.values[StringTable.LoadString446()] = value.ToString(CultureFormats.InvariantFormat);
         }
 
         /// <summary>
@@ -403,16 +403,16 @@ namespace App.Core {
             if (!this.values.ContainsKey(StringTable.LoadString447())) {
                 return this.Scale();
             }
-            double aw;
-            if (!double.TryParse(this.values[StringTable.LoadString447()], NumberStyles.Float, CultureFormats.InvariantFormat, out aw)) {
+            double value;
+            if (!double.TryParse(this.values[StringTable.LoadString447()], NumberStyles.Float, CultureFormats.InvariantFormat, out value)) {
                 return this.Scale();
             }
-            return aw;
+            return value;
         }
 
         [SpecialName]
-        public void Longitude(double aw) {
-            this.values[StringTable.LoadString447()] = aw.ToString(CultureFormats.InvariantFormat);
+        public void Longitude(double value) {
+            this.values[StringTable.LoadString447()] = value.ToString(CultureFormats.InvariantFormat);
         }
 
         [SpecialName]
@@ -421,8 +421,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Visible(bool aw) {
-            this.visible = aw;
+        public void Visible(bool value) {
+            this.visible = value;
         }
 
         [SpecialName]
@@ -431,8 +431,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Notes(string aw) {
-            this.notes = aw;
+        public void Notes(string value) {
+            this.notes = value;
         }
 
         [SpecialName]
@@ -441,8 +441,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Retries(int aw) {
-            this.retries = aw;
+        public void Retries(int value) {
+            this.retries = value;
         }
 
         [SpecialName]
@@ -451,15 +451,15 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void Bounds(Rectangle aw) {
-            this.bounds = aw;
+        public void Bounds(Rectangle value) {
+            this.bounds = value;
         }
 
         [SpecialName]
         public double FuelConsumption() {
-            double aw = 40.0;
+            double value = 40.0;
             if (this.CurrentProfile() == null) {
-                return aw;
+                return value;
             }
             // Migration step: when the current profile has no value of its own under LoadString448
             // but the global values hold LoadString449, the global value is copied into the
@@ -472,12 +472,12 @@ namespace App.Core {
             // the 40.0 default.
             try {
                 if (this.CurrentProfile().Settings().ContainsKey(StringTable.LoadString448())) {
-                    aw = double.Parse(this.CurrentProfile().Settings()[StringTable.LoadString448()], CultureFormats.InvariantFormat);
+                    value = double.Parse(this.CurrentProfile().Settings()[StringTable.LoadString448()], CultureFormats.InvariantFormat);
                 }
             }
             catch (Exception) {
             }
-            return aw;
+            return value;
         }
 
         /// <summary>
@@ -486,11 +486,11 @@ namespace App.Core {
         /// then written to disk.
         /// </summary>
         [SpecialName]
-        public void FuelConsumption(double aw) {
+        public void FuelConsumption(double value) {
             if (this.CurrentProfile() == null) {
                 return;
             }
-            this.CurrentProfile().Settings()[StringTable.LoadString448()] = aw.ToString(StringTable.LoadString450(), CultureFormats.InvariantFormat);
+            this.CurrentProfile().Settings()[StringTable.LoadString448()] = value.ToString(StringTable.LoadString450(), CultureFormats.InvariantFormat);
             SaveSettings();
         }
 
@@ -500,29 +500,29 @@ namespace App.Core {
         /// </summary>
         [SpecialName]
         public double TankVolume() {
-            double aw = 40.0;
+            double value = 40.0;
             if (this.CurrentProfile() == null) {
-                return aw;
+                return value;
             }
             if (this.CurrentProfile().Settings().ContainsKey(StringTable.LoadString451())) {
                 try {
-                    aw = double.Parse(this.CurrentProfile().Settings()[StringTable.LoadString451()], CultureFormats.InvariantFormat);
+                    value = double.Parse(this.CurrentProfile().Settings()[StringTable.LoadString451()], CultureFormats.InvariantFormat);
                 }
                 catch (Exception) {
                 }
             }
-            return aw;
+            return value;
         }
 
         /// <summary>
         /// Same rules as the FuelConsumption setter, but for the LoadString451 key.
         /// </summary>
         [SpecialName]
-        public void TankVolume(double aw) {
+        public void TankVolume(double value) {
             if (this.CurrentProfile() == null) {
                 return;
             }
-            this.CurrentProfile().Settings()[StringTable.LoadString451()] = aw.ToString(StringTable.LoadString450(), CultureFormats.InvariantFormat);
+            this.CurrentProfile().Settings()[StringTable.LoadString451()] = value.ToString(StringTable.LoadString450(), CultureFormats.InvariantFormat);
             SaveSettings();
         }
 
@@ -531,10 +531,9 @@ namespace App.Core {
         /// names tested first. Every other theme, null included, gives LoadString404.
         /// </summary>
         public string GetDefaultTheme() {
-            string aw = this.Theme();
-            if (((aw != StringTable.LoadString444()) && (aw != StringTable.LoadString452())) && (aw != StringTable.LoadString453())) {
-                string aw2 = aw;
-                if (aw2 == StringTable.LoadString454()) {
+            string theme = this.Theme();
+            if (((theme != StringTable.LoadString444()) && (theme != StringTable.LoadString452())) && (theme != StringTable.LoadString453())) {
+                if (theme == StringTable.LoadString454()) {
                     return StringTable.LoadString405();
                 }
                 return StringTable.LoadString404();
@@ -548,39 +547,39 @@ namespace App.Core {
         /// exactly 1. Anything else is read as a percentage, so "110" gives 1.1, and unparsable
         /// text leaves 1.
         /// </summary>
-        public static float GetSpeedFactor(string aw) {
-            float ax = 1f;
-            if (aw == null) {
-                aw = StringTable.LoadString455();
+        public static float GetSpeedFactor(string setting) {
+            float factor = 1f;
+            if (setting == null) {
+                setting = StringTable.LoadString455();
             }
             // Presets are compared against the lowercased input, so a preset only matches if its
             // table string is itself lowercase.
-            string ay = aw.ToLower();
-            if (ay == StringTable.LoadString456()) {
-                ax /= 1.3f;
+            string lowered = setting.ToLower();
+            if (lowered == StringTable.LoadString456()) {
+                factor /= 1.3f;
             }
-            else if (ay == StringTable.LoadString457()) {
-                ax /= 1.15f;
+            else if (lowered == StringTable.LoadString457()) {
+                factor /= 1.15f;
             }
-            else if (ay == StringTable.LoadString266()) {
-                return ax;
+            else if (lowered == StringTable.LoadString266()) {
+                return factor;
             }
-            else if (ay == StringTable.LoadString269()) {
-                ax /= 0.8f;
+            else if (lowered == StringTable.LoadString269()) {
+                factor /= 0.8f;
             }
-            else if (ay == StringTable.LoadString271()) {
-                ax /= 0.7f;
+            else if (lowered == StringTable.LoadString271()) {
+                factor /= 0.7f;
             }
             else {
-                float aw2;
+                float percent;
                 // This parses the original text, not the lowercased copy, with the current culture
                 // rather than the invariant culture used elsewhere here. A value written with
                 // another locale's decimal separator can fail to parse and yield 1.
-                if (float.TryParse(aw, out aw2)) {
-                    ax = (ax * aw2) / 100f;
+                if (float.TryParse(setting, out percent)) {
+                    factor = (factor * percent) / 100f;
                 }
             }
-            return ax;
+            return factor;
         }
 
         [SpecialName]
@@ -594,8 +593,8 @@ namespace App.Core {
         }
 
         [SpecialName]
-        public void AutoConnect(bool aw) {
-            this.autoConnect = aw;
+        public void AutoConnect(bool value) {
+            this.autoConnect = value;
         }
 
         /// <summary>
@@ -619,7 +618,7 @@ namespace App.Core {
             this.WindowSize(new Size(0, 0));
             this.ProfileName(StringTable.LoadString460());
             this.Culture(StringTable.LoadString402());
-            this.SetValue(StringTable.LoadString461(), (string)null);
+            this.SetValue(StringTable.LoadString461(), null);
             this.Protocol(null);
             this.FontName(null);
             this.Encoding(null);
@@ -645,43 +644,43 @@ namespace App.Core {
         /// null.
         /// </summary>
         [SpecialName]
-        public string GetValue(string aw) {
-            if (aw == StringTable.LoadString465()) {
+        public string GetValue(string key) {
+            if (key == StringTable.LoadString465()) {
                 return this.Label();
             }
-            if (aw == StringTable.LoadString466()) {
+            if (key == StringTable.LoadString466()) {
                 return this.Title();
             }
-            if (aw == StringTable.LoadString467()) {
+            if (key == StringTable.LoadString467()) {
                 return this.Host();
             }
-            if (aw == StringTable.LoadString468()) {
+            if (key == StringTable.LoadString468()) {
                 return this.PortName();
             }
-            if (aw == StringTable.LoadString469()) {
+            if (key == StringTable.LoadString469()) {
                 return this.Theme();
             }
-            if (aw == StringTable.LoadString470()) {
+            if (key == StringTable.LoadString470()) {
                 return this.BaudRate().ToString();
             }
             // Booleans map false to LoadString234 and true to LoadString235; the Visible key below
             // follows the same rule.
-            if (aw == StringTable.LoadString461()) {
+            if (key == StringTable.LoadString461()) {
                 if (!this.Enabled()) {
                     return StringTable.LoadString234();
                 }
                 return StringTable.LoadString235();
             }
-            if (aw == StringTable.LoadString471()) {
+            if (key == StringTable.LoadString471()) {
                 return this.Protocol();
             }
-            if (aw == StringTable.LoadString472()) {
+            if (key == StringTable.LoadString472()) {
                 return this.ProfileName();
             }
-            if (aw == StringTable.LoadString473()) {
+            if (key == StringTable.LoadString473()) {
                 return this.Culture();
             }
-            if (aw == StringTable.LoadString291()) {
+            if (key == StringTable.LoadString291()) {
                 // An unset size (Size.Empty) reads as null rather than as a formatted pair of
                 // zeros.
                 if (this.WindowSize() != Size.Empty) {
@@ -689,61 +688,61 @@ namespace App.Core {
                 }
                 return null;
             }
-            if (aw == StringTable.LoadString474()) {
+            if (key == StringTable.LoadString474()) {
                 return this.FontName();
             }
-            if (aw == StringTable.LoadString475()) {
+            if (key == StringTable.LoadString475()) {
                 return this.Encoding();
             }
-            if (aw == StringTable.LoadString281()) {
+            if (key == StringTable.LoadString281()) {
                 return this.Skin();
             }
             // The only special key that is read from the dictionary. When it is absent the result
             // is LoadString487 instead of null.
-            if (aw == StringTable.LoadString476()) {
-                if (!this.values.ContainsKey(aw)) {
+            if (key == StringTable.LoadString476()) {
+                if (!this.values.ContainsKey(key)) {
                     return StringTable.LoadString487();
                 }
-                return this.values[aw];
+                return this.values[key];
             }
-            if (aw == StringTable.LoadString477()) {
+            if (key == StringTable.LoadString477()) {
                 return this.Unit();
             }
-            if (aw == StringTable.LoadString478()) {
+            if (key == StringTable.LoadString478()) {
                 return this.Width().ToString();
             }
-            if (aw == StringTable.LoadString479()) {
+            if (key == StringTable.LoadString479()) {
                 return this.Height().ToString();
             }
-            if (aw == StringTable.LoadString480()) {
+            if (key == StringTable.LoadString480()) {
                 return this.Timeout().ToString();
             }
-            if (aw == StringTable.LoadString481()) {
+            if (key == StringTable.LoadString481()) {
                 return this.Language();
             }
-            if (aw == StringTable.LoadString482()) {
+            if (key == StringTable.LoadString482()) {
                 return this.Endpoint();
             }
-            if (aw == StringTable.LoadString483()) {
+            if (key == StringTable.LoadString483()) {
                 if (!this.Visible()) {
                     return StringTable.LoadString234();
                 }
                 return StringTable.LoadString235();
             }
-            if (aw == StringTable.LoadString484()) {
+            if (key == StringTable.LoadString484()) {
                 // Always formats the four bounds values, even for the all-zero rectangle set by
                 // ResetValues.
                 return string.Format(StringTable.LoadString488(), this.Bounds().X, this.Bounds().Y, this.Bounds().Width, this.Bounds().Height);
             }
-            if (aw == StringTable.LoadString485()) {
+            if (key == StringTable.LoadString485()) {
                 return this.Notes();
             }
-            if (aw == StringTable.LoadString486()) {
+            if (key == StringTable.LoadString486()) {
                 return this.Retries().ToString();
             }
-            string ax = null;
-            if (this.values.TryGetValue(aw, out ax)) {
-                return ax;
+            string value = null;
+            if (this.values.TryGetValue(key, out value)) {
+                return value;
             }
             return null;
         }
@@ -752,27 +751,27 @@ namespace App.Core {
         /// Checks only the dictionary. A key that GetValue answers from a field reports false
         /// unless it also has a dictionary entry.
         /// </summary>
-        public bool HasSetting(string aw) {
-            return this.values.ContainsKey(aw);
+        public bool HasSetting(string key) {
+            return this.values.ContainsKey(key);
         }
 
-        private void LoadFile(string aw, XmlReaderSettings ax) {
+        private void LoadFile(string name, XmlReaderSettings settings) {
             // Load must finish reading inside this block, because the stream is closed as soon as
             // the block exits.
-            using (Stream stream = storage.Open(aw)) {
-                XmlReader aw2 = XmlReader.Create(stream, ax);
-                this.Load(aw2);
+            using (Stream stream = storage.Open(name)) {
+                XmlReader reader = XmlReader.Create(stream, settings);
+                this.Load(reader);
             }
         }
 
-        public void SetProfile(DeviceData aw) {
+        public void SetProfile(DeviceData profile) {
             // ToList takes a snapshot, so removing from profiles does not change the sequence
             // being enumerated, which would throw. Every entry with the same name is dropped, so
             // one copy per name remains, added at the end.
-            foreach (DeviceData current in this.profiles.Where<DeviceData>(ax => ax.Name() == aw.Name()).ToList<DeviceData>()) {
+            foreach (DeviceData current in this.profiles.Where<DeviceData>(entry => entry.Name() == profile.Name()).ToList<DeviceData>()) {
                 this.profiles.Remove(current);
             }
-            this.profiles.Add(aw);
+            this.profiles.Add(profile);
         }
 
         /// <summary>
@@ -796,21 +795,21 @@ namespace App.Core {
         }
 
         /// <summary>
-        /// Returns the first profile whose name equals aw, or null when there is none.
+        /// Returns the first profile whose name equals name, or null when there is none.
         /// </summary>
-        public DeviceData FindProfile(string aw) {
-            return this.profiles.FirstOrDefault<DeviceData>(ax => ax.Name() == aw);
+        public DeviceData FindProfile(string name) {
+            return this.profiles.FirstOrDefault<DeviceData>(profile => profile.Name() == name);
         }
 
-        private IEnumerable<DeviceData> LoadProfiles(string aw) {
-            return ReadProfiles(this.storage, aw);
+        private IEnumerable<DeviceData> LoadProfiles(string name) {
+            return ReadProfiles(this.storage, name);
         }
 
         /// <summary>
         /// True for any name not in the excluded list.
         /// </summary>
-        private bool IsAllowed(string aw) {
-            return !this.excluded.Contains(aw);
+        private bool IsAllowed(string name) {
+            return !this.excluded.Contains(name);
         }
     }
 }
