@@ -117,7 +117,7 @@ namespace Tests.Gauges
         public void ATapOnAGaugeRunsItsCommandThroughTheInteractionController()
         {
             // The controller reads the settings; other tests load their own, so they are loaded only when none are.
-            if (global::App.Core.AppContext.ggg == null)
+            if (global::App.Core.AppContext.Repository == null)
                 global::App.Core.AppContext.Load(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
             var layout = new PageLayout();
             string ran = null;
@@ -141,7 +141,7 @@ namespace Tests.Gauges
         {
             var registry = new Alerts.ElementRegistry(null);
             Assert.Equal(UIElementType.Default, registry.ElementType);
-            Assert.Equal(global::App.Core.B.C, registry.ExportNames()[StringTable.dA()]);
+            Assert.Equal(global::App.Core.B.DefaultValue, registry.ExportNames()[StringTable.dA()]);
 
             registry.ElementType = UIElementType.RoundBar;
             Assert.Equal("roundbar", registry.ExportNames()[StringTable.dA()]);

@@ -114,10 +114,10 @@ namespace Controls2
             {
                 var picker = new Controls.FormBase(Window);
                 ComboBox box = picker.AddComboBox(StringTable.EUT(), null);
-                var profiles = AppContext.ggg.b().Where(StaticCallbacks.SelectableFilter ?? (StaticCallbacks.SelectableFilter = StaticCallbacks.Instance.IsSelectableProfile)).ToList();
+                var profiles = AppContext.Repository.Profiles().Where(StaticCallbacks.SelectableFilter ?? (StaticCallbacks.SelectableFilter = StaticCallbacks.Instance.IsSelectableProfile)).ToList();
                 foreach (DeviceData profile in profiles)
                     box.Items.Add((StaticCallbacks.DisplayNameSelector ?? (StaticCallbacks.DisplayNameSelector = StaticCallbacks.Instance.GetDisplayName))(profile));
-                box.SelectedIndex = profiles.FindIndex(p => p.a() == AppContext.ggg.C());
+                box.SelectedIndex = profiles.FindIndex(p => p.Name() == AppContext.Repository.GetCurrentName());
                 picker.AddDefaultButton(name => picker.DialogResult = DialogResult.OK);
                 picker.ShowModal(result =>
                 {
@@ -143,8 +143,8 @@ namespace Controls2
             {
                 try
                 {
-                    string logs = Path.Combine(AppContext.C(), StringTable.fa());
-                    Worker.DataFolder = Worker.ArchiveFolder = Directory.CreateDirectory(Path.Combine(AppContext.C(), StringTable.OutputFolder())).FullName;
+                    string logs = Path.Combine(AppContext.DataDirectory(), StringTable.fa());
+                    Worker.DataFolder = Worker.ArchiveFolder = Directory.CreateDirectory(Path.Combine(AppContext.DataDirectory(), StringTable.OutputFolder())).FullName;
                     Worker.SaveToFile(new Protocol.RecordProcessor(AppContext.Sensors.Broker) { ProgressCallback = Worker.ReportHalfProgress }.BuildTree(new[] { logs }, new[] { logs }, null, null));
                     Worker.ProcessData((System.Collections.Generic.Dictionary<string, object>)Worker.LoadFromFile());
                 }
@@ -167,7 +167,7 @@ namespace Controls2
             internal void ShowProgress(int progress)
             {
                 var view = Alerts.HomePage.Current;
-                view.RunOnWindowThread(new Action(() => view.Window.Text = AppContext.e(StringTable.EuW()) + StringTable.LoadString4() + progress));
+                view.RunOnWindowThread(new Action(() => view.Window.Text = AppContext.Translate(StringTable.EuW()) + StringTable.LoadString4() + progress));
             }
         }
     }
@@ -193,7 +193,7 @@ namespace Controls2
             // Asks for the distance driven while the engine was not read.
             internal void Show()
             {
-                var dialog = new App.Models.ConfigDialog(Owner.homePage.Window, AppContext.ggg.R());
+                var dialog = new App.Models.ConfigDialog(Owner.homePage.Window, AppContext.Repository.CurrentProfile());
                 dialog.ShowModal(new Action<DialogResult>(OnDialogClosed));
             }
         }

@@ -63,7 +63,7 @@ namespace Commands
             {
                 var dialog = new App.Models.AmountDialog(Owner(view, owner));
                 if (dialog.ShowDialog() == DialogResult.OK)
-                    App.Core.Session.B(dialog.Amount);
+                    App.Core.Session.SetMissingTrip(dialog.Amount);
             };
             // The settings of the gauge the command came from (its value names the sensor).
             fjc[Controls2.VehicleMenu.ShowConfigurationCommand] = (view, argument) =>
@@ -86,11 +86,11 @@ namespace Commands
             };
             fjc[Controls2.VehicleMenu.NewFuelingCommand] = (view, owner) => new App.Models.FuelEntryDialog(Owner(view, owner)).ShowDialog();
             fjc[Controls2.VehicleMenu.ChangeLiterCostCommand] = (view, owner) => new App.Models.DataSourcePanel(Owner(view, owner)).ShowDialog();
-            fjc[Controls2.VehicleMenu.SetupOdometerCommand] = (view, owner) => new App.Models.ConfigDialog(Owner(view, owner), App.Core.AppContext.ggg.R()).ShowDialog();
+            fjc[Controls2.VehicleMenu.SetupOdometerCommand] = (view, owner) => new App.Models.ConfigDialog(Owner(view, owner), App.Core.AppContext.Repository.CurrentProfile()).ShowDialog();
             fjc[Controls2.VehicleMenu.PurchaseCommand] = (view, owner) =>
             {
                 if (!Billing.Store.Purchase())
-                    Alerts.MessageDialogs.ShowMessage(App.Core.AppContext.e(Controls2.VehicleMenu.PurchaseCommand), App.Core.AppContext.e(App.Strings.StringTable.WarningCaption()));
+                    Alerts.MessageDialogs.ShowMessage(App.Core.AppContext.Translate(Controls2.VehicleMenu.PurchaseCommand), App.Core.AppContext.Translate(App.Strings.StringTable.WarningCaption()));
             };
             // The profile dialog's buttons for the gear ratios and the wheel sensor port.
             fjc[App.Strings.StringTable.LoadString314()] = (view, owner) => new App.Models.ConsumptionCalculator(Owner(view, owner)).ShowDialog();

@@ -186,8 +186,8 @@ namespace Alerts
             this.OnAttached();
             // The same handler is subscribed twice, once per event-args type, so any of these
             // notifications triggers a re-check.
-            global::App.Core.AppContext.ggo.A(new EventHandler<global::App.Core.U>(this.OnSettingsChanged));
-            global::App.Core.AppContext.ggo.A(new EventHandler<EventArgs>(this.OnSettingsChanged));
+            global::App.Core.AppContext.SettingsChanged.Subscribe(new EventHandler<global::App.Core.U>(this.OnSettingsChanged));
+            global::App.Core.AppContext.SettingsChanged.Subscribe(new EventHandler<EventArgs>(this.OnSettingsChanged));
         }
 
         public void RefreshAlerts()
@@ -236,32 +236,32 @@ namespace Alerts
 
             internal bool MatchesFp(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.fp();
+                return alert.GetKind() == global::App.Strings.StringTable.fp();
             }
 
             internal bool MatchesEWh(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.ResourceText23935();
+                return alert.GetKind() == global::App.Strings.StringTable.ResourceText23935();
             }
 
             internal bool MatchesIdOrEWh(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.Id() || alert.A() == global::App.Strings.StringTable.ResourceText23935();
+                return alert.GetKind() == global::App.Strings.StringTable.Id() || alert.GetKind() == global::App.Strings.StringTable.ResourceText23935();
             }
 
             internal bool MatchesIg(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.Ig();
+                return alert.GetKind() == global::App.Strings.StringTable.Ig();
             }
 
             internal bool MatchesIh(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.Ih();
+                return alert.GetKind() == global::App.Strings.StringTable.Ih();
             }
 
             internal bool MatchesIhOrIg(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.Ih() || alert.A() == global::App.Strings.StringTable.Ig();
+                return alert.GetKind() == global::App.Strings.StringTable.Ih() || alert.GetKind() == global::App.Strings.StringTable.Ig();
             }
 
             /// <summary>
@@ -269,7 +269,7 @@ namespace Alerts
             /// </summary>
             internal bool MatchesFpStrict(global::App.Core.u alert)
             {
-                return alert.A() == global::App.Strings.StringTable.fp();
+                return alert.GetKind() == global::App.Strings.StringTable.fp();
             }
         }
     }
@@ -360,9 +360,9 @@ namespace Controls2
                 // The directory is copied only when the two locations differ, since copying a
                 // folder onto itself would make no sense. The strings are compared by value, so
                 // differences in case or a trailing separator still count as different.
-                if (global::App.Core.AppContext.b() != global::App.Core.AppContext.C())
+                if (global::App.Core.AppContext.InstallDirectory() != global::App.Core.AppContext.DataDirectory())
                 {
-                    global::App.Core.Extensions.CopyDirectory(new DirectoryInfo(Path.Combine(global::App.Core.AppContext.b(), global::App.Strings.StringTable.EsY())), new DirectoryInfo(Path.Combine(global::App.Core.AppContext.C(), global::App.Strings.StringTable.EsY())));
+                    global::App.Core.Extensions.CopyDirectory(new DirectoryInfo(Path.Combine(global::App.Core.AppContext.InstallDirectory(), global::App.Strings.StringTable.EsY())), new DirectoryInfo(Path.Combine(global::App.Core.AppContext.DataDirectory(), global::App.Strings.StringTable.EsY())));
                 }
                 state.Worker = new global::App.Forms.ReportJsonFile();
                 // The progress callback is created once and cached in a static field; every later
@@ -376,7 +376,7 @@ namespace Controls2
 
             internal global::Commands.ActionResult ShowSettingsDialog(global::Commands.ActionArgs command)
             {
-                Page.ShowSettings(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBl()), global::App.Strings.StringTable.eBM());
+                Page.ShowSettings(global::App.Core.AppContext.Translate(global::App.Strings.StringTable.eBl()), global::App.Strings.StringTable.eBM());
                 return null;
             }
 
@@ -435,7 +435,7 @@ namespace Controls2
             {
                 // The same localized text serves as the message prefix and the caption, with the
                 // exception message appended to the prefix.
-                global::Alerts.MessageDialogs.ShowMessage(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBN()) + Error.Message, global::App.Core.AppContext.e(global::App.Strings.StringTable.eBN()));
+                global::Alerts.MessageDialogs.ShowMessage(global::App.Core.AppContext.Translate(global::App.Strings.StringTable.eBN()) + Error.Message, global::App.Core.AppContext.Translate(global::App.Strings.StringTable.eBN()));
             }
         }
 
@@ -483,7 +483,7 @@ namespace Controls2
 
             internal void PromptDeleteAll()
             {
-                global::Alerts.MessageDialogs.ShowYesNo(global::App.Strings.StringTable.eBO(), global::App.Core.AppContext.e(global::App.Strings.StringTable.EUy()), ConfirmDeleteCallback ?? (ConfirmDeleteCallback = new Action<DialogResult>(Instance.DeleteAllData)));
+                global::Alerts.MessageDialogs.ShowYesNo(global::App.Strings.StringTable.eBO(), global::App.Core.AppContext.Translate(global::App.Strings.StringTable.EUy()), ConfirmDeleteCallback ?? (ConfirmDeleteCallback = new Action<DialogResult>(Instance.DeleteAllData)));
             }
 
             /// <summary>
@@ -501,7 +501,7 @@ namespace Controls2
                     {
                         try
                         {
-                            Directory.Delete(Path.Combine(global::App.Core.AppContext.C(), folder), true);
+                            Directory.Delete(Path.Combine(global::App.Core.AppContext.DataDirectory(), folder), true);
                         }
                         catch (DirectoryNotFoundException)
                         {
@@ -521,20 +521,20 @@ namespace Controls2
             internal string GetDisplayName(object item)
             {
                 // This cast throws InvalidCastException if the item is not a DeviceData.
-                return ((global::App.Core.DeviceData)item).a();
+                return ((global::App.Core.DeviceData)item).Name();
             }
 
             internal string GetDisplayLabel(object item)
             {
                 global::App.Core.DeviceData device = (global::App.Core.DeviceData)item;
-                return device.B() + global::App.Strings.StringTable.LoadString4() + device.b();
+                return device.GetMake() + global::App.Strings.StringTable.LoadString4() + device.GetModel();
             }
 
             internal bool IsSelectableProfile(global::App.Core.DeviceData device)
             {
                 // A profile is selectable either when its type matches a fixed value or when it is
                 // the profile currently active.
-                return device.A() == global::App.Strings.StringTable.ep() || device.a() == global::App.Core.AppContext.ggg.C();
+                return device.GetCategory() == global::App.Strings.StringTable.ep() || device.Name() == global::App.Core.AppContext.Repository.GetCurrentName();
             }
         }
 
@@ -552,9 +552,9 @@ namespace Controls2
                 // The active vehicle is acted on before the new profile is stored, saved and
                 // applied, and these steps run in this order.
                 ActiveVehicle.StopReading();
-                global::App.Core.AppContext.ggg.B(device.a());
-                global::App.Core.AppContext.ggg.s();
-                global::App.Core.AppContext.k();
+                global::App.Core.AppContext.Repository.SetCurrent(device.Name());
+                global::App.Core.AppContext.Repository.SaveAll();
+                global::App.Core.AppContext.NotifySettingsChanged();
             }
         }
     }
@@ -591,19 +591,19 @@ namespace Controls2
             double vehicleDistance = idealValue + GetMissingTrip();
             // The comparison needs at least 1 unit of combined distance, and a gap larger than the
             // session tolerance; anything within the tolerance is left alone.
-            return vehicleDistance >= 1d && Math.Abs(currentTotalFuel - vehicleDistance) > global::App.Core.Session.gmz;
+            return vehicleDistance >= 1d && Math.Abs(currentTotalFuel - vehicleDistance) > global::App.Core.Session.DistanceTolerance;
         }
 
         private static void NormalizeMissingTrip(double idealValue)
         {
             // The value stored is the ideal value minus the missing trip, so that adding the
             // missing trip back later gives the ideal value again.
-            global::App.Core.Session.B(idealValue - GetMissingTrip());
+            global::App.Core.Session.SetMissingTrip(idealValue - GetMissingTrip());
         }
 
         private static double GetMissingTrip()
         {
-            return global::App.Core.AppContext.ggk.B(global::App.Strings.StringTable.gF()).d();
+            return global::App.Core.AppContext.Sensors.Get(global::App.Strings.StringTable.gF()).GetValue();
         }
 
         private void TryEnterMissingTrip(double displayFuel)
@@ -619,7 +619,7 @@ namespace Controls2
             // The dialog is not shown when there is no view, when the tracker has not been armed,
             // or when the user has previously declined, which is recorded by the stored flag that
             // MissingTripDialog sets on cancel.
-            if (homePage == null || !effectivelyEnterMissingTrip || global::App.Core.AppContext.ggg.i(global::App.Strings.StringTable.EVB()) == global::App.Strings.StringTable.LoadString235())
+            if (homePage == null || !effectivelyEnterMissingTrip || global::App.Core.AppContext.Repository.GetValue(global::App.Strings.StringTable.EVB()) == global::App.Strings.StringTable.LoadString235())
                 return;
 
             // When no action is given, a shared no-op is used, so OnDialogClosed can always call
@@ -642,7 +642,7 @@ namespace Controls2
             if (!shouldRestoreMissingTrip || state != 3)
                 return;
 
-            double previousMissingValue = global::App.Core.AppContext.ggk.B(global::App.Strings.StringTable.uC()).d();
+            double previousMissingValue = global::App.Core.AppContext.Sensors.Get(global::App.Strings.StringTable.uC()).GetValue();
             shouldRestoreMissingTrip = false;
             TryEnterMissingTrip(previousMissingValue, null);
         }
@@ -671,7 +671,7 @@ namespace Controls2
                 }
                 // Any result other than OK stores the decline flag, which suppresses every later
                 // missing-trip prompt.
-                global::App.Core.AppContext.ggg.A(global::App.Strings.StringTable.EVB(), global::App.Strings.StringTable.LoadString235());
+                global::App.Core.AppContext.Repository.SetValue(global::App.Strings.StringTable.EVB(), global::App.Strings.StringTable.LoadString235());
             }
         }
 
@@ -702,12 +702,12 @@ namespace Controls2
         {
             // Each prompt is queued at most once per process, because the "shown" flags are
             // static. The flag is set when the prompt is queued, not when it is answered.
-            if (!vehiclePromptShown && global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.ggg.a()))
+            if (!vehiclePromptShown && global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.Repository.PortName()))
             {
                 homePage.QueuePrompt(new Action<Action>(this.PromptVehicleSetup));
                 vehiclePromptShown = true;
             }
-            if (!settingPromptShown && global::App.Core.AppContext.ggg.i(global::App.Strings.StringTable.EVb()) == null)
+            if (!settingPromptShown && global::App.Core.AppContext.Repository.GetValue(global::App.Strings.StringTable.EVb()) == null)
             {
                 // The welcome prompt is queued only when the setting has never been stored,
                 // meaning its value is null; an empty stored value does not count as missing.
@@ -716,7 +716,7 @@ namespace Controls2
             }
             // The profile prompt needs a vehicle to be set first, so on the first run it can be
             // queued in the same pass as the vehicle prompt, right after it.
-            if (!profilePromptShown && !global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.ggg.a()) && global::App.Core.AppContext.ggg.C() == global::App.Strings.StringTable.Ev())
+            if (!profilePromptShown && !global::App.Core.Extensions.IsBlank(global::App.Core.AppContext.Repository.PortName()) && global::App.Core.AppContext.Repository.GetCurrentName() == global::App.Strings.StringTable.Ev())
             {
                 homePage.QueuePrompt(new Action<Action>(this.PromptProfileSetup));
                 profilePromptShown = true;
@@ -749,7 +749,7 @@ namespace Controls2
         /// This is computed once when the type is initialized: if the condition is false, the
         /// welcome prompt is treated as already shown and never appears.
         /// </summary>
-        private static bool settingPromptShown = !global::App.Core.AppContext.e();
+        private static bool settingPromptShown = !global::App.Core.AppContext.IsWelcomePending();
         private static bool profilePromptShown = false;
 
         private void PromptVehicleSetup(Action next)
@@ -757,7 +757,7 @@ namespace Controls2
             SetupPrompts.VehiclePromptState state = new SetupPrompts.VehiclePromptState();
             state.Owner = this;
             state.Next = next;
-            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.e(global::App.Strings.StringTable.EVC()), global::App.Core.AppContext.e(global::App.Strings.StringTable.EVc()), new Action<DialogResult>(state.OnAnswered));
+            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.Translate(global::App.Strings.StringTable.EVC()), global::App.Core.AppContext.Translate(global::App.Strings.StringTable.EVc()), new Action<DialogResult>(state.OnAnswered));
         }
 
         private void PromptProfileSetup(Action next)
@@ -765,7 +765,7 @@ namespace Controls2
             SetupPrompts.ProfilePromptState state = new SetupPrompts.ProfilePromptState();
             state.Owner = this;
             state.Next = next;
-            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.e(global::App.Strings.StringTable.EVD()), global::App.Core.AppContext.e(global::App.Strings.StringTable.EVd()), new Action<DialogResult>(state.OnAnswered));
+            global::Alerts.MessageDialogs.ShowYesNo(global::App.Core.AppContext.Translate(global::App.Strings.StringTable.EVD()), global::App.Core.AppContext.Translate(global::App.Strings.StringTable.EVd()), new Action<DialogResult>(state.OnAnswered));
         }
 
         private sealed partial class VehiclePromptState
@@ -820,9 +820,9 @@ namespace Controls2
                 state.Next = next;
                 // The setting is stored and saved before the dialog is shown, so the welcome
                 // message counts as seen even if the app closes while it is still open.
-                global::App.Core.AppContext.ggg.A(global::App.Strings.StringTable.EVb(), global::App.Strings.StringTable.ResourceText24140());
-                global::App.Core.AppContext.ggg.s();
-                global::Alerts.MessageDialogs.ShowOk(global::App.Core.AppContext.e(global::App.Strings.StringTable.eBP()), global::App.Core.AppContext.e(global::App.Strings.StringTable.eBp()), new Action<DialogResult>(state.OnClosed));
+                global::App.Core.AppContext.Repository.SetValue(global::App.Strings.StringTable.EVb(), global::App.Strings.StringTable.ResourceText24140());
+                global::App.Core.AppContext.Repository.SaveAll();
+                global::Alerts.MessageDialogs.ShowOk(global::App.Core.AppContext.Translate(global::App.Strings.StringTable.eBP()), global::App.Core.AppContext.Translate(global::App.Strings.StringTable.eBp()), new Action<DialogResult>(state.OnClosed));
             }
         }
     }

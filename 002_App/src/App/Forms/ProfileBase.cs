@@ -27,11 +27,11 @@ namespace App.Forms
             var loc = profileName;
             if (loc == null)
             {
-                loc = AppContext.ggg.C();
+                loc = AppContext.Repository.GetCurrentName();
             }
 
-            usesDefault = loc == AppContext.ggg.C();
-            profile = AppContext.ggg.K(loc);
+            usesDefault = loc == AppContext.Repository.GetCurrentName();
+            profile = AppContext.Repository.FindProfile(loc);
             if (profile == null)
             {
                 throw new ArgumentException(StringTable.ResourceText24041());
@@ -51,18 +51,18 @@ namespace App.Forms
         /// </summary>
         protected virtual void SaveNewProfile()
         {
-            if (profile.A() != StringTable.ep())
+            if (profile.GetCategory() != StringTable.ep())
             {
-                var newProfile = profile.h();
+                var newProfile = profile.Clone();
                 // Random gives no uniqueness guarantee, so two copies can end up with the same
                 // name.
-                newProfile.a(StringTable.ResourceText24042() + new Random().Next());
+                newProfile.SetName(StringTable.ResourceText24042() + new Random().Next());
                 newProfile.SetCategory(StringTable.ep());
-                AppContext.ggg.b().Add(newProfile);
+                AppContext.Repository.Profiles().Add(newProfile);
                 profile = newProfile;
             }
 
-            ProfileRepository.S();
+            ProfileRepository.SaveSettings();
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace App.Forms
         {
             foreach (var item in controlsByName.Where(item => item.Value != null))
             {
-                profile.F()[item.Key] = item.Value.Text;
+                profile.Settings()[item.Key] = item.Value.Text;
             }
             SaveNewProfile();
         }
@@ -86,27 +86,27 @@ namespace App.Forms
             string value;
             foreach (var item in controlsByName)
             {
-                if (item.Value != null && profile.F().TryGetValue(item.Key, out value))
+                if (item.Value != null && profile.Settings().TryGetValue(item.Key, out value))
                 {
                     item.Value.Text = value;
                 }
             }
         }
 
-        protected virtual void a()
+        protected virtual void ShowSettings()
         {
             LoadSettings();
         }
 
         /// <summary>
-        /// Removes the profile by name, then calls AppContext.ggg.s() and AppContext.k(), in that
+        /// Removes the profile by name, then calls AppContext.Repository.SaveAll() and AppContext.NotifySettingsChanged(), in that
         /// order.
         /// </summary>
         protected virtual void DeleteProfile()
         {
-            AppContext.ggg.B(profile.a());
-            AppContext.ggg.s();
-            AppContext.k();
+            AppContext.Repository.SetCurrent(profile.Name());
+            AppContext.Repository.SaveAll();
+            AppContext.NotifySettingsChanged();
         }
     }
 }

@@ -81,21 +81,21 @@ namespace App.Forms
         // Saves the adapter's port, speed, address and protocol.
         private void OnApply(string value)
         {
-            var settings = AppContext.ggg;
+            var settings = AppContext.Repository;
             settings.PortName(portCombo.Text);
             settings.SetValue(StringTable.LoadString470(), baudRateControl.Text);
             settings.Endpoint(hostBox.Text);
             settings.SetValue(StringTable.ResourceText24102(), portBox.Text);
             settings.Protocol(FindControl(StringTable.ResourceText24124()).Text);
-            settings.s();
-            AppContext.k();
+            settings.SaveAll();
+            AppContext.NotifySettingsChanged();
             DialogResult = DialogResult.OK;
         }
 
         // Lists the devices found by the last search.
         private void DeleteProfile()
         {
-            knownDevices = discoveredPorts.GroupBy(port => port.a()).ToDictionary(group => group.Key, group => group.First().Description);
+            knownDevices = discoveredPorts.GroupBy(port => port.GetListName()).ToDictionary(group => group.Key, group => group.First().Description);
             deviceCombo.Items.Clear();
             deviceCombo.Items.AddRange(knownDevices.Keys.ToArray());
             UpdateControls();
@@ -133,27 +133,27 @@ namespace App.Forms
         /// Lists the ports a wheel sensor can be at, marks the one stored, and polls the chosen port
         /// for whether it answers.
         /// </summary>
-        private void A()
+        private void Build()
         {
             Name = nameof(WheelCounter);
             portCombo = AddComboBox(nameof(portCombo), presetNames.ToArray());
             statusLabel = AddLabel(nameof(statusLabel));
             infoLabel = AddLabel(nameof(infoLabel));
-            ports = AppContext.Instance().GetPorts().ToList();
+            ports = AppContext.Ports().GetPorts().ToList();
             ports.Sort(new EntryComparer());
             foreach (PortItem port in ports.Where(IsUnlisted))
-                portCombo.Items.Add(port.a());
-            string stored = AppContext.ggg.i(WheelCountKey);
+                portCombo.Items.Add(port.GetListName());
+            string stored = AppContext.Repository.GetValue(WheelCountKey);
             portCombo.SelectedItem = stored;
             portCombo.SelectedIndexChanged += delegate
             {
                 lock (syncRoot)
-                    selectedPort = ports.FirstOrDefault(port => port.a() == portCombo.Text);
+                    selectedPort = ports.FirstOrDefault(port => port.GetListName() == portCombo.Text);
             };
             AddDefaultButton(delegate
             {
-                AppContext.ggg.A(WheelCountKey, portCombo.Text);
-                AppContext.ggg.s();
+                AppContext.Repository.SetValue(WheelCountKey, portCombo.Text);
+                AppContext.Repository.SaveAll();
                 DialogResult = DialogResult.OK;
             });
             ShowFallbackHelp();
@@ -172,7 +172,7 @@ namespace App.Forms
                 if (port != null && port != currentPort)
                 {
                     currentPort = port;
-                    bool open = System.IO.Ports.SerialPort.GetPortNames().Contains(port.a());
+                    bool open = System.IO.Ports.SerialPort.GetPortNames().Contains(port.GetListName());
                     if (IsHandleCreated)
                         BeginInvoke(new Action(() => statusLabel.ForeColor = open ? ForeColor : errorColor));
                 }

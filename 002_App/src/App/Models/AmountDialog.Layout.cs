@@ -81,8 +81,8 @@ namespace App.Models
         {
             double value = Extensions.ToDouble(distanceTextBox.Text);
             AppContext.Settings.Set(StringTable.DistanceSettingKey(), value.ToString(CultureFormats.InvariantFormat));
-            AppContext.Settings.s();
-            Session.B(value - GetSensorDistance());
+            AppContext.Settings.SaveAll();
+            Session.SetMissingTrip(value - GetSensorDistance());
         }
     }
 
@@ -90,7 +90,7 @@ namespace App.Models
     {
         public ConsumptionCalculator(Form owner, string profileName) : base(owner)
         {
-            this.device = AppContext.ggg.K(profileName);
+            this.device = AppContext.Repository.FindProfile(profileName);
             this.catalog = new ModelCatalog();
             this.models = this.catalog.Models().ToArray();
             this.coefficientBoxes = new List<TextBox>();
@@ -104,7 +104,7 @@ namespace App.Models
         }
 
         // The model shown when none is chosen: the last of the catalog.
-        private VehicleModel A()
+        private VehicleModel DefaultModel()
         {
             return this.models.Last();
         }
@@ -116,10 +116,10 @@ namespace App.Models
                 return;
             if (this.device != null)
             {
-                this.device.F()[StringTable.ResourceText23989()] = this.factorBox.Text;
+                this.device.Settings()[StringTable.ResourceText23989()] = this.factorBox.Text;
                 for (int index = 0; index < this.coefficientBoxes.Count; index++)
-                    this.device.F()[StringTable.ResourceText23990() + (index + 1)] = this.coefficientBoxes[index].Text;
-                ProfileRepository.S();
+                    this.device.Settings()[StringTable.ResourceText23990() + (index + 1)] = this.coefficientBoxes[index].Text;
+                ProfileRepository.SaveSettings();
             }
             this.DialogResult = DialogResult.OK;
         }
@@ -131,14 +131,14 @@ namespace App.Forms
     public partial class SettingsForm2
     {
         // Shows the live speed and fuel values the calibration is made against.
-        private void A(AppContext.SensorValues values)
+        private void ShowSensorValues(AppContext.SensorValues values)
         {
             if (IsHandleCreated && InvokeRequired)
             {
-                BeginInvoke(new Action<AppContext.SensorValues>(A), values);
+                BeginInvoke(new Action<AppContext.SensorValues>(ShowSensorValues), values);
                 return;
             }
-            lblSpeedFuel.Text = Localize(StringTable.ResourceText24035()) + StringTable.LoadString4() + Extensions.FormatCompact(values.B(StringTable.GV()).d());
+            lblSpeedFuel.Text = Localize(StringTable.ResourceText24035()) + StringTable.LoadString4() + Extensions.FormatCompact(values.Get(StringTable.GV()).GetValue());
         }
     }
 
@@ -150,7 +150,7 @@ namespace App.Forms
             private void Confirm(DialogResult result)
             {
                 if (result == DialogResult.Yes)
-                    AppContext.ggg.s();
+                    AppContext.Repository.SaveAll();
             }
         }
     }
@@ -161,7 +161,7 @@ namespace Controls
     public partial class ModelCatalog
     {
         // The model of that name, or null.
-        private VehicleModel A(System.String name)
+        private VehicleModel FindByName(System.String name)
         {
             return this.Models().FirstOrDefault(model => model.Name == name);
         }

@@ -19,7 +19,7 @@ namespace App.Models
         private ComboBox modelBox;
         public const int ReadingCount = 9;
 
-        public ConsumptionCalculator(Form owner) : this(owner, AppContext.ggg.C())
+        public ConsumptionCalculator(Form owner) : this(owner, AppContext.Repository.GetCurrentName())
         {
         }
 
@@ -28,7 +28,7 @@ namespace App.Models
             // When nothing is selected, this falls back to A() instead of indexing models with -1.
             if (this.modelBox.SelectedIndex == -1)
             {
-                return this.A();
+                return this.DefaultModel();
             }
             return this.models[this.modelBox.SelectedIndex];
         }
@@ -91,7 +91,7 @@ namespace App.Models
             this.modelBox = this.AddComboBox(StringTable.ResourceText23988(), names, null);
             // The last model in the list starts out selected.
             this.modelBox.SelectedIndex = names.Length - 1;
-            this.factorBox = this.CreateTextBox(AppContext.e(StringTable.ResourceText23989()), 1);
+            this.factorBox = this.CreateTextBox(AppContext.Translate(StringTable.ResourceText23989()), 1);
             var index = 1;
             // Nine coefficient boxes are always created, labelled 1 to 9. A model with more than
             // nine coefficients would overflow them in ShowModel.

@@ -13,60 +13,60 @@ namespace App.Models
     public partial class FuelEntryDialog
     {
         // The fuel used of the primary and the secondary fuel, and the odometer, as sensed.
-        private AppContext.SensorValue ieq;
-        private AppContext.SensorValue ier;
-        private AppContext.SensorValue ies;
+        private AppContext.SensorValue primaryFuelSensor;
+        private AppContext.SensorValue secondaryFuelSensor;
+        private AppContext.SensorValue odometerSensor;
         private AppContext.SensorValue fuelSensor;
 
         // The units the amounts and the odometer are entered in.
-        private void C()
+        private void InitUnits()
         {
             this.fuelUnit = this.fuelAltUnit = StringTable.GV();
             this.odometerUnit = this.odometerAltUnit = StringTable.GU();
-            this.previousOdometer = Extensions.ToDouble(AppContext.ggg.i(ProfileRepository.FuelingLastOdometerKey), 0d);
+            this.previousOdometer = Extensions.ToDouble(AppContext.Repository.GetValue(ProfileRepository.FuelingLastOdometerKey), 0d);
         }
 
-        private void A(AppContext.SensorValue sensor)
+        private void SetFuelSensor(AppContext.SensorValue sensor)
         {
             this.fuelSensor = sensor;
         }
 
         // The sensed fuel used of the fuel chosen, if it is sensed.
-        private AppContext.SensorValue b()
+        private AppContext.SensorValue SensedFuel()
         {
             return this.fuelSensor != null && this.fuelSensor.Sensor != null ? this.fuelSensor : null;
         }
 
         // The price of a unit: the price typed, else the fuel's default price.
-        private double H()
+        private double UnitPrice()
         {
             return Extensions.ToDouble(this.priceBox.Text, this.DefaultPrice);
         }
 
-        private void J()
+        private void UpdateConvertedOdometer()
         {
             this.odometerAltBox.TextChanged -= new EventHandler(this.OnConvertedOdometerChanged);
-            this.odometerAltBox.Text = Extensions.FormatDefault(AppContext.ggp.a(this.odometerAltUnit, Extensions.ToDouble(this.odometerBox.Text)));
+            this.odometerAltBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.FromUnit(this.odometerAltUnit, Extensions.ToDouble(this.odometerBox.Text)));
             this.odometerAltBox.TextChanged += new EventHandler(this.OnConvertedOdometerChanged);
         }
 
-        private void i()
+        private void UpdateOdometer()
         {
             this.odometerBox.TextChanged -= new EventHandler(this.OnOdometerChanged);
-            this.odometerBox.Text = Extensions.FormatDefault(AppContext.ggp.A(this.odometerAltUnit, Extensions.ToDouble(this.odometerAltBox.Text)));
+            this.odometerBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(this.odometerAltUnit, Extensions.ToDouble(this.odometerAltBox.Text)));
             this.odometerBox.TextChanged += new EventHandler(this.OnOdometerChanged);
         }
 
         /// <summary>
         /// Reads the entry; values out of range are saved only when the user confirms them.
         /// </summary>
-        private void A(string value)
+        private void ReadEntry(string value)
         {
             this.amount = Extensions.ToDouble(this.amountBox.Text);
-            this.price = this.H();
+            this.price = this.UnitPrice();
             this.totalPrice = Extensions.ToDouble(this.totalBox.Text);
-            this.odometer = AppContext.ggp.a(this.odometerUnit, Extensions.ToDouble(this.odometerBox.Text));
-            this.fuelAdded = AppContext.ggp.a(this.fuelUnit, this.amount);
+            this.odometer = AppContext.DisplayUnits.FromUnit(this.odometerUnit, Extensions.ToDouble(this.odometerBox.Text));
+            this.fuelAdded = AppContext.DisplayUnits.FromUnit(this.fuelUnit, this.amount);
             this.distance = this.previousOdometer > 0 ? this.odometer - this.previousOdometer : 0d;
             this.correctedDistance = this.distance;
             this.consumption = this.distance > 0 ? this.fuelAdded / this.distance * 100d : 0d;
@@ -75,23 +75,23 @@ namespace App.Models
                 MessageDialogs.ShowYesNo(this.Localize(nameof(IsOutOfRange)), this.Localize(StringTable.WarningCaption()), new Action<DialogResult>(this.OnConfirmResult));
                 return;
             }
-            this.f();
+            this.ConfirmCorrection();
         }
 
         // A correction chosen is applied to the fuel counted when the user confirms it.
-        private void f()
+        private void ConfirmCorrection()
         {
             if (this.correctionBox.SelectedIndex > 0)
             {
                 MessageDialogs.ShowYesNo(this.Localize(this.correctionBox.Text), this.Localize(StringTable.WarningCaption()), new Action<DialogResult>(this.OnCorrectionConfirmed));
                 return;
             }
-            this.G();
+            this.StoreEntry();
         }
 
-        private void G()
+        private void StoreEntry()
         {
-            AppContext.ggg.A(ProfileRepository.FuelingLastOdometerKey, this.odometer.ToString(CultureFormats.InvariantFormat));
+            AppContext.Repository.SetValue(ProfileRepository.FuelingLastOdometerKey, this.odometer.ToString(CultureFormats.InvariantFormat));
             this.SaveEntry();
         }
     }

@@ -59,9 +59,9 @@ namespace App.Models
 
         private void LoadUnits()
         {
-            ieq = AppContext.ggk.B(StringTable.gE());
-            ier = AppContext.ggk.B(StringTable.Ht());
-            ies = AppContext.ggk.B(StringTable.gZ());
+            primaryFuelSensor = AppContext.Sensors.Get(StringTable.gE());
+            secondaryFuelSensor = AppContext.Sensors.Get(StringTable.Ht());
+            odometerSensor = AppContext.Sensors.Get(StringTable.gZ());
         }
 
         /// <summary>
@@ -71,19 +71,19 @@ namespace App.Models
         /// </summary>
         private void ApplyFuelSelection()
         {
-            this.FuelLimit = this.primaryFuel ? AppContext.ggg.o() : AppContext.ggg.P();
-            this.DefaultPrice = this.primaryFuel ? AppContext.ggg.l() : AppContext.ggg.M();
-            this.SessionValue = this.primaryFuel ? Session.A(true) : Session.A(false);
-            this.A(this.primaryFuel ? ieq : ier);
+            this.FuelLimit = this.primaryFuel ? AppContext.Repository.PrimaryTankCapacity() : AppContext.Repository.SecondaryTankCapacity();
+            this.DefaultPrice = this.primaryFuel ? AppContext.Repository.PrimaryFuelPrice() : AppContext.Repository.SecondaryFuelPrice();
+            this.SessionValue = this.primaryFuel ? Session.FuelUsed(true) : Session.FuelUsed(false);
+            this.SetFuelSensor(this.primaryFuel ? primaryFuelSensor : secondaryFuelSensor);
         }
 
         private void CreateControls()
         {
             // The fuel type selector is only built when this setting allows two fuel types.
             // Without it fuelTypeBox stays null and primaryFuel stays true.
-            if (AppContext.ggg.R().f())
+            if (AppContext.Repository.CurrentProfile().NeedsProtocol())
             {
-                String[] fuelTypes = new String[2] { AppContext.ggg.R().g(), AppContext.ggg.R().H() };
+                String[] fuelTypes = new String[2] { AppContext.Repository.CurrentProfile().GetPrimaryFuel(), AppContext.Repository.CurrentProfile().GetSecondaryFuel() };
                 this.fuelTypeBox = this.AddComboBox(StringTable.ResourceText23967(), fuelTypes, null);
                 this.fuelTypeBox.SelectedIndex = 0;
             }
@@ -92,7 +92,7 @@ namespace App.Models
             // The full-tank choice from the last save is restored here. A null setting keeps the
             // default of checked, and a stored value that is not "True" or "False" makes
             // Boolean.Parse throw.
-            var fullTankSetting = AppContext.ggg.i(StringTable.ResourceText23970());
+            var fullTankSetting = AppContext.Repository.GetValue(StringTable.ResourceText23970());
             if (fullTankSetting != null)
             {
                 this.fullTankBox.IsChecked = Boolean.Parse(fullTankSetting);
@@ -100,10 +100,10 @@ namespace App.Models
             this.priceBox = this.CreateTextBox(StringTable.ResourceText23971(), 1);
             this.totalBox = this.CreateTextBox(StringTable.ResourceText23972(), 1);
             this.odometerBox = this.AddPairedFields(StringTable.ResourceText23973(), 1, this.odometerUnit, this.odometerAltUnit, out this.odometerAltBox);
-            this.currentOdometer = this.ies.d();
+            this.currentOdometer = this.odometerSensor.GetValue();
             // The prefilled odometer is the converted current reading rounded up to a whole
             // number, so 12345.2 shows as 12346.
-            this.odometerBox.Text = Extensions.FormatDefault(Math.Ceiling(AppContext.ggp.A(StringTable.GU(), this.currentOdometer)));
+            this.odometerBox.Text = Extensions.FormatDefault(Math.Ceiling(AppContext.DisplayUnits.ToUnit(StringTable.GU(), this.currentOdometer)));
             this.dateBox = null;
             var corrections = new String[3]
                         {
@@ -115,18 +115,18 @@ namespace App.Models
             this.correctionBox.SelectedIndex = 0;
             // This restores the correction mode saved by SaveEntry. The stored index must fall
             // inside the three entries, or setting SelectedIndex throws.
-            if (AppContext.ggg.i(StringTable.ResourceText23975()) != null)
+            if (AppContext.Repository.GetValue(StringTable.ResourceText23975()) != null)
             {
-                this.correctionBox.SelectedIndex = Int32.Parse(AppContext.ggg.i(StringTable.ResourceText23975()));
+                this.correctionBox.SelectedIndex = Int32.Parse(AppContext.Repository.GetValue(StringTable.ResourceText23975()));
             }
             this.notesBox = this.CreateTextBox(StringTable.hG(), 0);
             this.notesBox.Text = StringTable.LoadString2();
-            // The amount starts at the converted 40 units unless b() supplies a value. A negative
+            // The amount starts at the converted 40 units unless SensedFuel() supplies a value. A negative
             // result is clamped to zero.
-            var initialAmount = AppContext.ggp.A(StringTable.GV(), 40d);
-            if (this.b() != null)
+            var initialAmount = AppContext.DisplayUnits.ToUnit(StringTable.GV(), 40d);
+            if (this.SensedFuel() != null)
             {
-                initialAmount = AppContext.ggp.A(StringTable.GV(), this.b().d());
+                initialAmount = AppContext.DisplayUnits.ToUnit(StringTable.GV(), this.SensedFuel().GetValue());
             }
             if (initialAmount < 0)
             {
@@ -135,7 +135,7 @@ namespace App.Models
             this.amountBox.Text = Extensions.FormatDefault(initialAmount);
             // The price is filled before the handlers are attached, so this assignment triggers no
             // recalculation. AttachHandlers computes the total afterwards.
-            this.priceBox.Text = Extensions.FormatAlternate(AppContext.ggg.l());
+            this.priceBox.Text = Extensions.FormatAlternate(AppContext.Repository.PrimaryFuelPrice());
             this.totalBox.Text = StringTable.LoadString2();
         }
 
@@ -154,7 +154,7 @@ namespace App.Models
             this.odometerAltBox.TextChanged += new EventHandler(this.OnConvertedOdometerChanged);
             // This runs the odometer handler once so the linked odometer fields start in step.
             this.OnOdometerChanged(null, null);
-            if (AppContext.ggg.R().f())
+            if (AppContext.Repository.CurrentProfile().NeedsProtocol())
             {
                 // fuelTypeBox exists only under the same condition that created it, so this check
                 // must stay in step with CreateControls.
@@ -165,14 +165,14 @@ namespace App.Models
         private void InitializeDialog()
         {
             this.Name = StringTable.ResourceText23976();
-            this.C();
+            this.InitUnits();
             this.LoadUnits();
             this.ApplyFuelSelection();
             this.CreateControls();
             this.AttachHandlers();
             // The order matters here. Units and fuel selection must be set before CreateControls,
-            // because that method reads fuelUnit, odometerUnit and ies.
-            this.AddDefaultButton(new Action<String>(this.A));
+            // because that method reads fuelUnit, odometerUnit and odometerSensor.
+            this.AddDefaultButton(new Action<String>(this.ReadEntry));
             base.ShowFallbackHelp();
             base.HasChanges(true);
         }
@@ -189,7 +189,7 @@ namespace App.Models
         private void SaveEntry()
         {
             // When dateBox is null, as CreateControls leaves it, the entry is stored with 0 ticks.
-            Session.A(this.amount,
+            Session.AddFueling(this.amount,
                           this.totalPrice,
                           this.price,
                           this.odometer,
@@ -199,9 +199,9 @@ namespace App.Models
                           this.primaryFuel);
             // The full-tank flag and correction index saved here are read back by CreateControls
             // the next time the dialog opens.
-            AppContext.ggg.A(StringTable.ResourceText23970(), this.fullTankBox.IsChecked.ToString());
-            AppContext.ggg.A(StringTable.ResourceText23975(), this.correctionBox.SelectedIndex.ToString());
-            AppContext.ggg.s();
+            AppContext.Repository.SetValue(StringTable.ResourceText23970(), this.fullTankBox.IsChecked.ToString());
+            AppContext.Repository.SetValue(StringTable.ResourceText23975(), this.correctionBox.SelectedIndex.ToString());
+            AppContext.Repository.SaveAll();
             this.DialogResult = DialogResult.OK;
         }
 
@@ -211,7 +211,7 @@ namespace App.Models
             // fire OnFuelAmountChanged and rewrite the total the user is typing. The handler is
             // attached again even after a parse failure.
             this.amountBox.TextChanged -= new EventHandler(this.OnFuelAmountChanged);
-            var unitPrice = this.H();
+            var unitPrice = this.UnitPrice();
             try
             {
                 if (!fromConverted)
@@ -224,7 +224,7 @@ namespace App.Models
                 else
                 {
                     var converted = Double.Parse(this.amountAltBox.Text, CultureFormats.InvariantFormat);
-                    this.amountBox.Text = Extensions.FormatAlternate(AppContext.ggp.A(this.fuelAltUnit, converted));
+                    this.amountBox.Text = Extensions.FormatAlternate(AppContext.DisplayUnits.ToUnit(this.fuelAltUnit, converted));
                 }
             }
             catch (Exception)
@@ -242,7 +242,7 @@ namespace App.Models
             try
             {
                 var fuel = Double.Parse(this.amountBox.Text, CultureFormats.InvariantFormat);
-                this.amountAltBox.Text = Extensions.FormatAlternate(AppContext.ggp.a(this.fuelAltUnit, fuel));
+                this.amountAltBox.Text = Extensions.FormatAlternate(AppContext.DisplayUnits.FromUnit(this.fuelAltUnit, fuel));
             }
             catch (Exception)
             {
@@ -256,7 +256,7 @@ namespace App.Models
             // The handler is detached so that writing the total does not trigger a
             // back-calculation of the amount.
             this.totalBox.TextChanged -= new EventHandler(this.OnTotalPriceChanged);
-            var unitPrice = this.H();
+            var unitPrice = this.UnitPrice();
             try
             {
                 var fuel = Double.Parse(this.amountBox.Text, CultureFormats.InvariantFormat);
@@ -292,18 +292,18 @@ namespace App.Models
             // Changing the fuel replaces both the price and the amount with that fuel's defaults,
             // and each write triggers its own handler.
             this.priceBox.Text = Extensions.FormatCompact(this.DefaultPrice);
-            var fuelAmount = this.b() != null ? this.b().d() : 40d;
-            this.amountBox.Text = Extensions.FormatCompact(AppContext.ggp.A(StringTable.GV(), fuelAmount));
+            var fuelAmount = this.SensedFuel() != null ? this.SensedFuel().GetValue() : 40d;
+            this.amountBox.Text = Extensions.FormatCompact(AppContext.DisplayUnits.ToUnit(StringTable.GV(), fuelAmount));
         }
 
         private void OnOdometerChanged(Object sender, EventArgs args)
         {
-            this.J();
+            this.UpdateConvertedOdometer();
         }
 
         private void OnConvertedOdometerChanged(Object sender, EventArgs args)
         {
-            this.i();
+            this.UpdateOdometer();
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace App.Models
         {
             if (result == DialogResult.Yes)
             {
-                this.f();
+                this.ConfirmCorrection();
             }
         }
 
@@ -349,8 +349,8 @@ namespace App.Models
         {
             if (result == DialogResult.Yes)
             {
-                Session.A(this.consumption, this.correctedDistance, this.primaryFuel);
-                this.G();
+                Session.SetConsumption(this.consumption, this.correctedDistance, this.primaryFuel);
+                this.StoreEntry();
             }
         }
 
@@ -358,7 +358,7 @@ namespace App.Models
         {
             if (result == DialogResult.OK)
             {
-                this.G();
+                this.StoreEntry();
             }
         }
 

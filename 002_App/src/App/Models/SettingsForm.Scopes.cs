@@ -37,7 +37,7 @@ namespace App.Models
             this.uiItem = uiItem;
             this.sensor = new GaugeSensor(sensorId);
             this.defaultElementType = defaultElementType;
-            this.settingsStore = new GaugeSettings(AppContext.ggg.R().F());
+            this.settingsStore = new GaugeSettings(AppContext.Repository.CurrentProfile().Settings());
             Rebuild(ApplyMode.UISensor);
         }
 
@@ -46,7 +46,7 @@ namespace App.Models
             if (DialogResult == DialogResult.OK)
             {
                 ApplyAll();
-                AppContext.ggg.s();
+                AppContext.Repository.SaveAll();
             }
             base.OnFormClosed(e);
         }
@@ -54,7 +54,7 @@ namespace App.Models
         private static class Symbols
         {
             // Marks the entry that leaves a setting at its default.
-            public static readonly string DefaultMarker = B.C;
+            public static readonly string DefaultMarker = B.DefaultValue;
         }
 
         private static class Translations
