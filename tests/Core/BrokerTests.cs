@@ -24,7 +24,7 @@ namespace Tests.Core
             Assert.True(called.WaitOne(2000));
             Assert.NotSame(Thread.CurrentThread, caller);
             Assert.Equal("100", broker.GetRoute(sensor, "Gauge").Extra);
-            Assert.Equal(42, broker.FindItem("Engine.Speed").Temperature);
+            Assert.Equal(42, broker.FindItem("Engine.Speed").CurrentValue);
             broker.Shutdown();
         }
 

@@ -62,7 +62,7 @@ namespace Tests.Core
             broker.Shutdown();
             Assert.Equal("COM1,38400", channel.Opened);
             Assert.StartsWith(speed.GetHeader(), channel.Requests[0]);
-            Assert.Equal(50.0, speed.Temperature);
+            Assert.Equal(50.0, speed.CurrentValue);
             Assert.Contains(Engine.StatusRunning, states);
         }
 

@@ -96,7 +96,7 @@ namespace Tests.Core
             other.RegisterItem(restored);
             new PersistentStore(path).Load(other);
             other.Shutdown();
-            Assert.Equal(12.5, restored.Temperature);
+            Assert.Equal(12.5, restored.CurrentValue);
             Assert.Equal(777, restored.Timestamp);
         }
 

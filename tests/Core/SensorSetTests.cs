@@ -19,7 +19,7 @@ namespace Tests.Core
             var reading = (PidReading)broker.FindItem(Resources.StringTable.LoadString2119());
 
             Assert.True(reading.Receive(Encoding.ASCII.GetBytes("41 A1 64")));
-            Assert.Equal(100.0, reading.Temperature);
+            Assert.Equal(100.0, reading.CurrentValue);
             Assert.False(reading.Receive(Encoding.ASCII.GetBytes("41 A2 64")));
             broker.Shutdown();
         }
@@ -57,7 +57,7 @@ namespace Tests.Core
             rpm.Value = 3000;
             broker.ScheduleNow(rpm);
             Assert.True(updated.WaitOne(2000));
-            Assert.Equal(2.0, gear.Temperature);
+            Assert.Equal(2.0, gear.CurrentValue);
             broker.Shutdown();
         }
 
@@ -86,7 +86,7 @@ namespace Tests.Core
                 broker.ScheduleNow(power);
                 broker.WaitForDrain(200);
             }
-            Assert.Equal(2.0, energy.Temperature);
+            Assert.Equal(2.0, energy.CurrentValue);
             broker.Shutdown();
         }
     }

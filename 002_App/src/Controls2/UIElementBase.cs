@@ -52,7 +52,7 @@ namespace hobd
         /// </summary>
         public void OnSensorChanged(ISensor item)
         {
-            Value = item.Temperature;
+            Value = item.CurrentValue;
         }
 
         public IEnumerable<string> GetSettingNames()

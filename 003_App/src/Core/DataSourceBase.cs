@@ -195,8 +195,8 @@ namespace Core
             else if (i_entry.Target != null && !i_entry.IsBinary)
             {
                 ConfigurableSensor l_formula = new ConfigurableSensor(StringTable.GetString40(), this.ResolveValue(i_broker, i_entry.Target), this.ResolveValue(i_broker, i_entry.Operand));
-                // The default ignores the second input and scales the first one's Temperature.
-                l_formula.Evaluator = (first, second) => i_entry.ComputeValue(first.Temperature);
+                // The default ignores the second input and scales the first one's CurrentValue.
+                l_formula.Evaluator = (first, second) => i_entry.ComputeValue(first.CurrentValue);
 
                 if (i_entry.Variable != null)
                 {
@@ -210,11 +210,11 @@ namespace Core
                     {
                         if (first != null)
                         {
-                            l_variables[StringTable.FirstArgumentName()] = first.Temperature;
+                            l_variables[StringTable.FirstArgumentName()] = first.CurrentValue;
                         }
                         if (second != null)
                         {
-                            l_variables[StringTable.SecondArgumentName()] = second.Temperature;
+                            l_variables[StringTable.SecondArgumentName()] = second.CurrentValue;
                         }
                         return EvaluateNumber(l_expression, l_formula);
                     };

@@ -15,7 +15,7 @@ namespace Core
         public SensorBase() {
         }
 
-        public virtual double Temperature {
+        public virtual double CurrentValue {
             get { return currentValue; }
         }
 

@@ -40,7 +40,7 @@ namespace EcuData
 
         private double Correct(ISensor speed,ISensor unused) {
             // Scales the raw speed; the second sensor argument is ignored.
-            return speed.Temperature * correction;
+            return speed.CurrentValue * correction;
         }
 
         private bool IsOtherSpeedSource(ISensor sensor) {

@@ -40,7 +40,7 @@ namespace EcuData
 
                 // Accumulates elapsed seconds since the previous sample from millisecond
                 // timestamps.
-                Value = Temperature + (Timestamp - LastTicks)/1000.0f;
+                Value = CurrentValue + (Timestamp - LastTicks)/1000.0f;
                 LastTicks = Timestamp;
             }
 
@@ -58,7 +58,7 @@ namespace EcuData
         public void SetTarget(double delta) {
             lock (this)
             {
-                Value = Temperature + delta;
+                Value = CurrentValue + delta;
             }
         }
     }

@@ -48,7 +48,7 @@ namespace EcuData
             SetHeader(StringTable.DefaultFrameHeader());
         }
 
-        public override double Temperature
+        public override double CurrentValue
         {
             get { return 0d; }
         }

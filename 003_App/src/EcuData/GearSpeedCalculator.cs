@@ -73,7 +73,7 @@ namespace EcuData
             // km/h*1000/3600/circumference gives wheel rev/s. Example: 3000 rpm = 50 rev/s, 72
             // km/h = 20 m/s, /1.970 m ≈ 10.15 rev/s, ratio ≈ 4.93 before dividing by the
             // calibration coefficient.
-            currentCoefficient = rpm.Temperature / 60.0 / (speed.Temperature * 1000.0 / 3600.0 / wheelCircumference) / calibration.Coefficient();
+            currentCoefficient = rpm.CurrentValue / 60.0 / (speed.CurrentValue * 1000.0 / 3600.0 / wheelCircumference) / calibration.Coefficient();
             // Stored unrounded in currentCoefficient for GetValue; only the returned ratio is
             // rounded to two places.
             return System.Math.Round(currentCoefficient, 2);
@@ -97,7 +97,7 @@ namespace EcuData
                 return false;
             // Zero or negative inputs would divide by zero or give a negative ratio, so no gear is
             // computed.
-            if (speed.Temperature <= 0|| rpm.Temperature <= 0|| wheelCircumference <= 0)
+            if (speed.CurrentValue <= 0|| rpm.CurrentValue <= 0|| wheelCircumference <= 0)
                 return false;
             return true;
         }

@@ -104,7 +104,7 @@ namespace EcuProfiles
             this.Timestamp = bindable.Timestamp;
             // Example: rpm 3000, cycleCoeff 4, pulse 2 gives 50*4*2 = 400, then *0.001*134.23 =
             // 53.692, /60/1000 = 0.000895, *3600 = about 3.22.
-            double value = rpmIdValue.Temperature / 60.0 * cycleCoeff * injectorsOpenningIdValue.Temperature;
+            double value = rpmIdValue.CurrentValue / 60.0 * cycleCoeff * injectorsOpenningIdValue.CurrentValue;
             value *= injectorPulseMultFactor;
             value *= injectorPulseConst;
             value /= 60.0;

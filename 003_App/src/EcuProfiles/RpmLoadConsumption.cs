@@ -115,14 +115,14 @@ namespace EcuProfiles
 				// Linear interpolation between neighbouring points. Example: 4 points give step
 				// 2500, rpm 3000 gives index 1 and fraction 0.2, and coefficients 1.2 and 1.5
 				// yield 1.26. At the last point the value stays flat.
-				int record=(int)(instRPMValue.Temperature / pidIncrement);
+				int record=(int)(instRPMValue.CurrentValue / pidIncrement);
 				int recordNext=(pidsMassCoeffs.Length-1==record)?record:record+1;
-				normalized=pidsMassCoeffs[record]+(pidsMassCoeffs[recordNext]-pidsMassCoeffs[record])*(instRPMValue.Temperature-record*pidIncrement)/pidIncrement;
+				normalized=pidsMassCoeffs[record]+(pidsMassCoeffs[recordNext]-pidsMassCoeffs[record])*(instRPMValue.CurrentValue-record*pidIncrement)/pidIncrement;
 			}
 
 			// Output is instant fuel times curve factor times efficiency, and both factors default
 			// to 1.0.
-			this.Value = instFuelValue.Temperature*normalized*engineEfficiencyCoeff;
+			this.Value = instFuelValue.CurrentValue*normalized*engineEfficiencyCoeff;
             source.ScheduleItem(this);
 		}
 	}

@@ -66,7 +66,7 @@ namespace EcuProfiles
 			}
 			// Updates from inputs that are not selected are ignored.
 			if(bindable==obsoleteArr){
-				this.Value = obsoleteArr.Temperature;
+				this.Value = obsoleteArr.CurrentValue;
 				this.Timestamp = obsoleteArr.Timestamp;
 				SubscribeSource();
 			}

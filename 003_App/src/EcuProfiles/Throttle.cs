@@ -42,7 +42,7 @@ public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
     public virtual string Receive ()
     {
         // Output is "value<sep>timestamp". Send() reads this same layout back.
-        return Temperature.ToString (Core.InvariantFormats.Culture) + Resources.StringTable.GetString169 () + Timestamp.ToString ();
+        return CurrentValue.ToString (Core.InvariantFormats.Culture) + Resources.StringTable.GetString169 () + Timestamp.ToString ();
     }
 
     public virtual void Send (string message)
@@ -63,7 +63,7 @@ public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
 
         // NaN or infinite values are stored as 0 so later formatting and comparisons get a finite
         // number.
-        if (double.IsNaN (Temperature) || double.IsInfinity (Temperature))
+        if (double.IsNaN (CurrentValue) || double.IsInfinity (CurrentValue))
             Value = 0;
 
         base.Timestamp = time;

@@ -67,7 +67,7 @@ namespace EcuProfiles
 			needInvalidation=true;
 		}
 
-		public override double Temperature
+		public override double CurrentValue
 		{
 			get
 			{
@@ -169,10 +169,10 @@ namespace EcuProfiles
 
                 long elapsed = this.Timestamp - previousReadTime;
                 // Example: input 50 over 2000 elapsed with TimeUnit 1000 adds 100.
-                var tt = power.Temperature * elapsed / this.TimeUnit;
+                var tt = power.CurrentValue * elapsed / this.TimeUnit;
                 valuesArr[arrIdx] += tt;
                 timesArr[arrIdx] += elapsed;
-                // Both sums are set under the lock, so readers of Temperature and GetTotalDuration
+                // Both sums are set under the lock, so readers of CurrentValue and GetTotalDuration
                 // see a matching pair.
                 lock (this.lockData)
                 {
@@ -209,7 +209,7 @@ namespace EcuProfiles
                 lock (this.lockData)
                 {
                     this.Timestamp = power.Timestamp;
-                    energy += power.Temperature * (this.Timestamp - previousReadTime) / this.TimeUnit;
+                    energy += power.CurrentValue * (this.Timestamp - previousReadTime) / this.TimeUnit;
                     totalDuration += power.Timestamp - previousReadTime;
                     this.currentValue = energy;
                 }

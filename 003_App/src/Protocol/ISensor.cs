@@ -9,7 +9,7 @@ namespace Protocol
 	/// </summary>
 	public interface ISensor
 	{
-		double Temperature { get; }
+		double CurrentValue { get; }
 
 		bool IsEnabled { get; }
 

@@ -537,7 +537,7 @@ public class MessageBroker
         }
         
         if (Logger2.DebugEnabled && subscription != null)
-            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1554 () + item.Label + Resources.StringTable.GetString222 () + item.Temperature.ToString() + Resources.StringTable.GetText1555 () + subscription.Handlers.Count.ToString() + Resources.StringTable.GetText1556 () + (subscription.DueTime - Clock.SyncedMilliseconds ()).ToString());
+            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1554 () + item.Label + Resources.StringTable.GetString222 () + item.CurrentValue.ToString() + Resources.StringTable.GetText1555 () + subscription.Handlers.Count.ToString() + Resources.StringTable.GetText1556 () + (subscription.DueTime - Clock.SyncedMilliseconds ()).ToString());
 
         lock (queueLock) {
             // An item is queued only if it has a subscriber and the broker is not shut down. It

@@ -306,15 +306,15 @@ namespace Protocol
             // For aggregate samples, a reading that is not below the last buffered one replaces
             // that last point instead of appending, so a rising run collapses into its latest
             // peak.
-            if (device is AggregateSample && feed.timestamps.Count > 0 && feed.readings[feed.timestamps.Count - 1] <= device.Temperature)
+            if (device is AggregateSample && feed.timestamps.Count > 0 && feed.readings[feed.timestamps.Count - 1] <= device.CurrentValue)
             {
                 feed.timestamps[feed.timestamps.Count - 1] = device.Timestamp;
-                feed.readings[feed.timestamps.Count - 1] = device.Temperature;
+                feed.readings[feed.timestamps.Count - 1] = device.CurrentValue;
             }
             else
             {
                 feed.timestamps.Add(device.Timestamp);
-                feed.readings.Add(device.Temperature);
+                feed.readings.Add(device.CurrentValue);
             }
         }
 

@@ -155,7 +155,7 @@ namespace App.Core
 
             public double GetValue()
             {
-                return Sensor == null ? 0d : Sensor.Temperature;
+                return Sensor == null ? 0d : Sensor.CurrentValue;
             }
 
             public double d()
