@@ -58,7 +58,7 @@ namespace Core
             // Each of the four slots may be null, and the defaults below fill in a missing baud
             // rate or parity.
             string[] result = ParseConnection(connectionStr);
-            Protocol.Logger2.B(Resources.StringTable.Vy(), Resources.StringTable.VZ() + result[0] + Resources.StringTable.Vz() + result[1] + Resources.StringTable.vA() + result[2] + Resources.StringTable.va() + result[3]);
+            Protocol.Logger2.Debug(Resources.StringTable.Vy(), Resources.StringTable.VZ() + result[0] + Resources.StringTable.Vz() + result[1] + Resources.StringTable.vA() + result[2] + Resources.StringTable.va() + result[3]);
 
 
             // Default line setting is 38400 baud, 8 data bits, no parity and one stop bit.
@@ -122,7 +122,7 @@ namespace Core
             }
             catch (Exception exc)
             {
-                Protocol.Logger2.A(Resources.StringTable.vF(), Resources.StringTable.vf(), exc);
+                Protocol.Logger2.LogError(Resources.StringTable.vF(), Resources.StringTable.vf(), exc);
                 return;
             }
             // The data is copied out because readBuffer is overwritten by the next event.

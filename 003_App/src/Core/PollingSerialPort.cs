@@ -60,7 +60,7 @@ namespace Core
             // result always has four slots. Each slot may be null, and the defaults below cover a
             // missing baud rate or parity.
             string[] result = ParseConnection(connectionStr);
-            Protocol.Logger2.B(Resources.StringTable.Vy(), Resources.StringTable.VZ() + result[0] + Resources.StringTable.Vz() + result[1] + Resources.StringTable.vA() + result[2] + Resources.StringTable.va() + result[3]);
+            Protocol.Logger2.Debug(Resources.StringTable.Vy(), Resources.StringTable.VZ() + result[0] + Resources.StringTable.Vz() + result[1] + Resources.StringTable.vA() + result[2] + Resources.StringTable.va() + result[3]);
 
             // Default line setting is 38400 baud, 8 data bits, no parity and one stop bit. Data
             // bits and stop bits cannot be changed from the connection string.
@@ -170,7 +170,7 @@ namespace Core
 		    catch (Exception ex)
 		    {
 			    this.Flush();
-			    Protocol.Logger2.A(Resources.StringTable.vF(), Resources.StringTable.vf(), ex);
+			    Protocol.Logger2.LogError(Resources.StringTable.vF(), Resources.StringTable.vf(), ex);
 			    return null;
 		    }
 		    // The result is trimmed to the bytes actually read, so readBuffer can be reused by the

@@ -43,7 +43,7 @@ public class AbsDataCollector : DataSourceBase
 			}
 			else
 			{
-				Logger2.A(StringTable.WV(), StringTable.Wv() + item.Key);
+				Logger2.LogError(StringTable.WV(), StringTable.Wv() + item.Key);
 			}
 		}
 		// Set only after the loop completes; if building or registering throws, the collector can

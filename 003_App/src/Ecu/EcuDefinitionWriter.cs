@@ -62,7 +62,7 @@ namespace Ecu
 				{
 					// The entry's Key is appended to the second message so the log shows which
 					// parameter failed.
-					Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+					Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 				}
 			}
 			// The flag is set only after the loop has finished. An exception thrown partway

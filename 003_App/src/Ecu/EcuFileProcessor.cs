@@ -44,7 +44,7 @@ namespace Ecu
                 {
                     // A reading that BuildValue cannot create is logged by key and skipped, so
                     // setup continues with the rest.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + can.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + can.Key);
                 }
             }
             _SetupIsComplete = true;

@@ -69,7 +69,7 @@ namespace Ecu
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// The flag is set only after the whole loop finishes. If registration throws partway

@@ -86,7 +86,7 @@ namespace Ecu
                 {
                     // The key is appended to the message so the skipped definition can be traced.
                     // A logged entry is neither registered nor routed.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the whole loop finishes. If BuildValue, RegisterItem or

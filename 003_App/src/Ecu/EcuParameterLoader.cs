@@ -68,7 +68,7 @@ namespace Ecu
                     // A null from BuildValue is logged with the entry's key appended, and the
                     // entry is skipped. It gets no registration and no routes, and the loop goes
                     // on with the next entry.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + tempEntry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + tempEntry.Key);
                 }
             }
             // The flag is set only after the loop ends. If BuildValue, RegisterItem or SetRoute

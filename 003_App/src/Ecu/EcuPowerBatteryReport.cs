@@ -98,7 +98,7 @@ namespace Ecu
                     // The entry Key is appended to the message so the log names the entry that
                     // produced no sensor. String concatenation treats a null Key as empty, so a
                     // null Key yields the bare prefix rather than an exception.
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the loop has gone through every entry. An exception

@@ -88,7 +88,7 @@ namespace Ecu
 				{
 					// Logs the key of the entry that failed to build, so the failure can be traced
 					// back to its entry in DefineDevices.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + current.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + current.Key);
 				}
 			}
 			// Set only once every entry has been handled, so an exception thrown earlier leaves

@@ -100,7 +100,7 @@ namespace Ecu
                         // A failed entry gets neither RegisterItem nor SetRoute. Its Key is
                         // appended to the second argument so the skipped entry can be told apart,
                         // and the loop carries on.
-                        Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + current.Key);
+                        Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + current.Key);
                     }
                 }
                 // The flag is set only after every entry has been handled. If BuildValue, the

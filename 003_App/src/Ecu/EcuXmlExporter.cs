@@ -49,7 +49,7 @@ namespace Ecu
                 {
                     // Only the key of the failed entry is written, so keys should stay distinct
                     // enough to identify the entry in the log.
-                    Logger2.A(StringTable.WV(), (StringTable.Wv() + item.Key));
+                    Logger2.LogError(StringTable.WV(), (StringTable.Wv() + item.Key));
                 }
             }
             // This flag is only reached when every entry was handled without an exception; an

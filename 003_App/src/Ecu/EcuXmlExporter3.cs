@@ -48,7 +48,7 @@ namespace Ecu {
                     }
                 } else {
                     // unknown type
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + field.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + field.Key);
                 }
             }
 

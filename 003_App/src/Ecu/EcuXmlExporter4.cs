@@ -47,7 +47,7 @@ namespace Ecu
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + item.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + item.Key);
 				}
 			}
 			// Set only after every entry is processed, so if building or routing throws partway,

@@ -69,7 +69,7 @@ namespace Ecu
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Reached only when the loop finishes without throwing.

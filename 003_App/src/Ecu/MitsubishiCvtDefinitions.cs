@@ -50,7 +50,7 @@ namespace Ecu
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             this.applied = true;

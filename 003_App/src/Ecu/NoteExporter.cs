@@ -69,7 +69,7 @@ namespace Ecu
                     // argument order.
                     foreach (KeyValuePair<string, string[]> attribute in entry.Attributes) broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                 }
-                else Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                else Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
             }
 
             // The flag is set only after every entry has been processed.

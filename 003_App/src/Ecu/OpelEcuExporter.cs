@@ -83,7 +83,7 @@ namespace Ecu
                 {
                     // Only the failing entry's Key is put in the log message, so Keys should stay
                     // unique enough to tell which entry failed.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             mIsInitiated = true;

@@ -52,7 +52,7 @@ namespace Ecu
 					foreach (KeyValuePair<string, string[]> route in entry.Attributes)
 						broker.SetRoute( sensor, route.Key, route.Value[2], route.Value[0], route.Value[1] );
 				}
-				else Logger2.A( StringTable.WV(), StringTable.Wv() + entry.Key );
+				else Logger2.LogError( StringTable.WV(), StringTable.Wv() + entry.Key );
 			}
 			firstSimtanUnlocked = true;
 

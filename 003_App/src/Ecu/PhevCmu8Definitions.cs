@@ -62,7 +62,7 @@ namespace Ecu
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Set only after the whole loop, so an exception partway through leaves the flag false

@@ -76,7 +76,7 @@ namespace Ecu
 				}
 				// Logs the entry key under a fixed category so unsupported entries can be traced;
 				// the loop then moves on to the next entry.
-				Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + current.Key);
+				Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + current.Key);
 			}
 			// Reached only when every entry has been handled without an exception.
 			this.configured = true;

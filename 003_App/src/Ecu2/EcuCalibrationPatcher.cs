@@ -102,10 +102,10 @@ namespace Ecu2
                 }
 
                 // An entry left unbuilt is neither registered nor routed. Its Key is appended to
-                // Wv() for the Logger2.A call and the loop carries on, so one bad entry does not
+                // Wv() for the Logger2.LogError call and the loop carries on, so one bad entry does not
                 // stop the rest. A null Key still yields Wv() alone, since string concatenation
                 // treats null as empty.
-                Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + ECUConfigInfo.Key);
+                Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + ECUConfigInfo.Key);
             }
 
             // This is set only after the whole loop. If BuildValue, RegisterItem or SetRoute

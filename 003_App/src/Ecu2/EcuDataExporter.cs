@@ -78,7 +78,7 @@ namespace Ecu2
             {
                // String concatenation treats a null Key as empty, so the message still logs
                // without a key.
-               Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+               Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
          }
          // Reached only when every entry was handled without an exception escaping.

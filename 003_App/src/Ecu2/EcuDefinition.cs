@@ -79,7 +79,7 @@ namespace Ecu2
                 {
                     // Logs the key of the entry that could not be built, so a missing value can be
                     // traced back to its list entry.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + current.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + current.Key);
                 }
             }
             // Set last, so a partial run does not count as done.

@@ -84,7 +84,7 @@ namespace Ecu2
 				{
 					// A skipped entry is logged under its Key, so a failed identifier can still be
 					// traced even though it has no sensor.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + pid.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + pid.Key);
 				}
 			}
 			// Reached only when no exception was thrown for any entry. Entries that returned null

@@ -49,7 +49,7 @@ namespace Ecu2
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + current.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + current.Key);
                 }
             }
             // Set only after every entry is processed, so a throw partway leaves the scanner able

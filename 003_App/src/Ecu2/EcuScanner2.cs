@@ -48,7 +48,7 @@ namespace Ecu2
                 {
                     // A unit that cannot be built is logged with its key and skipped, and the rest
                     // still load.
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + ecu.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + ecu.Key);
                 }
             }
             ImportDone = true;

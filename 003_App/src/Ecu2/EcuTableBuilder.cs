@@ -72,7 +72,7 @@ namespace Ecu2
                 {
                     // Only the entry key is logged, and the loop moves on to the next entry. No
                     // routes are set for a failed entry.
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // Reached only when the whole list has been processed without an exception.

@@ -67,7 +67,7 @@ namespace Ecu2
 				{
 					// The entry's key is appended to the message so the log shows which entry was
 					// skipped.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + pidEntry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + pidEntry.Key);
 				}
 			}
 			// Set only after the whole list has been walked. If BuildValue or RegisterItem throws

@@ -50,7 +50,7 @@ namespace Ecu2
                 else
                 {
                     // Entries with no reading are logged by key and skipped, so loading continues.
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
 

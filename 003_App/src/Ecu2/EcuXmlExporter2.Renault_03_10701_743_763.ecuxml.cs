@@ -59,7 +59,7 @@ namespace Ecu2 {
                 else {
                     // The skipped entry's key is appended to the message so the log shows which
                     // definition failed.
-                    Logger2.A(StringTable.WV(), (StringTable.Wv() + entry.Key));
+                    Logger2.LogError(StringTable.WV(), (StringTable.Wv() + entry.Key));
                 }
             }
             // This flag is set only after the whole loop finishes. If an exception escapes

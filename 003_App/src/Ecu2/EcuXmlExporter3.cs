@@ -83,7 +83,7 @@ namespace Ecu2
                 {
                     // A skipped entry gets neither registration nor routes. Its Key is appended to
                     // the second string, and a null Key adds nothing to it.
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the loop finishes. If BuildValue, RegisterItem or

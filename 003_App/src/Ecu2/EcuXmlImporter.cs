@@ -64,7 +64,7 @@ namespace Ecu2
                 {
                     // A null sensor only logs its entry key and the loop moves on, so one bad
                     // entry never stops the rest from loading.
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
 

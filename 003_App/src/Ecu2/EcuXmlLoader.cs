@@ -72,7 +72,7 @@ namespace Ecu2 {
                 else {
                     // The log message is the fixed text followed by the entry key, so a missing
                     // item can be traced to its key.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the whole loop has finished. If BuildValue, RegisterItem

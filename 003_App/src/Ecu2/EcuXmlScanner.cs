@@ -75,7 +75,7 @@ namespace Ecu2
                 {
                     // A null from BuildValue is not treated as an error. The entry key is appended
                     // to the message so the skipped reading can be found in the log.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // This is set only after every entry has been handled; see the guard at the top.

@@ -84,7 +84,7 @@ namespace Ecu2{
 		    // Logged under the WV category, with the entry Key appended to the Wv text. A null Key
 		    // leaves only that text, since string concatenation treats null as empty. One skipped
 		    // entry does not stop the others.
-		    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+		    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 		}
 	    }
 

@@ -83,7 +83,7 @@ namespace Ecu2
 				{
 					// The message is a fixed text followed by the entry key, so a duplicated key
 					// shows up as repeated log lines with the same text.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// The flag is set only after every entry has been processed. If BuildValue,

@@ -52,7 +52,7 @@ namespace Ecu2
                 // next entry.
                 if (ecuFunction == null)
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                     continue;
                 }
 

@@ -43,7 +43,7 @@ namespace Ecu2
                 {
                     // A null build result is logged by key and skipped, so one bad entry does not
                     // stop the rest.
-                    global::Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    global::Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             this.applied = true;

@@ -65,7 +65,7 @@ public class SiriusEcuExporter : DataSourceBase
             {
                 // The failing key is appended to the message, so the log shows which entry was
                 // dropped.
-                Logger2.A(StringTable.WV(), StringTable.Wv() + pidEntry.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + pidEntry.Key);
             }
         }
 

@@ -72,7 +72,7 @@ namespace EcuData
                         p_hobdDevice.SetRoute(parameter, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                 }
                 else
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + m.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + m.Key);
             }
 
             // Set only after every step has finished, so a call that fails partway does not block

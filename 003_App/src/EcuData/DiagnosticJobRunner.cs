@@ -56,7 +56,7 @@ namespace EcuData {
         else {
           // Only the key is logged, so a missing value still lets the rest of the entries
           // register.
-          Logger2.A(StringTable.WV(), StringTable.Wv() + job.Key);
+          Logger2.LogError(StringTable.WV(), StringTable.Wv() + job.Key);
         }
       }
 

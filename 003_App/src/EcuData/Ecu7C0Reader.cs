@@ -69,7 +69,7 @@ namespace EcuData
                     // logged.
                     continue;
                 }
-                Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             loaded = true;
         }

@@ -57,7 +57,7 @@ namespace EcuData
                     }
                     continue;
                 }
-                Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             loaded = true;
         }

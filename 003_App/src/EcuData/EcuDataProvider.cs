@@ -61,7 +61,7 @@ namespace EcuData
 				{
 					// An entry that BuildValue cannot turn into a sensor is logged with its Key
 					// and skipped, so one bad row does not stop the rest from registering.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// The flag is only set after every entry has been processed. If an exception escapes

@@ -62,7 +62,7 @@ namespace EcuData
                 {
                     // Only the entry's key goes into the log message, so a failed entry shows up
                     // only as its key.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + parameter.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + parameter.Key);
                 }
             }
 

@@ -79,7 +79,7 @@ namespace EcuData
                     // The entry key is added to the message so the log shows which item was
                     // dropped. Nothing is thrown, so Apply still completes and marks the instance
                     // as applied.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Set last, so the instance counts as applied only after the loop has finished without

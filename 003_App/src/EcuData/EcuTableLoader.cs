@@ -55,7 +55,7 @@ namespace EcuData
                 }
                 else
                 {
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after every step has succeeded. If an adapter or BuildValue

@@ -55,7 +55,7 @@ namespace EcuData {
                 }
                 // The failing entry's key is appended to the message, so the log shows exactly
                 // which entry was skipped.
-                Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             // This is set only after every entry has been handled. If an exception escapes partway
             // through, the flag stays false.

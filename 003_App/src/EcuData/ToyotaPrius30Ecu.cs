@@ -50,7 +50,7 @@ namespace EcuData
                     }
                 }
                 else
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + item.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + item.Key);
             }
             loaded = true;
         }

@@ -81,7 +81,7 @@ public	class XmlDataExporter : DataSourceBase
 				{
 					// The entry key is appended to the message, so the log names the entry that
 					// produced no sensor.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + current.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + current.Key);
 				}
 			}
 			// This flag is set only after the whole loop finishes. If BuildValue or the hub throws

@@ -62,7 +62,7 @@ namespace EcuData
             {
                 // Only the failing entry's key is added to the message, so two failures with the
                 // same key log identical lines.
-                Logger2.A(StringTable.WV(), StringTable.Wv() + item.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + item.Key);
             }
         }
         // Reached only after every entry has been tried, including ones that were logged and
@@ -771,7 +771,7 @@ namespace EcuData
             }
             else
             {
-                Logger2.A(StringTable.WV(), StringTable.Wv() + item.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + item.Key);
             }
         }
         applied = true;
@@ -922,7 +922,7 @@ namespace EcuData
             }
             else
             {
-                Logger2.A(StringTable.WV(), StringTable.Wv() + item.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + item.Key);
             }
         }
         applied = true;

@@ -34,7 +34,7 @@ namespace EcuDefinitions {
 				} else {
 					// An entry that BuildValue cannot turn into a value is logged by key and
 					// skipped, and the remaining entries still register.
-					Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+					Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 				}
 			}
 			// The flag is set only after the whole loop finishes. If BuildValue, RegisterItem or

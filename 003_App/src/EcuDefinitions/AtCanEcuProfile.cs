@@ -54,7 +54,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + pidDefinition.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + pidDefinition.Key);
                 }
             }
             // Set only after the loop completes. An exception during registration leaves the

@@ -36,7 +36,7 @@ namespace EcuDefinitions {
 						broker.SetRoute(sensor, keyValue.Key, array[2], array[0], array[1]);
 					}
 				} else {
-					Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+					Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 				}
 			}
 			// The flag is set only after every module file has been applied.

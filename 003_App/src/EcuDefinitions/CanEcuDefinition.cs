@@ -68,7 +68,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + parameter.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + parameter.Key);
                 }
             }
             // Set last, so only a fully completed call blocks later calls.

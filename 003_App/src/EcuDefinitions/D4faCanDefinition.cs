@@ -62,7 +62,7 @@ namespace EcuDefinitions
 				{
 					// The log text ends with the entry key, so the failing entry can be found from
 					// the log alone.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 				else
 				{

@@ -49,7 +49,7 @@ namespace EcuDefinitions
 				SensorBase sensor = BuildValue(entry, broker);
 				if (sensor == null)
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 				else
 				{

@@ -65,7 +65,7 @@ namespace EcuDefinitions
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + mDataService.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + mDataService.Key);
 				}
 			}
 			// This is only reached when no exception was thrown, including one from RegisterItem

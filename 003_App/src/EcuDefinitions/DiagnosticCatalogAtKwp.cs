@@ -63,7 +63,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A(ecuroidx.WV(), ecuroidx.Wv() + monitor.Key);
+                    Logger2.LogError(ecuroidx.WV(), ecuroidx.Wv() + monitor.Key);
                 }
             }
             // This is reached only when no exception escaped the loop.

@@ -38,7 +38,7 @@ namespace EcuDefinitions
 				} else {
 					// Only the entry key is logged. The reason BuildValue returned null is not
 					// recorded.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// The flag is set only after the loop finishes. If any call above throws, the flag

@@ -53,7 +53,7 @@ namespace EcuDefinitions
 					// registration and no routes, and the remaining entries still load.
 					if (sensor == null)
 					{
-						Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+						Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 					}
 					else
 					{

@@ -59,7 +59,7 @@ namespace EcuDefinitions
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + mDataService.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + mDataService.Key);
 				}
 			}
 			this.loaded = true;

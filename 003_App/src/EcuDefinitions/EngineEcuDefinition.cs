@@ -85,7 +85,7 @@ namespace EcuDefinitions
                 {
                     // The skipped entry's key is appended to the message, so the log names exactly
                     // which value was dropped.
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + parameter.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + parameter.Key);
                 }
             }
 

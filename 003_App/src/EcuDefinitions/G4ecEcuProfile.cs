@@ -67,7 +67,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + pidDefinition.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + pidDefinition.Key);
                 }
             }
             // This is reached only when the loop finishes. If registration throws partway, the

@@ -72,7 +72,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + item.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + item.Key);
                 }
             }
 

@@ -64,7 +64,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + cmd.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + cmd.Key);
                 }
             }
             inited = true;

@@ -73,7 +73,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + cmd.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + cmd.Key);
                 }
             }
             // Reached only when every entry has been built or logged without an exception.

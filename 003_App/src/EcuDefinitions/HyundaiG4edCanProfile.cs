@@ -66,7 +66,7 @@ namespace EcuDefinitions
                     }
                     continue;
                 }
-                Logger2.A(StringTable.WV(), (StringTable.Wv() + entry.Key));
+                Logger2.LogError(StringTable.WV(), (StringTable.Wv() + entry.Key));
             }
             // The flag is set only after the loop completes. If BuildValue or the broker throws
             // partway through, a later call will run again over the sensors already registered.

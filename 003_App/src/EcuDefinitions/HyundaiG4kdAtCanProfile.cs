@@ -64,7 +64,7 @@ namespace EcuDefinitions {
                 {
                     // Failures are only logged with the entry key appended; the loop continues and
                     // Apply still completes.
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // Marked only after the loop ends, so an exception inside it leaves the profile able

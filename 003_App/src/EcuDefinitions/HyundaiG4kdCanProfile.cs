@@ -54,7 +54,7 @@ namespace EcuDefinitions {
                 {
                     // Only a log line is written, so a missing sensor shows up in the log and
                     // nowhere else.
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // Set last; an exception above leaves the instance re-runnable.

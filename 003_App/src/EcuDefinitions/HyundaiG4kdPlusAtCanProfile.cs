@@ -57,7 +57,7 @@ namespace EcuDefinitions {
 					}
                 } else
                 {
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             applied = true;

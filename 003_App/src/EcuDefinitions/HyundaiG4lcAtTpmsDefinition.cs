@@ -57,7 +57,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A("Error", "Unknown Type for Functions " + entry.Key);
+                    Logger2.LogError("Error", "Unknown Type for Functions " + entry.Key);
                 }
             }
             applied = true;

@@ -64,7 +64,7 @@ namespace EcuDefinitions
                 {
                     // A failed entry only writes a log line. Apply still completes and still marks
                     // itself applied.
-                    Logger2.A("Error", "Unknown Type for Functions " + entry.Key);
+                    Logger2.LogError("Error", "Unknown Type for Functions " + entry.Key);
                 }
             }
             // Set last, so the once-only rule covers only a run that got through the whole list.

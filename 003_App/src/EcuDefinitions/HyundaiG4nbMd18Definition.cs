@@ -49,7 +49,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A("Error", "Unknown Type for Functions " + entry.Key);
+                    Logger2.LogError("Error", "Unknown Type for Functions " + entry.Key);
                 }
             }
             applied = true;

@@ -38,7 +38,7 @@ namespace EcuDefinitions {
 						broker.SetRoute(sensor, keyValue.Key, array[2], array[0], array[1]);
 					}
 				} else {
-					Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+					Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 				}
 			}
 			// Set only after all four files and the empty entry loop finish. A failure in any file

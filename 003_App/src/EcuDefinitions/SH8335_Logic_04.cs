@@ -76,7 +76,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 
@@ -151,7 +151,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 
@@ -231,7 +231,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

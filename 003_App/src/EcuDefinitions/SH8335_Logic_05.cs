@@ -74,7 +74,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 
@@ -140,7 +140,7 @@ namespace EcuDefinitions
                 {
                     // A failed entry is logged with its key. Entries later in the list are still
                     // tried.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

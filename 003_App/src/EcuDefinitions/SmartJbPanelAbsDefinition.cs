@@ -46,7 +46,7 @@ namespace EcuDefinitions {
 						broker.SetRoute(sensor, keyValue.Key, array[2], array[0], array[1]);
 					}
 				} else {
-					Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+					Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 				}
 			}
 			applied = true;

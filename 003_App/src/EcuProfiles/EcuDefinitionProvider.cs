@@ -815,7 +815,7 @@ namespace EcuProfiles
                 {
                     // The log line ends with the entry's Key, so the failing entry can be found in
                     // the list above.
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + _Actuator.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + _Actuator.Key);
                 }
             }
             // This is reached only when every entry has been processed without an exception.

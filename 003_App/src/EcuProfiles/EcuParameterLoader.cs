@@ -45,7 +45,7 @@ namespace EcuProfiles {
             xml.SetRoute(sec, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
           }
         } else {
-          Logger2.A(StringTable.WV(), StringTable.Wv() + secs[i].Key);
+          Logger2.LogError(StringTable.WV(), StringTable.Wv() + secs[i].Key);
         }
       }
       // Set only after the whole loop, so an exception part-way leaves the flag false and a later

@@ -65,7 +65,7 @@ namespace EcuProfiles
 					continue;
 				}
 				// Only reached when sensor is null, because the success branch ends with continue.
-				Logger2.A(StringTable.WV(), StringTable.Wv() + current.Key);
+				Logger2.LogError(StringTable.WV(), StringTable.Wv() + current.Key);
 			}
 			this.applied = true;
 		}

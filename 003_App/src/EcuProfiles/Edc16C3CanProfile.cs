@@ -57,7 +57,7 @@ namespace EcuProfiles
 				} else {
 					// A null sensor is logged with the entry key and nothing is registered for it.
 					// The loop then goes on.
-					Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+					Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 				}
 			}
 			// This flag is set only after the whole loop finishes. If an exception stops the loop

@@ -48,7 +48,7 @@ namespace EcuProfiles
                 else
                 {
                     //la frame ha creato problemi, non la devo tenere
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + frame.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + frame.Key);
                 }
             }
 

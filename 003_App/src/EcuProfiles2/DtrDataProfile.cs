@@ -74,7 +74,7 @@ namespace EcuProfiles2
                 {
                     // The message is a fixed prefix joined to the entry key, so one line is
                     // written for each entry that fails.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Setting the flag is the last step. An exception thrown earlier in the loop leaves it

@@ -79,7 +79,7 @@ namespace EcuProfiles2
                 {
                     // The key of the skipped entry is appended to the message. No exception is
                     // raised, and the remaining entries are still registered.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + definition.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + definition.Key);
                 }
             }
             // Also reached when some entries were skipped above, so a partial registration still

@@ -73,7 +73,7 @@ namespace EcuProfiles2
                 {
                     // Only the entry key is appended to the message, so a failed reading is
                     // identified by its key alone.
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // This is set only after the loop ends. If the loop throws partway, applied stays

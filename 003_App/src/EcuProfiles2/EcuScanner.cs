@@ -55,7 +55,7 @@ namespace EcuProfiles2
 				}
 				else
 				{
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// Set only after every step succeeds, so an exception leaves the profile unapplied.

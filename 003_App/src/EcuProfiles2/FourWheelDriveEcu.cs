@@ -60,7 +60,7 @@ namespace EcuProfiles2
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			applied = true;

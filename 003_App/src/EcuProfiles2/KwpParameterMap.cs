@@ -54,7 +54,7 @@ namespace EcuProfiles2
                 }
                 else
                 {
-                    global::Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    global::Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
 

@@ -46,7 +46,7 @@ namespace EcuProfiles2 {
                         broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 } else {
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // Set only after the whole loop finishes, so an exception thrown mid-loop leaves the

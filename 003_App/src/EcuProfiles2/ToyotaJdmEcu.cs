@@ -51,7 +51,7 @@ namespace EcuProfiles2
                     }
                 }
                 else
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + item.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + item.Key);
             }
             loaded = true;
         }

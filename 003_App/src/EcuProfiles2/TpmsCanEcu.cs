@@ -82,7 +82,7 @@ namespace EcuProfiles2
 				{
 					// The failing entry's Key is added to the message so the skipped parameter can
 					// be identified from the log.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// The flag is set only after every entry has been processed, whether it was registered

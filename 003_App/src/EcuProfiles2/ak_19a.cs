@@ -54,7 +54,7 @@ namespace EcuProfiles2
                         broker.SetRoute(sensor, route.Key, route.Value[2], route.Value[0], route.Value[1]);
                 }
                 else
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
             }
 
             // The flag is set only after every entry has been handled. If BuildValue, RegisterItem
@@ -296,7 +296,7 @@ namespace EcuProfiles2
                         broker.SetRoute(sensor, route.Key, route.Value[2], route.Value[0], route.Value[1]);
                 }
                 else
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
             }
 
             applied = true;
@@ -432,7 +432,7 @@ namespace EcuProfiles2
                         broker.SetRoute(sensor, route.Key, route.Value[2], route.Value[0], route.Value[1]);
                 }
                 else
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
             }
             applied = true;
         }
@@ -484,7 +484,7 @@ namespace EcuProfiles2
                         broker.SetRoute(sensor, route.Key, route.Value[2], route.Value[0], route.Value[1]);
                 }
                 else
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
             }
 
             applied = true;

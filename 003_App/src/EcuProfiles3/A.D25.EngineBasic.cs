@@ -55,7 +55,7 @@ namespace EcuProfiles3
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + pid.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + pid.Key);
 				}
 			}
 			// The flag is set only after the whole list has been walked. If BuildValue or SetRoute

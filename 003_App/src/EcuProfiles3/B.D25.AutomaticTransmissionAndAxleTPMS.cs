@@ -74,7 +74,7 @@ namespace EcuProfiles3
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + pidEntry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + pidEntry.Key);
 				}
 			}
 			enumerated = true;

@@ -53,7 +53,7 @@ namespace EcuProfiles3
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + pidEntry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + pidEntry.Key);
 				}
 			}
 			// Set only after the loop finishes, so a run that throws partway can be repeated and

@@ -72,7 +72,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + custompid.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + custompid.Key);
                 }
             }
 

@@ -68,7 +68,7 @@ namespace EcuProfiles3
                 ISensor sensor = this.BuildValue(entry, broker);
 
                 // A null sensor is neither registered nor routed. The else branch only passes WV,
-                // and Wv with the entry's Key appended, to Logger2.A, then the loop goes on to the
+                // and Wv with the entry's Key appended, to Logger2.LogError, then the loop goes on to the
                 // next entry. Values whose Transform names a group that came back null are still
                 // attempted, because nothing in this loop looks at earlier results.
                 if (sensor != null) {
@@ -92,7 +92,7 @@ namespace EcuProfiles3
                     }
 
                 }
-                else { Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key); }
+                else { Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key); }
             }
             // This line is reached only when the whole loop finishes without an exception. Entries
             // whose sensor came back null and were only logged still count, so the instance is

@@ -57,7 +57,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(ecuroidx.WV(), ecuroidx.Wv() + monitor.Key);
+                    Logger2.LogError(ecuroidx.WV(), ecuroidx.Wv() + monitor.Key);
                 }
             }
             closed = true;

@@ -63,7 +63,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + aValue.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + aValue.Key);
                 }
             }
             // The flag is set only after every step has finished; if any adapter throws, Apply can

@@ -54,7 +54,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + aValue.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + aValue.Key);
                 }
             }
             // The flag is set only after the loop, so an exception partway through leaves Apply

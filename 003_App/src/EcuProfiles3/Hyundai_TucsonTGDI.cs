@@ -44,7 +44,7 @@ namespace EcuProfiles3 {
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the whole loop, so if registering throws partway, the
@@ -393,7 +393,7 @@ namespace EcuProfiles3 {
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             applied = true;

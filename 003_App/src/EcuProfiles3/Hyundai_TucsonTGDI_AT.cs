@@ -37,7 +37,7 @@ namespace EcuProfiles3 {
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             applied = true;
@@ -234,7 +234,7 @@ namespace EcuProfiles3 {
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             applied = true;

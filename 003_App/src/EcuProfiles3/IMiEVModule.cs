@@ -100,7 +100,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + aValue.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + aValue.Key);
                 }
             }
             // The flag is set only after all loading and registration is complete.

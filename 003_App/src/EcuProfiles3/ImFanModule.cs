@@ -49,7 +49,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + aValue.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + aValue.Key);
                 }
             }
             // The flag is set only after all entries have been processed.

@@ -67,7 +67,7 @@ namespace EcuProfiles3
 				}
 				else
 				{ // ログ出力
-					Logger2.A(x.WV(), x.Wv() + tmpParam.Key);
+					Logger2.LogError(x.WV(), x.Wv() + tmpParam.Key);
 				}
 			}
 			// Marked applied only after the whole list has gone through without an exception.

@@ -117,7 +117,7 @@ namespace EcuProfiles3
 				}
 				else
 				{
-					Protocol.Logger2.A
+					Protocol.Logger2.LogError
 					(
 					 	Resources.StringTable.WV(), 
 					 	Resources.StringTable.Wv() 

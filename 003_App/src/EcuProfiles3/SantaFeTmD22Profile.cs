@@ -101,7 +101,7 @@ namespace EcuProfiles3
 				{
 					// The failing entry's key is appended so the log names which reading was
 					// dropped.
-					Protocol.Logger2.A
+					Protocol.Logger2.LogError
 					(
 					 	Resources.StringTable.WV(), 
 					 	Resources.StringTable.Wv() 

@@ -103,7 +103,7 @@ namespace EcuProfiles3
 				}
 				else
 				{
-					Protocol.Logger2.A
+					Protocol.Logger2.LogError
 					(
 					 	Resources.StringTable.WV(), 
 					 	Resources.StringTable.Wv() 

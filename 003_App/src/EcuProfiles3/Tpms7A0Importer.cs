@@ -58,7 +58,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Set only after the loop finishes, so an exception thrown while building or routing

@@ -67,7 +67,7 @@ namespace EcuProfiles3
                 {
                     // The key is appended to the log text so the skipped entry can be identified.
                     // Its attributes are never routed either.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + pidinfo.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + pidinfo.Key);
                     continue;
                 }
 

@@ -54,7 +54,7 @@ namespace EcuProfiles3
                 var row = this.BuildValue(pidinfo, mydb);
                 if (row == null)
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + pidinfo.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + pidinfo.Key);
                     continue;
                 }
 

@@ -82,7 +82,7 @@ namespace EcuProfiles3
                 {
                     // Only the entry key is logged, which is enough to find the entry in B() that
                     // failed.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the loop finishes. If BuildValue or the broker throws

@@ -38,7 +38,7 @@ namespace EcuProfiles4 {
                     }
                 }
                 else {
-                    global::Protocol.Logger2.A(global::Resources.StringTable.WV(), global::Resources.StringTable.Wv() + entry.Key);
+                    global::Protocol.Logger2.LogError(global::Resources.StringTable.WV(), global::Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // Set only after every entry has been processed. An exception midway leaves applied

@@ -55,7 +55,7 @@ namespace EcuProfiles4 {
                 else {
                     // The log message ends with the entry key, so a failed entry can be
                     // identified.
-                    global::Protocol.Logger2.A(global::Resources.StringTable.WV(), global::Resources.StringTable.Wv() + entry.Key);
+                    global::Protocol.Logger2.LogError(global::Resources.StringTable.WV(), global::Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the loop finishes. If registration throws partway

@@ -79,7 +79,7 @@ namespace EcuProfiles4 {
                     // string concatenation treats it as empty, and the line holds only the prefix.
                     // The failed entry gets no registration and no routes, and the loop carries on
                     // with the next entry.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the whole list has been processed. If BuildValue,

@@ -131,7 +131,7 @@ namespace EcuProfiles4
                 {
                     // A failed build is logged with the entry key and skipped, so setup still
                     // finishes and the remaining entries are handled.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + sid.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + sid.Key);
                 }
             }
             // Set last, after every source and sensor has been handled.

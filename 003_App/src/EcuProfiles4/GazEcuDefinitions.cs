@@ -39,7 +39,7 @@ namespace EcuProfiles4
 					}
 					else
 					{
-						global::Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+						global::Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 					}
 				}
 				applied = true;

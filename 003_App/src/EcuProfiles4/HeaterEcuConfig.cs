@@ -74,7 +74,7 @@ namespace EcuProfiles4
                     // The log call below is reached only when BuildValue returned null.
                     continue;
                 }
-                Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             // Marks the instance as applied, so any later Apply throws.
             this.created = true;

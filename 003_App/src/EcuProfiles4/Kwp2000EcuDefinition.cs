@@ -193,7 +193,7 @@ namespace EcuProfiles4
                     }
                     continue;
                 }
-                Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             // Set only after the loop ends, so an exception thrown partway leaves the flag false
             // and a later call is still allowed.

@@ -241,7 +241,7 @@ namespace EcuProfiles4
                     }
                     continue;
                 }
-                Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             this.isApplied = true;
         }

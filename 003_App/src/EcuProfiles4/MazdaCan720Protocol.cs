@@ -43,7 +43,7 @@ namespace EcuProfiles4
             broker.SetRoute((ISensor) sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
         }
         else
-          Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+          Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
       }
       this.applied = true;
     }

@@ -66,7 +66,7 @@ namespace EcuProfiles4
             broker.SetRoute((ISensor) sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
         }
         else
-          Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+          Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
       }
       // Reached only when no exception escaped the loop.
       this.applied = true;

@@ -68,7 +68,7 @@ namespace EcuProfiles4
                     continue;
                 }
                 // This line is reached only for entries BuildValue could not build.
-                Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             // After this point any further Apply throws.
             this.created = true;

@@ -65,7 +65,7 @@ namespace EcuProfiles4
 					}
 					continue;
 				}
-				Logger2.A(StringTable.WV(), StringTable.Wv() + dtc.Key);
+				Logger2.LogError(StringTable.WV(), StringTable.Wv() + dtc.Key);
 			}
 			// Reached only if every load and registration succeeded.
 			parsed = true;

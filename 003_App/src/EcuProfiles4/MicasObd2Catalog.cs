@@ -53,7 +53,7 @@ namespace EcuProfiles4
 					}
 					continue;
 				}
-				Logger2.A(StringTable.WV(), StringTable.Wv() + dtc.Key);
+				Logger2.LogError(StringTable.WV(), StringTable.Wv() + dtc.Key);
 			}
 			parsed = true;
 		}

@@ -53,7 +53,7 @@ namespace EcuProfiles4
 				} else {
 					// The log message ends with the key of the entry that failed, so it can be
 					// matched to the list in GetPIDs.
-					Logger2.A (StringTable.WV (), StringTable.Wv () + pid.Key);
+					Logger2.LogError (StringTable.WV (), StringTable.Wv () + pid.Key);
 				}
 			}
 

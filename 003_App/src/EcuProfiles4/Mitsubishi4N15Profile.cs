@@ -51,7 +51,7 @@ namespace EcuProfiles4
 					}
 				} else {
 					// The logged text ends with the key of the entry that could not be built.
-					Logger2.A (StringTable.WV (), StringTable.Wv () + pid.Key);
+					Logger2.LogError (StringTable.WV (), StringTable.Wv () + pid.Key);
 				}
 			}
 

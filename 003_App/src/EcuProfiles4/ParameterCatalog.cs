@@ -50,7 +50,7 @@ namespace EcuProfiles4 {
                 } else {
                     // Logs the failed key and moves on, so one bad definition does not stop the
                     // rest of the catalogue from loading.
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // Set only on the success path; see the note on Apply.

@@ -40,7 +40,7 @@ namespace EcuProfiles4 {
 				// An entry that yields no value is logged under its key and skipped. None of its
 				// attributes are routed.
 				if(ad==null) {
-					Logger2.A(StringTable.WV(),StringTable.Wv()+ac.Key);
+					Logger2.LogError(StringTable.WV(),StringTable.Wv()+ac.Key);
 				} else {
 					aa.RegisterItem(ad);
 					// Every attribute array must hold at least three slots, because indexes 0 to 2

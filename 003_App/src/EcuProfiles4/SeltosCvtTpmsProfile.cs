@@ -70,7 +70,7 @@ namespace EcuProfiles4 {
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + ecuobj.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + ecuobj.Key);
                 }
             }
 

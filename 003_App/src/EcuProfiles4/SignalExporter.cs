@@ -61,7 +61,7 @@ namespace EcuProfiles4
                 {
                     // The entry key is appended to the message so the log shows which reading was
                     // skipped.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // This flag is set only after the whole loop finishes. If a call inside the loop

@@ -79,7 +79,7 @@ namespace EcuProfiles4
                 {
                     // The entry's Key is appended to the message so the log shows which value was
                     // dropped.
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + parameter.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + parameter.Key);
                 }
             }
 

@@ -56,7 +56,7 @@ namespace EcuProfiles4
 					}
 					else
 					{
-						global::Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+						global::Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 					}
 				}
 				// The flag is set only after every entry is processed. If an exception escapes

@@ -45,7 +45,7 @@ if(sensor != null) {broker.RegisterItem((ISensor)sensor);
 // entry that can build a sensor carries one.
 foreach(var attribute in entry.Attributes)
 {broker.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);}}else
-{Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);}}
+{Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);}}
 // The flag is set only after every entry has been handled. If an exception is thrown partway
 // through, the flag stays false and a later Apply registers everything again.
 this.applied = true;}

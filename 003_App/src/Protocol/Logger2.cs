@@ -71,9 +71,6 @@ namespace Protocol {
         }
 
         // The names the callers use for the levels above.
-        public static void A(string mes, string t) { Error(mes, t); }
-        public static void A(string mes, string t, Exception e) { ErrorWithException(mes, t, e); }
-        public static void B(string mes, string t) { Debug(mes, t); }
         public static void Log(string mes, string t) { Info(mes, t); }
         public static void Log(string mes, string t, Exception e) { InfoWithException(mes, t, e); }
         public static void Log(string level, string mes, string t, Exception e) { WriteEntry(level, mes, t, e); }

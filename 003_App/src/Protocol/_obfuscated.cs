@@ -99,12 +99,12 @@ namespace Protocol {
             var dictionary = new Dictionary<string, List<string>>();
             try {
                 foreach (string name in ad) {
-                    Logger2.B(StringTable.QC(), StringTable.Qc() + name);
+                    Logger2.Debug(StringTable.QC(), StringTable.Qc() + name);
                 }
 
                 foreach (string text in aa.ListFiles(ab, null)) {
                     if (Regex.Match(text, ac, RegexOptions.IgnoreCase).Success) {
-                        Logger2.B(StringTable.QD(), StringTable.Qd() + text);
+                        Logger2.Debug(StringTable.QD(), StringTable.Qd() + text);
                         StreamReader streamReader = new StreamReader(aa.OpenRead(Path.Combine(ab, text)));
                         while (true) {
                             string text2 = streamReader.ReadLine();
@@ -135,7 +135,7 @@ namespace Protocol {
                 }
             }
             catch (Exception ex) {
-                Logger2.A(StringTable.QD(), StringTable.QE(), ex);
+                Logger2.LogError(StringTable.QD(), StringTable.QE(), ex);
             }
 
             return dictionary;

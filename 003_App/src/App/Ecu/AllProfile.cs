@@ -132,7 +132,7 @@ namespace App.Ecu
 				}
 				else
 				{ // ログ出力
-					Logger2.A(x.WV(), x.Wv() + tmpParam.Key);
+					Logger2.LogError(x.WV(), x.Wv() + tmpParam.Key);
 				}
 			}
 			// Set only once the adapters and the local list have all finished.

@@ -58,7 +58,7 @@ namespace App.Ecu {
                 }
                 else
                 {
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + i.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + i.Key);
                 }
             }
             // The flag is set only after the whole loop finishes. If BuildValue, RegisterItem or

@@ -48,7 +48,7 @@ namespace App.Ecu
 						broker.SetRoute (sensor, attribute.Key, attribute.Value [2], attribute.Value [0], attribute.Value [1]);
 					}
 				} else {
-					Logger2.A (StringTable.WV (), StringTable.Wv () + entry.Key);
+					Logger2.LogError (StringTable.WV (), StringTable.Wv () + entry.Key);
 				}
 			}
 			this.applied = true;

@@ -47,7 +47,7 @@ namespace App.Ecu {
 				} else {
 					// The entry key is appended to the message so the skipped reading can be
 					// identified in the log.
-					global::Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+					global::Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 				}
 			}
 			// Reached only when no exception escaped the loop; failed entries that were logged

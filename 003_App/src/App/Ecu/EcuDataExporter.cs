@@ -54,7 +54,7 @@ namespace App.Ecu
                 {
                     // An entry that yields no sensor is logged with its key and skipped, and the
                     // remaining entries are still registered.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Set only after the whole loop finishes; if a registration call throws partway, the

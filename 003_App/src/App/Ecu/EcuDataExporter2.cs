@@ -63,7 +63,7 @@ namespace App.Ecu
                 {
                     // The entry's Key is appended to the message so the log shows which readout
                     // could not be built.
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // Reached only when every entry has been processed without an exception.

@@ -61,7 +61,7 @@ namespace App.Ecu
                     // Skips the log line below, which is only for entries that failed to build.
                     continue;
                 }
-                Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
             }
             this.isApplied = true;
         }

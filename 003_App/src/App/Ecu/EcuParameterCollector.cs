@@ -44,7 +44,7 @@ namespace App.Ecu
 				}
 				// A null sensor is logged by key and skipped, so one parameter that cannot be
 				// built leaves the others registered.
-				Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+				Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 			}
 			// The flag is set only after the loop finishes. If BuildValue or the broker throws
 			// partway, the instance can be applied again and will re-register the sensors that

@@ -53,7 +53,7 @@ namespace App.Ecu
 					}
 				}
 				else{
-					Logger2.A(StringTable.WV(), StringTable.Wv()+entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv()+entry.Key);
 				}
 			}
 			// The flag is set only after every entry has been processed. If BuildValue,

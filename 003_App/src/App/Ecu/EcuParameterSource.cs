@@ -68,7 +68,7 @@ namespace App.Ecu
 				{
 					// The entry's key is appended to the message so the log shows which entry was
 					// skipped.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// The flag is set only after the whole loop completes. If BuildValue, RegisterItem or

@@ -74,7 +74,7 @@ namespace App.Ecu
                 {
                     // Only the entry Key is appended to the message, so the log names the failed
                     // entry and nothing about the cause.
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             this.applied = true;

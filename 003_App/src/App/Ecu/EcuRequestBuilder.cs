@@ -69,7 +69,7 @@ namespace App.Ecu {
 				else {
 					// The log text ends with the entry key, so a skipped reading can be found
 					// among the entries below.
-					global::Protocol.Logger2.A(StringTable.WV(), StringTable.Wv()+item.Key);
+					global::Protocol.Logger2.LogError(StringTable.WV(), StringTable.Wv()+item.Key);
 				}
 			}
 

@@ -65,7 +65,7 @@ namespace App.Ecu
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + ctrlDef.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + ctrlDef.Key);
                 }
             }
 

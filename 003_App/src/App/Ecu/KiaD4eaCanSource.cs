@@ -69,7 +69,7 @@ namespace App.Ecu
                 {
                     // Logs under a fixed tag with the entry Key appended, so a failed reading can
                     // be found by name.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             this.applied = true;

@@ -74,7 +74,7 @@ namespace App.Ecu
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			applied = true;

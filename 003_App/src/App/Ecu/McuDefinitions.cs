@@ -47,7 +47,7 @@ broker.RegisterItem(sensor)
 broker.SetRoute(sensor,pair.Key,pair.Value[2],pair.Value[0],pair.Value[1]);
 }
 } else {
-Logger2.A( StringTable.WV(), StringTable.Wv() +entry.Key)
+Logger2.LogError( StringTable.WV(), StringTable.Wv() +entry.Key)
 ;
 }
 } applied = true;

@@ -46,7 +46,7 @@ broker.SetRoute(sensor,pair.Key,pair.Value[2],pair.Value[0],pair.Value[1]);
 } else {
 // An entry the broker cannot build is logged under its key and skipped. The rest are still
 // registered.
-Logger2.A( StringTable.WV(), StringTable.Wv() +entry.Key)
+Logger2.LogError( StringTable.WV(), StringTable.Wv() +entry.Key)
 ;
 }
 } applied = true;

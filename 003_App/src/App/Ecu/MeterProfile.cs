@@ -59,7 +59,7 @@ namespace App.Ecu
 				}
 				else
 				{ // ログ出力
-					Logger2.A(x.WV(), x.Wv() + tmpParam.Key);
+					Logger2.LogError(x.WV(), x.Wv() + tmpParam.Key);
 				}
 			}
 			applied = true;

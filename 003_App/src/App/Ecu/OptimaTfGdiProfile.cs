@@ -75,7 +75,7 @@ namespace App.Ecu {
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + ecuobj.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + ecuobj.Key);
                 }
             }
 

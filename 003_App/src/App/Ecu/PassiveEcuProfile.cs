@@ -54,7 +54,7 @@ namespace App.Ecu {
                 }
                 else
                 {
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + i.Key);
+                    Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + i.Key);
                 }
             }
             applied = true;

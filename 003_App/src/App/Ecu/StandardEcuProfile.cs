@@ -57,7 +57,7 @@ namespace App.Ecu
 					}
 				} else {
 					// A null from BuildValue is not fatal; only the key is logged.
-					Logger2.A (StringTable.WV (), StringTable.Wv () + entry.Key);
+					Logger2.LogError (StringTable.WV (), StringTable.Wv () + entry.Key);
 				}
 			}
 			this.applied = true;

@@ -71,7 +71,7 @@ namespace App.Ecu2
                 }
                 else
                 {
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+                    Protocol.Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
 

@@ -72,7 +72,7 @@ namespace App.Ecu2
                     }
                     continue;
                 }
-                Logger2.A(StringTable.WV(), StringTable.Wv() + data.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + data.Key);
             }
             _bParsedECU = true;
         }

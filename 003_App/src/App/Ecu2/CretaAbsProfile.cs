@@ -69,7 +69,7 @@ namespace App.Ecu2
                 }
                 // The skipped entry's key goes into the log so that a missing value can be traced
                 // back to the entry that failed.
-                Logger2.A(StringTable.WV(), StringTable.Wv() + data.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + data.Key);
             }
             _bParsedECU = true;
         }

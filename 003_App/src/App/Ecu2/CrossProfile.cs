@@ -67,7 +67,7 @@ namespace App.Ecu2
                 else
                 {
                     // Unresolved entries are logged by key and loading continues.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             this.loaded = true;

@@ -67,7 +67,7 @@ namespace App.Ecu2
 				{
 					// Only the entry key is logged. The reason BuildValue returned null is not
 					// recorded here.
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// Set only after every entry has been processed, whether or not it built.

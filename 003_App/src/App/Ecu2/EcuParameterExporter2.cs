@@ -45,7 +45,7 @@ namespace App.Ecu2 {
             broker.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
           }
         } else {
-          Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+          Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
         }
       }
       // The flag is set only after the loop completes. If BuildValue, RegisterItem or SetRoute

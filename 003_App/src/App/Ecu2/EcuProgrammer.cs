@@ -68,7 +68,7 @@ namespace App.Ecu2
 				}
                 else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + p.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + p.Key);
 				}
 				
 			}

@@ -66,7 +66,7 @@ namespace App.Ecu2
 					// logged.
 					continue;
 				}
-				Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
+				Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
 			}
 			// This is set only after all entries are processed. A throw partway leaves the adapter
 			// records and any earlier sensors registered.

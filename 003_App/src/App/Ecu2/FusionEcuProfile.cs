@@ -73,7 +73,7 @@ namespace App.Ecu2
                             continue;
                         }
                     }
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + command.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + command.Key);
                 }
             }
             this.EcuXmlLoaded = true;

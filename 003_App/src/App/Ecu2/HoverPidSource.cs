@@ -88,7 +88,7 @@ namespace App.Ecu2
                     }
                     continue;
                 }
-                Logger2.A(StringTable.WV(), StringTable.Wv() + current.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + current.Key);
             }
             // Set only after the whole loop finishes. If an exception is thrown partway through,
             // the flag stays unset.

@@ -65,7 +65,7 @@ namespace App.Ecu2
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// Set only after every entry has been handled; an exception thrown inside the loop

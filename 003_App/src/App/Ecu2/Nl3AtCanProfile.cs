@@ -57,7 +57,7 @@ namespace App.Ecu2
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			this.applied = true;

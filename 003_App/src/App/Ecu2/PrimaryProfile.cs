@@ -71,7 +71,7 @@ namespace App.Ecu2
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Set only after the whole list is processed; if any step above throws, the flag stays

@@ -70,7 +70,7 @@ namespace App.Ecu2
                     // not be built.
                     continue;
                 }
-                Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             // The flag is set only once every entry has been handled, whether it was registered or
             // logged.

@@ -64,7 +64,7 @@ namespace App.Ecu2
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Only set once all entries have been processed.
