@@ -43,7 +43,7 @@ namespace Core
         ServicePointManager.Expect100Continue = false;
       }
 
-      public static c GetWithQuery(string uRL, IDictionary<string, string> parameterDictionary)
+      public static HttpReply GetWithQuery(string uRL, IDictionary<string, string> parameterDictionary)
       {
         string _s = Resources.StringTable.GetString40();
         string _sep = Resources.StringTable.GetString40();
@@ -56,7 +56,7 @@ namespace Core
         return Get(uRL + Resources.StringTable.LookupString1780() + _s);
       }
 
-      public static c Get(string uRL)
+      public static HttpReply Get(string uRL)
       {
         HttpWebRequest _request = (HttpWebRequest) WebRequest.Create(uRL);
         _request.Method = Resources.StringTable.LookupString1781();
@@ -66,17 +66,17 @@ namespace Core
         {
           using(var _reader = new StreamReader(_response.GetResponseStream(), Encoding.UTF8))
           {
-            return new c(0, (int) _response.StatusCode, _reader.ReadToEnd());
+            return new HttpReply(0, (int) _response.StatusCode, _reader.ReadToEnd());
           }
         }
       }
 
-      public static c PostText(string uRL, string text)
+      public static HttpReply PostText(string uRL, string text)
       {
         return PostStream(uRL, new MemoryStream(Encoding.UTF8.GetBytes(text)));
       }
 
-      public static c PostStream(string uRL, Stream stream)
+      public static HttpReply PostStream(string uRL, Stream stream)
       {
         HttpWebRequest _request = (HttpWebRequest) WebRequest.Create(uRL);
         _request.Method = Resources.StringTable.LookupString1782();
@@ -112,7 +112,7 @@ namespace Core
 
         using(var _reader = new StreamReader(_response.GetResponseStream(), Encoding.UTF8))
         {
-          return new c(_status_code, (int) _response.StatusCode, _reader.ReadToEnd());
+          return new HttpReply(_status_code, (int) _response.StatusCode, _reader.ReadToEnd());
         }
       }
 	}

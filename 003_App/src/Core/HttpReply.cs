@@ -4,7 +4,7 @@ namespace Core
     /// What an HttpHelper call gives back: 0 for a normal reply or 4 for an error reply, the HTTP
     /// status and the body.
     /// </summary>
-    public class c
+    public class HttpReply
     {
         public int Code;
 
@@ -12,7 +12,7 @@ namespace Core
 
         public string Body;
 
-        public c(int code, int status, string body)
+        public HttpReply(int code, int status, string body)
         {
             Code = code;
             Status = status;
