@@ -56,23 +56,23 @@ namespace Protocol {
             baseMilliseconds = (DateTime.Now - new TimeSpan(ScaledMilliseconds * 10000L)).Ticks / 10000L;
         }
 
-        public static void SetFromDateTime(DateTime aa) {
-            // Later reads of SyncedMilliseconds return aa in milliseconds plus elapsed scaled
+        public static void SetFromDateTime(DateTime time) {
+            // Later reads of SyncedMilliseconds return time in milliseconds plus elapsed scaled
             // time.
-            baseMilliseconds = aa.Ticks / 10000L - ScaledMilliseconds;
+            baseMilliseconds = time.Ticks / 10000L - ScaledMilliseconds;
         }
 
-        public static void SetFromMilliseconds(long aa) {
-            baseMilliseconds = aa - ScaledMilliseconds;
+        public static void SetFromMilliseconds(long milliseconds) {
+            baseMilliseconds = milliseconds - ScaledMilliseconds;
         }
 
         public static DateTime Now() {
             return DateTime.Now;
         }
 
-        public static DateTime ToDateTime(long aa) {
+        public static DateTime ToDateTime(long milliseconds) {
             // Inverse of the millisecond units used by SetFromDateTime.
-            return new DateTime(aa * 10000L);
+            return new DateTime(milliseconds * 10000L);
         }
 
         public static long SyncedMilliseconds() {
@@ -95,17 +95,17 @@ namespace Protocol {
         /// keys never seen are absent. Any exception stops the scan, is logged, and whatever was
         /// collected so far is returned.
         /// </summary>
-        public static Dictionary<string, List<string>> SearchFiles(IFileStore aa, string ab, string ac, IEnumerable<string> ad) {
+        public static Dictionary<string, List<string>> SearchFiles(IFileStore store, string folder, string pattern, IEnumerable<string> keys) {
             var dictionary = new Dictionary<string, List<string>>();
             try {
-                foreach (string name in ad) {
+                foreach (string name in keys) {
                     Logger2.Debug(StringTable.QC(), StringTable.Qc() + name);
                 }
 
-                foreach (string text in aa.ListFiles(ab, null)) {
-                    if (Regex.Match(text, ac, RegexOptions.IgnoreCase).Success) {
+                foreach (string text in store.ListFiles(folder, null)) {
+                    if (Regex.Match(text, pattern, RegexOptions.IgnoreCase).Success) {
                         Logger2.Debug(StringTable.QD(), StringTable.Qd() + text);
-                        StreamReader streamReader = new StreamReader(aa.OpenRead(Path.Combine(ab, text)));
+                        StreamReader streamReader = new StreamReader(store.OpenRead(Path.Combine(folder, text)));
                         while (true) {
                             string text2 = streamReader.ReadLine();
                             if (text2 == null) {
@@ -117,7 +117,7 @@ namespace Protocol {
                             var num = text2.IndexOfAny(Separators);
                             if (num >= 1) {
                                 string text3 = text2.Substring(0, num);
-                                if (ad.Contains(text3)) {
+                                if (keys.Contains(text3)) {
                                     // Duplicate keys accumulate values rather than overwrite.
                                     string text4 = text2.Substring(num + 1).Trim();
                                     if (text4.Length >= 1) {
@@ -150,36 +150,36 @@ namespace Protocol {
 
     public static class Extensions {
         /// <summary>
-        /// Returns default(TResult) if ab throws.
+        /// Returns default(TResult) if func throws.
         /// </summary>
-        public static TResult SafeInvoke<TSource, TResult>(this TSource aa, Func<TSource, TResult> ab) {
-            return SafeInvoke<TSource, TResult>(aa, ab, default(TResult));
+        public static TResult SafeInvoke<TSource, TResult>(this TSource source, Func<TSource, TResult> func) {
+            return SafeInvoke<TSource, TResult>(source, func, default(TResult));
         }
-        public static TResult SafeInvoke<TSource, TResult>(this TSource aa, Func<TSource, TResult> ab, TResult ac) {
+        public static TResult SafeInvoke<TSource, TResult>(this TSource source, Func<TSource, TResult> func, TResult fallback) {
             TResult result;
             try {
-                result = ab(aa);
+                result = func(source);
             }
             catch {
-                result = ac;
+                result = fallback;
             }
             return result;
         }
-        public static void Raise(this EventHandler aa, object ab) {
-            if (aa != null) {
-                aa(ab, EventArgs.Empty);
+        public static void Raise(this EventHandler handler, object sender) {
+            if (handler != null) {
+                handler(sender, EventArgs.Empty);
             }
         }
 
-        public static void InvokeIfNotNull<T>(this Action<T> aa, T ab) where T : class {
-            if (aa != null) {
-                aa(ab);
+        public static void InvokeIfNotNull<T>(this Action<T> action, T arg) where T : class {
+            if (action != null) {
+                action(arg);
             }
         }
 
-        public static void Apply<T>(this T aa, Action<T> ab) where T : class {
-            if (aa != null && ab != null) {
-                ab(aa);
+        public static void Apply<T>(this T target, Action<T> action) where T : class {
+            if (target != null && action != null) {
+                action(target);
             }
         }
     }
@@ -191,14 +191,14 @@ namespace Protocol {
 
     public static class DictionaryExtensions {
         /// <summary>
-        /// Returns true with the stored value when the key exists; otherwise false with ad.
+        /// Returns true with the stored value when the key exists; otherwise false with fallback.
         /// </summary>
-        public static bool TryGetOrDefault<TKey, TValue>(this IDictionary<TKey, TValue> aa, TKey ab, out TValue ac, TValue ad) {
-            if (aa.ContainsKey(ab)) {
-                ac = aa[ab];
+        public static bool TryGetOrDefault<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key, out TValue value, TValue fallback) {
+            if (dictionary.ContainsKey(key)) {
+                value = dictionary[key];
                 return true;
             }
-            ac = ad;
+            value = fallback;
             return false;
         }
     }
@@ -211,16 +211,16 @@ namespace Core {
     using System.Collections.Generic;
 
     public static class Utf8 {
-        public static byte[] ToBytes(string g) {
-            return Encoding.UTF8.GetBytes(g);
+        public static byte[] ToBytes(string text) {
+            return Encoding.UTF8.GetBytes(text);
         }
 
-        public static string ToText(byte[] g) {
-            return Encoding.UTF8.GetString(g, 0, g.Length);
+        public static string ToText(byte[] bytes) {
+            return Encoding.UTF8.GetString(bytes, 0, bytes.Length);
         }
 
-        public static string ToText(byte[] g, int h, int k) {
-            return Encoding.UTF8.GetString(g, h, k);
+        public static string ToText(byte[] bytes, int index, int count) {
+            return Encoding.UTF8.GetString(bytes, index, count);
         }
     }
 }
