@@ -85,9 +85,9 @@ namespace hobd
         /// <summary>
         /// True for running and error, the two states during which the engine is still active.
         /// </summary>
-        public static bool IsActiveStatus(int dez)
+        public static bool IsActiveStatus(int status)
         {
-            return dez == Engine.StatusRunning || dez == Engine.StatusError;
+            return status == Engine.StatusRunning || status == Engine.StatusError;
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ namespace hobd
         /// <summary>
         /// Setup the connection.
         /// </summary>
-        public virtual void Initialize(IDataChannel @be, string tm, string rt)
+        public virtual void Initialize(IDataChannel connection, string protocol, string options)
         {
             // Channel, protocol and options may only be replaced while stopped.
             if (this.Running)
@@ -293,9 +293,9 @@ namespace hobd
                 throw new InvalidOperationException(StringTable.InitializeWhileRunning());
             }
 
-            this.Connection = be;
-            this.Protocol = tm;
-            this.Options = rt;
+            this.Connection = connection;
+            this.Protocol = protocol;
+            this.Options = options;
         }
 
         /// <summary>
@@ -347,7 +347,7 @@ namespace hobd
         {
             // The new state is stored before any handler runs, so handlers reading State see the
             // new code; the earlier value is kept only for the filter below.
-            int lsq = this.State;
+            int previous = this.State;
             this.State = code;
             try
             {
@@ -356,7 +356,7 @@ namespace hobd
                     // The running status reaches StateChanged handlers only when it follows
                     // waiting or none, so repeated running updates are not pushed again; the error
                     // status never reaches them at all.
-                    if (code != Engine.StatusRunning || lsq == Engine.StatusWaiting || lsq == Engine.StatusNone)
+                    if (code != Engine.StatusRunning || previous == Engine.StatusWaiting || previous == Engine.StatusNone)
                     {
                         if (code != Engine.StatusError)
                         {
@@ -411,9 +411,9 @@ namespace hobd
         /// <summary>
         /// Write and log request to interface.
         /// </summary>
-        protected void SendText(string cm)
+        protected void SendText(string text)
         {
-            this.Send(Utf8.ToBytes(cm));
+            this.Send(Utf8.ToBytes(text));
         }
 
         private void IgnoreState(int code)
@@ -467,7 +467,7 @@ namespace hobd
         {
             // Polls in 100 ms steps; with the default 15000 ms timeout that is at most 150 sleeps.
             // A timeout under 100 means no waiting at all.
-            for (int rtv = 0; (this.Running) && (rtv < this.Timeout / 100); rtv++)
+            for (int step = 0; (this.Running) && (step < this.Timeout / 100); step++)
             {
                 System.Threading.Thread.Sleep(100);
             }
