@@ -7,15 +7,15 @@ using Resources;
 
 namespace Protocol {
     class FileStatistics {
-        private static bool IsOtherDay(long c1, long c2) {
-            if (Clock.ToDateTime(c1).Date != Clock.ToDateTime(c2).Date) return true; else return false;
+        private static bool IsOtherDay(long first, long second) {
+            if (Clock.ToDateTime(first).Date != Clock.ToDateTime(second).Date) return true; else return false;
         }
         /// <summary>
         /// Both week numbers use the first date's year. Weeks start on Monday: when Jan 1 is a
         /// Monday, days 1 to 7 give 0 and day 8 gives 1.
         /// </summary>
-        private static bool IsOtherWeek(long c1, long c2) {
-            DateTime dt = Clock.ToDateTime(c1), t = Clock.ToDateTime(c2);
+        private static bool IsOtherWeek(long first, long second) {
+            DateTime dt = Clock.ToDateTime(first), t = Clock.ToDateTime(second);
             if (dt.Year != t.Year) return true;
             long f1, f2;
             f1 = (dt.DayOfYear + (int)(new DateTime(dt.Year, 1, 1, 0, 0, 0).DayOfWeek) - 2) / 7;
@@ -26,17 +26,18 @@ namespace Protocol {
         /// The year and month are compared, so the same month in two years counts as a different
         /// month.
         /// </summary>
-        private static bool IsOtherMonth(long c1, long c2) {
-            if (Clock.ToDateTime(c1).Year != Clock.ToDateTime(c2).Year || Clock.ToDateTime(c1).Month != Clock.ToDateTime(c2).Month) return true; else return false;
+        private static bool IsOtherMonth(long first, long second) {
+            if (Clock.ToDateTime(first).Year != Clock.ToDateTime(second).Year || Clock.ToDateTime(first).Month != Clock.ToDateTime(second).Month) return true; else return false;
         }
 
         public static Dictionary<string, double> totalsByFile = new Dictionary<string, double>();
         public static Dictionary<string, double[]> extremesByFile = new Dictionary<string, double[]>();
         public const int MaxSampleGapMs = 900000; //max time gap in msecs not considered as small trip switch
         /// <summary>
-        /// Adds this file's counter increases to the total kept from earlier calls. Ff, Bf and bf
-        /// store the running total at the first reading in the current day, week and month. A value
-        /// of 0 means not yet set, so a running total of exactly 0 leaves the slot open.
+        /// Adds this file's counter increases to the total kept from earlier calls. dayStart,
+        /// weekStart and monthStart store the running total at the first reading in the current
+        /// day, week and month. A value of 0 means not yet set, so a running total of exactly 0
+        /// leaves the slot open.
         /// </summary>
         private static string ProcessFile(string file) {
             string code = Path.GetFileName(file).Replace(StringTable.GetText1605(), StringTable.GetString40());
@@ -45,8 +46,8 @@ namespace Protocol {
 
             double fullMaxBegin = 0;
             if (totalsByFile.ContainsKey(code)) fullMaxBegin = totalsByFile[code];
-            double Bf, bf, df, Ff;
-            Bf = df = bf = Ff = 0;
+            double weekStart, monthStart, dayStart;
+            weekStart = monthStart = dayStart = 0;
             using (FileStream fs = new FileStream(file, FileMode.Open)) {
                 BinaryReader source = new BinaryReader(fs);
                 long times = 0;
@@ -65,9 +66,9 @@ namespace Protocol {
                         // rate samples) after a rise over 100 times the average rate for the
                         // elapsed time. The baseline is then reset, so that reading adds 0.
                         if (!newsummary) {
-                            if (time - times > 900000) newsummary = true;
+                            if (time - times > MaxSampleGapMs) newsummary = true;
                             if ((val - vals) < 0 || (period > 10 && (val - vals) > avgx * (time - times) * 100)) {
-                                Console.WriteLine(StringTable.GetText1666() + ((double)(val - vals)).ToString() + StringTable.GetString169() + dateT + StringTable.GetText1667() + (avgx * 100).ToString());
+                                Console.WriteLine(StringTable.GetText1666() + (val - vals).ToString() + StringTable.GetString169() + dateT + StringTable.GetText1667() + (avgx * 100).ToString());
                                 newsummary = true;
                             }
                         }
@@ -76,9 +77,9 @@ namespace Protocol {
                         var dval = val - vals;
                         fullMaxBegin += dval;
 
-                        if (!IsOtherDay(Clock.SyncedMilliseconds(), time) && Ff == 0) { Ff = fullMaxBegin; }
-                        if (!IsOtherWeek(Clock.SyncedMilliseconds(), time) && Bf == 0) { Bf = fullMaxBegin; }
-                        if (!IsOtherMonth(Clock.SyncedMilliseconds(), time) && bf == 0) { bf = fullMaxBegin; }
+                        if (!IsOtherDay(Clock.SyncedMilliseconds(), time) && dayStart == 0) { dayStart = fullMaxBegin; }
+                        if (!IsOtherWeek(Clock.SyncedMilliseconds(), time) && weekStart == 0) { weekStart = fullMaxBegin; }
+                        if (!IsOtherMonth(Clock.SyncedMilliseconds(), time) && monthStart == 0) { monthStart = fullMaxBegin; }
 
                         // Running mean of the per-millisecond rate: mean 2 over 1 sample plus a
                         // new rate 4 gives 3. It is skipped when time does not advance, which also
@@ -101,7 +102,7 @@ namespace Protocol {
             // Written even when the file has no readings: the total is unchanged and the three
             // slots stay 0.
             totalsByFile[code] = fullMaxBegin;
-            extremesByFile[code] = new [] { Ff, Bf, bf };
+            extremesByFile[code] = new [] { dayStart, weekStart, monthStart };
             return code;
         }
         
