@@ -28,8 +28,8 @@ namespace Protocol {
 
         public Action<int> ProgressCallback = i => { };
 
-        public RecordProcessor(MessageBroker bt) {
-            this.broker = bt;
+        public RecordProcessor(MessageBroker broker) {
+            this.broker = broker;
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Protocol {
                     catch (EndOfStreamException) {
                         // End of stream closes every open sample first, so the last period of the
                         // file is kept.
-                        resultpool[i].Close2();
+                        resultpool[i].CloseSamples();
                         readers[i].Close();
                         files[i].Close();
                         break;
@@ -134,38 +134,38 @@ namespace Protocol {
 
             // A kind appears once per source. A repeat rebuilds its entry from the whole pool, so
             // the content is the same.
-            var on = pool.SelectMany(q => q.GetSeries()).Select(q => q.Kind);
+            var kinds = pool.SelectMany(q => q.GetSeries()).Select(q => q.Kind);
 
-            var af_total = new Dictionary<string, object>();
+            var tree = new Dictionary<string, object>();
 
-            foreach (var FS in on) {
+            foreach (var kind in kinds) {
                 var items = new Dictionary<string, object>();
-                af_total[FS] = items;
+                tree[kind] = items;
                 foreach (var block in pool) {
                     foreach (var item in block.GetSeries()) {
-                        if (item.Kind != FS) continue;
-                        foreach (var af_total_me in item.Samples) {
+                        if (item.Kind != kind) continue;
+                        foreach (var sample in item.Samples) {
 
                             // Samples with the same key from different sources merge into one row.
                             // The ticks field keeps the value written by the last one.
-                            var tripnum = af_total_me.Key;
+                            var tripnum = sample.Key;
                             if (!items.ContainsKey(tripnum)) {
                                 items[tripnum] = new Dictionary<string, object>();
                             }
-                            var oriitems = (Dictionary<string, object>)items[tripnum];
-                            oriitems[item.Name] = af_total_me.Total;
-                            oriitems[StringTable.GetText1636()] = (double)af_total_me.Ticks;
-                            if (af_total_me.Values.Count > 0) {
-                                oriitems[StringTable.GetText1643() + item.Name] = af_total_me.Values;
+                            var row = (Dictionary<string, object>)items[tripnum];
+                            row[item.Name] = sample.Total;
+                            row[StringTable.GetText1636()] = (double)sample.Ticks;
+                            if (sample.Values.Count > 0) {
+                                row[StringTable.GetText1643() + item.Name] = sample.Values;
                             }
 
-                            AddMetrics(oriitems, item, af_total_me);
+                            AddMetrics(row, item, sample);
                         }
                     }
                 }
             }
 
-            return af_total;
+            return tree;
         }
 
         /// <summary>
@@ -173,25 +173,25 @@ namespace Protocol {
         /// arrive. They reflect only the fields present so far. Values are cast to double, and a
         /// zero divisor gives Infinity or NaN rather than an exception.
         /// </summary>
-        protected virtual void AddMetrics(Dictionary<string, object> oriitems, MetricSeries item, Sample af_total_me) {
-            if (!af_total_me.IsCumulativeSample) {
-                oriitems[item.Name + StringTable.GetText1651()] = af_total_me.Min;
-                oriitems[item.Name + StringTable.GetText1652()] = af_total_me.Max;
+        protected virtual void AddMetrics(Dictionary<string, object> row, MetricSeries item, Sample sample) {
+            if (!sample.IsCumulativeSample) {
+                row[item.Name + StringTable.GetText1651()] = sample.Min;
+                row[item.Name + StringTable.GetText1652()] = sample.Max;
             }
 
-            if (oriitems.ContainsKey(StringTable.GetText1653()) && oriitems.ContainsKey(StringTable.GetText1574())) {
+            if (row.ContainsKey(StringTable.GetText1653()) && row.ContainsKey(StringTable.GetText1574())) {
                 // Percentage of the base field: 30 against 120 gives 25.
-                oriitems[StringTable.GetText1654()] = ((double)oriitems[StringTable.GetText1574()] * 100) / ((double)oriitems[StringTable.GetText1653()]);
+                row[StringTable.GetText1654()] = ((double)row[StringTable.GetText1574()] * 100) / ((double)row[StringTable.GetText1653()]);
             }
-            if (oriitems.ContainsKey(StringTable.GetText1653()) && oriitems.ContainsKey(StringTable.GetText1655())) {
-                oriitems[StringTable.GetText1656()] = ((double)oriitems[StringTable.GetText1655()] * 100) / ((double)oriitems[StringTable.GetText1653()]);
+            if (row.ContainsKey(StringTable.GetText1653()) && row.ContainsKey(StringTable.GetText1655())) {
+                row[StringTable.GetText1656()] = ((double)row[StringTable.GetText1655()] * 100) / ((double)row[StringTable.GetText1653()]);
             }
 
-            if (oriitems.ContainsKey(StringTable.GetText1653()) && oriitems.ContainsKey(StringTable.GetText1657()) && oriitems.ContainsKey(StringTable.GetText1658())) {
+            if (row.ContainsKey(StringTable.GetText1653()) && row.ContainsKey(StringTable.GetText1657()) && row.ContainsKey(StringTable.GetText1658())) {
                 // The divisor is divided by 3600 first: 100 over 7200 gives 50. The second figure
                 // subtracts one field from that divisor before scaling.
-                oriitems[StringTable.GetText1659()] = ((double)oriitems[StringTable.GetText1653()] / ((double)oriitems[StringTable.GetText1657()] / 60 / 60));
-                oriitems[StringTable.GetText1660()] = ((double)oriitems[StringTable.GetText1653()] / (((double)oriitems[StringTable.GetText1657()] - (double)oriitems[StringTable.GetText1658()]) / 60 / 60));
+                row[StringTable.GetText1659()] = ((double)row[StringTable.GetText1653()] / ((double)row[StringTable.GetText1657()] / 60 / 60));
+                row[StringTable.GetText1660()] = ((double)row[StringTable.GetText1653()] / (((double)row[StringTable.GetText1657()] - (double)row[StringTable.GetText1658()]) / 60 / 60));
             }
         }
 
@@ -228,21 +228,21 @@ namespace Protocol {
             private Dictionary<string, double> thresholds = new Dictionary<string, double>() { { StringTable.StringAt2215(), 10 }, { StringTable.StringAt2216(), 10 * 60 }, { StringTable.StringAt2217(), 1 } };
             private bool isFirst = true;
             public string BucketKey;
-            private readonly Func<long, long, bool> xcomparer;
-            private readonly Func<long, string> xtime;
+            private readonly Func<long, long, bool> periodComparer;
+            private readonly Func<long, string> periodFormatter;
 
             public MetricSeries(string name, bool cumulative, string kind, string bucketKey) {
                 this.Kind = kind;
                 this.BucketKey = bucketKey;
-                this.xcomparer = PeriodHelper.GetPeriodComparer(kind);
-                this.xtime = PeriodHelper.GetPeriodFormatter(kind);
+                this.periodComparer = PeriodHelper.GetPeriodComparer(kind);
+                this.periodFormatter = PeriodHelper.GetPeriodFormatter(kind);
 
                 // The trip comparer ignores its second argument and compares against its own
                 // lastTime.
                 if (kind == StringTable.GetText1692()) //split by trips
-                    xcomparer = (time, last) => IsSameTrip(time, last);
+                    periodComparer = (time, last) => IsSameTrip(time, last);
                 if (kind == StringTable.GetText1692())
-                    xtime = (time) => FormatBucket(time);
+                    periodFormatter = (time) => FormatBucket(time);
 
                 this.Samples = new List<Sample>();
                 this.Name = name;
@@ -275,11 +275,11 @@ namespace Protocol {
             public static double ToHours(decimal d) {
                 var h = (int)d / 100;
                 var m = ((double)d - h * 100) / 60;
-                return (double)(h + m);
+                return h + m;
             }
             public void Add(long time, double val) {
                 // With a BucketKey, only readings that format to that exact bucket are kept.
-                if (this.BucketKey != null && this.BucketKey != this.xtime(time)) return;
+                if (this.BucketKey != null && this.BucketKey != this.periodFormatter(time)) return;
                 if (double.IsNaN(val) || double.IsInfinity(val)) return;
                 if (this.Name.Contains(StringTable.StringAt2219()) || this.Name.Contains(StringTable.GetString2220())) { //compare with double error!
                     if (Math.Abs(val) < 0.01) return;
@@ -289,13 +289,13 @@ namespace Protocol {
                 // The comparer runs before the isFirst test, so the trip comparer's lastTime is
                 // updated on the first reading too. On that first call CloseSample only clears
                 // isFirst.
-                if (!this.xcomparer(time, this.current.Ticks) || isFirst) {
+                if (!this.periodComparer(time, this.current.Ticks) || isFirst) {
                     CloseSample();
                     this.current = new Sample();
                     this.current.Ticks = time;
                     this.current.IsCumulativeSample = this.IsCumulative;
                     this.current.Min = this.current.Max = val;
-                    this.current.Key = this.xtime(time);
+                    this.current.Key = this.periodFormatter(time);
                     this.current.Values = new List<double>();
                 }
 
@@ -358,19 +358,19 @@ namespace Protocol {
         }
         public class ReadingSource {
             private List<MetricSeries> list;
-            public ReadingSource(string n, bool d, string srchall, string srchindx) {
+            public ReadingSource(string name, bool cumulative, string srchall, string srchindx) {
                 this.list = new List<MetricSeries>();
-                Action<string> initA = t => {
-                    list.Add(new MetricSeries(n, d, t, null));
+                Action<string> addSeries = t => {
+                    list.Add(new MetricSeries(name, cumulative, t, null));
                 };
                 // Without srchall, one series per period name plus one by trips, none filtered by
                 // bucket. Otherwise a single series of kind srchall limited to bucket srchindx.
                 if (srchall == null) {
-                    var search2 = PeriodHelper.PeriodNames.ToList(); search2.Add(StringTable.GetText1692()); //by trips
-                    search2.ForEach(t => initA(t));
+                    var kinds = PeriodHelper.PeriodNames.ToList(); kinds.Add(StringTable.GetText1692()); //by trips
+                    kinds.ForEach(t => addSeries(t));
                 }
                 else {
-                    list.Add(new MetricSeries(n, d, srchall, srchindx));
+                    list.Add(new MetricSeries(name, cumulative, srchall, srchindx));
                 }
             }
             public IEnumerable<MetricSeries> GetSeries() { return list; }
@@ -379,7 +379,7 @@ namespace Protocol {
                     block.Add(time, val);
                 }
             }
-            public void Close2() { foreach (var block in list) block.CloseSample(); }
+            public void CloseSamples() { foreach (var block in list) block.CloseSample(); }
         }
     }
 }
