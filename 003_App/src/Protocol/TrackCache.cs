@@ -225,18 +225,18 @@ namespace Protocol
 
         protected virtual void OnSampleReceived(ISensor device)
         {
-            DelayedTask lEveryFeed;
-            if (!FeedConfigDictionary.TryGetValue(device.Label, out lEveryFeed))
+            DelayedTask feed;
+            if (!FeedConfigDictionary.TryGetValue(device.Label, out feed))
             {
                 lock (this)
                 {
                     // Checks again inside the lock, so two threads seeing the same new label
                     // create only one entry.
-                    if (!FeedConfigDictionary.TryGetValue(device.Label, out lEveryFeed)) //Double check to avoid same object initiation
+                    if (!FeedConfigDictionary.TryGetValue(device.Label, out feed)) //Double check to avoid same object initiation
                     {
-                        lEveryFeed = new DelayedTask();
-                        lEveryFeed.Name = device.Label;
-                        FeedConfigDictionary.Add(lEveryFeed.Name, lEveryFeed);
+                        feed = new DelayedTask();
+                        feed.Name = device.Label;
+                        FeedConfigDictionary.Add(feed.Name, feed);
                     }
                 }
             }
@@ -244,33 +244,33 @@ namespace Protocol
             // A repeated timestamp is dropped, and samples within Priority milliseconds of the
             // last recorded one are throttled. Deadline is set only in RecordSample, so dropped
             // samples do not move the window.
-            if (lEveryFeed.Deadline == device.Timestamp) { return; }
-            if (lEveryFeed.Deadline + lEveryFeed.Priority > device.Timestamp) { return; } //Throttling
+            if (feed.Deadline == device.Timestamp) { return; }
+            if (feed.Deadline + feed.Priority > device.Timestamp) { return; } //Throttling
 
             if (Logger2.DebugEnabled)
             {
                 Logger2.Debug(StringTable.GetText1585(), StringTable.GetText1604() + device.Label);
             }
 
-            lock (lEveryFeed)
+            lock (feed)
             {
                 // The first recorded sample opens a window of Retries. Once a sample arrives at or
                 // past its end, the feed is unsubscribed and the timer resubscribes it after
                 // Attempts.
-                if (lEveryFeed.Retries > 0
-                    && lEveryFeed.StartTicks == 0)
+                if (feed.Retries > 0
+                    && feed.StartTicks == 0)
                 {
-                    lEveryFeed.StartTicks = device.Timestamp + lEveryFeed.Retries;
+                    feed.StartTicks = device.Timestamp + feed.Retries;
                 }
 
 
-                if (lEveryFeed.StartTicks != 0
-                    && device.Timestamp >= lEveryFeed.StartTicks)
+                if (feed.StartTicks != 0
+                    && device.Timestamp >= feed.StartTicks)
                 {
                     Source.Unsubscribe(device, this.OnSampleReceived);
                     // The timer exists only when both Attempts and Retries are positive; without it
                     // the feed stays unsubscribed.
-                    if (lEveryFeed.timer != null) lEveryFeed.timer.Change(lEveryFeed.Attempts, 0);
+                    if (feed.timer != null) feed.timer.Change(feed.Attempts, 0);
                     return;
                 }
                 this.RecordSample(device);
@@ -278,11 +278,11 @@ namespace Protocol
         }
 
 
-        protected void ResubscribeKey(String device)
+        protected void ResubscribeKey(String name)
         {
             DelayedTask feed;
 
-            if (!FeedConfigDictionary.TryGetValue(device, out feed))
+            if (!FeedConfigDictionary.TryGetValue(name, out feed))
             {
                 return;
             }
@@ -428,7 +428,7 @@ namespace Protocol
             }
 
             DelayedTask feed;
-            String ifn;
+            String fileName;
 
             if (!FeedConfigDictionary.TryGetValue(device.Label, out feed))
             {
@@ -437,12 +437,12 @@ namespace Protocol
 
             lock (feed)
             {
-                ifn = feed.Name;
+                fileName = feed.Name;
             }
 
             try
             {
-                fs = new FileStream(Path.Combine(StorageDirectory, StringTable.GetText1605() + ifn), FileMode.Open);
+                fs = new FileStream(Path.Combine(StorageDirectory, StringTable.GetText1605() + fileName), FileMode.Open);
                 reader = new BinaryReader(fs);
 
                 int i = time.Length;
