@@ -255,7 +255,7 @@ namespace Core
                 // The block reader is registered itself, and the returned sensor only exposes its
                 // status.
                 i_broker.RegisterItem(l_reader);
-                l_sensor = new ThroughputChannel(l_reader.Status);
+                l_sensor = new ThroughputChannel(l_reader.ShortLabel);
             }
             else if (i_entry.IsText && i_entry.Group != null)
             {

@@ -61,7 +61,7 @@ namespace Core
             set { id = value; }
         }
 
-        public virtual string Status {
+        public virtual string ShortLabel {
             get { return shortName; }
         }
 

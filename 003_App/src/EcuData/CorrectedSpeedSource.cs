@@ -44,7 +44,7 @@ namespace EcuData
         }
 
         private bool IsOtherSpeedSource(ISensor sensor) {
-            return sensor.Status==Resources.StringTable.SourceCategory() && sensor.Label != Label;
+            return sensor.ShortLabel==Resources.StringTable.SourceCategory() && sensor.Label != Label;
         }
     }
 }

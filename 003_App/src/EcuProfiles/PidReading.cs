@@ -85,7 +85,7 @@ namespace EcuProfiles
         }
         public virtual string GetDescription()
         {
-            return Status;
+            return ShortLabel;
         }
         /// <summary>
         /// The adapter's reply as the engine hands it over: the hex text, read on through a, Parse

@@ -27,7 +27,7 @@ namespace EcuProfiles
         /// </summary>
         public SensorDevice(global::Protocol.ISensor sensor) {
             Id = sensor.Label;
-            ShortName = sensor.Status;
+            ShortName = sensor.ShortLabel;
             Description = sensor.Description;
         }
 

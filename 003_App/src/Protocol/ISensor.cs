@@ -19,7 +19,7 @@ namespace Protocol
 
 		string Label { get; }
 
-		string Status { get; }
+		string ShortLabel { get; }
 
 		string Description { get; }
 

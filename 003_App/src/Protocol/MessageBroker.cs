@@ -245,9 +245,9 @@ public class MessageBroker
         itemsByName.Remove (item.Label);
         itemsByName.Add (item.Label, item);
 
-        if (item.Status != null) {
-            itemsByAlias.Remove (item.Status);
-            itemsByAlias.Add (item.Status, item);
+        if (item.ShortLabel != null) {
+            itemsByAlias.Remove (item.ShortLabel);
+            itemsByAlias.Add (item.ShortLabel, item);
         }
 
         item.Configure (this);
@@ -265,8 +265,8 @@ public class MessageBroker
     {
         itemsByName.Remove (item.Label);
 
-        if (item.Status != null)
-            itemsByAlias.Remove (item.Status);
+        if (item.ShortLabel != null)
+            itemsByAlias.Remove (item.ShortLabel);
     }
 
     public void SetRoute (ISensor item, String key, String kind, String value, String extra)
@@ -369,7 +369,7 @@ public class MessageBroker
         // for instead.
         if ((Object)found == (Object) exclude)
             found = itemsByName.Values.FirstOrDefault (delegate (ISensor candidate) {
-                return candidate.Status == name && candidate != exclude;
+                return candidate.ShortLabel == name && candidate != exclude;
             });
 
         return found;
@@ -377,7 +377,7 @@ public class MessageBroker
 
     public IEnumerable<ISensor> FindGroupItems (String alias)
     {
-        return itemsByName.Values.Where (m => m.Status == alias);
+        return itemsByName.Values.Where (m => m.ShortLabel == alias);
     }
 
     [SpecialName]
