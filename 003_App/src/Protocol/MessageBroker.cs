@@ -103,14 +103,14 @@ public class MessageBroker
     [SpecialName]
     public bool IsRunning ()
     {
-        // Every state from 0x6 upward counts as running.
-        return GetState () >= 0x6;
+        // Every state from StateRunning upward counts as running.
+        return GetState () >= StateRunning;
     }
 
     [SpecialName]
     public bool IsStopping ()
     {
-        return GetState () == 0x4 || GetState () == 0x5;
+        return GetState () == StateDraining || GetState () == StateStopping;
     }
 
     long lastImmediate;
