@@ -558,7 +558,7 @@ public class MessageBroker
         }
     }
 
-    public void PauseAll ()
+    public void StartAll ()
     {
         // Calls Start() on every startable item, which resets its value and forces a refresh.
         foreach (IStartable startable in itemsByName.Values.Where (m => m is IStartable).ToList ())
