@@ -22,34 +22,34 @@ namespace Protocol
             // value; records repeat until the end of the file.
             using (FileStream fs = new FileStream(path, FileMode.Open))
             {
-                BinaryReader br = new BinaryReader(fs);
+                BinaryReader reader = new BinaryReader(fs);
                 // The output file is created beside the input with the text suffix added and
                 // overwrites an existing file of that name.
-                FileStream ous = new FileStream(path + StringTable.TextFileSuffix(), FileMode.Create);
-                StreamWriter opt = new StreamWriter(ous);
-                long point = 0;
+                FileStream output = new FileStream(path + StringTable.TextFileSuffix(), FileMode.Create);
+                StreamWriter writer = new StreamWriter(output);
+                long baseTicks = 0;
                 while (true)
                 {
                     try
                     {
-                        long ticks = br.ReadInt64();
-                        double value = br.ReadDouble();
+                        long ticks = reader.ReadInt64();
+                        double value = reader.ReadDouble();
 
                         // Stored values are milliseconds, so they are multiplied by 10000 ticks
                         // per millisecond; for example 1000 becomes 10000000 ticks, one second
                         // past DateTime's zero.
-                        string f = new DateTime(ticks * (long)(TimeSpan.TicksPerMillisecond)).ToString(StringTable.TimestampFormat());
+                        string time = new DateTime(ticks * TimeSpan.TicksPerMillisecond).ToString(StringTable.TimestampFormat());
                         // The first nonzero timestamp becomes the base; a record with timestamp 0
                         // leaves the base unset, so the next record becomes it.
-                        if (point == 0)
+                        if (baseTicks == 0)
                         {
-                            point = ticks;
+                            baseTicks = ticks;
                         }
 
                         // Offset in milliseconds from the base; for example 5250 minus 5000 gives
                         // 250.
-                        long gap = ticks - point;
-                        opt.WriteLine(StringTable.LineFormat(), f, gap, value);
+                        long gap = ticks - baseTicks;
+                        writer.WriteLine(StringTable.LineFormat(), time, gap, value);
                     }
                     catch (EndOfStreamException)
                     {
@@ -64,9 +64,9 @@ namespace Protocol
                     }
                 }
 
-                br.Close();
-                opt.Close();
-                ous.Close();
+                reader.Close();
+                writer.Close();
+                output.Close();
             }
         }
 
@@ -85,17 +85,17 @@ namespace Protocol
             // Files already holding the text suffix are skipped so earlier output is not converted
             // again.
             IEnumerable<string> files = from f in Directory.GetFiles(args[0], StringTable.LogFilePattern()) where !f.Contains(StringTable.TextFileSuffix()) select f;
-            files.ToList().ForEach(delegate(string av)
+            files.ToList().ForEach(delegate(string file)
             {
                 // One failing file is reported and does not stop the rest of the directory.
                 try
                 {
-                    BinaryLogConverter.ConvertFile(av);
-                    Console.WriteLine(StringTable.ConvertedPrefix() + av);
+                    BinaryLogConverter.ConvertFile(file);
+                    Console.WriteLine(StringTable.ConvertedPrefix() + file);
                 }
                 catch (Exception t)
                 {
-                    Console.WriteLine(StringTable.FailedPrefix() + av + StringTable.GetString169() + t.Message);
+                    Console.WriteLine(StringTable.FailedPrefix() + file + StringTable.GetString169() + t.Message);
                 }
             });
         }
