@@ -4,18 +4,18 @@ using Xunit;
 
 namespace Tests.App
 {
-    // A channel with one reply waiting; IsClosed tells that bytes wait, as the project's channels do.
+    // A channel with one reply waiting; HasData tells that bytes wait, as the project's channels do.
     class WaitingReplyChannel : Protocol.IDataChannel
     {
         public byte[] Reply = { 0x41, 0x0D, 0x32 };
         public readonly ManualResetEvent Read = new ManualResetEvent(false);
-        public void WriteText(string text) { }
-        public void Flush() { }
-        public bool IsClosed() { return Reply != null; }
+        public void Connect(string text) { }
+        public void Disconnect() { }
+        public bool HasData() { return Reply != null; }
         public byte[] ReadBytes() { byte[] reply = Reply; Reply = null; Read.Set(); return reply; }
         public void WriteBytes(byte[] contents, int index, int count) { }
-        public bool CanRead() { return true; }
-        public string ReadText() { return null; }
+        public bool IsConnected() { return true; }
+        public string GetAddress() { return null; }
     }
 
     public class EngineTests

@@ -17,12 +17,12 @@ namespace Tests.Core
         public bool Gone;
         Queue<byte[]> pending = new Queue<byte[]>();
 
-        public void WriteText(string text) { if (Gone) throw new System.IO.IOException(); Opened = text; }
-        public void Flush() { }
-        public bool IsClosed() { lock (pending) return pending.Count > 0; }
+        public void Connect(string text) { if (Gone) throw new System.IO.IOException(); Opened = text; }
+        public void Disconnect() { }
+        public bool HasData() { lock (pending) return pending.Count > 0; }
         public byte[] ReadBytes() { lock (pending) return pending.Count > 0 ? pending.Dequeue() : null; }
-        public bool CanRead() { return Opened != null; }
-        public string ReadText() { return Opened; }
+        public bool IsConnected() { return Opened != null; }
+        public string GetAddress() { return Opened; }
 
         public void WriteBytes(byte[] contents, int index, int count)
         {

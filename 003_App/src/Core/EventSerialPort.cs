@@ -52,7 +52,7 @@ namespace Core
         /// Apre la porta COM 
         /// </summary>
         /// <param name="connectionStr">stringa della porta</param>
-        public void WriteText(string connectionStr)
+        public void Connect(string connectionStr)
         {
 
             // Each of the four slots may be null, and the defaults below fill in a missing baud
@@ -99,7 +99,7 @@ namespace Core
             { this.serialPort.Open(); }
             catch (Exception)
             {
-                this.Flush();
+                this.Disconnect();
                 this.serialPort = null;
                 throw;
             }
@@ -134,7 +134,7 @@ namespace Core
         /// <summary>
         /// Chiude la porta COM
         /// </summary>
-        public void Flush()
+        public void Disconnect()
         {
             if (this.serialPort != null)
             {
@@ -149,7 +149,7 @@ namespace Core
         /// Restituisce true se la porta c'è ed almeno ci sono dati da leggere
         /// </summary>
         /// <returns></returns>
-        public bool IsClosed()
+        public bool HasData()
         {
             // Returns true only when a port exists and at least one chunk is queued. Data still in
             // the driver buffer is not counted.
@@ -166,7 +166,7 @@ namespace Core
         /// <returns></returns>
         public byte[] ReadBytes()
         {
-            // Dequeue throws InvalidOperationException on an empty queue, so call IsClosed first.
+            // Dequeue throws InvalidOperationException on an empty queue, so call HasData first.
             // Each call returns one whole chunk, not a fixed number of bytes.
             return (byte[])this.receivedQueue.Dequeue();
         }
@@ -200,12 +200,12 @@ namespace Core
         #region Non Static Properties
 
         //restituisce true se la porta c'è
-        public bool CanRead()
+        public bool IsConnected()
         { return this.serialPort != null; }
         /// <summary>
         /// Returns the port name, or the GetString40 value when no port exists.
         /// </summary>
-        public string ReadText()
+        public string GetAddress()
         {
             if (this.serialPort == null) return Resources.StringTable.GetString40();
             return this.serialPort.PortName;

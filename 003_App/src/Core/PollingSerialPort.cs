@@ -9,7 +9,7 @@ namespace Core
 {
     /// <summary>
     /// Polling channel: data is read only when the caller asks for it, so the caller must first
-    /// check IsClosed or accept that ReadBytes blocks for up to ReadTimeout.
+    /// check HasData or accept that ReadBytes blocks for up to ReadTimeout.
     /// </summary>
     public class PollingSerialPort : Protocol.IDataChannel
     {
@@ -54,7 +54,7 @@ namespace Core
         /// Chiude eventualmente la connessione precedente, apre la porta COM 
         /// </summary>
         /// <param name="connectionStr">stringa della porta</param>
-        public void WriteText(string connectionStr)
+        public void Connect(string connectionStr)
         {
 
             // result always has four slots. Each slot may be null, and the defaults below cover a
@@ -81,7 +81,7 @@ namespace Core
 
             // Closes any port opened earlier, so only one handle is held at a time and the same
             // port name can be opened again.
-            this.Flush();
+            this.Disconnect();
             try
             {
 	            this.serialPort = new System.IO.Ports.SerialPort(result[0], baudRate, parity, dataBits, stopBits);
@@ -105,12 +105,12 @@ namespace Core
             { }
 
             // If Open fails, serialPort is set back to null before the exception is rethrown, so
-            // CanRead reports false afterwards.
+            // IsConnected reports false afterwards.
             try
             { this.serialPort.Open(); }
             catch (Exception)
             {
-                this.Flush();
+                this.Disconnect();
                 throw;
             }
 
@@ -119,10 +119,10 @@ namespace Core
         /// <summary>
         /// Chiude la porta COM
         /// </summary>
-        public void Flush()
+        public void Disconnect()
         {
-            // Errors from Close are ignored on purpose. The field is always cleared, so Flush can
-            // be called again at any time.
+            // Errors from Close are ignored on purpose. The field is always cleared, so Disconnect
+            // can be called again at any time.
             try
             {
                 if (this.serialPort != null) this.serialPort.Close();
@@ -135,7 +135,7 @@ namespace Core
         /// Restituisce true se la porta c'è ed è stata aperta ed almeno ci sono dati da leggere
         /// </summary>
         /// <returns></returns>
-        public bool IsClosed()
+        public bool HasData()
         {
             
             // Returns true only when the port is open and at least one byte is waiting. A missing
@@ -169,7 +169,7 @@ namespace Core
 		    }
 		    catch (Exception ex)
 		    {
-			    this.Flush();
+			    this.Disconnect();
 			    Protocol.Logger2.LogError(Resources.StringTable.vF(), Resources.StringTable.vf(), ex);
 			    return null;
 		    }
@@ -191,7 +191,7 @@ namespace Core
         {
             
 	        // A failed write closes the port, and every write after that does nothing until
-	        // WriteText is called again.
+	        // Connect is called again.
 	        try
             {
 		        if (this.serialPort != null && this.serialPort.IsOpen)
@@ -199,7 +199,7 @@ namespace Core
 	        }
 	        catch (Exception)
             {
-                this.Flush();
+                this.Disconnect();
 	        }   
         }
 
@@ -213,13 +213,13 @@ namespace Core
         #region Non Static Properties
 
         //restituisce true se la porta c'è
-        public bool CanRead()
+        public bool IsConnected()
         { return this.serialPort != null; }
         
         /// <summary>
         /// Returns the port name, or the GetString40 value when no port exists.
         /// </summary>
-        public string ReadText()
+        public string GetAddress()
         {
             if (this.serialPort == null) return Resources.StringTable.GetString40();
             return this.serialPort.PortName;

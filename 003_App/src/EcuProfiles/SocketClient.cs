@@ -17,7 +17,7 @@ namespace EcuProfiles
 
 		public const int Open = 1;
 
-		public bool CanRead()
+		public bool IsConnected()
 		{
 			return connected;
 		}
@@ -33,7 +33,7 @@ namespace EcuProfiles
 			Match match = regex.Match(endpoint);
 			if (match == null || !match.Success)
 			{
-				// On no match both entries stay null, which WriteText rejects.
+				// On no match both entries stay null, which Connect rejects.
 				return new string[2];
 			}
 			return new string[2]
@@ -43,7 +43,7 @@ namespace EcuProfiles
 			};
 		}
 
-		public void WriteText(string endpoint)
+		public void Connect(string endpoint)
 		{
 			string[] parts = ParseEndpoint(endpoint);
 			if (parts[0] == null || parts[1] == null)
@@ -78,7 +78,7 @@ namespace EcuProfiles
 			throw new Exception(Resources.StringTable.StringAt2253() + endpoint);
 		}
 
-		public void Flush()
+		public void Disconnect()
 		{
 			if (socket != null)
 			{
@@ -87,7 +87,7 @@ namespace EcuProfiles
 			SetConnected(false);
 		}
 
-		public bool IsClosed()
+		public bool HasData()
 		{
 			if (socket == null)
 			{
@@ -129,7 +129,7 @@ namespace EcuProfiles
 			}
 		}
 
-		public string ReadText()
+		public string GetAddress()
 		{
 			object result;
 			if ((result = (socket.RemoteEndPoint as IPEndPoint)) != null)

@@ -1,15 +1,15 @@
 namespace Protocol
 {
 	/// <summary>
-	/// Offers both byte and text reading and writing. CanRead is marked SpecialName.
+	/// Connects to an address, then reads and writes bytes. IsConnected is marked SpecialName.
 	/// </summary>
 	public interface IDataChannel
 	{
-		void WriteText(string text);
+		void Connect(string address);
 
-		void Flush();
+		void Disconnect();
 
-		bool IsClosed();
+		bool HasData();
 
 		byte[] ReadBytes();
 
@@ -19,8 +19,8 @@ namespace Protocol
 		void WriteBytes(byte[] contents, int index, int count);
 
 		[System.Runtime.CompilerServices.SpecialName]
-		bool CanRead();
+		bool IsConnected();
 
-		string ReadText();
+		string GetAddress();
 	}
 }

@@ -100,7 +100,7 @@ namespace hobd
                 return false;
             }
 
-            return this.Connection.CanRead();
+            return this.Connection.IsConnected();
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace hobd
                 return null;
             }
 
-            return this.Connection.ReadText();
+            return this.Connection.GetAddress();
         }
 
         /// <summary>
@@ -323,10 +323,10 @@ namespace hobd
         /// </summary>
         public virtual void Stop()
         {
-            // Pending output is flushed before the run flag is cleared.
+            // The channel is disconnected before the run flag is cleared.
             if (this.Connection != null)
             {
-                this.Connection.Flush();
+                this.Connection.Disconnect();
             }
 
             this.Running = false;

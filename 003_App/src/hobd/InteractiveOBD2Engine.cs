@@ -88,8 +88,8 @@ namespace hobd
 		private String ReadReply ()
 		{
 			long deadline = Clock.SyncedMilliseconds () + Timeout;
-			while (Running && Connection.CanRead () && Clock.SyncedMilliseconds () < deadline) {
-				if (Connection.IsClosed ()) {
+			while (Running && Connection.IsConnected () && Clock.SyncedMilliseconds () < deadline) {
+				if (Connection.HasData ()) {
 					String reply = IsConnected ();
 					if (reply != null)
 						return reply;
@@ -127,7 +127,7 @@ namespace hobd
 			// Bytes after a prompt, or of a reply not yet ended, stay in the buffer for the next call.
 			String ret = null;
 			
-			if (Connection.CanRead ()) {
+			if (Connection.IsConnected ()) {
 				var data = Connection.ReadBytes ();
 				
 				if (data != null) {
@@ -178,12 +178,12 @@ namespace hobd
 
 		private void ResetAdapter ()
 		{
-			Connection.Flush ();
+			Connection.Disconnect ();
 			
 			// The adapter gets one second between close and reopen.
 			Thread.Sleep (1000);
 			
-			Connection.WriteText (Protocol);
+			Connection.Connect (Protocol);
 		}
 
 	}

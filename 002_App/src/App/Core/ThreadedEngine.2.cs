@@ -25,11 +25,11 @@ namespace App.Core
             while (IsRunning())
             {
                 isProcessing = true;
-                if (Connection != null && Connection.IsClosed())
+                if (Connection != null && Connection.HasData())
                 {
                     connected = true;
                     requestCount++;
-                    byte[] reply = Connection.CanRead() ? Connection.ReadBytes() : null;
+                    byte[] reply = Connection.IsConnected() ? Connection.ReadBytes() : null;
                     if (reply != null && reply.Length > 0)
                     {
                         if (records == null)
