@@ -61,7 +61,7 @@ namespace hobd
 					if (reading == null || !Running)
 						continue;
 					polled = true;
-					set_Identifier (reading.GetHeader ());
+					SendCommand (reading.GetHeader ());
 					String reply = ReadReply ();
 					if (reply == null) {
 						if (!Running)
@@ -90,7 +90,7 @@ namespace hobd
 			long deadline = Clock.SyncedMilliseconds () + Timeout;
 			while (Running && Connection.IsConnected () && Clock.SyncedMilliseconds () < deadline) {
 				if (Connection.HasData ()) {
-					String reply = IsConnected ();
+					String reply = ReadAvailableReply ();
 					if (reply != null)
 						return reply;
 				} else {
@@ -109,7 +109,7 @@ namespace hobd
 		/// message
 		/// </param>
 		
-		public void set_Identifier (string msg)
+		public void SendCommand (string msg)
 		{
 			SendText (msg + StringTable.GetString38 ());
 
@@ -122,7 +122,7 @@ namespace hobd
 		/// 
 		/// </summary>
 		
-		public String IsConnected ()
+		public String ReadAvailableReply ()
 		{
 			// Bytes after a prompt, or of a reply not yet ended, stay in the buffer for the next call.
 			String ret = null;
