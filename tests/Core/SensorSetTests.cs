@@ -32,7 +32,7 @@ namespace Tests.Core
             var version = (PidRequest)broker.FindItem(Resources.StringTable.VersionSensorId());
 
             version.Receive(Encoding.ASCII.GetBytes("ELM327 v1.5\r"));
-            Assert.Equal("ELM327 v1.5", version.Label2);
+            Assert.Equal("ELM327 v1.5", version.Text);
             broker.Shutdown();
         }
 

@@ -44,7 +44,7 @@ namespace EcuData
 		{
 		}
 
-		public string Label2
+		public string Text
 		{
 			get { return GetBody(); }
 		}

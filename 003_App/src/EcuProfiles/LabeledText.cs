@@ -39,7 +39,7 @@ namespace EcuProfiles
 			this.Id = text;
 		}
 
-		public virtual string Label2
+		public virtual string Text
 		{
 			get { return this.value; }
 		}
@@ -67,7 +67,7 @@ namespace EcuProfiles
 		public virtual Object GetValue(String pName)
 		{
 			if(pName==StringTable.StringAt2285()){
-				return this.Label2;
+				return this.Text;
 			}
 			return null;
 		}

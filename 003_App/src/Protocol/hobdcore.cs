@@ -1,6 +1,6 @@
 namespace Protocol {
     public interface INamedItem {
-        string Label2 { get; }
+        string Text { get; }
     }
     
     public interface IMeasuredRecord {
