@@ -181,7 +181,7 @@ namespace hobd
         /// <summary>
         /// The argument is never read. Every name resolves to the same string as GetTitle.
         /// </summary>
-        public string ResolvePidName(string nm) { return GetTitle();}
+        public string ResolveName(string language) { return GetTitle();}
         /// <summary>
         /// All registrations happen in one pass with no checks between them. If a string lookup or
         /// RegisterItem throws, the readings already registered stay with the broker and the rest
