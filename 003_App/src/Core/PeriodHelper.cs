@@ -62,10 +62,10 @@ namespace Core
 				return FormatWeek;
 			else
 			if (period == Resources.StringTable.GetText1689 ())
-				return FormatTime;
+				return FormatMonth;
 			else
 			if (period == Resources.StringTable.GetText1690 ())
-				return FormatDay;
+				return FormatYear;
 			else
 			if (period == Resources.StringTable.GetText1691 ())
 				return GetAllTimeLabel;
@@ -140,12 +140,12 @@ namespace Core
       return dateTime.ToString(Resources.StringTable.GetText1694()) + Resources.StringTable.GetText1695() + System.Globalization.CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(dateTime, System.Globalization.CalendarWeekRule.FirstDay, System.DayOfWeek.Monday).ToString(Resources.StringTable.GetText1696());
     }
 		
-		public static string FormatTime(long time)
+		public static string FormatMonth(long time)
     {
       return global::Protocol.Clock.ToDateTime(time).ToString(Resources.StringTable.GetText1697());
     }
 
-		public static string FormatDay(long time)
+		public static string FormatYear(long time)
     {
       return global::Protocol.Clock.ToDateTime(time).ToString(Resources.StringTable.GetText1694());
     }
