@@ -22,8 +22,7 @@ namespace Core
 		public string Dump()
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			int num = 0;
-			this.DumpNode(stringBuilder, this, num);
+			this.DumpNode(stringBuilder, this, 0);
 			return stringBuilder.ToString();
 		}
 
