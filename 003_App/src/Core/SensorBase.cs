@@ -15,7 +15,7 @@ namespace Core
         public SensorBase() {
         }
 
-        public virtual double Temperature {
+        public virtual double CurrentValue {
             get { return currentValue; }
         }
 
@@ -61,7 +61,7 @@ namespace Core
             set { id = value; }
         }
 
-        public virtual string Status {
+        public virtual string ShortLabel {
             get { return shortName; }
         }
 

@@ -40,11 +40,11 @@ namespace EcuData
 
         private double Correct(ISensor speed,ISensor unused) {
             // Scales the raw speed; the second sensor argument is ignored.
-            return speed.Temperature * correction;
+            return speed.CurrentValue * correction;
         }
 
         private bool IsOtherSpeedSource(ISensor sensor) {
-            return sensor.Status==Resources.StringTable.SourceCategory() && sensor.Label != Label;
+            return sensor.ShortLabel==Resources.StringTable.SourceCategory() && sensor.Label != Label;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Protocol
 	/// </summary>
 	public interface ISensor
 	{
-		double Temperature { get; }
+		double CurrentValue { get; }
 
 		bool IsEnabled { get; }
 
@@ -19,7 +19,7 @@ namespace Protocol
 
 		string Label { get; }
 
-		string Status { get; }
+		string ShortLabel { get; }
 
 		string Description { get; }
 

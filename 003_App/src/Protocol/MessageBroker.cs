@@ -103,14 +103,14 @@ public class MessageBroker
     [SpecialName]
     public bool IsRunning ()
     {
-        // Every state from 0x6 upward counts as running.
-        return GetState () >= 0x6;
+        // Every state from StateRunning upward counts as running.
+        return GetState () >= StateRunning;
     }
 
     [SpecialName]
     public bool IsStopping ()
     {
-        return GetState () == 0x4 || GetState () == 0x5;
+        return GetState () == StateDraining || GetState () == StateStopping;
     }
 
     long lastImmediate;
@@ -245,9 +245,9 @@ public class MessageBroker
         itemsByName.Remove (item.Label);
         itemsByName.Add (item.Label, item);
 
-        if (item.Status != null) {
-            itemsByAlias.Remove (item.Status);
-            itemsByAlias.Add (item.Status, item);
+        if (item.ShortLabel != null) {
+            itemsByAlias.Remove (item.ShortLabel);
+            itemsByAlias.Add (item.ShortLabel, item);
         }
 
         item.Configure (this);
@@ -265,8 +265,8 @@ public class MessageBroker
     {
         itemsByName.Remove (item.Label);
 
-        if (item.Status != null)
-            itemsByAlias.Remove (item.Status);
+        if (item.ShortLabel != null)
+            itemsByAlias.Remove (item.ShortLabel);
     }
 
     public void SetRoute (ISensor item, String key, String kind, String value, String extra)
@@ -369,7 +369,7 @@ public class MessageBroker
         // for instead.
         if ((Object)found == (Object) exclude)
             found = itemsByName.Values.FirstOrDefault (delegate (ISensor candidate) {
-                return candidate.Status == name && candidate != exclude;
+                return candidate.ShortLabel == name && candidate != exclude;
             });
 
         return found;
@@ -377,7 +377,7 @@ public class MessageBroker
 
     public IEnumerable<ISensor> FindGroupItems (String alias)
     {
-        return itemsByName.Values.Where (m => m.Status == alias);
+        return itemsByName.Values.Where (m => m.ShortLabel == alias);
     }
 
     [SpecialName]
@@ -537,7 +537,7 @@ public class MessageBroker
         }
         
         if (Logger2.DebugEnabled && subscription != null)
-            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1554 () + item.Label + Resources.StringTable.GetString222 () + item.Temperature.ToString() + Resources.StringTable.GetText1555 () + subscription.Handlers.Count.ToString() + Resources.StringTable.GetText1556 () + (subscription.DueTime - Clock.SyncedMilliseconds ()).ToString());
+            Logger2.Debug (Resources.StringTable.GetText1546 (), Resources.StringTable.GetText1554 () + item.Label + Resources.StringTable.GetString222 () + item.CurrentValue.ToString() + Resources.StringTable.GetText1555 () + subscription.Handlers.Count.ToString() + Resources.StringTable.GetText1556 () + (subscription.DueTime - Clock.SyncedMilliseconds ()).ToString());
 
         lock (queueLock) {
             // An item is queued only if it has a subscriber and the broker is not shut down. It
@@ -558,7 +558,7 @@ public class MessageBroker
         }
     }
 
-    public void PauseAll ()
+    public void StartAll ()
     {
         // Calls Start() on every startable item, which resets its value and forces a refresh.
         foreach (IStartable startable in itemsByName.Values.Where (m => m is IStartable).ToList ())

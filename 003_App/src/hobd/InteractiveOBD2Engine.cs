@@ -61,7 +61,7 @@ namespace hobd
 					if (reading == null || !Running)
 						continue;
 					polled = true;
-					set_Identifier (reading.GetHeader ());
+					SendCommand (reading.GetHeader ());
 					String reply = ReadReply ();
 					if (reply == null) {
 						if (!Running)
@@ -88,9 +88,9 @@ namespace hobd
 		private String ReadReply ()
 		{
 			long deadline = Clock.SyncedMilliseconds () + Timeout;
-			while (Running && Connection.CanRead () && Clock.SyncedMilliseconds () < deadline) {
-				if (Connection.IsClosed ()) {
-					String reply = IsConnected ();
+			while (Running && Connection.IsConnected () && Clock.SyncedMilliseconds () < deadline) {
+				if (Connection.HasData ()) {
+					String reply = ReadAvailableReply ();
 					if (reply != null)
 						return reply;
 				} else {
@@ -109,7 +109,7 @@ namespace hobd
 		/// message
 		/// </param>
 		
-		public void set_Identifier (string msg)
+		public void SendCommand (string msg)
 		{
 			SendText (msg + StringTable.GetString38 ());
 
@@ -122,12 +122,12 @@ namespace hobd
 		/// 
 		/// </summary>
 		
-		public String IsConnected ()
+		public String ReadAvailableReply ()
 		{
 			// Bytes after a prompt, or of a reply not yet ended, stay in the buffer for the next call.
 			String ret = null;
 			
-			if (Connection.CanRead ()) {
+			if (Connection.IsConnected ()) {
 				var data = Connection.ReadBytes ();
 				
 				if (data != null) {
@@ -178,12 +178,12 @@ namespace hobd
 
 		private void ResetAdapter ()
 		{
-			Connection.Flush ();
+			Connection.Disconnect ();
 			
 			// The adapter gets one second between close and reopen.
 			Thread.Sleep (1000);
 			
-			Connection.WriteText (Protocol);
+			Connection.Connect (Protocol);
 		}
 
 	}
