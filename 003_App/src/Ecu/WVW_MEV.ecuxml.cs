@@ -51,9 +51,8 @@ namespace Ecu
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    // Entries that set no Attributes must still yield an enumerable value here.
-                    // Otherwise this foreach throws after RegisterItem has already run, leaving a
-                    // sensor registered without its routes.
+                    // Entries that set no Attributes keep PidEntry's empty dictionary and get no
+                    // routes.
                     foreach (var attribute in entry.Attributes)
                     {
                         // The array is read as [2], [0], [1], so every value needs at least three

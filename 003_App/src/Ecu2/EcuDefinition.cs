@@ -65,8 +65,8 @@ namespace Ecu2
                     // The item is registered before its routes, because SetRoute receives the
                     // registered sensor.
                     broker.RegisterItem((ISensor)sensor);
-                    // Entries with no Attributes dictionary still reach this loop. It depends on
-                    // the shown base class making Attributes non-null by default.
+                    // Entries with no Attributes set still reach this loop, with PidEntry's empty
+                    // dictionary, and get no routes.
                     foreach (KeyValuePair<string, string[]> current2 in current.Attributes)
                     {
                         // Each attribute array has three slots, and they are passed out of order:

@@ -50,11 +50,8 @@ namespace Ecu2
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    // When an entry's Attributes is null, this foreach throws
-                    // NullReferenceException once the sensor is already registered. Entries built
-                    // in CreateEntries without an Attributes initializer get whatever PidEntry
-                    // gives by default, so either that default is an empty dictionary or
-                    // BuildValue returns null for them before this line runs.
+                    // Entries built in CreateEntries without an Attributes initializer keep
+                    // PidEntry's empty dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> route in definition.Attributes)
                     {
                         // Each route array is read as [0], [1] and [2], and [2] is passed before

@@ -54,8 +54,8 @@ namespace Ecu2
             broker.RegisterItem((Protocol.ISensor) sensor);
             // Each Attributes key gets one route per sensor. The array is passed out of order:
             // element 2 goes first, then elements 0 and 1. Entries built with a bare new string[3]
-            // pass three nulls. Entries without Attributes skip this loop only if PidEntry gives
-            // Attributes a non-null default.
+            // pass three nulls. Entries without Attributes keep PidEntry's empty dictionary and
+            // get no routes.
             foreach (System.Collections.Generic.KeyValuePair<string, string[]> keyValuePair in entry.Attributes)
               broker.SetRoute((Protocol.ISensor) sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
           }

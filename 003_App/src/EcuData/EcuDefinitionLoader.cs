@@ -47,9 +47,8 @@ namespace EcuData
                     // SetRoute call refers to an item the broker already holds.
                     broker.RegisterItem(sensor);
 
-                    // An entry with no Attributes is never given here, so one with a null
-                    // Attributes dictionary must be refused by BuildValue, or this loop would
-                    // throw.
+                    // An entry that sets no Attributes keeps PidEntry's empty dictionary and gets
+                    // no routes.
                     foreach (KeyValuePair<string, String[]> dict in parameter.Attributes)
                     {
                         // Each attribute array needs at least three elements. It is read in the

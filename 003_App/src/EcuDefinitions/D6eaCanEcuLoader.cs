@@ -56,8 +56,7 @@ namespace EcuDefinitions
 					// Each Attributes value must have at least three elements. Index 2 is passed
 					// first and indexes 0 and 1 after it, and any element may be null. For
 					// example, { a, b, null } becomes SetRoute(v, key, null, a, b). An entry with
-					// no Attributes set gets no routes, as long as BuildValue accepts it and the
-					// iteration finds an empty collection.
+					// no Attributes set keeps PidEntry's empty dictionary and gets no routes.
 					foreach (KeyValuePair<string, string[]> keyValuePair in mDataService.Attributes)
 					{
 						sError.SetRoute(mDataGroup, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);

@@ -60,8 +60,8 @@ namespace EcuDefinitions {
                 broker.RegisterItem(sensor);
                 // Every route array must have at least three elements. Element 2 is passed third,
                 // then elements 0 and 1, so the array order differs from the argument order.
-                // Entries with no Attributes would throw here; only entries that get routes are
-                // listed below, so any new entry needs a dictionary, even an empty one.
+                // Entries that set no Attributes keep PidEntry's empty dictionary and get no
+                // routes.
                 foreach (System.Collections.Generic.KeyValuePair<string, string[]> route in definition.Attributes) {
                     broker.SetRoute(sensor, route.Key, route.Value[2], route.Value[0], route.Value[1]);
                 }

@@ -47,8 +47,8 @@ namespace EcuProfiles
                     // The sensor is registered before its routes are set, so SetRoute always
                     // receives an item the broker already holds.
                     broker.RegisterItem(sensor);
-                    // Entries with no Attributes are not shown in B(). Every entry except entry1,
-                    // entry3, entry4 and entry5 sets a one-pair dictionary, so this loop runs at
+                    // Every entry except entry1, entry3, entry4 and entry5 sets a one-pair
+                    // dictionary; those four keep PidEntry's empty one. So this loop runs at
                     // most once per reading here.
                     foreach (KeyValuePair<string, string[]> pair in pid.Attributes)
                     {

@@ -43,8 +43,8 @@ namespace EcuProfiles3
                 if (sensor != null)
                 {
                     s.RegisterItem(sensor);
-                    // Every entry that gets here must have a non-null Attributes; the first entry,
-                    // for example, never sets it.
+                    // Entries that never set Attributes, such as the first, keep PidEntry's empty
+                    // dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> current in aValue.Attributes)
                     {
                         // Each attribute array holds three slots passed as (key, [2], [0], [1]);

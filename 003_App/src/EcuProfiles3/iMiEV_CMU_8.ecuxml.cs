@@ -44,8 +44,8 @@ namespace EcuProfiles3
                 {
                     dtcRequestor.RegisterItem(ecu);
                     // Each attribute value must hold at least three items: item 2 is passed first,
-                    // then items 0 and 1. Entries without attributes must not reach here, since
-                    // the header and base entries never assign Attributes.
+                    // then items 0 and 1. The header and base entries never assign Attributes, so
+                    // they keep PidEntry's empty dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
                         dtcRequestor.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }

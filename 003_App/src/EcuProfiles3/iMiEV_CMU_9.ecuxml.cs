@@ -39,8 +39,8 @@ namespace EcuProfiles3
                 if (ecu != null)
                 {
                     dtcRequestor.RegisterItem(ecu);
-                    // Header and base entries must not reach this loop, since they have no
-                    // Attributes assigned.
+                    // Header and base entries assign no Attributes, so they keep PidEntry's empty
+                    // dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
                         dtcRequestor.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }

@@ -48,8 +48,8 @@ namespace EcuProfiles4
         {
           // Sets//
           s.RegisterItem(cmd);
-          // Only entries that set Attributes get routes here; entries whose Attributes stays unset
-          // depend on BuildValue or the PidEntry default to yield something enumerable.
+          // Only entries that set Attributes get routes here; the others keep PidEntry's empty
+          // dictionary.
           foreach (KeyValuePair<string, string[]> set in item.Attributes)
           {
             // Each attribute array is read at positions 0, 1 and 2, so every array needs at least

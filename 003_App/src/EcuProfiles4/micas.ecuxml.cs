@@ -41,8 +41,8 @@ foreach(PidEntry entry in this.CreateEntries())
 // no routes, and the loop carries on with the next entry.
 if(sensor != null) {broker.RegisterItem((ISensor)sensor);
 
-// Each attribute gives one route. Entries with no Attributes dictionary would fail here, so every
-// entry that can build a sensor carries one.
+// Each attribute gives one route. Entries with no Attributes keep PidEntry's empty dictionary and
+// get no routes.
 foreach(var attribute in entry.Attributes)
 {broker.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);}}else
 {Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);}}

@@ -58,8 +58,8 @@ namespace App.Ecu
                     // The item is registered before its routes are set, so SetRoute always
                     // receives an item the hub already holds.
                     moduleStructure.RegisterItem(oItem);
-                    // Entries with no Attributes leave the dictionary unset, so this loop relies
-                    // on the entries that reach it having a non-null Attributes. Each array is
+                    // Entries with no Attributes keep PidEntry's empty dictionary and get no
+                    // routes. Each array is
                     // read as slot 2, slot 0, slot 1, which differs from the order it is built in;
                     // in every entry shown slot 2 is null.
                     foreach (KeyValuePair<string, string[]> pair in oModuleData.Attributes)

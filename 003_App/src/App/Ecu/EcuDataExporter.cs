@@ -40,9 +40,8 @@ namespace App.Ecu
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    // Attributes is set only by CreateValue; the root and group entries leave it
-                    // unset, so an entry from CreateGroup or the root reaching this loop with a
-                    // sensor depends on how PidEntry initialises it.
+                    // Attributes is set only by CreateValue; the root and group entries keep
+                    // PidEntry's empty dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Each attribute array holds two labels and a null third slot, so SetRoute

@@ -47,9 +47,8 @@ namespace App.Ecu
                     // The sensor is registered before its routes are set, so SetRoute always
                     // receives an item the broker already holds.
                     broker.RegisterItem(sensor);
-                    // Entries whose Attributes were never assigned are not guarded here; the two
-                    // entries that carry a Source set no Attributes, and they reach this loop
-                    // whenever BuildValue returns a sensor for them.
+                    // The two entries that carry a Source set no Attributes; they keep PidEntry's
+                    // empty dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                     {
                         // Each attribute array is read by position: element 2 goes in the third

@@ -49,8 +49,7 @@ namespace App.Ecu
                 {
                     broker.RegisterItem(sensor);
                     // Only the derived readings carry Attributes. The root and the two source
-                    // entries reach this loop with Attributes left at whatever the PidEntry
-                    // default is.
+                    // entries reach this loop with PidEntry's empty dictionary.
                     foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // The array order differs from the argument order: element 2 goes first,

@@ -52,10 +52,8 @@ namespace App.Ecu
 				if (sensor != null)
 				{
 					broker.RegisterItem(sensor);
-					// An entry with no Attributes set would fail here if the property defaults to
-					// null. Every entry in CreateEntries that reaches this loop either sets
-					// Attributes or leaves it at whatever PidEntry defaults to, so adding a new
-					// entry without Attributes depends on that default.
+					// An entry with no Attributes set keeps PidEntry's empty dictionary and gets
+					// no routes.
 					foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
 					{
 						// Each attribute value is read by position, so every array needs at least

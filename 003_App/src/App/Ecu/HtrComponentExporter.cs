@@ -48,8 +48,7 @@ namespace App.Ecu
                 if (oItem != null) {
                     moduleStructure.RegisterItem(oItem);
                     // Every entry that carries a Transform has Attributes set. Entries without
-                    // Transform leave Attributes unset, and this loop relies on those entries not
-                    // reaching it.
+                    // Transform keep PidEntry's empty dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> pair in oModuleData.Attributes)
                         moduleStructure.SetRoute(oItem, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 } else {

@@ -55,9 +55,8 @@ namespace App.Ecu
                     // Registration comes before SetRoute, so each route refers to a sensor the
                     // broker already holds.
                     broker.RegisterItem((ISensor)sensor);
-                    // Attributes is null on the plain source entries below, and the loop would
-                    // throw on them. Reaching here depends on BuildValue returning null for such
-                    // entries.
+                    // The plain source entries below set no Attributes; they keep PidEntry's
+                    // empty dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> route in entry.Attributes)
                     {
                         // Each route array is read in the order 2, 0, 1, so every array must have

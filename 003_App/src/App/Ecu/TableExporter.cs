@@ -63,8 +63,8 @@ namespace App.Ecu
                     // The sensor is registered before its routes are set, so every SetRoute call
                     // refers to an item the broker already holds.
                     broker.RegisterItem(sensor);
-                    // Entries built without an Attributes initializer are skipped here only if
-                    // Attributes is non-null by default. Such entries are the two parents (Source
+                    // Entries built without an Attributes initializer keep PidEntry's empty
+                    // dictionary and get no routes. Such entries are the two parents (Source
                     // set) and the first entry. Every child entry sets exactly one attribute.
                     foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {

@@ -57,10 +57,8 @@ namespace App.Ecu2
                 if (sensor != null)
                 {
                     broker.RegisterItem((Protocol.ISensor)sensor);
-                    // An entry without Attributes leaves this null, and the loop then throws a
-                    // NullReferenceException after the sensor is already registered. The first
-                    // entry in this list sets no Attributes, so it must either fail to build or be
-                    // guarded here.
+                    // The first entry in this list sets no Attributes; it keeps PidEntry's empty
+                    // dictionary and gets no routes.
                     foreach (KeyValuePair<string, string[]> keyValuePair in entry.Attributes)
                     {
                         // Each attribute array is read by position: index 2 is passed first, then

@@ -28,9 +28,9 @@ namespace App.Ecu2
         }
 
         /// <summary>
-        /// Works the same as the engine plan's Apply, without the adapter step. An entry with no
-        /// Attributes throws once its sensor is registered, and the first three entries here set
-        /// none.
+        /// Works the same as the engine plan's Apply, without the adapter step. The first three
+        /// entries here set no Attributes, so they keep PidEntry's empty dictionary and get no
+        /// routes.
         /// </summary>
         public override void Apply(Protocol.MessageBroker broker)
         {

@@ -24,8 +24,8 @@ namespace App.Ecu2
         }
 
         /// <summary>
-        /// Neither entry in this plan sets Attributes. Any entry that builds a non-null sensor then
-        /// fails in the route loop with a NullReferenceException.
+        /// Neither entry in this plan sets Attributes, so each keeps PidEntry's empty dictionary and
+        /// its sensor is registered with no routes.
         /// </summary>
         public override void Apply(Protocol.MessageBroker broker)
         {

@@ -63,8 +63,8 @@ namespace App.Ecu2
 
 					// The three array slots are passed in the order 2, 0, 1, so each Attributes
 					// value needs at least three slots. The entries here fill their slots with new
-					// string[3], so all three are null. Entries without Attributes reach this loop
-					// only if the PidEntry type supplies a default for that property.
+					// string[3], so all three are null. Entries without Attributes keep
+					// PidEntry's empty dictionary and get no routes.
 					foreach (var calcCount in itemCommands.Attributes)
 						protocol.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
 				}

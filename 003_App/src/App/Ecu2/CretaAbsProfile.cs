@@ -55,9 +55,8 @@ namespace App.Ecu2
                 if (obj2 != null)
                 {
                     strea.RegisterItem(obj2);
-                    // Attributes may be null only if no Attributes initializer is given. The first
-                    // three entries in this file have none, so this loop relies on PidEntry
-                    // supplying a non-null default dictionary.
+                    // The first three entries in this file set no Attributes; they keep
+                    // PidEntry's empty dictionary and get no routes.
                     foreach (var pair in data.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slot 0, then

@@ -84,8 +84,8 @@ namespace App.Ecu2
 
             entry = new PidEntry();
             {
-                // These first two entries have a Reference and no Transform or Attributes; if
-                // BuildValue builds a sensor from either, the route loop reads a null Attributes.
+                // These first two entries have a Reference and no Transform or Attributes, so a
+                // sensor built from either gets no routes.
                 entry.Key = StringTable.UP();
                 entry.Mode = 0;
                 entry.Channel = 0;

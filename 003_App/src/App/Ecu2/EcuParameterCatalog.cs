@@ -70,8 +70,7 @@ namespace App.Ecu2
                         // Every array built in BuildParameterList is {name, null, null}, so the
                         // fourth argument receives the name and the third and fifth receive null.
                         // An array shorter than three elements throws IndexOutOfRangeException
-                        // here. An entry whose Attributes is null throws NullReferenceException in
-                        // the foreach above.
+                        // here.
                         broker.SetRoute(paraTable, desc.Key, desc.Value[2], desc.Value[0], desc.Value[1]);
                     }
                 }

@@ -55,8 +55,8 @@ namespace App.Ecu2
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
                     broker.RegisterItem(k);
-                    // Attributes stays unset on entries that carry no routing, so this loop relies
-                    // on BuildValue or PidEntry to give a non-null collection there.
+                    // Entries that carry no routing keep PidEntry's empty dictionary and get no
+                    // routes.
                     foreach (KeyValuePair<string, string[]> keyValue in p.Attributes)
                     {
                         // The array order differs from the argument order: element 2 is passed

@@ -59,8 +59,8 @@ namespace App.Ecu2
                     if (sensor != null)
                     {
                         broker.RegisterItem(sensor);
-                        // Attributes may be null on entries that set none, unless PidEntry gives
-                        // it a default; every entry that carries routes here sets it explicitly.
+                        // Entries that set no Attributes keep PidEntry's empty dictionary; every
+                        // entry that carries routes here sets it explicitly.
                         using (var enumerator2 = entry.Attributes.GetEnumerator())
                         {
                             while (enumerator2.MoveNext())

@@ -63,8 +63,8 @@ namespace App.Ecu2
 					// channel that was just registered.
 					broker.RegisterItem(channel);
 
-					// Every entry in this class sets Attributes only when it has routes, so a null
-					// Attributes would throw here. The arrays are indexed 0 to 2, so each one must
+					// Entries that set no Attributes keep PidEntry's empty dictionary and get no
+					// routes. The arrays are indexed 0 to 2, so each one must
 					// hold at least three items. Slot 2 is passed first, then slots 0 and 1, and
 					// empty slots pass null.
 					foreach (KeyValuePair<string, string[]> entry in parameter.Attributes)

@@ -54,8 +54,8 @@ namespace App.Ecu2
 					// The sensor is registered before any of its routes are set, so each SetRoute
 					// call refers to a sensor the broker already holds.
 					broker.RegisterItem(sensor);
-					// Attributes is enumerated without a null check, so every entry whose sensor
-					// gets built must supply a dictionary, even an empty one. Each array needs at
+					// An entry that sets no Attributes keeps PidEntry's empty dictionary and gets
+					// no routes. Each array needs at
 					// least three elements: SetRoute takes element 2 first, then elements 0 and 1,
 					// so the array order differs from the argument order.
 					foreach (KeyValuePair<string, string[]> keyValuePair in entry.Attributes)

@@ -60,8 +60,8 @@ namespace App.Ecu2
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    // Every entry that can build a sensor needs a non-null Attributes dictionary
-                    // here; an entry without one throws when its sensor is built.
+                    // An entry that sets no Attributes keeps PidEntry's empty dictionary and gets
+                    // no routes.
                     foreach (KeyValuePair<string, string[]> route in entry.Attributes)
                     {
                         // Each route array is read as [0], [1], [2], so it must hold at least
@@ -494,8 +494,8 @@ namespace App.Ecu2
             }
             list.Add(entry);
 
-            // This entry has no Transform and no Attributes; if BuildValue builds a sensor from
-            // it, the route loop reads a null Attributes.
+            // This entry has no Transform and no Attributes, so a sensor built from it gets no
+            // routes.
             list.Add(new PidEntry
                     {
                         Key = StringTable.afx(), Mode = 0, Channel = 0
