@@ -40,13 +40,13 @@ public class BitfieldPacket : PidReading
 
     public bool IsBitSet (int bit)
     {
-        // Bits are numbered 1 to 32 above base.Category(). Anything outside that range reports
+        // Bits are numbered 1 to 32 above base.GetExpectedType(). Anything outside that range reports
         // false.
-        if (bit <= base.Category () || bit > base.Category () + 32)
+        if (bit <= base.GetExpectedType () || bit > base.GetExpectedType () + 32)
             return false;
 
         // The first bit maps to the top bit. With base 0, bit 1 tests 1<<31 and bit 32 tests 1<<0.
-        return (GetBits () & 1 << (32 - (bit - base.Category ()))) != 0;
+        return (GetBits () & 1 << (32 - (bit - base.GetExpectedType ()))) != 0;
     }
 
     [SpecialName]

@@ -18,7 +18,7 @@ namespace EcuData
         /// Stamps the synced time before passing this reading to the source, so handlers see the
         /// new timestamp. The data argument is not read.
         /// </summary>
-        public override bool a(byte[] data)
+        public override bool Accept(byte[] data)
         {
             ((SensorBase)this).Timestamp = Clock.SyncedMilliseconds();
 

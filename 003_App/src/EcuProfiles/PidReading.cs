@@ -13,7 +13,7 @@ namespace EcuProfiles
         protected string Unit;
         protected byte[] Payload;
         protected int StartIndex;
-        private int category;
+        private int expectedType;
         protected int code;
         public int StartByte;
         private string id;
@@ -22,21 +22,21 @@ namespace EcuProfiles
             SetExpectedType(-1);
             SetCode(1);
         }
-        public int Category()
+        public int GetExpectedType()
         {
-            return category;
+            return expectedType;
         }
-        public void SetExpectedType(int q)
+        public void SetExpectedType(int type)
         {
-            category = q;
+            expectedType = type;
         }
-        public int IsSubscribed()
+        public int GetCode()
         {
             return code;
         }
-        public void SetCode(int q)
+        public void SetCode(int code)
         {
-            code = q;
+            this.code = code;
             // The start byte is the code plus 64, so code 1 gives 65.
             StartByte = code + 64;
         }
@@ -44,7 +44,7 @@ namespace EcuProfiles
         {
             if (id == null)
             {
-                return IsSubscribed().ToString(StringTable.LookupString1801()) + (Category() != -1 ? Category().ToString(StringTable.LookupString1801()) : StringTable.GetString40());
+                return GetCode().ToString(StringTable.LookupString1801()) + (GetExpectedType() != -1 ? GetExpectedType().ToString(StringTable.LookupString1801()) : StringTable.GetString40());
             }
             else
             {
@@ -75,10 +75,10 @@ namespace EcuProfiles
             }
             else
             {
-                SetCode(IsSubscribed());
+                SetCode(GetCode());
             }
         }
-        public virtual int SubscribeSource()
+        public virtual int GetHeaderByteCount()
         {
             // Two hex characters per byte.
             return GetHeader().Length / 2;
@@ -88,34 +88,34 @@ namespace EcuProfiles
             return Status;
         }
         /// <summary>
-        /// The adapter's reply as the engine hands it over: the hex text, read on through a, Parse
+        /// The adapter's reply as the engine hands it over: the hex text, read on through Accept, Parse
         /// and ParseEscaped into bytes, then Process and HandleResponse down to TryParse. A
         /// reading overrides the step whose input it wants.
         /// </summary>
-        public virtual bool Receive(byte[] q)
+        public virtual bool Receive(byte[] data)
         {
-            return a(q);
+            return Accept(data);
         }
-        public virtual bool a(byte[] q)
+        public virtual bool Accept(byte[] data)
         {
-            return Parse(q);
+            return Parse(data);
         }
-        public virtual bool Parse(byte[] q)
+        public virtual bool Parse(byte[] data)
         {
-            return ParseEscaped(q);
+            return ParseEscaped(data);
         }
-        public virtual bool ParseEscaped(byte[] q)
+        public virtual bool ParseEscaped(byte[] data)
         {
-            byte[] r = ParseHex(q);
-            return Process(r);
+            byte[] bytes = ParseHex(data);
+            return Process(bytes);
         }
-        public virtual bool Process(byte[] q)
+        public virtual bool Process(byte[] data)
         {
-            return HandleResponse(q);
+            return HandleResponse(data);
         }
-        public virtual bool HandleResponse(byte[] q)
+        public virtual bool HandleResponse(byte[] data)
         {
-            return TryParse(q);
+            return TryParse(data);
         }
         public virtual string DecimalSeparator
         {
@@ -166,7 +166,7 @@ namespace EcuProfiles
             if (StartIndex >= q.Length - 1)
             {
                 StartIndex = 0;
-                if (Category() != -1)
+                if (GetExpectedType() != -1)
                 {
                     return false;
                 }
@@ -178,7 +178,7 @@ namespace EcuProfiles
             }
             // The type byte is checked only for code-based readings; after SetSource sets an id, the
             // type is -1 and this is skipped.
-            if (id == null && Category() != -1 && q[StartIndex + 1] != Category())
+            if (id == null && GetExpectedType() != -1 && q[StartIndex + 1] != GetExpectedType())
             {
                 return false;
             }
