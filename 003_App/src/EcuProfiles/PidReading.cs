@@ -51,9 +51,9 @@ namespace EcuProfiles
                 return id;
             }
         }
-        public virtual void SetSource(string q)
+        public virtual void SetSource(string command)
         {
-            id = q;
+            id = command;
             if (id != null)
             {
                 id = id.Trim().Replace(StringTable.GetString169(), StringTable.GetString40());
@@ -127,43 +127,43 @@ namespace EcuProfiles
             get { return Decoder; }
             set { Decoder = value; }
         }
-        public void SetPid(int q)
+        public void SetPid(int pid)
         {
-            SetExpectedType(q);
+            SetExpectedType(pid);
         }
-        public void SetMode(int q)
+        public void SetMode(int mode)
         {
-            SetCode(q);
+            SetCode(mode);
         }
-        public void SetChannel(int q)
+        public void SetChannel(int channel)
         {
-            SetCode(q);
+            SetCode(channel);
         }
-        public void SetUnit(string q)
+        public void SetUnit(string unit)
         {
-            Unit = q;
+            Unit = unit;
         }
-        public double GetByte(int q)
+        public double GetByte(int index)
         {
-            return ReadFieldUInt8(q);
+            return ReadFieldUInt8(index);
         }
-        public double GetBit(int q, int r)
+        public double GetBit(int index, int bit)
         {
-            return ReadBit(q, r);
+            return ReadBit(index, bit);
         }
 
-        public virtual bool TryParse(byte[] q)
+        public virtual bool TryParse(byte[] data)
         {
             StartIndex = 0;
-            // Stops one short of the end so q[StartIndex + 1] below stays in bounds; with an empty
+            // Stops one short of the end so data[StartIndex + 1] below stays in bounds; with an empty
             // or one-byte frame the loop never runs.
-            while (StartIndex < q.Length - 1 && q[StartIndex] != StartByte)
+            while (StartIndex < data.Length - 1 && data[StartIndex] != StartByte)
             {
                 StartIndex++;
             }
             // If the start byte is not found, the read fails only when a type is expected;
             // otherwise it goes on from index 0.
-            if (StartIndex >= q.Length - 1)
+            if (StartIndex >= data.Length - 1)
             {
                 StartIndex = 0;
                 if (GetExpectedType() != -1)
@@ -172,19 +172,19 @@ namespace EcuProfiles
                 }
             }
             // A three-byte frame that begins with 127 is always rejected, whatever the start byte.
-            if (q.Length == 3 && q[0] == 127)
+            if (data.Length == 3 && data[0] == 127)
             {
                 return false;
             }
             // The type byte is checked only for code-based readings; after SetSource sets an id, the
             // type is -1 and this is skipped.
-            if (id == null && GetExpectedType() != -1 && q[StartIndex + 1] != GetExpectedType())
+            if (id == null && GetExpectedType() != -1 && data[StartIndex + 1] != GetExpectedType())
             {
                 return false;
             }
             // Stored before the decoder runs because the decoder reads through this object; it
             // stays replaced even if decoding fails.
-            Payload = q;
+            Payload = data;
             try
             {
                 if (Decoder != null)
@@ -194,8 +194,8 @@ namespace EcuProfiles
             }
             catch (Exception)
             {
-                string r = FormatHex(Payload, 0, Payload.Length);
-                Logger2.Debug(StringTable.StringAt2332(), StringTable.GetString2334() + Label + StringTable.GetString169() + r);
+                string hex = FormatHex(Payload, 0, Payload.Length);
+                Logger2.Debug(StringTable.StringAt2332(), StringTable.GetString2334() + Label + StringTable.GetString169() + hex);
                 return false;
             }
             base.Timestamp = Clock.SyncedMilliseconds();
@@ -227,61 +227,61 @@ namespace EcuProfiles
         {
             return StartIndex + HeaderLength;
         }
-        public double ReadUInt8At(int q)
+        public double ReadUInt8At(int index)
         {
-            return Payload[q];
+            return Payload[index];
         }
-        public double ReadUInt16BE(int q)
+        public double ReadUInt16BE(int index)
         {
-            return (uint)((Payload[q] << 8) + Payload[q + 1]);
+            return (uint)((Payload[index] << 8) + Payload[index + 1]);
         }
-        public double ReadUInt16LE(int q)
+        public double ReadUInt16LE(int index)
         {
-            return (uint)(Payload[q] + (Payload[q + 1] << 8));
+            return (uint)(Payload[index] + (Payload[index + 1] << 8));
         }
-        public double ReadUInt32BE(int q)
+        public double ReadUInt32BE(int index)
         {
             // Shifting the top byte by 24 can go negative as an int; the uint cast restores the
             // unsigned value, so FF 00 00 01 gives 4278190081.
-            return (uint)((Payload[q] << 24) + (Payload[q + 1] << 16) + (Payload[q + 2] << 8) + Payload[q + 3]);
+            return (uint)((Payload[index] << 24) + (Payload[index + 1] << 16) + (Payload[index + 2] << 8) + Payload[index + 3]);
         }
-        public double ReadUInt32LE(int q)
+        public double ReadUInt32LE(int index)
         {
-            return (uint)(Payload[q] + (Payload[q + 1] << 8) + (Payload[q + 2] << 16) + (Payload[q + 3] << 24));
+            return (uint)(Payload[index] + (Payload[index + 1] << 8) + (Payload[index + 2] << 16) + (Payload[index + 3] << 24));
         }
-        public double ReadFieldUInt8(int q)
+        public double ReadFieldUInt8(int index)
         {
-            return ReadUInt8At(StartIndex + HeaderLength + q);
+            return ReadUInt8At(StartIndex + HeaderLength + index);
         }
-        public double ReadFieldUInt16BE(int q)
+        public double ReadFieldUInt16BE(int index)
         {
-            return ReadUInt16BE(StartIndex + HeaderLength + q);
+            return ReadUInt16BE(StartIndex + HeaderLength + index);
         }
-        public double ReadFieldUInt32BE(int q)
+        public double ReadFieldUInt32BE(int index)
         {
-            return ReadUInt32BE(StartIndex + HeaderLength + q);
+            return ReadUInt32BE(StartIndex + HeaderLength + index);
         }
-        public double ReadFieldUInt16LE(int q)
+        public double ReadFieldUInt16LE(int index)
         {
-            return ReadUInt16LE(StartIndex + HeaderLength + q);
+            return ReadUInt16LE(StartIndex + HeaderLength + index);
         }
-        public double ReadFieldUInt32LE(int q)
+        public double ReadFieldUInt32LE(int index)
         {
-            return ReadUInt32LE(StartIndex + HeaderLength + q);
+            return ReadUInt32LE(StartIndex + HeaderLength + index);
         }
-        public double ReadBit(int q, int r)
+        public double ReadBit(int index, int bit)
         {
-            int aa;
-            // Bit r of the field byte, with 0 as the least significant bit.
-            if ((Payload[StartIndex + HeaderLength + q] & (1 << r)) == 0)
+            int value;
+            // Bits of the field byte count from 0, the least significant bit.
+            if ((Payload[StartIndex + HeaderLength + index] & (1 << bit)) == 0)
             {
-                aa = 0;
+                value = 0;
             }
             else
             {
-                aa = 1;
+                value = 1;
             }
-            return aa;
+            return value;
         }
         public double ReadHeaderUInt16()
         {
