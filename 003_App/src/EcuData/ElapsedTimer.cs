@@ -5,7 +5,7 @@ namespace EcuData
 {
     public class ElapsedTimer : Throttle, Protocol.ISpeedControl {
         private int interval;
-        public int Category() {
+        public int GetInterval() {
             return interval;
         }
 
@@ -19,7 +19,7 @@ namespace EcuData
         }
         protected override void OnStart()
         {
-            source.SubscribeByNameWithPriority(Resources.StringTable.SourceCategory(), OnSample, Category());
+            source.SubscribeByNameWithPriority(Resources.StringTable.SourceCategory(), OnSample, GetInterval());
         }
 
         protected override void OnStop() {
@@ -30,11 +30,11 @@ namespace EcuData
             lock (this) {
                 Timestamp = sensor.Timestamp;
                 // On the first sample, or when the base reports a reset, only the reference
-                // timestamp is recorded and the value marked invalid, so no bogus interval is
+                // timestamp is recorded and the forced refresh cleared, so no bogus interval is
                 // added.
-                if (base.Category) {
+                if (base.IsStale) {
                     LastTicks = Timestamp;
-                    IsValid = false;
+                    ForceRefresh = false;
                     return;
                 }
 

@@ -8,13 +8,13 @@ using Core;
 public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
 {
     /// <summary>
-    /// Age limit in Timestamp() units. Older readings make Category() report true.
+    /// Age limit in Timestamp() units. Older readings make IsStale report true.
     /// </summary>
     protected int MaxAge = 20000;
     protected long LastTicks;
     private bool forceRefresh = true;
 
-    protected virtual bool Category
+    protected virtual bool IsStale
     {
         get {
         // True when a refresh was forced, when the clock has gone backwards (negative age), or
@@ -23,14 +23,14 @@ public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
         }
     }
 
-    protected new virtual bool IsValid
+    protected virtual bool ForceRefresh
     {
         set { forceRefresh = value; }
     }
 
     public virtual void Start ()
     {
-        // Restarting clears the value and forces the next Category() check to report true.
+        // Restarting clears the value and forces the next IsStale check to report true.
         Value = 0;
         forceRefresh = true;
     }
@@ -68,7 +68,7 @@ public class Throttle : SensorBase, IMessageChannel, AggregateSample, IStartable
 
         base.Timestamp = time;
 
-        // A restored value counts as fresh input, so the next Category() check reports true.
+        // A restored value counts as fresh input, so the next IsStale check reports true.
         forceRefresh = true;
     }
 }
