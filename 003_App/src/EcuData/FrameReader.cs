@@ -20,7 +20,7 @@ namespace EcuData
         /// </summary>
         public override bool Accept(byte[] data)
         {
-            ((SensorBase)this).Timestamp = Clock.SyncedMilliseconds();
+            this.Timestamp = Clock.SyncedMilliseconds();
 
             source.ScheduleItem(this);
 

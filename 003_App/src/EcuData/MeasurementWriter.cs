@@ -23,9 +23,9 @@ namespace EcuData
         /// </summary>
         public void RecordWithFlag(Boolean valid, double value)
         {
-            ((SensorBase)this).IsValid = valid;
+            this.IsValid = valid;
             this.Value = value;
-            ((SensorBase)this).Timestamp = Clock.SyncedMilliseconds();
+            this.Timestamp = Clock.SyncedMilliseconds();
 
             this.SubscribeSource();
         }

@@ -32,7 +32,7 @@ namespace EcuData
 				// invariant provider, so the result does not depend on the machine's culture.
 				value = value.Replace(StringTable.StringAt24315(), StringTable.GetString40()).Replace(StringTable.GetString1824(), StringTable.GetString40()).Trim();
 				Value = double.Parse(value, InvariantFormats.Provider);
-				((SensorBase)this).Timestamp = Clock.SyncedMilliseconds();
+				this.Timestamp = Clock.SyncedMilliseconds();
 				source.ScheduleItem(this);
 			}
 			catch (global::System.Exception exception)

@@ -17,8 +17,8 @@ namespace EcuData
 			if (q.Length == 3 && q[0] == 127)
 			{
 				this.Value = 0.0;
-				((global::Core.SensorBase)this).Timestamp = global::Protocol.Clock.SyncedMilliseconds();
-				((global::Core.SensorBase)this).IsValid = false;
+				this.Timestamp = global::Protocol.Clock.SyncedMilliseconds();
+				this.IsValid = false;
 
 				// The source may be unset, so listeners are only told when one exists.
 				if (source != null)
@@ -57,8 +57,8 @@ namespace EcuData
 		virtual protected void SetBody(string q)
 		{
 			this.body = q;
-			((global::Core.SensorBase)this).IsValid = true;
-			((global::Core.SensorBase)this).SubscribeSource();
+			this.IsValid = true;
+			this.SubscribeSource();
 		}
 
 		private IDictionary<string, string> entries = new Dictionary<string, string> {
