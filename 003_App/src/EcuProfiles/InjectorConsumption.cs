@@ -14,14 +14,14 @@ namespace EcuProfiles
 		public const string PulseWidthKey = "InjectorPulseWidth";
 
 		#region properties
-		private int _cylinders;
-		public int GetInjectorCount
+		private int _priority;
+		public int GetPriority
 		{
-			get {return this._cylinders;}
+			get {return this._priority;}
 		}
-		public int SetInjectorCount
+		public int SetPriority
 		{
-			set { this._cylinders=value;}
+			set { this._priority=value;}
 		}
 
 		private ISensor injectorsOpenningIdValue;
@@ -40,7 +40,7 @@ namespace EcuProfiles
 
 		public InjectorConsumption()
 		{
-			this.SetInjectorCount=0;
+			this.SetPriority=0;
 			this.Id=StringTable.StringAt2286();
 			this.ShortName=StringTable.GetString2096();
 			this.Description=StringTable.GetText1724();
@@ -82,8 +82,8 @@ namespace EcuProfiles
                 return;
             }
 
-            source.SubscribeWithPriority(injectorsOpenningIdValue, HandleUpdate, GetInjectorCount);
-            source.SubscribeWithPriority(rpmIdValue, HandleUpdate, GetInjectorCount);
+            source.SubscribeWithPriority(injectorsOpenningIdValue, HandleUpdate, GetPriority);
+            source.SubscribeWithPriority(rpmIdValue, HandleUpdate, GetPriority);
 
             // The scale drops from 0.001 to 0.000001 when the pulse input's description matches
             // the table text, and this is checked after subscribing.
