@@ -29,14 +29,13 @@ namespace EcuProfiles
         { { StringTable.StringAt2285(), StringTable.GetString40() } };
 
 		/// <summary>
-		/// base.Id takes the identifier, while this.Id receives the text through the hiding setter
-		/// below.
+		/// base.Id takes the identifier, while Text below receives the text.
 		/// </summary>
 		public LabeledText(string id, string shortName, string text)
 		{
 			base.Id = id;
 			base.ShortName = shortName;
-			this.Id = text;
+			this.Text = text;
 		}
 
 		public virtual string Label2
@@ -48,7 +47,7 @@ namespace EcuProfiles
 		/// Setting stores the text rather than an identifier, marks the item valid and notifies
 		/// subscribers.
 		/// </summary>
-		public new virtual string Id
+		public virtual string Text
 		{
 			set
 			{
