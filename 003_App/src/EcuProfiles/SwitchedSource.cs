@@ -10,8 +10,8 @@ namespace EcuProfiles
 	public class SwitchedSource : SensorBase
 	{
         private string[] _inputIds;
-        private ISensor[] integratorArr;
-        private ISensor obsoleteArr;
+        private ISensor[] inputs;
+        private ISensor lastSelected;
         private Func<int> currentIntegratorSelector;
 
         public const string MutableLabel = "Mutable";
@@ -41,15 +41,15 @@ namespace EcuProfiles
         }
         public override string ToString()
 		{
-			// integratorArr is filled in OnStart, so this only works after start.
-			return string.Format(StringTable.GetText1679()+this.Label+StringTable.StringAt2284()+integratorArr[0].Label+StringTable.GetString169()+integratorArr[1].Label);
+			// inputs is filled in OnStart, so this only works after start.
+			return string.Format(StringTable.GetText1679()+this.Label+StringTable.StringAt2284()+inputs[0].Label+StringTable.GetString169()+inputs[1].Label);
 		}
 
 		protected override void OnStart()
 		{
 			base.OnStart();
-			integratorArr=this._inputIds.Select(FindInput).ToArray();
-            source.SubscribeAll(integratorArr, OnInput, 0);
+			inputs=this._inputIds.Select(FindInput).ToArray();
+            source.SubscribeAll(inputs, OnInput, 0);
 		}
 
         protected override void OnStop()
@@ -58,16 +58,16 @@ namespace EcuProfiles
 		}
 
 		private void OnInput(ISensor bindable){
-			var integr=integratorArr[currentIntegratorSelector.Invoke()];
+			var selected=inputs[currentIntegratorSelector.Invoke()];
 			// Description is copied only when the selection changes.
-			if(integr != obsoleteArr){
-				this.Description = integr.Description;
-				obsoleteArr=integr;
+			if(selected != lastSelected){
+				this.Description = selected.Description;
+				lastSelected=selected;
 			}
 			// Updates from inputs that are not selected are ignored.
-			if(bindable==obsoleteArr){
-				this.Value = obsoleteArr.Temperature;
-				this.Timestamp = obsoleteArr.Timestamp;
+			if(bindable==lastSelected){
+				this.Value = lastSelected.Temperature;
+				this.Timestamp = lastSelected.Timestamp;
 				SubscribeSource();
 			}
 		}
