@@ -52,14 +52,14 @@ namespace EcuProfiles
 			}
 			string host = parts[0];
 			// int.Parse throws if the port is not numeric or does not fit an int.
-			int num = int.Parse(parts[1]);
-			Protocol.Logger2.Warn(Resources.StringTable.StringAt2250(), Resources.StringTable.StringAt2251() + host + Resources.StringTable.GetString235() + num);
+			int port = int.Parse(parts[1]);
+			Protocol.Logger2.Warn(Resources.StringTable.StringAt2250(), Resources.StringTable.StringAt2251() + host + Resources.StringTable.GetString235() + port);
 			try
 			{
 				socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 				// Waits at most 5000 ms for the connect. On timeout the socket is closed, so
 				// Connected stays false and the check below throws.
-				if (!socket.BeginConnect(new IPEndPoint(IPAddress.Parse(host), num), null, null).AsyncWaitHandle.WaitOne(5000, true))
+				if (!socket.BeginConnect(new IPEndPoint(IPAddress.Parse(host), port), null, null).AsyncWaitHandle.WaitOne(5000, true))
 				{
 					socket.Close();
 				}
@@ -110,13 +110,13 @@ namespace EcuProfiles
 			{
 				// Blocks until data arrives. At most 128 bytes per call, and 0 means the peer
 				// closed, reported as null.
-				int num = socket.Receive(buffer);
-				if (num == 0)
+				int count = socket.Receive(buffer);
+				if (count == 0)
 				{
 					return null;
 				}
-				byte[] array = new byte[num];
-				Array.Copy(buffer, 0, array, 0, num);
+				byte[] array = new byte[count];
+				Array.Copy(buffer, 0, array, 0, count);
 				return array;
 			}
 		}
