@@ -10,7 +10,7 @@ namespace EcuProfiles
 	public class WindowedAverage : SensorBase, AggregateSample, IStartable
 	{
 		public const int DefaultBucketCount = 20;
-        private ISensor sourceSource;
+        private ISensor inputSensor;
         private readonly string InputId;
         private bool needInvalidation;
         private long previousReadTime;
@@ -91,7 +91,7 @@ namespace EcuProfiles
 
 		/// <summary> Проверяет, что интенгрирование по-новому началось. </summary>
 		/// <returns> True if it succeeds, false if it fails. </returns>
-		protected new bool Category
+		protected bool IsRestart
 		{
 			get
 			{
@@ -101,7 +101,7 @@ namespace EcuProfiles
 			}
 		}
 
-		protected new bool IsValid
+		protected bool IsFirstValue
 		{
 			set { this.isFirstValue=value; }
 		}
@@ -110,13 +110,13 @@ namespace EcuProfiles
 		{
 			this.Start();
 			try{
-				sourceSource=source.FindItemExcept(this.InputId, this);
+				inputSensor=source.FindItemExcept(this.InputId, this);
 			}catch(Exception){
 				// A failed lookup is reported as a NullReferenceException carrying a text from the
 				// table.
 				throw new NullReferenceException(StringTable.GetText1560());
 			}
-			source.Subscribe(sourceSource, OnInput);
+			source.Subscribe(inputSensor, OnInput);
 		}
 
         protected override void OnStop()
@@ -142,7 +142,7 @@ namespace EcuProfiles
         private void IntegrateWindowed(ISensor power)
         {
             this.Timestamp = power.Timestamp;
-            if (Category)
+            if (IsRestart)
             {
                 previousReadTime = power.Timestamp;
                 this.Timestamp = power.Timestamp;
@@ -163,14 +163,14 @@ namespace EcuProfiles
                 // what they held one full cycle earlier.
                 if (idx != arrIdx)
                 {
-                    VarSetter(arrIdx, idx);
+                    ClearBuckets(arrIdx, idx);
                     arrIdx = idx;
                 }
 
                 long elapsed = this.Timestamp - previousReadTime;
                 // Example: input 50 over 2000 elapsed with TimeUnit 1000 adds 100.
-                var tt = power.Temperature * elapsed / this.TimeUnit;
-                valuesArr[arrIdx] += tt;
+                var increment = power.Temperature * elapsed / this.TimeUnit;
+                valuesArr[arrIdx] += increment;
                 timesArr[arrIdx] += elapsed;
                 // Both sums are set under the lock, so readers of Temperature and GetTotalDuration
                 // see a matching pair.
@@ -183,19 +183,19 @@ namespace EcuProfiles
             previousReadTime = this.Timestamp;
         }
 
-        private void VarSetter(int l,int m)
+        private void ClearBuckets(int previous,int current)
         {
-            for (int i = (l + 1) % valuesArr.Length; ; i = (i + 1) % valuesArr.Length)
+            for (int i = (previous + 1) % valuesArr.Length; ; i = (i + 1) % valuesArr.Length)
             {
                 valuesArr[i] = 0;
                 timesArr[i] = 0;
-                if (i == m) break;
+                if (i == current) break;
             }
         }
 
         private void IntegrateTotal(ISensor power)
         {
-            if (Category)
+            if (IsRestart)
             {
                 previousReadTime = power.Timestamp;
                 this.Timestamp = power.Timestamp;
