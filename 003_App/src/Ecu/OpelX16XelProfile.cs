@@ -75,7 +75,7 @@ namespace Ecu
 			recordCount += adapter.GetRecordCount();
 
 			foreach (global::Protocol.PidEntry
-			entry in this.B())
+			entry in this.CreateEntries())
 			{
 				// BuildValue can return null for an entry. Such an entry gets no registration and
 				// no routes, is logged by key, and the loop moves on to the next entry.
@@ -117,7 +117,7 @@ namespace Ecu
 		/// the sensors. Each entry gets its own attribute dictionary, so no two sensors share route
 		/// data.
 		/// </summary>
-		private global::System.Collections.Generic.List<global::Protocol.PidEntry>B()
+		private global::System.Collections.Generic.List<global::Protocol.PidEntry> CreateEntries()
 		{
 			global::System.Collections.Generic.List<global::Protocol.PidEntry>entries = new global::System.Collections.Generic.List<global::Protocol.PidEntry>();
 

@@ -69,7 +69,7 @@ namespace Ecu
 
 			foreach (global::Protocol.PidEntry
 
-			entry in this.B())
+			entry in this.CreateEntries())
 			{
 				// An entry for which BuildValue returns null is logged by key and skipped. It gets
 				// no registration and no routes.
@@ -107,7 +107,7 @@ namespace Ecu
 		/// Builds the entry table, and its order is the order in which the sensors are registered.
 		/// Every entry gets a new attribute dictionary.
 		/// </summary>
-		private global::System.Collections.Generic.List<global::Protocol.PidEntry>B()
+		private global::System.Collections.Generic.List<global::Protocol.PidEntry> CreateEntries()
 		{
 			global::System.Collections.Generic.List<global::Protocol.PidEntry>entries = new global::System.Collections.Generic.List<global::Protocol.PidEntry>();
 

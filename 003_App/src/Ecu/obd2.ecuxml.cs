@@ -35,7 +35,7 @@ namespace Ecu
             }
             // B builds a fresh list on every call, so nothing from an earlier Apply is shared with
             // this one.
-            foreach (PidEntry entry in this.B())
+            foreach (PidEntry entry in this.CreateEntries())
             {
                 Core.SensorBase sensor = this.BuildValue(entry, broker);
                 // A null sensor is skipped and logged by key, and its attributes are never routed.
@@ -66,7 +66,7 @@ namespace Ecu
         /// The list order is kept when sensors are registered. Child entries name their parent
         /// through Group, and each parent here is added before its children.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             List<PidEntry> entries = new List<PidEntry>();
             PidEntry added;

@@ -27,7 +27,7 @@ namespace Ecu
             {
                 throw new Exception(Resources.StringTable.GetString2329());
             }
-            foreach (PidEntry entry in this.B())
+            foreach (PidEntry entry in this.CreateEntries())
             {
                 Core.SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
@@ -48,7 +48,7 @@ namespace Ecu
             this.applied = true;
         }
 
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             List<PidEntry> entries = new List<PidEntry>();
             

@@ -29,7 +29,7 @@ namespace Ecu
             {
                 throw new Exception(Resources.StringTable.GetString2329());
             }
-            foreach (PidEntry entry in this.B())
+            foreach (PidEntry entry in this.CreateEntries())
             {
                 Core.SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
@@ -53,7 +53,7 @@ namespace Ecu
         /// source's Key, and three entries after them use Target to name the second transform's
         /// Key.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             List<PidEntry> entries = new List<PidEntry>();
             

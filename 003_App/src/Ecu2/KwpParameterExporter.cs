@@ -44,7 +44,7 @@ namespace Ecu2
 
             // Entries are registered in list order. Entries carrying a Target are placed after the
             // entry whose key they name, so keep that order when inserting or moving rows.
-            foreach (PidEntry entry in B())
+            foreach (PidEntry entry in CreateEntries())
             {
                 var ecuFunction = BuildValue(entry, broker);
                 // An entry that BuildValue cannot turn into an item is logged with its key and
@@ -70,7 +70,7 @@ namespace Ecu2
         /// Builds the full parameter table. The list is rebuilt on every call, and nothing is
         /// cached.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             var functionList = new List<PidEntry>();
 

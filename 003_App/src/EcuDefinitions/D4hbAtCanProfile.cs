@@ -7,7 +7,7 @@ using Resources;
 namespace EcuDefinitions {
 	/// <summary>
 	/// Profile for the D4HB+AT CAN unit. All of its data comes from the two SourceAdapter sets,
-	/// because its own list from B() is empty. It sets no unit.
+	/// because its own list from CreateEntries() is empty. It sets no unit.
 	/// </summary>
 	public class D4hbAtCanProfile : DataSourceBase {
 		public const String ConfigFileName = "Hyundai_D4HB+AT_CAN.ecuxml";
@@ -41,8 +41,8 @@ namespace EcuDefinitions {
 			adapter = new SourceAdapter(StringTable.GetString4658());
 			adapter.Apply(broker);
 			recordCount += adapter.GetRecordCount();
-			// The loop body never runs, because B() returns an empty list.
-			foreach (PidEntry uiSettings in B()) {
+			// The loop body never runs, because CreateEntries() returns an empty list.
+			foreach (PidEntry uiSettings in CreateEntries()) {
 				SensorBase sensor = BuildValue(uiSettings, broker);
 				if (sensor == null) {
 					Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + uiSettings.Key);
@@ -59,7 +59,7 @@ namespace EcuDefinitions {
 		/// <summary>
 		/// Returns an empty list, so this profile registers no entries of its own.
 		/// </summary>
-		private List<PidEntry> B() {
+		private List<PidEntry> CreateEntries() {
 			return new List<PidEntry>();
 		}
 	}

@@ -6,7 +6,7 @@ using Resources;
 
 namespace EcuDefinitions {
     /// <summary>
-    /// Profile for the D4HB CAN unit. Apply() registers every entry built by B() with the broker
+    /// Profile for the D4HB CAN unit. Apply() registers every entry built by CreateEntries() with the broker
     /// and may run only once per instance.
     /// </summary>
     public class D4hbCanProfile : DataSourceBase {
@@ -49,7 +49,7 @@ namespace EcuDefinitions {
             }
             // Entries are registered in list order. An entry whose Transform names another key
             // therefore follows that entry's registration.
-            foreach (PidEntry uiSettings in B()) {
+            foreach (PidEntry uiSettings in CreateEntries()) {
                 SensorBase sensor = BuildValue(uiSettings, broker);
                 if(sensor == null) {
                     Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + uiSettings.Key);
@@ -74,7 +74,7 @@ namespace EcuDefinitions {
         /// Mode 0, Channel 0, Index 0, Length 0, Scale 1.0, Bias 0.0, BitOffset -1 and BitWidth -1.
         /// They differ in key, source, transform, variable, format and route attributes.
         /// </summary>
-        private List<PidEntry> B() {
+        private List<PidEntry> CreateEntries() {
             List<PidEntry> list = new List<PidEntry>();
             PidEntry uiSettings = new PidEntry();
             uiSettings.Key = StringTable.GetString3039();

@@ -35,7 +35,7 @@ namespace EcuDefinitions {
 			}
 			// List order matters. The entries at GetString3363 and GetString2782 are named by
 			// later entries, through Transform and Target, and appear before them.
-			foreach (PidEntry uiSettings in B()) {
+			foreach (PidEntry uiSettings in CreateEntries()) {
 				SensorBase sensor = BuildValue(uiSettings, broker);
 				if(sensor == null) {
 					Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + uiSettings.Key);
@@ -54,7 +54,7 @@ namespace EcuDefinitions {
 		/// Returns 8 entries. All use Mode 0, Channel 0, Index 0, Length 0, Scale 1.0, Bias 0.0,
 		/// BitOffset -1 and BitWidth -1.
 		/// </summary>
-		private List<PidEntry> B() {
+		private List<PidEntry> CreateEntries() {
 			List<PidEntry> list = new List<PidEntry>();
 			PidEntry uiSettings = new PidEntry();
 			uiSettings.Key = StringTable.GetString2116();

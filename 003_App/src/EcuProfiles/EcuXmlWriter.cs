@@ -28,16 +28,16 @@ namespace EcuProfiles
             {
                 throw new Exception(StringTable.GetString2329());
             }
-            // The base records are loaded and counted before any reading from B() is built, so
+            // The base records are loaded and counted before any reading from CreateEntries() is built, so
             // every reading is registered after them on the same broker.
             SourceAdapter adapter = new SourceAdapter(StringTable.GetString2402());
             adapter.Apply(broker);
             // The count is added to, not assigned, so it only reflects this call when recordCount
             // started at zero.
             this.recordCount += adapter.GetRecordCount();
-            // B() builds a new list on every call, so the entries hold no state left over from an
+            // CreateEntries() builds a new list on every call, so the entries hold no state left over from an
             // earlier application.
-            foreach (PidEntry pid in this.B())
+            foreach (PidEntry pid in this.CreateEntries())
             {
                 // A null result means the reading could not be built. It is logged by key and
                 // skipped, and the remaining entries are still processed.
@@ -53,7 +53,7 @@ namespace EcuProfiles
                     foreach (KeyValuePair<string, string[]> pair in pid.Attributes)
                     {
                         // The array order is not the argument order: element 2 is passed first,
-                        // then element 0, then element 1. Every array in B() has exactly three
+                        // then element 0, then element 1. Every array in CreateEntries() has exactly three
                         // elements, and any of them may be null. Arrays created with new string[3]
                         // pass three nulls.
                         broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
@@ -73,7 +73,7 @@ namespace EcuProfiles
         /// Builds the fixed reading list for this profile in registration order. Apply registers
         /// the entries in this same order.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             // The first entry uses zero for Index and Length and -1 for Priority, BitOffset and
             // BitWidth, with a scale of 1.0 and no bias. It sets no Group, Format or Attributes.

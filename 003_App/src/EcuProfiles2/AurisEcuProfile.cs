@@ -30,7 +30,7 @@ namespace EcuProfiles2
             // Entries are built in list order. This matters because later entries name earlier
             // ones through Transform or Target, so a base entry has to be registered before the
             // entries that read from it.
-            foreach (var p in B())
+            foreach (var p in CreateEntries())
             {
                 // A null result means this entry could not be built. It is logged below by key and
                 // skipped, and the remaining entries are still processed.
@@ -57,7 +57,7 @@ namespace EcuProfiles2
         /// Returns a new list on every call, so the caller can iterate it without affecting a later
         /// call.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             List<PidEntry> results = new List<PidEntry>();
             // Every entry shares the same neutral defaults: Scale 1 and Bias 0 leave a value

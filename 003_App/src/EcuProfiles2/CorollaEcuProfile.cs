@@ -44,7 +44,7 @@ namespace EcuProfiles2
 
             // B returns an empty list, so this loop does nothing. All parameters for this profile
             // come from the four sources above.
-            foreach (var p in B())
+            foreach (var p in CreateEntries())
             {
                 SensorBase par = BuildValue(p, s);
                 if (par != null)
@@ -62,7 +62,7 @@ namespace EcuProfiles2
         /// <summary>
         /// Always returns an empty new list.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             List<PidEntry> results = new List<PidEntry>();
 

@@ -6,7 +6,7 @@ using Protocol;
 namespace EcuProfiles2
 {
     /// <summary>
-    /// Profile for one engine control unit. B() builds the fixed entry table and Apply registers it
+    /// Profile for one engine control unit. CreateEntries() builds the fixed entry table and Apply registers it
     /// with the hub; an instance can be applied only once.
     /// </summary>
     public class EcuParameterWriter : 
@@ -34,7 +34,7 @@ namespace EcuProfiles2
         }
         
         /// <summary>
-        /// Registers every entry from B() with the hub, in list order, and then the routes for each
+        /// Registers every entry from CreateEntries() with the hub, in list order, and then the routes for each
         /// registered node. A second call throws before anything is registered again.
         /// </summary>
         public override void Apply(MessageBroker output)
@@ -46,8 +46,8 @@ namespace EcuProfiles2
                 throw new Exception("GetAddressSpace may only be called once.");
             }
 
-            // B() builds a new list on each call, so the table is the same every time Apply runs.
-            foreach (PidEntry p in this.B())
+            // CreateEntries() builds a new list on each call, so the table is the same every time Apply runs.
+            foreach (PidEntry p in this.CreateEntries())
             {
                 SensorBase node = BuildValue(p, output);
 
@@ -68,7 +68,7 @@ namespace EcuProfiles2
                 else
                 {
                     // Failures are only logged, so Apply can finish with fewer nodes registered
-                    // than B() returned.
+                    // than CreateEntries() returned.
                     Logger2.Log("EcuParameterWriter", string.Concat("Failed to create ", p.Key));
                 }
             }
@@ -80,7 +80,7 @@ namespace EcuProfiles2
         /// Builds the entry table in registration order: "_Software" first, then
         /// "DuplicateIdAddressSpace", "__Uds", and thirty-five HostNEmK entries.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
       {
             // list1 always refers to this same list, so every Add below appends to the returned
             // list.

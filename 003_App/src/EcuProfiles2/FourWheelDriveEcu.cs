@@ -45,7 +45,7 @@ namespace EcuProfiles2
 			{
 				throw new Exception(StringTable.Wu());
 			}
-			foreach (PidEntry entry in B())
+			foreach (PidEntry entry in CreateEntries())
 			{
 				SensorBase sensor = BuildValue(entry, broker);
 				if (sensor != null)
@@ -66,7 +66,7 @@ namespace EcuProfiles2
 			applied = true;
 		}
 
-		private List<PidEntry> B()
+		private List<PidEntry> CreateEntries()
 		{
 			List<PidEntry> entries = new List<PidEntry>();
 			// This entry has neither a Source nor Attributes.

@@ -47,7 +47,7 @@ namespace EcuProfiles2
 		}
 
 		/// <summary>
-		/// Registers every parameter from B() with the broker, along with the routes held in its
+		/// Registers every parameter from CreateEntries() with the broker, along with the routes held in its
 		/// Attributes.
 		/// </summary>
 		public override void Apply(MessageBroker broker)
@@ -56,8 +56,8 @@ namespace EcuProfiles2
 			{
 				throw new Exception(StringTable.Wu());
 			}
-			// B() builds a new list on every call, so each Apply works on its own set of entries.
-			foreach (PidEntry entry in B())
+			// CreateEntries() builds a new list on every call, so each Apply works on its own set of entries.
+			foreach (PidEntry entry in CreateEntries())
 			{
 				// A null result means the entry could not be built. That entry is logged and
 				// skipped, and the rest of the list still gets registered.
@@ -94,7 +94,7 @@ namespace EcuProfiles2
 		/// Builds the parameter list in registration order. Entries that others point to are added
 		/// first. The atE entry comes before the entries whose Transform or Group names it.
 		/// </summary>
-		private List<PidEntry> B()
+		private List<PidEntry> CreateEntries()
 		{
 			List<PidEntry> entries = new List<PidEntry>();
 			// This first entry has a Source but no Attributes. A successful build would then reach

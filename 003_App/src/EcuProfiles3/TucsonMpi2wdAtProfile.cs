@@ -7,7 +7,7 @@ using Resources;
 namespace EcuProfiles3
 {
     /// <summary>
-    /// Profile that only loads two shared data sets. Its B() returns an empty list, so the entry
+    /// Profile that only loads two shared data sets. Its CreateEntries() returns an empty list, so the entry
     /// loop registers nothing.
     /// </summary>
     public class TucsonMpi2wdAtProfile : DataSourceBase
@@ -59,7 +59,7 @@ namespace EcuProfiles3
             SourceAdapter secondAdapter = new SourceAdapter(StringTable.aZl());
             secondAdapter.Apply(broker);
             this.recordCount += secondAdapter.GetRecordCount();
-            foreach (PidEntry entry in this.B())
+            foreach (PidEntry entry in this.CreateEntries())
             {
                 SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
@@ -82,7 +82,7 @@ namespace EcuProfiles3
         /// <summary>
         /// Empty on purpose: this profile's items all come from the data sets loaded above.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             return new List<PidEntry>();
         }

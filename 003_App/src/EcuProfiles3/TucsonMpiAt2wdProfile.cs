@@ -48,7 +48,7 @@ namespace EcuProfiles3
             adapter.Apply(broker);
             // Adds this data set's record count to the running total in recordCount.
             this.recordCount += adapter.GetRecordCount();
-            foreach (PidEntry entry in this.B())
+            foreach (PidEntry entry in this.CreateEntries())
             {
                 SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
@@ -71,7 +71,7 @@ namespace EcuProfiles3
         /// Entry order matters: aaN() is added before the three entries that name it as their
         /// Target.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             List<PidEntry> entries = new List<PidEntry>();
             PidEntry sourceEntry = new PidEntry();

@@ -50,7 +50,7 @@ namespace EcuProfiles3
                 // Throws instead of registering a second copy of every sensor.
                 throw new Exception(StringTable.Wu());
             }
-            foreach (PidEntry entry in this.B())
+            foreach (PidEntry entry in this.CreateEntries())
             {
                 SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
@@ -76,7 +76,7 @@ namespace EcuProfiles3
         /// <summary>
         /// The list opens with a key-only entry that has no Source, Reference or Transform set.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             List<PidEntry> entries = new List<PidEntry>();
             PidEntry keyEntry = new PidEntry();

@@ -7,7 +7,7 @@ using Resources;
 namespace EcuProfiles3
 {
     /// <summary>
-    /// Profile for one engine and tire-pressure unit. It builds a sensor for each entry from B(),
+    /// Profile for one engine and tire-pressure unit. It builds a sensor for each entry from CreateEntries(),
     /// registers each one with the broker, and adds its routes. It reads no shared data sets.
     /// </summary>
     public class TucsonTgdiTpmsProfile : DataSourceBase
@@ -59,8 +59,8 @@ namespace EcuProfiles3
             {
                 throw new Exception(StringTable.Wu());
             }
-            // B() builds a fresh list on each call, so the entries are never shared between calls.
-            foreach (PidEntry entry in this.B())
+            // CreateEntries() builds a fresh list on each call, so the entries are never shared between calls.
+            foreach (PidEntry entry in this.CreateEntries())
             {
                 // BuildValue returns null for an entry it cannot turn into a sensor; that case
                 // goes to the log below.
@@ -80,7 +80,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    // Only the entry key is logged, which is enough to find the entry in B() that
+                    // Only the entry key is logged, which is enough to find the entry in CreateEntries() that
                     // failed.
                     Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
@@ -95,7 +95,7 @@ namespace EcuProfiles3
         /// Builds the entry list in a fixed order. Entries that name another entry's key come after
         /// the entry they name, so no entry refers to one that is not in the list yet.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             List<PidEntry> entries = new List<PidEntry>();
             // Source-only entry: no index or length, and Priority -1 like every entry except the

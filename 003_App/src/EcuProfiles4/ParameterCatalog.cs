@@ -18,7 +18,7 @@ namespace EcuProfiles4 {
             labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.bBR() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
         /// <summary>
-        /// Registers every reading built from B(). A reading whose build returns null is logged by
+        /// Registers every reading built from CreateEntries(). A reading whose build returns null is logged by
         /// key and skipped, and the remaining readings are still registered. The applied flag is
         /// set only after the loop completes. If BuildValue or the broker throws partway through,
         /// the flag stays false, so a retry can register the earlier readings a second time.
@@ -27,9 +27,9 @@ namespace EcuProfiles4 {
             // Guard against a second registration pass. Apply has no other check for duplicates,
             // so without this guard every reading would be registered again.
             if (applied) { throw new System.Exception(Resources.StringTable.Wu()); }
-            // B() builds a new list on every call. Readings are registered in list order, so
+            // CreateEntries() builds a new list on every call. Readings are registered in list order, so
             // grouped readings come after the readings their Group points to.
-            foreach (Protocol.PidEntry entry in this.B()) {
+            foreach (Protocol.PidEntry entry in this.CreateEntries()) {
                 // A null result means the entry could not be turned into a sensor. This is handled
                 // as a logged skip, not as an error.
                 Core.SensorBase sensor = this.BuildValue(entry, broker);
@@ -64,7 +64,7 @@ namespace EcuProfiles4 {
         /// data, and BitOffset, when it is not -1, picks a single bit. In every entry, Length is 0
         /// and Priority and BitWidth are -1.
         /// </summary>
-        List<Protocol.PidEntry> B() {
+        List<Protocol.PidEntry> CreateEntries() {
             List<Protocol.PidEntry> lst = new List<Protocol.PidEntry>();
             Protocol.PidEntry entry;
             // With Scale 0.78125 and Bias -100, a raw value of 0 gives -100, 128 gives 0, and 255
