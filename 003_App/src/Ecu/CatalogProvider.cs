@@ -29,7 +29,7 @@ namespace Ecu
 			};
         }
 
-        public override void Apply(MessageBroker aa)
+        public override void Apply(MessageBroker broker)
         {
             // Apply is single-use per instance: a second call throws before any sensor is
             // registered again, because executed is only set after the loop.
@@ -39,15 +39,15 @@ namespace Ecu
             }
             foreach (PidEntry ac in this.BuildRequests())
             {
-                SensorBase ad = this.BuildValue(ac, aa);
+                SensorBase ad = this.BuildValue(ac, broker);
                 if (ad != null)
                 {
-                    aa.RegisterItem(ad);
+                    broker.RegisterItem(ad);
                     foreach (KeyValuePair<string, string[]> af in ac.Attributes)
                     {
                         // Each attribute value is read as a three-element array, with index 2
                         // passed before indexes 0 and 1; a shorter array throws here.
-                        aa.SetRoute(ad, af.Key, af.Value[2], af.Value[0], af.Value[1]);
+                        broker.SetRoute(ad, af.Key, af.Value[2], af.Value[0], af.Value[1]);
                     }
                 }
                 else

@@ -21,7 +21,7 @@ namespace Ecu
             };
         }
 
-        public override void Apply(MessageBroker aa)
+        public override void Apply(MessageBroker broker)
         {
             // Repeat calls are refused because the flag is set only after the loop finishes, so a
             // run that throws midway leaves it unset and may be retried.
@@ -33,19 +33,19 @@ namespace Ecu
             {
                 // A null result means this entry cannot be built; it is logged with its key and
                 // skipped instead of aborting the rest.
-                global::Core.SensorBase ad = this.BuildValue(ac, aa);
+                global::Core.SensorBase ad = this.BuildValue(ac, broker);
                 if (ad == null)
                 {
                     Logger2.Log(StringTable.GetLogSource(), StringTable.GetUnsupportedEntryMessage() + ac.Key);
                 }
                 else
                 {
-                    aa.RegisterItem(ad);
+                    broker.RegisterItem(ad);
                     foreach (KeyValuePair<string, string[]> af in ac.Attributes)
                     {
                         // Each attribute value must hold at least three elements, passed in the
                         // order third, first, second.
-                        aa.SetRoute(ad, af.Key, af.Value[2], af.Value[0], af.Value[1]);
+                        broker.SetRoute(ad, af.Key, af.Value[2], af.Value[0], af.Value[1]);
                     }
                 }
             }

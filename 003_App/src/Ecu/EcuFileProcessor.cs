@@ -17,27 +17,27 @@ namespace Ecu
             keyPrefix = StringTable.cer();
             labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString818() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // Setup runs only once per instance; a second Apply throws before the adapter is built
             // or any reading is registered, so the hub never gets duplicate items or routes.
             if (_SetupIsComplete) { throw new Exception(StringTable.Wu()); }
             SourceAdapter p = new SourceAdapter(StringTable.ceS());
-            p.Apply(s);
+            p.Apply(broker);
             // Adds to recordCount rather than replacing it.
             recordCount += p.GetRecordCount();
 
             foreach (PidEntry can in GetCANList())
             {
-                SensorBase d = BuildValue(can, s);
+                SensorBase d = BuildValue(can, broker);
                 if (d != null)
                 {
-                    s.RegisterItem(d);
+                    broker.RegisterItem(d);
                     foreach (KeyValuePair<string, string[]> kvp in can.Attributes)
                     {
                         // Each attribute value array must hold at least three entries; index 2 is
                         // passed before 0 and 1, matching SetRoute's parameter order.
-                        s.SetRoute(d, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(d, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -53,7 +53,7 @@ namespace Ecu
 		/// hub. Entries that cannot be built are logged and skipped and do not stop the loop. A
 		/// second call on the same instance throws before anything is registered.
 		/// </summary>
-		public override void Apply(MessageBroker device)
+		public override void Apply(MessageBroker broker)
 		{
 			// Calling Apply twice is rejected, so the same sensors are never registered on a hub a
 			// second time through this instance.
@@ -68,12 +68,12 @@ namespace Ecu
 			{
 				// A null result means the entry cannot be built for this hub. The else branch logs
 				// it, and the remaining entries are still processed.
-				SensorBase sensor = this.BuildValue(current, device);
+				SensorBase sensor = this.BuildValue(current, broker);
 				if (sensor != null)
 				{
 					// The sensor is registered before its routes are set, so every SetRoute call
 					// refers to a sensor the hub already holds.
-					device.RegisterItem(sensor);
+					broker.RegisterItem(sensor);
 					// Each attribute key is one of the labels2 keys. Its value is a three-slot
 					// array of display texts, and slots that are not used stay null.
 					foreach (KeyValuePair<string, string[]> current2 in current.Attributes)
@@ -81,7 +81,7 @@ namespace Ecu
 						// The slots are passed in the order 2, 0, 1, not the order they are stored
 						// in. For { a, b, null } the call receives null, a, b. Entries declared as
 						// new string[3] pass three nulls.
-						device.SetRoute(sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+						broker.SetRoute(sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
 					}
 				}
 				else

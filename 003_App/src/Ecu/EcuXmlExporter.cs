@@ -17,7 +17,7 @@ namespace Ecu
             this.labels2 = new Dictionary<string, string> { { StringTable.GetString61(),StringTable.LoadString752()},{ StringTable.GetString62(),StringTable.GetString40()} };
         }
 
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // Apply is one-shot: a second call throws before anything is built or registered, so
             // the broker never receives duplicate items or routes from this set. The flag is set
@@ -29,12 +29,12 @@ namespace Ecu
                 // BuildValue returns null for an entry it cannot turn into a live source; that
                 // entry is logged by key and skipped, and the remaining entries are still applied
                 // rather than the whole set failing.
-                SensorBase P = base.BuildValue(item, s);
+                SensorBase P = base.BuildValue(item, broker);
                 if (P != null)
                 {
                     // The item must be registered with the broker before its routes are set,
                     // because each SetRoute call names the registered source P.
-                    s.RegisterItem(P);
+                    broker.RegisterItem(P);
                     foreach (var item2 in item.Attributes)
                     {
                         // Each attribute value is read as a three-slot array and passed in the
@@ -42,7 +42,7 @@ namespace Ecu
                         // pass three nulls, and entries whose third slot is null pass null as the
                         // first of these values. Every attribute array needs at least three
                         // elements, or this line throws IndexOutOfRangeException.
-                        s.SetRoute(P, item2.Key, item2.Value[2], item2.Value[0], item2.Value[1]);
+                        broker.SetRoute(P, item2.Key, item2.Value[2], item2.Value[0], item2.Value[1]);
                     }
                 }
                 else

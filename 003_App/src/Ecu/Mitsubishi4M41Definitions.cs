@@ -46,7 +46,7 @@ namespace Ecu
         /// routes. Entries that fail to build are logged by key and skipped, and the rest still
         /// register.
         /// </summary>
-        public override void Apply(MessageBroker aa)
+        public override void Apply(MessageBroker broker)
         {
             // A second call throws instead of registering duplicates with the broker.
             if (this.applied) { throw new Exception(StringTable.Wu()); }
@@ -55,17 +55,17 @@ namespace Ecu
             foreach (PidEntry entry in this.BuildEntries()) {
                 // A null result means the entry could not be built; it gets no registration and no
                 // routes.
-                Core.SensorBase sensor = BuildValue(entry, aa);
+                Core.SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
-                    aa.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
                     // Each attribute value array is read at indices 0, 1 and 2, so every array
                     // must hold at least three elements. The derived entries here use new
                     // string[3], so all three route arguments are null.
                     foreach (KeyValuePair<string, string[]> keyValuePair in entry.Attributes) {
                         // The array order differs from the SetRoute argument order: element 2 is
                         // passed first, then elements 0 and 1.
-                        aa.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+                        broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
                     }
                 }
                 else {

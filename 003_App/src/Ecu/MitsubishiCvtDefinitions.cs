@@ -31,7 +31,7 @@ namespace Ecu
             };
         }
 
-        public override void Apply(MessageBroker aa)
+        public override void Apply(MessageBroker broker)
         {
             // Guards against registering the same sensors with the broker twice.
             if (this.applied) { throw new Exception(StringTable.Wu()); }
@@ -39,14 +39,14 @@ namespace Ecu
             {
                 // A null sensor is logged with its key and skipped, and the remaining entries
                 // still register.
-                Core.SensorBase sensor = BuildValue(entry, aa);
+                Core.SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
-                    aa.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> keyValuePair in entry.Attributes) {
                         // Element 2 is null in this file's attribute arrays, so only the first two
                         // values carry data into the route.
-                        aa.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+                        broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
                     }
                 }
                 else {

@@ -55,7 +55,7 @@ namespace Ecu2
         /// together with its routes. A second call on the same instance throws, so a broker that
         /// should receive the items again needs a new instance.
         /// </summary>
-        public override void Apply(MessageBroker horse)
+        public override void Apply(MessageBroker broker)
         {
             // This is checked before any work, so a repeated call neither builds nor registers
             // anything.
@@ -77,13 +77,13 @@ namespace Ecu2
             {
                 // BuildValue receives the broker as well as the entry. A null result, not an
                 // exception, is what marks an entry as unbuildable here.
-                SensorBase theFirmMap = base.BuildValue(ECUConfigInfo, horse);
+                SensorBase theFirmMap = base.BuildValue(ECUConfigInfo, broker);
 
                 if (theFirmMap != null)
                 {
                     // The item is registered before any route is set, so every SetRoute call
                     // refers to an item the broker already holds.
-                    horse.RegisterItem(theFirmMap);
+                    broker.RegisterItem(theFirmMap);
                     // Attributes is read for every built entry. Entries in the table that never
                     // assign it reach this loop with PidEntry's own default. A null there would
                     // throw out of Apply with applied still false.
@@ -94,7 +94,7 @@ namespace Ecu2
                         // SetRoute(item, GetString40(), null, DLU(), null). Every value array
                         // needs at least three elements or this line throws
                         // IndexOutOfRangeException; the table only uses arrays of exactly three.
-                        horse.SetRoute(theFirmMap, unknown.Key, unknown.Value[2], unknown.Value[0], unknown.Value[1]);
+                        broker.SetRoute(theFirmMap, unknown.Key, unknown.Value[2], unknown.Value[0], unknown.Value[1]);
                     }
                     // This skips the log call below, which is reached only when BuildValue
                     // returned null.

@@ -16,7 +16,7 @@ namespace Ecu2
         /// </summary>
         public const string EcuDescriptionFile = "Ssang-Yong_Bosch32_kwp.ecuxml";
         /// <summary>
-        /// If data was already read to station record.
+        /// If the entries were already applied to a broker.
         /// </summary>
         private bool dataRead;
         /// <summary>
@@ -37,13 +37,13 @@ namespace Ecu2
             };
         }
         /// <summary>
-        /// Read data to station record.
+        /// Registers the entries with the broker.
         /// </summary>
-        /// <param name="station">Station record.</param>
-        public override void Apply(MessageBroker station)
+        /// <param name="broker">The broker.</param>
+        public override void Apply(MessageBroker broker)
         {
-            // An instance can fill one station record only once. Every later call throws before
-            // any entry is built, so a second station needs a new EcuCommandSequence.
+            // An instance can be applied only once. Every later call throws before any entry is
+            // built, so a second broker needs a new EcuCommandSequence.
             if (dataRead)
             {
                 throw new Exception(StringTable.Wu());
@@ -56,20 +56,20 @@ namespace Ecu2
                 // A null result is not treated as an error. The entry is logged by its Key and
                 // skipped, and the loop goes on with the remaining entries, so one unreadable
                 // value never stops the rest from being recorded.
-                SensorBase sensor = BuildValue(entry, station);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null) 
                 {
                     // The sensor is registered before its routes are set, so SetRoute is always
-                    // handed a sensor the station already holds. Entries whose Attributes stay
+                    // handed a sensor the broker already holds. Entries whose Attributes stay
                     // unset are registered without any route calls.
-                    station.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
                     foreach (var attribute in entry .Attributes)
                     {
                         // Each attribute array is read in a fixed slot order: slot 2 goes in as
                         // the third argument to SetRoute, ahead of slots 0 and 1. Entries built
                         // with a bare new string[3] therefore pass three nulls here, and the
                         // entries that fill slots 0 and 1 always leave slot 2 as null.
-                        station .SetRoute (sensor, attribute .Key , attribute .Value[2], attribute .Value[0], attribute .Value[1]);
+                        broker .SetRoute (sensor, attribute .Key , attribute .Value[2], attribute .Value[0], attribute .Value[1]);
                     }
                 } 
                 else 
@@ -80,7 +80,7 @@ namespace Ecu2
             // The flag is set only after every entry has been processed. If BuildValue,
             // RegisterItem or SetRoute throws partway through, dataRead stays false and a second
             // Apply call is not refused, even though some sensors may already be registered in the
-            // station.
+            // broker.
             dataRead = true;
         }
         /// <summary>

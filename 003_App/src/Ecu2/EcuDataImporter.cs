@@ -52,7 +52,7 @@ namespace Ecu2
         /// are logged and skipped, and they do not stop the rest. A second call throws before
         /// touching the broker.
         /// </summary>
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // This guard runs before BuildEntries, so a refused call builds nothing and leaves the
             // broker unchanged.
@@ -70,7 +70,7 @@ namespace Ecu2
                     // BuildValue receives the broker as well as the entry, so the result for one
                     // entry may depend on what earlier entries have already registered. The list
                     // order in BuildEntries is therefore part of the behaviour.
-                    SensorBase sensor = base.BuildValue(entry, s);
+                    SensorBase sensor = base.BuildValue(entry, broker);
                     // A null result is the only rejection signal. It goes to the else branch, and
                     // no routes are set for that entry.
                     bool flag = sensor != null;
@@ -78,7 +78,7 @@ namespace Ecu2
                     {
                         // The sensor is registered before any of its routes, so SetRoute is always
                         // called on a sensor the broker already holds.
-                        s.RegisterItem(sensor);
+                        broker.RegisterItem(sensor);
                         // Each Attributes pair becomes one route: the key is the route key, and
                         // the value is a three-slot string array. Entries declare one or two
                         // pairs.
@@ -88,7 +88,7 @@ namespace Ecu2
                             // then slot 1. In the lists below, slot 2 is always null, slot 0
                             // carries the main text, and slot 1 is set only on some GetString62
                             // routes. Entries built with new string[3] pass three nulls.
-                            s.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+                            broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
                         }
                     }
                     else

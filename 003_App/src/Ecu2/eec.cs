@@ -25,7 +25,7 @@ namespace Ecu2 {
             labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString869() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
-        public override void Apply(Protocol.MessageBroker echoSettings) {
+        public override void Apply(Protocol.MessageBroker broker) {
             // Setup runs at most once per instance. A second call throws before anything is
             // loaded, so recordCount and the hub are never filled twice.
             if (bCoreInit)
@@ -33,20 +33,20 @@ namespace Ecu2 {
             // The fault-code table is loaded before the routine table. Both are added to the hub
             // before any live-data entries.
             Core.SourceAdapter dtcGen = new Core.SourceAdapter(Resources.StringTable.Sid301DtcSource());
-            dtcGen.Apply(echoSettings);
+            dtcGen.Apply(broker);
             // recordCount adds up across every table this instance loads; it is never reset here.
             recordCount += dtcGen.GetRecordCount();
             Core.SourceAdapter routineGen = new Core.SourceAdapter(Resources.StringTable.Sid301RoutineSource());
-            routineGen.Apply(echoSettings);
+            routineGen.Apply(broker);
             recordCount += routineGen.GetRecordCount();
             // Each entry is built through the base class. Its routes are set only after
             // RegisterItem, so the hub already knows the item when SetRoute references it.
             foreach (Protocol.PidEntry ecuVar in getCoreECUVariants()) {
-                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, echoSettings);
+                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, broker);
                 if (coreEcuVar != null) {
-                    echoSettings.RegisterItem(coreEcuVar);
+                    broker.RegisterItem(coreEcuVar);
                     foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        echoSettings.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                        broker.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -82,29 +82,29 @@ namespace Ecu2 {
             labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString871() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
-        public override void Apply(Protocol.MessageBroker echoSettings) {
+        public override void Apply(Protocol.MessageBroker broker) {
             if (bCoreInit)
                 throw new Exception(Resources.StringTable.AlreadyAppliedText());
             // The three fault-code tables load in this order, each adding its count to
             // recordCount, before the routine table.
             Core.SourceAdapter dtcGenSid301 = new Core.SourceAdapter(Resources.StringTable.Sid301DtcSource());
-            dtcGenSid301.Apply(echoSettings);
+            dtcGenSid301.Apply(broker);
             recordCount += dtcGenSid301.GetRecordCount();
             Core.SourceAdapter dtcGenSid286 = new Core.SourceAdapter(Resources.StringTable.Sid286DtcSource());
-            dtcGenSid286.Apply(echoSettings);
+            dtcGenSid286.Apply(broker);
             recordCount += dtcGenSid286.GetRecordCount();
             Core.SourceAdapter dtcGenSid341 = new Core.SourceAdapter(Resources.StringTable.Sid341DtcSource());
-            dtcGenSid341.Apply(echoSettings);
+            dtcGenSid341.Apply(broker);
             recordCount += dtcGenSid341.GetRecordCount();
             Core.SourceAdapter routineGen = new Core.SourceAdapter(Resources.StringTable.Sid301RoutineSource());
-            routineGen.Apply(echoSettings);
+            routineGen.Apply(broker);
             recordCount += routineGen.GetRecordCount();
             foreach (Protocol.PidEntry ecuVar in getCoreECUVariants()) {
-                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, echoSettings);
+                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, broker);
                 if (coreEcuVar != null) {
-                    echoSettings.RegisterItem(coreEcuVar);
+                    broker.RegisterItem(coreEcuVar);
                     foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        echoSettings.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                        broker.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -134,31 +134,31 @@ namespace Ecu2 {
             labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString873() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
-        public override void Apply(Protocol.MessageBroker echoSettings) {
+        public override void Apply(Protocol.MessageBroker broker) {
             if (bCoreInit)
                 throw new Exception(Resources.StringTable.AlreadyAppliedText());
             // All fault-code tables are loaded before the routine tables.
             Core.SourceAdapter dtcGenVS90Sid341 = new Core.SourceAdapter(Resources.StringTable.Vs90Sid341DtcSource());
-            dtcGenVS90Sid341.Apply(echoSettings);
+            dtcGenVS90Sid341.Apply(broker);
             recordCount += dtcGenVS90Sid341.GetRecordCount();
             Core.SourceAdapter dtcGenUSM = new Core.SourceAdapter(Resources.StringTable.UsmDtcSource());
-            dtcGenUSM.Apply(echoSettings);
+            dtcGenUSM.Apply(broker);
             recordCount += dtcGenUSM.GetRecordCount();
             Core.SourceAdapter dtcGenEMCU = new Core.SourceAdapter(Resources.StringTable.EmcuDtcSource());
-            dtcGenEMCU.Apply(echoSettings);
+            dtcGenEMCU.Apply(broker);
             recordCount += dtcGenEMCU.GetRecordCount();
             Core.SourceAdapter routineGenVS90Sid341 = new Core.SourceAdapter(Resources.StringTable.Vs90Sid341RoutineSource());
-            routineGenVS90Sid341.Apply(echoSettings);
+            routineGenVS90Sid341.Apply(broker);
             recordCount += routineGenVS90Sid341.GetRecordCount();
             Core.SourceAdapter routineGenUSM = new Core.SourceAdapter(Resources.StringTable.UsmRoutineSource());
-            routineGenUSM.Apply(echoSettings);
+            routineGenUSM.Apply(broker);
             recordCount += routineGenUSM.GetRecordCount();
             foreach (Protocol.PidEntry ecuVar in getCoreECUVariants()) {
-                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, echoSettings);
+                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, broker);
                 if (coreEcuVar != null) {
-                    echoSettings.RegisterItem(coreEcuVar);
+                    broker.RegisterItem(coreEcuVar);
                     foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        echoSettings.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                        broker.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -192,18 +192,18 @@ namespace Ecu2 {
         /// Same once-only rule as the other definitions. Only here does the entry loop have work to
         /// do, because getCoreECUVariants returns entries.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker echoSettings) {
+        public override void Apply(Protocol.MessageBroker broker) {
             if (bCoreInit)
                 throw new Exception(Resources.StringTable.AlreadyAppliedText());
             Core.SourceAdapter dtcGenVS10 = new Core.SourceAdapter(Resources.StringTable.Vs10DtcSource());
-            dtcGenVS10.Apply(echoSettings);
+            dtcGenVS10.Apply(broker);
             recordCount += dtcGenVS10.GetRecordCount();
             foreach (Protocol.PidEntry ecuVar in getCoreECUVariants()) {
-                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, echoSettings);
+                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, broker);
                 if (coreEcuVar != null) {
-                    echoSettings.RegisterItem(coreEcuVar);
+                    broker.RegisterItem(coreEcuVar);
                     foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        echoSettings.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                        broker.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -483,22 +483,22 @@ namespace Ecu2 {
             labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString761() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
-        public override void Apply(Protocol.MessageBroker echoSettings) {
+        public override void Apply(Protocol.MessageBroker broker) {
             if (bCoreInit)
                 throw new Exception(Resources.StringTable.AlreadyAppliedText());
             // This uses the same fault-code source as RenMeganeEcu, followed by a second table.
             Core.SourceAdapter dtcGenVS10Sid414 = new Core.SourceAdapter(Resources.StringTable.Vs10DtcSource());
-            dtcGenVS10Sid414.Apply(echoSettings);
+            dtcGenVS10Sid414.Apply(broker);
             recordCount += dtcGenVS10Sid414.GetRecordCount();
             Core.SourceAdapter dtcGenPGMFTA1_PGMFT = new Core.SourceAdapter(Resources.StringTable.PgmftDtcSource());
-            dtcGenPGMFTA1_PGMFT.Apply(echoSettings);
+            dtcGenPGMFTA1_PGMFT.Apply(broker);
             recordCount += dtcGenPGMFTA1_PGMFT.GetRecordCount();
             foreach (Protocol.PidEntry ecuVar in getCoreECUVariants()) {
-                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, echoSettings);
+                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, broker);
                 if (coreEcuVar != null) {
-                    echoSettings.RegisterItem(coreEcuVar);
+                    broker.RegisterItem(coreEcuVar);
                     foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        echoSettings.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                        broker.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);

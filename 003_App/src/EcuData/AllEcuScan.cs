@@ -31,45 +31,45 @@ namespace EcuData
         /// Can run only once per instance: a second call throws before anything is registered. If
         /// an adapter throws, the flag stays false and a retry applies the earlier adapters again.
         /// </summary>
-        public override void Apply(MessageBroker p_hobdDevice)
+        public override void Apply(MessageBroker broker)
         {
             if (m_alreadyConfigured)
                 throw new Exception(StringTable.Wu());
 
             SourceAdapter cp = new SourceAdapter(StringTable.EsW());
-            cp.Apply(p_hobdDevice);
+            cp.Apply(broker);
             // recordCount keeps growing across the five adapters, so after a successful Apply it
             // holds their sum, for example 40 + 12 + 0 + 7 + 3 = 62.
             recordCount += cp.GetRecordCount();
 
             SourceAdapter cp2 = new SourceAdapter(StringTable.Esw());
-            cp2.Apply(p_hobdDevice);
+            cp2.Apply(broker);
             recordCount += cp2.GetRecordCount();
 
             SourceAdapter cp3 = new SourceAdapter(StringTable.EsX());
-            cp3.Apply(p_hobdDevice);
+            cp3.Apply(broker);
             recordCount += cp3.GetRecordCount();
 
             SourceAdapter cp4 = new SourceAdapter(StringTable.Esx());
-            cp4.Apply(p_hobdDevice);
+            cp4.Apply(broker);
             recordCount += cp4.GetRecordCount();
 
             SourceAdapter cp5 = new SourceAdapter(StringTable.EsY());
-            cp5.Apply(p_hobdDevice);
+            cp5.Apply(broker);
             recordCount += cp5.GetRecordCount();
 
             // The list is empty, so this loop does nothing and only the adapters register
             // readings.
             foreach (PidEntry m in GetMessages())
             {
-                SensorBase parameter = BuildValue(m, p_hobdDevice);
+                SensorBase parameter = BuildValue(m, broker);
                 // A null result means the entry could not be built; it is logged by key and
                 // skipped, so the rest of the list still registers.
                 if (parameter != null)
                 {
-                    p_hobdDevice.RegisterItem(parameter);
+                    broker.RegisterItem(parameter);
                     foreach (KeyValuePair<string, string[]> kvp in m.Attributes)
-                        p_hobdDevice.SetRoute(parameter, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(parameter, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                 }
                 else
                     Logger2.A(StringTable.WV(), StringTable.Wv() + m.Key);

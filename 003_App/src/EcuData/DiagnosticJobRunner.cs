@@ -28,7 +28,7 @@ namespace EcuData {
     /// Throws on a second call, so every value and route is registered with the broker at most once
     /// per instance.
     /// </summary>
-    public override void Apply(MessageBroker fle) {
+    public override void Apply(MessageBroker broker) {
       if (this.applied) {
         throw new Exception(StringTable.Wu());
       }
@@ -36,20 +36,20 @@ namespace EcuData {
       // The nested source is applied to the same broker before this unit's own entries. Its record
       // count is added to this one's before the loop runs.
       SourceAdapter flashJob = new SourceAdapter(StringTable.XF());
-      flashJob.Apply(fle);
+      flashJob.Apply(broker);
       recordCount += flashJob.GetRecordCount();
       // Entries are handled in list order. Each bit entry's Target names a byte entry with a
       // Group, and that byte entry comes earlier in the list.
       foreach (PidEntry job in BuildEntries()) {
         // A null result means this unit's data has no such value. It is logged by key and skipped,
         // and the loop goes on with the next entry.
-        SensorBase eojob = BuildValue(job, fle);
+        SensorBase eojob = BuildValue(job, broker);
         if (eojob != null) {
-          fle.RegisterItem((ISensor)eojob);
+          broker.RegisterItem((ISensor)eojob);
           foreach (KeyValuePair<string, string[]> var in job.Attributes) {
             // The attribute array is passed in the order [2], [0], [1], not as stored. Entries
             // built with new string[3] pass three nulls.
-            fle.SetRoute((ISensor)eojob, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+            broker.SetRoute((ISensor)eojob, var.Key, var.Value[2], var.Value[0], var.Value[1]);
           }
         }
 

@@ -28,7 +28,7 @@ namespace EcuData
                 {StringTable.GetString62(), StringTable.GetString40()},
             };
         }
-        public override void Apply(MessageBroker sender)
+        public override void Apply(MessageBroker broker)
         {
 
             // A second call throws rather than registering every value with the hub again.
@@ -39,17 +39,17 @@ namespace EcuData
             {
                 // A null result is logged with the entry key and skipped. The loop then continues,
                 // so one entry that cannot be built does not stop the rest.
-                SensorBase root = BuildValue(pid, sender);
+                SensorBase root = BuildValue(pid, broker);
                 if (root != null)
                 {
-                    sender.RegisterItem(root);
+                    broker.RegisterItem(root);
                     foreach (KeyValuePair<string, string[]> respData in pid.Attributes)
                     {
                         // Each attribute array holds name, description and a third slot, and this
                         // call passes the third slot before the other two. Every array built in
                         // this class has exactly three elements with the third left null. A
                         // shorter array would throw IndexOutOfRangeException here.
-                        sender.SetRoute(root, respData.Key, respData.Value[2], respData.Value[0], respData.Value[1]);
+                        broker.SetRoute(root, respData.Key, respData.Value[2], respData.Value[0], respData.Value[1]);
                     }
                 }
                 else

@@ -31,7 +31,7 @@ namespace EcuData
 		/// can run once per instance: a second call throws. Items for which BuildValue returns null
 		/// are logged by key and skipped, so the hub gets only the items that have a value.
 		/// </summary>
-		public override void Apply( MessageBroker ecuIdentification )
+		public override void Apply( MessageBroker broker )
 		{
 			// The guard stops the same items from being registered on the hub twice. The flag is
 			// set only at the end, so if this method throws partway through, it stays false and a
@@ -46,7 +46,7 @@ namespace EcuData
 
 			// The adapter is applied to the hub before the loop, so its records are in place
 			// before any item below is built.
-			extractor.Apply( ecuIdentification );
+			extractor.Apply( broker );
 
 			// This adds to the count rather than replacing it, so it keeps whatever total the base
 			// type already held. Because of the guard above, it adds only once per instance.
@@ -58,14 +58,14 @@ namespace EcuData
 			{
 				// A null result means this item has no matching value. That case goes to the else
 				// branch and is logged, not registered.
-				SensorBase platformInfo = this.BuildValue( dataItem, ecuIdentification );
+				SensorBase platformInfo = this.BuildValue( dataItem, broker );
 
 
 				if( platformInfo != null )
 				{
 					// The item is registered before its routes are set, so SetRoute always
 					// receives an item the hub already holds.
-					ecuIdentification.RegisterItem( platformInfo );
+					broker.RegisterItem( platformInfo );
 
 					// Every attribute array is indexed up to [2], so each one needs at least three
 					// elements or this throws IndexOutOfRangeException. The arrays built with new
@@ -75,7 +75,7 @@ namespace EcuData
 						// The argument order is element 2, then 0, then 1, which is not the
 						// array's own order. When adding an entry, fill the array in that layout
 						// rather than in the order SetRoute takes its parameters.
-						ecuIdentification.SetRoute(
+						broker.SetRoute(
 							platformInfo, 
 							namedBit.Key, 
 							namedBit.Value[2], 

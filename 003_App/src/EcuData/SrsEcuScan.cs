@@ -30,19 +30,19 @@ namespace EcuData
         /// partway, the readings already registered stay and the flag stays false, so a retry
         /// registers them again.
         /// </summary>
-        public override void Apply(MessageBroker p_hobdDevice)
+        public override void Apply(MessageBroker broker)
         {
             if (alreadyConfigured)
                 throw new Exception(StringTable.Wu());
 
             foreach (PidEntry m in GetMessages())
             {
-                SensorBase parameter = BuildValue(m, p_hobdDevice);
+                SensorBase parameter = BuildValue(m, broker);
                 if (parameter != null)
                 {
-                    p_hobdDevice.RegisterItem(parameter);
+                    broker.RegisterItem(parameter);
                     foreach (KeyValuePair<string, string[]> kvp in m.Attributes)
-                        p_hobdDevice.SetRoute(parameter, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(parameter, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                 }
                 else
                     Logger2.A(StringTable.WV(), StringTable.Wv() + m.Key);

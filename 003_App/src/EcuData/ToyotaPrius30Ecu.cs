@@ -30,7 +30,7 @@ namespace EcuData
         /// children, and BuildValue receives the store, so children may depend on parents already
         /// being registered.
         /// </summary>
-        public override void Apply(MessageBroker store)
+        public override void Apply(MessageBroker broker)
         {
             if (loaded == true)
             {
@@ -40,13 +40,13 @@ namespace EcuData
 
             foreach (PidEntry item in items)
             {
-                SensorBase j = BuildValue(item, store);
+                SensorBase j = BuildValue(item, broker);
                 if (j != null)
                 {
-                    store.RegisterItem(j as ISensor);
+                    broker.RegisterItem(j as ISensor);
                     foreach (KeyValuePair<string, string[]> additionalUnitsForConversion in item.Attributes)
                     {
-                        store.SetRoute(j as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);
+                        broker.SetRoute(j as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);
                     }
                 }
                 else

@@ -45,7 +45,7 @@ public	class XmlDataExporter : DataSourceBase
 		/// Builds a sensor for each entry, registers it and adds its routes, in list order. Entries
 		/// that produce no sensor are logged and skipped, so one bad entry does not stop the rest.
 		/// </summary>
-		public override void Apply(MessageBroker q)
+		public override void Apply(MessageBroker broker)
 		{
 			// Any call after a completed Apply throws before anything reaches the hub. No sensor
 			// or route is registered twice by a repeated call.
@@ -60,12 +60,12 @@ public	class XmlDataExporter : DataSourceBase
 			{
 				// A null result is an expected outcome and is handled below. It is not treated as
 				// an error that ends the loop.
-				SensorBase sensor = this.BuildValue(current, q);
+				SensorBase sensor = this.BuildValue(current, broker);
 				if (sensor != null)
 				{
 					// Each sensor is registered before its routes are set, so every SetRoute call
 					// gets a sensor the hub already holds.
-					q.RegisterItem(sensor);
+					broker.RegisterItem(sensor);
 					// Each attribute becomes one route. The attribute key is the route key, and
 					// the array supplies the other three arguments.
 					foreach (KeyValuePair<string, string[]> current2 in current.Attributes)
@@ -74,7 +74,7 @@ public	class XmlDataExporter : DataSourceBase
 						// is passed before elements 0 and 1. For { StringTable.apo(),
 						// StringTable.apo(), null } the call is SetRoute(sensor, GetString62(),
 						// null, apo(), apo()). A new string[3] passes null for all three.
-						q.SetRoute(sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+						broker.SetRoute(sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
 					}
 				}
 				else

@@ -30,7 +30,7 @@ namespace EcuDefinitions
             labels2.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
         }
 
-        public override void Apply(Protocol.MessageBroker communicationService)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             if (_readonly)
             {
@@ -41,15 +41,15 @@ namespace EcuDefinitions
             // values and derived entries after them refer to those by key.
             foreach (Protocol.PidEntry pidDefinition in DefinePids())
             {
-                Core.SensorBase ecuBasePid = BuildValue(pidDefinition, communicationService);
+                Core.SensorBase ecuBasePid = BuildValue(pidDefinition, broker);
                 if (ecuBasePid != null)
                 {
-                    communicationService.RegisterItem(ecuBasePid);
+                    broker.RegisterItem(ecuBasePid);
                     foreach (System.Collections.Generic.KeyValuePair<string, string[]> keyName in pidDefinition.Attributes)
                     {
                         // Attribute arrays are read by position, with index 2, then 0, then 1, so
                         // each one must have three slots.
-                        communicationService.SetRoute(ecuBasePid, keyName.Key, keyName.Value[2], keyName.Value[0], keyName.Value[1]);
+                        broker.SetRoute(ecuBasePid, keyName.Key, keyName.Value[2], keyName.Value[0], keyName.Value[1]);
                     }
                 }
                 else

@@ -39,7 +39,7 @@ namespace EcuDefinitions
         /// Same registration loop as the serial variant, but no source adapter is applied first and
         /// the record count is left unchanged.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker obdDevice)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // check for mounted state:
             if (isMounted)
@@ -51,19 +51,19 @@ namespace EcuDefinitions
             foreach (var parameter in definitions())
             {
                 // A null result is logged by key and skipped, and no route is set for it.
-                Core.SensorBase item = BuildValue(parameter, obdDevice);
+                Core.SensorBase item = BuildValue(parameter, broker);
                 if (item != null)
                 {
                     // The cast assumes the built SensorBase implements Protocol.ISensor. If it
                     // does not, it throws and isMounted stays false.
-                    obdDevice.RegisterItem((Protocol.ISensor)item);
+                    broker.RegisterItem((Protocol.ISensor)item);
                     // Attributes must be non-null on every entry that builds to an item, because
                     // foreach over null throws.
                     foreach (KeyValuePair<String, String[]> kvp in parameter.Attributes)
                     {
                         // Array element 2 is passed first, then elements 0 and 1. An array made as
                         // new String[3] passes three nulls.
-                        obdDevice.SetRoute((Protocol.ISensor)item, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute((Protocol.ISensor)item, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -27,29 +27,29 @@ namespace EcuDefinitions
 		/// A loader instance can only be applied once. Both tables are loaded and their record
 		/// counts added before the loader's own entries are processed.
 		/// </summary>
-		public override void Apply(MessageBroker sError)
+		public override void Apply(MessageBroker broker)
 		{
 			if (this.loaded)
 			{
 				throw new Exception(StringTable.Wu());
 			}
 			SourceAdapter mTdService = new SourceAdapter(StringTable.aTC());
-			mTdService.Apply(sError);
+			mTdService.Apply(broker);
 			// The count adds up across tables, so it totals the records from both.
 			base.recordCount += mTdService.GetRecordCount();
 			SourceAdapter mTdService2 = new SourceAdapter(StringTable.aTc());
-			mTdService2.Apply(sError);
+			mTdService2.Apply(broker);
 			base.recordCount += mTdService2.GetRecordCount();
 			foreach (PidEntry mDataService in this.CreateEntries())
 			{
-				SensorBase mDataGroup = base.BuildValue(mDataService, sError);
+				SensorBase mDataGroup = base.BuildValue(mDataService, broker);
 				bool flag = mDataGroup != null;
 				if (flag)
 				{
-					sError.RegisterItem(mDataGroup);
+					broker.RegisterItem(mDataGroup);
 					foreach (KeyValuePair<string, string[]> keyValuePair in mDataService.Attributes)
 					{
-						sError.SetRoute(mDataGroup, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(mDataGroup, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else

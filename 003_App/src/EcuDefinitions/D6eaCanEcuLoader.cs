@@ -34,7 +34,7 @@ namespace EcuDefinitions
 		/// flag is set only after every entry has been processed, so if this method throws partway,
 		/// a second call will run again from the start.
 		/// </summary>
-		public override void Apply(MessageBroker sError)
+		public override void Apply(MessageBroker broker)
 		{
 			if (this.loaded)
 			{
@@ -44,7 +44,7 @@ namespace EcuDefinitions
 			// through Transform or Target come earlier in the list.
 			foreach (PidEntry mDataService in this.CreateEntries())
 			{
-				SensorBase mDataGroup = base.BuildValue(mDataService, sError);
+				SensorBase mDataGroup = base.BuildValue(mDataService, broker);
 				// A null from BuildValue means the entry could not be turned into a value. It is
 				// logged with its key and skipped, and the rest of the list still loads.
 				bool flag = mDataGroup != null;
@@ -52,14 +52,14 @@ namespace EcuDefinitions
 				{
 					// The value has to be registered before it can be routed, because SetRoute
 					// takes the registered object.
-					sError.RegisterItem(mDataGroup);
+					broker.RegisterItem(mDataGroup);
 					// Each Attributes value must have at least three elements. Index 2 is passed
 					// first and indexes 0 and 1 after it, and any element may be null. For
 					// example, { a, b, null } becomes SetRoute(v, key, null, a, b). An entry with
 					// no Attributes set keeps PidEntry's empty dictionary and gets no routes.
 					foreach (KeyValuePair<string, string[]> keyValuePair in mDataService.Attributes)
 					{
-						sError.SetRoute(mDataGroup, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(mDataGroup, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else

@@ -33,7 +33,7 @@ namespace EcuDefinitions
             };
         }
 
-        public override void Apply(MessageBroker log)
+        public override void Apply(MessageBroker broker)
         {
             // A second Apply throws before anything is registered, so sensors and routes are never
             // added twice to the same broker.
@@ -45,12 +45,12 @@ namespace EcuDefinitions
             {
                 // BuildValue may return null. That entry is then logged by its Key and skipped,
                 // and the rest still register, so one bad definition never aborts setup.
-                SensorBase variable = BuildValue(modeVar, log);
+                SensorBase variable = BuildValue(modeVar, broker);
                 if (variable != null)
                 {
                     // The sensor is registered before its routes are set, so each SetRoute call
                     // gets a variable the broker already holds.
-                    log.RegisterItem(variable);
+                    broker.RegisterItem(variable);
                     // Each key of Attributes becomes one SetRoute call for the same variable. A
                     // dictionary with two keys gives two routes.
                     foreach (var variant in modeVar.Attributes)
@@ -59,7 +59,7 @@ namespace EcuDefinitions
                         // then 1. Every array in this file has three elements, so fewer than three
                         // would throw IndexOutOfRangeException here. The third element is null
                         // everywhere in this file, and new string[3] passes all three as null.
-                        log.SetRoute(variable, variant.Key, variant.Value[2], variant.Value[0], variant.Value[1]);
+                        broker.SetRoute(variable, variant.Key, variant.Value[2], variant.Value[0], variant.Value[1]);
                     }
                     continue;
                 }

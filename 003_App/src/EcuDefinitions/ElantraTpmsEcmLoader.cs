@@ -27,34 +27,34 @@ namespace EcuDefinitions
 		/// This throws on a second call on the same instance. The tables are applied in this order,
 		/// and each one's record count is added to recordCount.
 		/// </summary>
-		public override void Apply(MessageBroker sError)
+		public override void Apply(MessageBroker broker)
 		{
 			if (this.loaded)
 			{
 				throw new Exception(StringTable.Wu());
 			}
 			SourceAdapter mTdService = new SourceAdapter(StringTable.aRx());
-			mTdService.Apply(sError);
+			mTdService.Apply(broker);
 			base.recordCount += mTdService.GetRecordCount();
 			SourceAdapter mTdService2 = new SourceAdapter(StringTable.aRY());
-			mTdService2.Apply(sError);
+			mTdService2.Apply(broker);
 			base.recordCount += mTdService2.GetRecordCount();
 			SourceAdapter mTdService3 = new SourceAdapter(StringTable.aRy());
-			mTdService3.Apply(sError);
+			mTdService3.Apply(broker);
 			base.recordCount += mTdService3.GetRecordCount();
 			SourceAdapter mTdService4 = new SourceAdapter(StringTable.ard());
-			mTdService4.Apply(sError);
+			mTdService4.Apply(broker);
 			base.recordCount += mTdService4.GetRecordCount();
 			foreach (PidEntry mDataService in this.CreateEntries())
 			{
-				SensorBase mDataGroup = base.BuildValue(mDataService, sError);
+				SensorBase mDataGroup = base.BuildValue(mDataService, broker);
 				bool flag = mDataGroup != null;
 				if (flag)
 				{
-					sError.RegisterItem(mDataGroup);
+					broker.RegisterItem(mDataGroup);
 					foreach (KeyValuePair<string, string[]> keyValuePair in mDataService.Attributes)
 					{
-						sError.SetRoute(mDataGroup, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(mDataGroup, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else

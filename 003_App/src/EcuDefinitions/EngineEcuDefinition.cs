@@ -41,7 +41,7 @@ namespace EcuDefinitions
         /// before anything is touched, so the hub never gets duplicate items or routes from one
         /// definition.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker obdDevice)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // check for mounted state:
             if (isMounted)
@@ -53,7 +53,7 @@ namespace EcuDefinitions
             // The source adapter is applied to the hub before any value of this unit, so its
             // records exist before the entries below are built and registered.
             Core.SourceAdapter hydCanTool = new Core.SourceAdapter(Resources.StringTable.XF());
-            hydCanTool.Apply(obdDevice);
+            hydCanTool.Apply(broker);
             // Adds the adapter's record count to this definition's total, on top of any count the
             // base already holds. Calling Apply on a fresh instance therefore keeps adding to the
             // same field.
@@ -64,13 +64,13 @@ namespace EcuDefinitions
             {
                 // A null result means the entry could not be built. It is logged and skipped, and
                 // no route is set for it.
-                Core.SensorBase item = BuildValue(parameter, obdDevice);
+                Core.SensorBase item = BuildValue(parameter, broker);
                 if (item != null)
                 {
                     // The cast assumes every SensorBase built here also implements
                     // Protocol.ISensor. If one does not, the cast throws and Apply stops before
                     // isMounted is set.
-                    obdDevice.RegisterItem((Protocol.ISensor)item);
+                    broker.RegisterItem((Protocol.ISensor)item);
                     // Attributes must not be null for any entry that builds to an item, because
                     // foreach over null throws. Each value array must hold at least three
                     // elements.
@@ -78,7 +78,7 @@ namespace EcuDefinitions
                     {
                         // The array order is not the parameter order: element 2 is passed before
                         // elements 0 and 1. An array made as new String[3] passes three nulls.
-                        obdDevice.SetRoute((Protocol.ISensor)item, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute((Protocol.ISensor)item, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -32,7 +32,7 @@ namespace EcuDefinitions
         /// The order of steps matters. The base protocol is applied first, so the sources and
         /// transforms it provides exist before the values here refer to them.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker communicationService)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // Once Apply has completed, this check makes any later call fail before anything is
             // registered.
@@ -42,7 +42,7 @@ namespace EcuDefinitions
             }
 
             Core.SourceAdapter basePidProtocol = new Core.SourceAdapter(Resources.StringTable.XF());
-            basePidProtocol.Apply(communicationService);
+            basePidProtocol.Apply(broker);
             // The base protocol's records are added to this profile's count, so the total covers
             // both sets.
             recordCount += basePidProtocol.GetRecordCount();
@@ -51,18 +51,18 @@ namespace EcuDefinitions
             // Transform names its key, so keep groups ahead of their members when reordering.
             foreach (Protocol.PidEntry pidDefinition in DefinePids())
             {
-                Core.SensorBase ecuBasePid = BuildValue(pidDefinition, communicationService);
+                Core.SensorBase ecuBasePid = BuildValue(pidDefinition, broker);
                 // BuildValue can return null for an entry it cannot build. That entry is logged by
                 // key and skipped, and the rest are still registered.
                 if (ecuBasePid != null)
                 {
-                    communicationService.RegisterItem(ecuBasePid);
+                    broker.RegisterItem(ecuBasePid);
                     foreach (System.Collections.Generic.KeyValuePair<string, string[]> keyName in pidDefinition.Attributes)
                     {
                         // Each attribute array is read by position, giving the route its values as
                         // index 2, then 0, then 1. Every array therefore needs at least three
                         // slots, even when they are null.
-                        communicationService.SetRoute(ecuBasePid, keyName.Key, keyName.Value[2], keyName.Value[0], keyName.Value[1]);
+                        broker.SetRoute(ecuBasePid, keyName.Key, keyName.Value[2], keyName.Value[0], keyName.Value[1]);
                     }
                 }
                 else

@@ -38,7 +38,7 @@ namespace EcuDefinitions
 
         #region Override Methods
 
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // A second call is refused before any source is loaded, so neither source is applied
             // twice.
@@ -51,22 +51,22 @@ namespace EcuDefinitions
             // recordCount. If a source throws, the sources already applied stay registered and the
             // flag stays false.
             SourceAdapter MesD560WL = new SourceAdapter(StringTable.aux());
-            MesD560WL.Apply(s);
+            MesD560WL.Apply(broker);
             recordCount += MesD560WL.GetRecordCount();
             SourceAdapter MesD540N = new SourceAdapter(StringTable.asP());
-            MesD540N.Apply(s);
+            MesD540N.Apply(broker);
             recordCount += MesD540N.GetRecordCount();
 
             foreach (PidEntry item in DataStructuresBuilder())
             {
-                SensorBase data = BuildValue(item, s);
+                SensorBase data = BuildValue(item, broker);
                 if (data != null)
                 {
-                    s.RegisterItem((ISensor)data);
+                    broker.RegisterItem((ISensor)data);
 
                     foreach (KeyValuePair<string, string[]> item1 in item.Attributes)
                     {
-                        s.SetRoute((ISensor)data, item1.Key, item1.Value[2], item1.Value[0], item1.Value[1]);
+                        broker.SetRoute((ISensor)data, item1.Key, item1.Value[2], item1.Value[0], item1.Value[1]);
                     }
                 }
                 else

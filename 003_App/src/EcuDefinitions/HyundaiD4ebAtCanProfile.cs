@@ -34,7 +34,7 @@ namespace EcuDefinitions
         /// Applies the profile one time only. As with the plain profile, the flag is set only after
         /// every step succeeds.
         /// </summary>
-        public override void Apply(MessageBroker ecuxml)
+        public override void Apply(MessageBroker broker)
         {
             if (inited)
             {
@@ -43,23 +43,23 @@ namespace EcuDefinitions
             // The adapters are applied in a fixed order, first and then second. The count is taken
             // after each Apply, and recordCount accumulates across both.
             SourceAdapter first = new SourceAdapter(StringTable.aSr());
-            first.Apply(ecuxml);
+            first.Apply(broker);
             this.recordCount += first.GetRecordCount();
             SourceAdapter second = new SourceAdapter(StringTable.aSS());
-            second.Apply(ecuxml);
+            second.Apply(broker);
             this.recordCount += second.GetRecordCount();
             // getCmds returns an empty list here, so the loop registers nothing. The adapters
             // supply all the records.
             List<PidEntry> cmds = getCmds();
             foreach (PidEntry cmd in cmds)
             {
-                SensorBase gauge_logic = this.BuildValue(cmd, ecuxml);
+                SensorBase gauge_logic = this.BuildValue(cmd, broker);
                 if (gauge_logic != null)
                 {
-                    ecuxml.RegisterItem(gauge_logic);
+                    broker.RegisterItem(gauge_logic);
                     foreach (KeyValuePair<String, String[]> d in cmd.Attributes)
                     {
-                        ecuxml.SetRoute(gauge_logic, d.Key, d.Value[2], d.Value[0], d.Value[1]);
+                        broker.SetRoute(gauge_logic, d.Key, d.Value[2], d.Value[0], d.Value[1]);
                     }
                 }
                 else

@@ -43,7 +43,7 @@ namespace EcuDefinitions
         /// Applies the profile to the broker one time only. A second call throws before anything is
         /// registered.
         /// </summary>
-        public override void Apply(MessageBroker ecuxml)
+        public override void Apply(MessageBroker broker)
         {
             // The flag only becomes true at the end of the method. If BuildValue, RegisterItem or
             // SetRoute throws partway, it stays false. A retry then registers again the items that
@@ -58,17 +58,17 @@ namespace EcuDefinitions
             {
                 // A null result means this entry could not be turned into a reading. It is logged
                 // with its key and skipped, and the remaining entries are still processed.
-                SensorBase gauge_logic = this.BuildValue(cmd, ecuxml);
+                SensorBase gauge_logic = this.BuildValue(cmd, broker);
                 if (gauge_logic != null)
                 {
                     // Registration comes before routing, so SetRoute always receives an item the
                     // broker already holds.
-                    ecuxml.RegisterItem(gauge_logic);
+                    broker.RegisterItem(gauge_logic);
                     foreach (KeyValuePair<String, String[]> d in cmd.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slot 0, then
                         // slot 1. An entry built with new String[3] therefore passes three nulls.
-                        ecuxml.SetRoute(gauge_logic, d.Key, d.Value[2], d.Value[0], d.Value[1]);
+                        broker.SetRoute(gauge_logic, d.Key, d.Value[2], d.Value[0], d.Value[1]);
                     }
                 }
                 else

@@ -27,7 +27,7 @@ namespace EcuDefinitions
         /// Registers every reading with the hub, and may run only once per instance. A second call
         /// throws before anything is added, so no reading is registered twice.
         /// </summary>
-        public override void Apply(MessageBroker bin)
+        public override void Apply(MessageBroker broker)
         {
             // The flag is set only after the whole loop finishes. If BuildValue, RegisterItem or
             // SetRoute throws partway, the flag stays false, and a later call would register the
@@ -40,7 +40,7 @@ namespace EcuDefinitions
             // The adapter is applied to the same hub before any reading here is built. Its record
             // count is added to this loader's count, so recordCount covers both sources.
             SourceAdapter analyzer = new SourceAdapter(StringTable.AdapterSourceName());
-            analyzer.Apply(bin);
+            analyzer.Apply(broker);
             // recordCount grows before the readings are registered and is not rolled back if the
             // loop fails.
             recordCount += analyzer.GetRecordCount();
@@ -51,12 +51,12 @@ namespace EcuDefinitions
             {
                 // A null result means this reading could not be built. It is logged by key and
                 // skipped, and the loop goes on to the next feature.
-                SensorBase analyze_Aids = BuildValue(feature, bin);
+                SensorBase analyze_Aids = BuildValue(feature, broker);
                 if (analyze_Aids != null)
                 {
                     // The item must be registered before its routes are set, because SetRoute is
                     // given the registered object.
-                    bin.RegisterItem(analyze_Aids);
+                    broker.RegisterItem(analyze_Aids);
 
                     // Each attribute key names one extra route. The three-slot array is passed
                     // reordered: slot 2 first, then slots 0 and 1. Entries built with new
@@ -65,7 +65,7 @@ namespace EcuDefinitions
                     {
                         // Swapping the array slots in GetFeatures changes which argument each
                         // string reaches, because SetRoute takes them as slot 2, then 0, then 1.
-                        bin.SetRoute(analyze_Aids, data.Key, data.Value[2], data.Value[0], data.Value[1]);
+                        broker.SetRoute(analyze_Aids, data.Key, data.Value[2], data.Value[0], data.Value[1]);
                     }
                 }
                 else

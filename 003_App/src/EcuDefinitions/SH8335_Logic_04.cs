@@ -28,7 +28,7 @@ namespace EcuDefinitions
             base.labels2 = dictionary;
         }
 
-        public override void Apply(MessageBroker txt)
+        public override void Apply(MessageBroker broker)
         {
             // Throws on a second Apply. The flag is not set if an earlier step throws.
             if (this.isBuilt)
@@ -39,39 +39,39 @@ namespace EcuDefinitions
             // Page order matches the MT TPMS profile, with aRz added between arb and aRY. Each
             // count is added straight after its page is applied.
             SourceAdapter adapter1 = new SourceAdapter(StringTable.aRw());
-            adapter1.Apply(txt);
+            adapter1.Apply(broker);
             base.recordCount += adapter1.GetRecordCount();
             SourceAdapter adapter2 = new SourceAdapter(StringTable.aRx());
-            adapter2.Apply(txt);
+            adapter2.Apply(broker);
             base.recordCount += adapter2.GetRecordCount();
             SourceAdapter adapter3 = new SourceAdapter(StringTable.arb());
-            adapter3.Apply(txt);
+            adapter3.Apply(broker);
             base.recordCount += adapter3.GetRecordCount();
             SourceAdapter adapter4 = new SourceAdapter(StringTable.aRz());
-            adapter4.Apply(txt);
+            adapter4.Apply(broker);
             base.recordCount += adapter4.GetRecordCount();
             SourceAdapter adapter5 = new SourceAdapter(StringTable.aRY());
-            adapter5.Apply(txt);
+            adapter5.Apply(broker);
             base.recordCount += adapter5.GetRecordCount();
             SourceAdapter adapter6 = new SourceAdapter(StringTable.aRy());
-            adapter6.Apply(txt);
+            adapter6.Apply(broker);
             base.recordCount += adapter6.GetRecordCount();
 
             foreach (PidEntry entry in this.BuildEntries())
             {
                 // A null result means the parameter could not be built. It is logged and skipped,
                 // not registered.
-                SensorBase sensor = this.BuildValue(entry, txt);
+                SensorBase sensor = this.BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
-                    txt.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
 
                     foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                     {
                         // The array must hold at least three strings, because index 2 is read
                         // first, then 0 and 1.
-                        txt.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                 }
                 else
@@ -108,7 +108,7 @@ namespace EcuDefinitions
             base.labels2 = dictionary;
         }
 
-        public override void Apply(MessageBroker txt)
+        public override void Apply(MessageBroker broker)
         {
             // Single use. A repeat call throws before any page is added.
             if (this.isBuilt)
@@ -118,35 +118,35 @@ namespace EcuDefinitions
 
             // ard takes the place of the aRw page that the Creta16 profiles use first.
             SourceAdapter adapter1 = new SourceAdapter(StringTable.ard());
-            adapter1.Apply(txt);
+            adapter1.Apply(broker);
             base.recordCount += adapter1.GetRecordCount();
             SourceAdapter adapter2 = new SourceAdapter(StringTable.aRX());
-            adapter2.Apply(txt);
+            adapter2.Apply(broker);
             base.recordCount += adapter2.GetRecordCount();
             SourceAdapter adapter3 = new SourceAdapter(StringTable.aRx());
-            adapter3.Apply(txt);
+            adapter3.Apply(broker);
             base.recordCount += adapter3.GetRecordCount();
             SourceAdapter adapter4 = new SourceAdapter(StringTable.aRY());
-            adapter4.Apply(txt);
+            adapter4.Apply(broker);
             base.recordCount += adapter4.GetRecordCount();
             SourceAdapter adapter5 = new SourceAdapter(StringTable.aRy());
-            adapter5.Apply(txt);
+            adapter5.Apply(broker);
             base.recordCount += adapter5.GetRecordCount();
 
             foreach (PidEntry entry in this.BuildEntries())
             {
                 // Parameters that fail to build are logged by key, and the loop goes on.
-                SensorBase sensor = this.BuildValue(entry, txt);
+                SensorBase sensor = this.BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
-                    txt.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
 
                     foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                     {
                         // Routes are set only for a parameter that has been registered, one route
                         // per attribute key.
-                        txt.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                 }
                 else
@@ -183,7 +183,7 @@ namespace EcuDefinitions
             base.labels2 = dictionary;
         }
 
-        public override void Apply(MessageBroker txt)
+        public override void Apply(MessageBroker broker)
         {
             // Throws if Apply has already finished once on this instance.
             if (this.isBuilt)
@@ -194,39 +194,39 @@ namespace EcuDefinitions
             // Each page's record count is added straight after that page is applied, so
             // recordCount ends as the sum of all six.
             SourceAdapter adapter1 = new SourceAdapter(StringTable.ard());
-            adapter1.Apply(txt);
+            adapter1.Apply(broker);
             base.recordCount += adapter1.GetRecordCount();
             SourceAdapter adapter2 = new SourceAdapter(StringTable.aRX());
-            adapter2.Apply(txt);
+            adapter2.Apply(broker);
             base.recordCount += adapter2.GetRecordCount();
             SourceAdapter adapter3 = new SourceAdapter(StringTable.aRx());
-            adapter3.Apply(txt);
+            adapter3.Apply(broker);
             base.recordCount += adapter3.GetRecordCount();
             SourceAdapter adapter4 = new SourceAdapter(StringTable.arb());
-            adapter4.Apply(txt);
+            adapter4.Apply(broker);
             base.recordCount += adapter4.GetRecordCount();
             SourceAdapter adapter5 = new SourceAdapter(StringTable.aRY());
-            adapter5.Apply(txt);
+            adapter5.Apply(broker);
             base.recordCount += adapter5.GetRecordCount();
             SourceAdapter adapter6 = new SourceAdapter(StringTable.aRy());
-            adapter6.Apply(txt);
+            adapter6.Apply(broker);
             base.recordCount += adapter6.GetRecordCount();
 
             foreach (PidEntry entry in this.BuildEntries())
             {
                 // A parameter that cannot be built is logged with its key and left out, and the
                 // other parameters are still registered.
-                SensorBase sensor = this.BuildValue(entry, txt);
+                SensorBase sensor = this.BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
-                    txt.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
 
                     foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                     {
                         // Route arguments are passed as index 2, then 0, then 1 of the attribute
                         // value.
-                        txt.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                 }
                 else

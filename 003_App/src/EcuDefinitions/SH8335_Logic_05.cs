@@ -25,7 +25,7 @@ namespace EcuDefinitions
             base.labels2 = dictionary;
         }
 
-        public override void Apply(MessageBroker txt)
+        public override void Apply(MessageBroker broker)
         {
             // Single use per instance. The flag is set only after all pages and parameters have
             // gone through.
@@ -36,40 +36,40 @@ namespace EcuDefinitions
 
             // With seven pages of 10 records each, recordCount grows by 70.
             SourceAdapter adapter1 = new SourceAdapter(StringTable.ard());
-            adapter1.Apply(txt);
+            adapter1.Apply(broker);
             base.recordCount += adapter1.GetRecordCount();
             SourceAdapter adapter2 = new SourceAdapter(StringTable.aRX());
-            adapter2.Apply(txt);
+            adapter2.Apply(broker);
             base.recordCount += adapter2.GetRecordCount();
             SourceAdapter adapter3 = new SourceAdapter(StringTable.aRx());
-            adapter3.Apply(txt);
+            adapter3.Apply(broker);
             base.recordCount += adapter3.GetRecordCount();
             SourceAdapter adapter4 = new SourceAdapter(StringTable.arb());
-            adapter4.Apply(txt);
+            adapter4.Apply(broker);
             base.recordCount += adapter4.GetRecordCount();
             SourceAdapter adapter5 = new SourceAdapter(StringTable.aRz());
-            adapter5.Apply(txt);
+            adapter5.Apply(broker);
             base.recordCount += adapter5.GetRecordCount();
             SourceAdapter adapter6 = new SourceAdapter(StringTable.aRY());
-            adapter6.Apply(txt);
+            adapter6.Apply(broker);
             base.recordCount += adapter6.GetRecordCount();
             SourceAdapter adapter7 = new SourceAdapter(StringTable.aRy());
-            adapter7.Apply(txt);
+            adapter7.Apply(broker);
             base.recordCount += adapter7.GetRecordCount();
 
             foreach (PidEntry entry in this.BuildEntries())
             {
                 // Failures are logged by key and skipped. Built parameters are registered, and
                 // their routes are then set.
-                SensorBase sensor = this.BuildValue(entry, txt);
+                SensorBase sensor = this.BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
-                    txt.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
 
                     foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                     {
-                        txt.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                 }
                 else
@@ -112,7 +112,7 @@ namespace EcuDefinitions
         /// Single use, like the vehicle profiles. Only parameters are added, so recordCount is not
         /// changed here.
         /// </summary>
-        public override void Apply(MessageBroker txt)
+        public override void Apply(MessageBroker broker)
         {
             if (this.isBuilt)
             {
@@ -123,17 +123,17 @@ namespace EcuDefinitions
             // that name it as Transform.
             foreach (PidEntry entry in this.BuildEntries())
             {
-                SensorBase sensor = this.BuildValue(entry, txt);
+                SensorBase sensor = this.BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
-                    txt.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
 
                     foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                     {
                         // Every attribute array below is new string[3], so indexes 0 to 2 exist,
                         // but all three are null when they are passed on.
-                        txt.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                 }
                 else

@@ -19,7 +19,7 @@ namespace EcuProfiles
         }
         public const string BoschAbsFileName = "abs-Bosch8.ecuxml";
 
-        public override void Apply(Protocol.MessageBroker device)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // A second Apply throws. The flag is set only after every entry has been processed.
             if (applied) throw new System.Exception(Resources.StringTable.Wu());
@@ -27,19 +27,19 @@ namespace EcuProfiles
             foreach (Protocol.PidEntry frame in this.BuildFrames())
             {
                 //creo il pid
-                Core.SensorBase pid = this.BuildValue(frame, device);
+                Core.SensorBase pid = this.BuildValue(frame, broker);
                 // An entry that BuildValue cannot build is logged and skipped, and the other
                 // entries still register.
                 if (pid != null)
                 {
-                    device.RegisterItem((Protocol.ISensor)pid);
+                    broker.RegisterItem((Protocol.ISensor)pid);
 
                     //aggiungo le definizioni agli enum
                     foreach (KeyValuePair<string, string[]> item in frame.Attributes)
                     {
                         // Each attribute array holds three values passed in the order index 2,
                         // then 0, then 1. The third slot is null in every entry here.
-                        device.SetRoute((Protocol.ISensor)pid, item.Key, item.Value[2], item.Value[0], item.Value[1]);
+                        broker.SetRoute((Protocol.ISensor)pid, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else

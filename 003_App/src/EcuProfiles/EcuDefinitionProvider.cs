@@ -778,7 +778,7 @@ namespace EcuProfiles
         /// anything throws partway, the flag stays false, and calling again would register the
         /// earlier items a second time.
         /// </summary>
-        public override void Apply(MessageBroker c)
+        public override void Apply(MessageBroker broker)
         {
             // The guard stops values and routes from being registered twice on the same hub.
             if (this.applied == true)
@@ -788,7 +788,7 @@ namespace EcuProfiles
             // The adapter is applied before any entry is built, so whatever it adds to the hub is
             // already present when BuildValue runs.
             SourceAdapter sF = new SourceAdapter(Resources.StringTable.XF());
-            sF.Apply(c);
+            sF.Apply(broker);
             // The count is added to, not assigned, so records from earlier work on this instance
             // are kept.
             this.recordCount = this.recordCount + sF.GetRecordCount();
@@ -797,18 +797,18 @@ namespace EcuProfiles
             {
                 // A null result means this entry could not be built. It is logged and skipped, and
                 // the remaining entries are still processed.
-                SensorBase sD = this.BuildValue(_Actuator, c);
+                SensorBase sD = this.BuildValue(_Actuator, broker);
                 if (sD != null)
                 {
                     // Routes are set only after the item is registered, and only for items that
                     // built successfully.
-                    c.RegisterItem(sD);
+                    broker.RegisterItem(sD);
                     foreach (KeyValuePair<string, string[]> kvp in _Actuator.Attributes)
                     {
                         // The argument order matters: the third array slot comes before the first
                         // two. An entry whose Attributes holds several keys produces one route per
                         // key.
-                        c.SetRoute(sD, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sD, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -25,8 +25,8 @@ namespace EcuProfiles {
     /// <summary> 
     /// Registers the sections of the EDC15C2 ECU. 
     /// </summary> 
-    /// <param name="xml">Broker to register the sections with.</param> 
-    public override void Apply(MessageBroker xml) {
+    /// <param name="broker">Broker to register the sections with.</param> 
+    public override void Apply(MessageBroker broker) {
       // Registering twice would duplicate every item with the broker, so a second call throws
       // before anything is registered.
       if (applied)
@@ -36,13 +36,13 @@ namespace EcuProfiles {
       for (int i = 0; i < secs.Count; i++) {
         // A null result means this entry could not be turned into a value; it is logged by key and
         // skipped, and the remaining entries are still registered.
-        SensorBase sec = BuildValue(secs[i], xml);
+        SensorBase sec = BuildValue(secs[i], broker);
         if (sec != null) {
-          xml.RegisterItem(sec);
+          broker.RegisterItem(sec);
           foreach (KeyValuePair<string, string[]> kvp in secs[i].Attributes) {
             // The attribute array is passed as element 2 first, then elements 0 and 1, so each
             // array must hold exactly three slots in that layout.
-            xml.SetRoute(sec, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+            broker.SetRoute(sec, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
           }
         } else {
           Logger2.A(StringTable.WV(), StringTable.Wv() + secs[i].Key);

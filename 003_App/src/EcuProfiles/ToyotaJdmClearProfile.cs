@@ -23,7 +23,7 @@ namespace EcuProfiles
         }
         public const string ToyotaJdmClearFileName = "_toyotajdmclear.ecuxml";
 
-        public override void Apply(Protocol.MessageBroker device)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // A second Apply throws. The flag is set only after the loop.
             if (applied) throw new System.Exception(Resources.StringTable.Wu());
@@ -31,18 +31,18 @@ namespace EcuProfiles
             foreach (Protocol.PidEntry frame in this.BuildFrames())
             {
                 //creo il pid
-                Core.SensorBase pid = this.BuildValue(frame, device);
+                Core.SensorBase pid = this.BuildValue(frame, broker);
                 // An entry that BuildValue cannot build is logged and skipped.
                 if (pid != null)
                 {
-                    device.RegisterItem((Protocol.ISensor)pid);
+                    broker.RegisterItem((Protocol.ISensor)pid);
 
                     //aggiungo le definizioni agli enum
                     foreach (KeyValuePair<string, string[]> item in frame.Attributes)
                     {
                         // The three attribute values are passed to SetRoute in the order index 2,
                         // then 0, then 1.
-                        device.SetRoute((Protocol.ISensor)pid, item.Key, item.Value[2], item.Value[0], item.Value[1]);
+                        broker.SetRoute((Protocol.ISensor)pid, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else

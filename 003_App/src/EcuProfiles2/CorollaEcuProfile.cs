@@ -20,7 +20,7 @@ namespace EcuProfiles2
             labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString989() }, { StringTable.GetString62(), StringTable.GetString40() } };
             description = StringTable.adS();
         }
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // Same single-use guard as in the other profile. A repeated call throws before any
             // source is applied again.
@@ -29,28 +29,28 @@ namespace EcuProfiles2
             // Each adapter is applied to the hub before its record count is added. The four follow
             // the same steps, and the order in which they are applied is fixed here.
             SourceAdapter vin = new SourceAdapter(StringTable.EMp());
-            vin.Apply(s);
+            vin.Apply(broker);
             recordCount += vin.GetRecordCount();
             SourceAdapter eec = new SourceAdapter(StringTable.EMQ());
-            eec.Apply(s);
+            eec.Apply(broker);
             recordCount += eec.GetRecordCount();
 
             SourceAdapter eecv = new SourceAdapter(StringTable.EMq());
-            eecv.Apply(s);
+            eecv.Apply(broker);
             recordCount += eecv.GetRecordCount();
             SourceAdapter eecp = new SourceAdapter(StringTable.EMR());
-            eecp.Apply(s);
+            eecp.Apply(broker);
             recordCount += eecp.GetRecordCount();
 
             // B returns an empty list, so this loop does nothing. All parameters for this profile
             // come from the four sources above.
             foreach (var p in CreateEntries())
             {
-                SensorBase par = BuildValue(p, s);
+                SensorBase par = BuildValue(p, broker);
                 if (par != null)
                 {
-                    s.RegisterItem(par);
-                    foreach (var p2 in p.Attributes) s.SetRoute(par, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
+                    broker.RegisterItem(par);
+                    foreach (var p2 in p.Attributes) broker.SetRoute(par, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
                     continue;
                 }
                 Logger2.Log(StringTable.WV(), StringTable.Wv() + p.Key);

@@ -37,7 +37,7 @@ namespace EcuProfiles2
         /// Registers every entry from CreateEntries() with the hub, in list order, and then the routes for each
         /// registered node. A second call throws before anything is registered again.
         /// </summary>
-        public override void Apply(MessageBroker output)
+        public override void Apply(MessageBroker broker)
       {
             // The flag is set only after the loop finishes. A call that throws partway through
             // therefore leaves it false.
@@ -49,20 +49,20 @@ namespace EcuProfiles2
             // CreateEntries() builds a new list on each call, so the table is the same every time Apply runs.
             foreach (PidEntry p in this.CreateEntries())
             {
-                SensorBase node = BuildValue(p, output);
+                SensorBase node = BuildValue(p, broker);
 
                 // A null node is logged and skipped. None of its routes are set, and the remaining
                 // entries are still processed.
                 if (node != null)
                 {
-                    output.RegisterItem(node);
+                    broker.RegisterItem(node);
                     // Each attribute value array is read at positions 0, 1 and 2, so it must have
                     // at least three elements or this throws IndexOutOfRangeException.
                     foreach (KeyValuePair<string, string[]> keyValuePair in p.Attributes)
                     {
                         // The argument order is element 2 first, then elements 0 and 1. Keep this
                         // order when filling attribute arrays.
-                        output.SetRoute(node, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+                        broker.SetRoute(node, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
                     }
                 }
                 else

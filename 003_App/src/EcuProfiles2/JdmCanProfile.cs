@@ -47,7 +47,7 @@ namespace EcuProfiles2
         /// Builds each parameter and registers it on the broker, then sets its routes. This may run
         /// only once per instance.
         /// </summary>
-        public override void Apply(MessageBroker device)
+        public override void Apply(MessageBroker broker)
         {
             // Guards against a repeat call. If an earlier call threw partway through, the flag is
             // still false and a new call registers the early items again.
@@ -61,19 +61,19 @@ namespace EcuProfiles2
             {
                 // BuildValue may return null for an entry it cannot build. That entry is logged
                 // and skipped, and the rest are still registered.
-                var i = BuildValue(item, device);
+                var i = BuildValue(item, broker);
                 if (i != null)
                 {
                     // The item is registered before its routes are set, so SetRoute always gets an
                     // item the broker already holds.
-                    device.RegisterItem(i);
+                    broker.RegisterItem(i);
 
                     foreach (var enumeratedList in item.Attributes)
                     {
                         // Each attribute array is read as [0], [1], [2] but passed as [2], [0],
                         // [1]. The third element comes first, so a new array must keep that layout
                         // and have at least three elements.
-                        device.SetRoute(i, enumeratedList.Key, enumeratedList.Value[2], enumeratedList.Value[0], enumeratedList.Value[1]);
+                        broker.SetRoute(i, enumeratedList.Key, enumeratedList.Value[2], enumeratedList.Value[0], enumeratedList.Value[1]);
                     }
 
                     // Skips the error report below. Only a null result reaches it.

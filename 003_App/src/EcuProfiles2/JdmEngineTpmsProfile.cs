@@ -34,7 +34,7 @@ namespace EcuProfiles2
             };
         }
 
-        public override void Apply(MessageBroker device)
+        public override void Apply(MessageBroker broker)
         {
             if (_ecuxmlCreated)
             {
@@ -44,24 +44,24 @@ namespace EcuProfiles2
             // Both temperature links are applied to the broker before any parameter is built.
             // Their record counts are added to recordCount, front first and then back.
             var frontLink = new SourceAdapter(StringTable.TemperatureFrontHOBD__link());
-            frontLink.Apply(device);
+            frontLink.Apply(broker);
             recordCount += frontLink.GetRecordCount();
 
             var backLink = new SourceAdapter(StringTable.TemperatureBackHOBD__link());
-            backLink.Apply(device);
+            backLink.Apply(broker);
             recordCount += backLink.GetRecordCount();
 
             //Add parameters
             foreach (var item in CreateParam())
             {
-                var i = BuildValue(item, device);
+                var i = BuildValue(item, broker);
                 if (i != null)
                 {
-                    device.RegisterItem(i);
+                    broker.RegisterItem(i);
 
                     foreach (var enumeratedList in item.Attributes)
                     {
-                        device.SetRoute(i, enumeratedList.Key, enumeratedList.Value[2], enumeratedList.Value[0], enumeratedList.Value[1]);
+                        broker.SetRoute(i, enumeratedList.Key, enumeratedList.Value[2], enumeratedList.Value[0], enumeratedList.Value[1]);
                     }
 
                     continue;

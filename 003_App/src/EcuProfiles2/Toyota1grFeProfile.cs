@@ -31,7 +31,7 @@ namespace EcuProfiles2
             };
         }
 
-        public override void Apply(MessageBroker dialog)
+        public override void Apply(MessageBroker broker)
         {
             if (this.applied)
             {
@@ -41,18 +41,18 @@ namespace EcuProfiles2
             List<PidEntry> dids = this.CreateEntries();
             foreach (PidEntry did in dids)
             {
-                SensorBase item = this.BuildValue(did, dialog);
+                SensorBase item = this.BuildValue(did, broker);
                 if (item == null)
                 {
                     // Failed entries are logged by key and skipped. Their routes are never set.
                     Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
                     continue;
                 }
-                dialog.RegisterItem(item);
+                broker.RegisterItem(item);
                 foreach (KeyValuePair<string, string[]> parameter in did.Attributes)
                 {
                     // Route arguments are taken in slot order 2, 0, 1.
-                    dialog.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
+                    broker.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
                 }
             }
             this.applied = true;

@@ -31,7 +31,7 @@ namespace EcuProfiles2
             };
         }
 
-        public override void Apply(MessageBroker dialog)
+        public override void Apply(MessageBroker broker)
         {
             if (this.applied)
             {
@@ -41,17 +41,17 @@ namespace EcuProfiles2
             List<PidEntry> dids = this.CreateEntries();
             foreach (PidEntry did in dids)
             {
-                SensorBase item = this.BuildValue(did, dialog);
+                SensorBase item = this.BuildValue(did, broker);
                 if (item == null)
                 {
                     Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
                     continue;
                 }
-                dialog.RegisterItem(item);
+                broker.RegisterItem(item);
                 foreach (KeyValuePair<string, string[]> parameter in did.Attributes)
                 {
                     // Slot 2 is passed first, then slots 0 and 1.
-                    dialog.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
+                    broker.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
                 }
             }
             this.applied = true;

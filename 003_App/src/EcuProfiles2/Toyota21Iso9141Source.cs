@@ -36,7 +36,7 @@ namespace EcuProfiles2
         /// <summary>
         /// Apply runs once per instance; a second call throws before the adapter is applied again.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker res)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             if (initialized)
             {
@@ -45,7 +45,7 @@ namespace EcuProfiles2
             // variables
             {
                 global::Core.SourceAdapter parI = new global::Core.SourceAdapter(Resources.StringTable.GetIso9141AdapterName());
-                parI.Apply(res);
+                parI.Apply(broker);
                 // Counts the adapter's records so recordCount reflects entries this profile does
                 // not build itself.
                 recordCount += parI.GetRecordCount();
@@ -53,14 +53,14 @@ namespace EcuProfiles2
 
             foreach (var par in createPar())
             {
-                var va = this.BuildValue(par, res);
+                var va = this.BuildValue(par, broker);
 
                 if (va != null)
                 {
-                    res.RegisterItem(va);
+                    broker.RegisterItem(va);
                     foreach (var var in par.Attributes)
                     {
-                        res.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else

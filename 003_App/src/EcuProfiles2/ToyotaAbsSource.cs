@@ -38,7 +38,7 @@ namespace EcuProfiles2
         /// Apply registers entries once; a second call throws. If an exception escapes partway
         /// through, initialized stays false.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker res)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             if (initialized)
             {
@@ -47,14 +47,14 @@ namespace EcuProfiles2
             // variables
             foreach (var par in createPar())
             {
-                var va = this.BuildValue(par, res);
+                var va = this.BuildValue(par, broker);
 
                 if (va != null)
                 {
-                    res.RegisterItem(va);
+                    broker.RegisterItem(va);
                     foreach (var var in par.Attributes)
                     {
-                        res.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else

@@ -38,7 +38,7 @@ namespace EcuProfiles2
         /// Apply runs once per instance. Each adapter registers its own records and adds its count
         /// to recordCount before the local entry loop runs.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker res)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             if (initialized)
             {
@@ -47,14 +47,14 @@ namespace EcuProfiles2
             // variables
             {
                 global::Core.SourceAdapter parI = new global::Core.SourceAdapter(Resources.StringTable.GetMmtAdapterName());
-                parI.Apply(res);
+                parI.Apply(broker);
                 recordCount += parI.GetRecordCount();
             }
             {
                 // The second adapter is applied after the first, so its records follow the first
                 // adapter's records in the broker.
                 global::Core.SourceAdapter parI = new global::Core.SourceAdapter(Resources.StringTable.GetMmtSecondAdapterName());
-                parI.Apply(res);
+                parI.Apply(broker);
                 recordCount += parI.GetRecordCount();
             }
 
@@ -62,14 +62,14 @@ namespace EcuProfiles2
             // there.
             foreach (var par in createPar())
             {
-                var va = this.BuildValue(par, res);
+                var va = this.BuildValue(par, broker);
 
                 if (va != null)
                 {
-                    res.RegisterItem(va);
+                    broker.RegisterItem(va);
                     foreach (var var in par.Attributes)
                     {
-                        res.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else

@@ -37,7 +37,7 @@ namespace EcuProfiles2
 
         #region method (public)
 
-        public override void Apply(Protocol.MessageBroker res)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // Guards against registering the same entries with the broker twice. The flag is set
             // only after the loop ends, so if an exception escapes partway through, the guard
@@ -51,18 +51,18 @@ namespace EcuProfiles2
             {
                 // BuildValue returns null for an entry it cannot build; that entry is logged by
                 // key and skipped, and the remaining entries still register.
-                var va = this.BuildValue(par, res);
+                var va = this.BuildValue(par, broker);
 
                 if (va != null)
                 {
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
-                    res.RegisterItem(va);
+                    broker.RegisterItem(va);
                     foreach (var var in par.Attributes)
                     {
                         // Each Attributes value is read at indexes 0, 1 and 2, so any array placed
                         // there needs at least three slots or this line throws.
-                        res.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else

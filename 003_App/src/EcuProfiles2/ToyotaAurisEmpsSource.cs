@@ -39,7 +39,7 @@ namespace EcuProfiles2
         /// Apply runs once; a repeat call throws before anything is registered. An entry that fails
         /// to build is logged by key and skipped, and the rest continue.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker res)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             if (initialized)
             {
@@ -48,16 +48,16 @@ namespace EcuProfiles2
             // variables
             foreach (var par in createPar())
             {
-                var va = this.BuildValue(par, res);
+                var va = this.BuildValue(par, broker);
 
                 if (va != null)
                 {
-                    res.RegisterItem(va);
+                    broker.RegisterItem(va);
                     foreach (var var in par.Attributes)
                     {
                         // Value[2] goes to SetRoute before Value[0] and Value[1], so this argument
                         // order must match the broker's signature.
-                        res.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else

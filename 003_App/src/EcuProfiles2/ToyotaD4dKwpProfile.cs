@@ -38,7 +38,7 @@ namespace EcuProfiles2
             };
         }
 
-        public override void Apply(MessageBroker dialog)
+        public override void Apply(MessageBroker broker)
         {
             // A second call throws rather than registering the same items with the broker again.
             // The guard covers this instance only; another instance has its own flag.
@@ -54,7 +54,7 @@ namespace EcuProfiles2
                 // A null result means this entry could not be built. The failure is logged with
                 // the entry's key and the loop goes on with the rest, so one bad entry does not
                 // stop the profile from loading.
-                SensorBase item = this.BuildValue(did, dialog);
+                SensorBase item = this.BuildValue(did, broker);
                 if (item == null)
                 {
                     Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
@@ -62,12 +62,12 @@ namespace EcuProfiles2
                 }
                 // The item is registered before its routes are set, and SetRoute receives this
                 // same item.
-                dialog.RegisterItem(item);
+                broker.RegisterItem(item);
                 // Each attribute value is a three-slot array. Slot 2 goes to SetRoute ahead of
                 // slots 0 and 1, so keep that slot order when adding attributes.
                 foreach (KeyValuePair<string, string[]> parameter in did.Attributes)
                 {
-                    dialog.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
+                    broker.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
                 }
             }
             // Reached only when the loop finishes without throwing. Skipped or logged entries

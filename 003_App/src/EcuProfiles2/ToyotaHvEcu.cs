@@ -30,7 +30,7 @@ namespace EcuProfiles2
         /// unit conversions; a second call on the same instance throws instead of registering
         /// duplicates.
         /// </summary>
-        public override void Apply(MessageBroker store)
+        public override void Apply(MessageBroker broker)
         {
             // The flag is set only after the whole loop finishes, so if any call inside throws, a
             // later call will try the full registration again.
@@ -44,10 +44,10 @@ namespace EcuProfiles2
             {
                 // A null result means the entry could not be built; it is logged by key and
                 // skipped, and the remaining entries are still registered.
-                SensorBase j = BuildValue(item, store);
+                SensorBase j = BuildValue(item, broker);
                 if (j != null)
                 {
-                    store.RegisterItem(j as ISensor);
+                    broker.RegisterItem(j as ISensor);
                     // Each Attributes value is read at [0], [1] and [2], so every array must have
                     // at least three elements or this line throws. An entry with null Attributes
                     // would throw here once its value was built.
@@ -55,7 +55,7 @@ namespace EcuProfiles2
                     {
                         // The array order is not the argument order: element [2] goes third and
                         // elements [0] and [1] go fourth and fifth.
-                        store.SetRoute(j as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);   
+                        broker.SetRoute(j as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);   
                     }
                 }
                 else

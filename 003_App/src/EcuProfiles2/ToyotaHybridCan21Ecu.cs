@@ -29,7 +29,7 @@ namespace EcuProfiles2
         /// record count is added to the shared total. The once-only flag is set only after all of
         /// this succeeds.
         /// </summary>
-        public override void Apply(MessageBroker store)
+        public override void Apply(MessageBroker broker)
         {
             if (loaded == true)
             {
@@ -38,25 +38,25 @@ namespace EcuProfiles2
             // An exception from any set stops the rest, leaves loaded false, and keeps whatever
             // counts were already added to recordCount.
             SourceAdapter j = new SourceAdapter(StringTable.OP());
-            j.Apply(store);
+            j.Apply(broker);
             recordCount += j.GetRecordCount();
             SourceAdapter j4 = new SourceAdapter(StringTable.Oq());
-            j4.Apply(store);
+            j4.Apply(broker);
             recordCount += j4.GetRecordCount();
             SourceAdapter j2 = new SourceAdapter(StringTable.OO());
-            j2.Apply(store);
+            j2.Apply(broker);
             recordCount += j2.GetRecordCount();
             var items = BuildItems();
 
             foreach (var item in items)
             {
-                var entry = BuildValue(item, store);
+                var entry = BuildValue(item, broker);
                 if (entry != null)
                 {
-                    store.RegisterItem(entry as ISensor);
+                    broker.RegisterItem(entry as ISensor);
                     foreach (KeyValuePair<string, string[]> additionalUnitsForConversion in item.Attributes)
                     {
-                        store.SetRoute(entry as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);
+                        broker.SetRoute(entry as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);
 
                     }
                 }

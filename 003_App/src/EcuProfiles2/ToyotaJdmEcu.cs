@@ -29,7 +29,7 @@ namespace EcuProfiles2
         /// A second call on the same instance throws; the flag is set only after every entry has
         /// been handled.
         /// </summary>
-        public override void Apply(MessageBroker store)
+        public override void Apply(MessageBroker broker)
         {
             if (loaded == true)
             {
@@ -41,13 +41,13 @@ namespace EcuProfiles2
             // value, the Attributes loop runs even though no entry here sets Attributes.
             foreach (PidEntry item in items)
             {
-                SensorBase j = BuildValue(item, store);
+                SensorBase j = BuildValue(item, broker);
                 if (j != null)
                 {
-                    store.RegisterItem(j as ISensor);
+                    broker.RegisterItem(j as ISensor);
                     foreach (KeyValuePair<string, string[]> additionalUnitsForConversion in item.Attributes)
                     {
-                        store.SetRoute(j as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);   
+                        broker.SetRoute(j as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);   
                     }
                 }
                 else

@@ -33,7 +33,7 @@ namespace EcuProfiles2
             };
         }
 
-        public override void Apply(MessageBroker dialog)
+        public override void Apply(MessageBroker broker)
         {
             // A repeat call throws. The flag is set only after the whole loop completes.
             if (this.applied)
@@ -44,17 +44,17 @@ namespace EcuProfiles2
             foreach (PidEntry did in dids)
             {
                 // When this returns null, the entry's key is logged and no routes are set for it.
-                SensorBase item = this.BuildValue(did, dialog);
+                SensorBase item = this.BuildValue(did, broker);
                 if (item == null)
                 {
                     Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
                     continue;
                 }
-                dialog.RegisterItem(item);
+                broker.RegisterItem(item);
                 foreach (KeyValuePair<string, string[]> parameter in did.Attributes)
                 {
                     // Slot 2 is passed first, followed by slots 0 and 1.
-                    dialog.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
+                    broker.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
                 }
             }
             this.applied = true;

@@ -47,7 +47,7 @@ namespace EcuProfiles2
         /// A second call on the same instance throws before anything is registered, so routes are
         /// never added twice.
         /// </summary>
-        public override void Apply(MessageBroker model)
+        public override void Apply(MessageBroker broker)
         {
             if (m_XmlEcuInitialisedAlready)
             {
@@ -60,12 +60,12 @@ namespace EcuProfiles2
             {
                 // BuildValue returns null for an entry that cannot be built. Such an entry is
                 // logged and skipped, and its routes are not set.
-                SensorBase ecu = BuildValue(value, model);
+                SensorBase ecu = BuildValue(value, broker);
                 if (ecu != null)
                 {
                     // The item is registered before its routes are set, so SetRoute always
                     // receives an item the broker already holds.
-                    model.RegisterItem(ecu);
+                    broker.RegisterItem(ecu);
 
                     // Each attribute value must have at least three elements, because indexes 0, 1
                     // and 2 are all read.
@@ -73,7 +73,7 @@ namespace EcuProfiles2
                     {
                         // The array is not passed in stored order. Element 2 comes before elements
                         // 0 and 1. For example, {a, b, c} is passed as c, a, b.
-                        model.SetRoute(ecu, item.Key, item.Value[2], item.Value[0], item.Value[1]);
+                        broker.SetRoute(ecu, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else

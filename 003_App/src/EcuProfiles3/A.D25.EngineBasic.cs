@@ -26,7 +26,7 @@ namespace EcuProfiles3
 		}
 
 		// 公共方法
-		public override void Apply(MessageBroker p)
+		public override void Apply(MessageBroker broker)
 		{
 			// A second Apply on the same instance throws before anything is registered, so the
 			// broker never receives duplicate items from this profile.
@@ -41,16 +41,16 @@ namespace EcuProfiles3
 			{
 				// BuildValue returning null means the entry could not be turned into a value. The
 				// entry is logged by key and skipped, and the rest of the list still registers.
-				SensorBase sensor = BuildValue(pid, p);
+				SensorBase sensor = BuildValue(pid, broker);
 				if (sensor != null)
 				{
-					p.RegisterItem(sensor);
+					broker.RegisterItem(sensor);
 					// Each attribute array is read as [0], [1], [2] and passed to SetRoute in the
 					// order [2], [0], [1]. Every array needs at least three slots, and any slot
 					// may be null, as several entries below leave them.
 					foreach (KeyValuePair<string, string[]> keyValuePair in pid.Attributes)
 					{
-						p.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else

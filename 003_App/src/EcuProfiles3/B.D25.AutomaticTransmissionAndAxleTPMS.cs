@@ -31,7 +31,7 @@ namespace EcuProfiles3
 		}
 
 		// 公共方法
-		public override void Apply(MessageBroker p)
+		public override void Apply(MessageBroker broker)
 		{
 			// The guard only stops a second run of this profile instance. It does not stop the
 			// same adapters being applied to the broker by some other path.
@@ -44,32 +44,32 @@ namespace EcuProfiles3
 			// next is created. If one throws, the adapters before it have already applied and the
 			// flag stays false.
 			SourceAdapter firstAdapter = new SourceAdapter(StringTable.aWL());
-			firstAdapter.Apply(p);
+			firstAdapter.Apply(broker);
 			recordCount += firstAdapter.GetRecordCount();
 
 			SourceAdapter secondAdapter = new SourceAdapter(StringTable.aWl());
-			secondAdapter.Apply(p);
+			secondAdapter.Apply(broker);
 			recordCount += secondAdapter.GetRecordCount();
 
 			SourceAdapter thirdAdapter = new SourceAdapter(StringTable.aWM());
-			thirdAdapter.Apply(p);
+			thirdAdapter.Apply(broker);
 			recordCount += thirdAdapter.GetRecordCount();
 
 			SourceAdapter fourthAdapter = new SourceAdapter(StringTable.aWm());
-			fourthAdapter.Apply(p);
+			fourthAdapter.Apply(broker);
 			recordCount += fourthAdapter.GetRecordCount();
 
             // ListCommands returns an empty list, so this loop registers nothing. It stays so that
             // entries added later go through the same path as the other profiles.
             foreach (PidEntry pidEntry in ListCommands())
 			{
-				SensorBase sensor = BuildValue(pidEntry, p);
+				SensorBase sensor = BuildValue(pidEntry, broker);
 				if (sensor != null)
 				{
-					p.RegisterItem(sensor);
+					broker.RegisterItem(sensor);
 					foreach (KeyValuePair<string, string[]> keyValuePair in pidEntry.Attributes)
 					{
-						p.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else

@@ -32,7 +32,7 @@ namespace EcuProfiles3
 		}
 
 		// 公共方法
-		public override void Apply(MessageBroker p)
+		public override void Apply(MessageBroker broker)
 		{
 			// A repeat call throws before any registration, so the broker receives these items
 			// only once from this instance.
@@ -42,13 +42,13 @@ namespace EcuProfiles3
 			}
 			foreach (PidEntry pidEntry in ListCommands())
 			{
-				SensorBase sensor = BuildValue(pidEntry, p);
+				SensorBase sensor = BuildValue(pidEntry, broker);
 				if (sensor != null)
 				{
-					p.RegisterItem(sensor);
+					broker.RegisterItem(sensor);
 					foreach (KeyValuePair<string, string[]> keyValuePair in pidEntry.Attributes)
 					{
-						p.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else

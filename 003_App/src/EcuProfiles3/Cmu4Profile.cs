@@ -40,11 +40,11 @@ namespace EcuProfiles3
         }
          
         /// <summary>
-        /// Builds, registers and routes every entry from getCMD4callback on rp, in list order.
+        /// Builds, registers and routes every entry from getCMD4callback on broker, in list order.
         /// Entries that BuildValue cannot turn into a sensor get a warning and are skipped. They do
         /// not stop the rest and do not prevent the lock from being set.
         /// </summary>
-        public override void Apply(MessageBroker rp)
+        public override void Apply(MessageBroker broker)
         {
             // The guard is per instance. A new Cmu4Profile can still be applied to the same or
             // another broker.
@@ -57,18 +57,18 @@ namespace EcuProfiles3
             {
                 // A null result means this entry could not be set up. It is then neither
                 // registered nor routed.
-                SensorBase newLocalD = BuildValue(iVar, rp);
+                SensorBase newLocalD = BuildValue(iVar, broker);
                 if (newLocalD != null)
                 {
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
-                    rp.RegisterItem(newLocalD);
+                    broker.RegisterItem(newLocalD);
                     foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slots 0 and
                         // 1. Every entry below has null in slot 2, so that argument is always null
                         // here. Keep this slot order if entries are added.
-                        rp.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
                     }
                 }
                 else

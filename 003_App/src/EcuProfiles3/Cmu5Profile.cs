@@ -37,10 +37,10 @@ namespace EcuProfiles3
         }
          
         /// <summary>
-        /// Registers each entry from getCMD5callback with rp and then sets its routes. Entries that
+        /// Registers each entry from getCMD5callback with broker and then sets its routes. Entries that
         /// cannot be built raise a warning and are skipped, without stopping the loop.
         /// </summary>
-        public override void Apply(MessageBroker rp)
+        public override void Apply(MessageBroker broker)
         {
             // The lock is per instance, not per broker.
             if (doneSetup)
@@ -52,17 +52,17 @@ namespace EcuProfiles3
             {
                 // A null result is the only failure that is handled here. Exceptions from the
                 // broker calls propagate and leave the profile unlocked.
-                SensorBase newLocalD = BuildValue(iVar, rp);
+                SensorBase newLocalD = BuildValue(iVar, broker);
                 if (newLocalD != null)
                 {
                     // The item must be registered before its routes are added, so this call stays
                     // ahead of the SetRoute loop.
-                    rp.RegisterItem(newLocalD);
+                    broker.RegisterItem(newLocalD);
                     foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
                     {
                         // The arguments are passed as slot 2, slot 0, slot 1. Slot 2 is null in
                         // every entry of this profile.
-                        rp.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
                     }
                 }
                 else

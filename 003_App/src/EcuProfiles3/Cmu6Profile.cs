@@ -40,7 +40,7 @@ namespace EcuProfiles3
         /// Builds and registers each entry, then routes it. Failures from BuildValue produce a
         /// warning and are skipped; other entries continue.
         /// </summary>
-        public override void Apply(MessageBroker rp)
+        public override void Apply(MessageBroker broker)
         {
             // Only this instance is locked, so other profile instances are unaffected.
             if (doneSetup)
@@ -51,15 +51,15 @@ namespace EcuProfiles3
             foreach (PidEntry iVar in this.getCMD6callback())
             {
                 // Null means this entry could not be set up.
-                SensorBase newLocalD = BuildValue(iVar, rp);
+                SensorBase newLocalD = BuildValue(iVar, broker);
                 if (newLocalD != null)
                 {
                     // Registration precedes routing for each item.
-                    rp.RegisterItem(newLocalD);
+                    broker.RegisterItem(newLocalD);
                     foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
                     {
                         // Slot order is 2, 0, 1, and slot 2 is null throughout this list.
-                        rp.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
                     }
                 }
                 else

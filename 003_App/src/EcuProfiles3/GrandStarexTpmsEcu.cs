@@ -17,7 +17,7 @@ namespace EcuProfiles3
 			labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.aWu() }, { StringTable.GetString62(), StringTable.GetString40() } };
 		}
 		private bool _bHasModuleLoaded = false;
-		public override void Apply(MessageBroker ed)
+		public override void Apply(MessageBroker broker)
 		{
 			// Apply may run only once per instance; a second call throws before anything reaches
 			// the broker, so readings are never registered twice.
@@ -29,15 +29,15 @@ namespace EcuProfiles3
 			{
 				// A null result means the entry could not be turned into a sensor; it is logged by
 				// key and skipped, and the rest of the list still loads.
-				SensorBase or = BuildValue(read, ed);
+				SensorBase or = BuildValue(read, broker);
 				if (or != null)
 				{
-					ed.RegisterItem(or);
+					broker.RegisterItem(or);
 					// Each attribute value is read by position, so every array must hold at least
 					// three elements; index 2 is passed before indexes 0 and 1.
 					foreach (KeyValuePair<string, string[]> kvp in read.Attributes)
 					{
-						ed.SetRoute(or, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+						broker.SetRoute(or, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
 					}
 				}
 				else

@@ -21,7 +21,7 @@ namespace EcuProfiles3
             description = StringTable.EcuDescription();
             labels2 = new Dictionary<String, String> {{StringTable.GetString61(), StringTable.AtEcmLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
         }
-        public override void Apply(MessageBroker info)
+        public override void Apply(MessageBroker broker)
         {
             if (_initialized)
             {
@@ -30,20 +30,20 @@ namespace EcuProfiles3
             // Each adapter runs and adds its record count before the entry loop, so the total
             // counts adapter records even if no entry builds.
             SourceAdapter adapter1 = new SourceAdapter(StringTable.AdapterName1());
-            adapter1.Apply(info);
+            adapter1.Apply(broker);
             recordCount += adapter1.GetRecordCount();
             SourceAdapter adapter2 = new SourceAdapter(StringTable.AdapterName2());
-            adapter2.Apply(info);
+            adapter2.Apply(broker);
             recordCount += adapter2.GetRecordCount();
             foreach (PidEntry mode in loadModes())
             {
-                SensorBase pid3 = BuildValue(mode, info);
+                SensorBase pid3 = BuildValue(mode, broker);
                 if (pid3 != null)
                 {
-                    info.RegisterItem(pid3);
+                    broker.RegisterItem(pid3);
                     foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
                     {
-                        info.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
+                        broker.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
                     }
                 }
                 else

@@ -23,7 +23,7 @@ namespace EcuProfiles3
             labels2 = new Dictionary<String, String> {{StringTable.GetString61(), StringTable.CanLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
 
         }
-        public override void Apply(MessageBroker info)
+        public override void Apply(MessageBroker broker)
         {
             if (_initialized)
             {
@@ -32,15 +32,15 @@ namespace EcuProfiles3
 
             foreach (PidEntry mode in loadModes())
             {
-                SensorBase pid3 = BuildValue(mode, info);
+                SensorBase pid3 = BuildValue(mode, broker);
                 if (pid3 != null)
                 {
-                    info.RegisterItem(pid3);
+                    broker.RegisterItem(pid3);
                     foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
                     {
                         // Value[2] is passed before Value[0] and Value[1]; entries such as the
                         // single-attribute ones leave positions 1 and 2 null.
-                        info.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
+                        broker.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
                     }
                 }
                 else

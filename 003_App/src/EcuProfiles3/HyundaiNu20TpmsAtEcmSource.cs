@@ -21,7 +21,7 @@ namespace EcuProfiles3
             description = StringTable.EcuDescription();
             labels2 = new Dictionary<String, String> {{StringTable.GetString61(), StringTable.TpmsAtEcmLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
         }
-        public override void Apply(MessageBroker info)
+        public override void Apply(MessageBroker broker)
         {
             if (_initialized)
             {
@@ -30,29 +30,29 @@ namespace EcuProfiles3
             // Adapters are applied in this fixed order and each adds its count before the next
             // starts; an exception from any of them leaves the profile uninitialised.
             SourceAdapter adapter1 = new SourceAdapter(StringTable.AdapterName1());
-            adapter1.Apply(info);
+            adapter1.Apply(broker);
             recordCount += adapter1.GetRecordCount();
             SourceAdapter adapter2 = new SourceAdapter(StringTable.AdapterName2());
-            adapter2.Apply(info);
+            adapter2.Apply(broker);
             recordCount += adapter2.GetRecordCount();
             SourceAdapter adapter3 = new SourceAdapter(StringTable.TpmsAdapterName1());
-            adapter3.Apply(info);
+            adapter3.Apply(broker);
             recordCount += adapter3.GetRecordCount();
             SourceAdapter adapter4 = new SourceAdapter(StringTable.TpmsAdapterName2());
-            adapter4.Apply(info);
+            adapter4.Apply(broker);
             recordCount += adapter4.GetRecordCount();
             SourceAdapter adapter5 = new SourceAdapter(StringTable.TpmsAdapterName3());
-            adapter5.Apply(info);
+            adapter5.Apply(broker);
             recordCount += adapter5.GetRecordCount();
             foreach (PidEntry mode in loadModes())
             {
-                SensorBase pid3 = BuildValue(mode, info);
+                SensorBase pid3 = BuildValue(mode, broker);
                 if (pid3 != null)
                 {
-                    info.RegisterItem(pid3);
+                    broker.RegisterItem(pid3);
                     foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
                     {
-                        info.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
+                        broker.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
                     }
                 }
                 else

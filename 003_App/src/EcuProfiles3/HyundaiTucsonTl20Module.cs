@@ -27,7 +27,7 @@ namespace EcuProfiles3
             };
         }
 
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // A second Apply throws, because every item would otherwise be registered with the
             // broker again.
@@ -38,27 +38,27 @@ namespace EcuProfiles3
             // The files load in this fixed order, and recordCount adds each file's count, so it
             // holds the total over all four once Apply returns.
             SourceAdapter adapter = new SourceAdapter(StringTable.aZm());
-            adapter.Apply(s);
+            adapter.Apply(broker);
             this.recordCount += adapter.GetRecordCount();
             SourceAdapter adapter2 = new SourceAdapter(StringTable.aZL());
-            adapter2.Apply(s);
+            adapter2.Apply(broker);
             this.recordCount += adapter2.GetRecordCount();
             SourceAdapter adapter3 = new SourceAdapter(StringTable.aZa());
-            adapter3.Apply(s);
+            adapter3.Apply(broker);
             this.recordCount += adapter3.GetRecordCount();
             SourceAdapter adapter4 = new SourceAdapter(StringTable.aZl());
-            adapter4.Apply(s);
+            adapter4.Apply(broker);
             this.recordCount += adapter4.GetRecordCount();
             // BuildEntries returns an empty list here, so only the loaded files contribute items.
             foreach (PidEntry aValue in this.BuildEntries())
             {
-                SensorBase sensor = this.BuildValue(aValue, s);
+                SensorBase sensor = this.BuildValue(aValue, broker);
                 if (sensor != null)
                 {
-                    s.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> current in aValue.Attributes)
                     {
-                        s.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
+                        broker.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
                     }
                 }
                 else

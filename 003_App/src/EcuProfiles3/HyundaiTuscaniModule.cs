@@ -25,7 +25,7 @@ namespace EcuProfiles3
             };
         }
 
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // Apply runs once per instance, because repeated registration would duplicate items on
             // the broker.
@@ -39,17 +39,17 @@ namespace EcuProfiles3
             {
                 // BuildValue returns null for an entry it cannot create; that entry is logged by
                 // key and skipped, and the rest still register.
-                SensorBase sensor = this.BuildValue(aValue, s);
+                SensorBase sensor = this.BuildValue(aValue, broker);
                 if (sensor != null)
                 {
-                    s.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
                     // Entries that never set Attributes, such as the first, keep PidEntry's empty
                     // dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> current in aValue.Attributes)
                     {
                         // Each attribute array holds three slots passed as (key, [2], [0], [1]);
                         // an empty new string[3] passes three nulls.
-                        s.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
+                        broker.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
                     }
                 }
                 else

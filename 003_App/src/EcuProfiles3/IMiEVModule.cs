@@ -25,7 +25,7 @@ namespace EcuProfiles3
             };
         }
 
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // A second Apply throws; without this guard, items from every file would be registered
             // twice.
@@ -36,66 +36,66 @@ namespace EcuProfiles3
             // Files load one after another in this fixed order. recordCount holds the sum over all
             // seventeen; if one file throws, the later files are never loaded.
             SourceAdapter adapter = new SourceAdapter(StringTable.azA());
-            adapter.Apply(s);
+            adapter.Apply(broker);
             this.recordCount += adapter.GetRecordCount();
             SourceAdapter adapter2 = new SourceAdapter(StringTable.aza());
-            adapter2.Apply(s);
+            adapter2.Apply(broker);
             this.recordCount += adapter2.GetRecordCount();
             SourceAdapter adapter3 = new SourceAdapter(StringTable.azB());
-            adapter3.Apply(s);
+            adapter3.Apply(broker);
             this.recordCount += adapter3.GetRecordCount();
             SourceAdapter adapter4 = new SourceAdapter(StringTable.azb());
-            adapter4.Apply(s);
+            adapter4.Apply(broker);
             this.recordCount += adapter4.GetRecordCount();
             SourceAdapter adapter5 = new SourceAdapter(StringTable.azC());
-            adapter5.Apply(s);
+            adapter5.Apply(broker);
             this.recordCount += adapter5.GetRecordCount();
             SourceAdapter adapter6 = new SourceAdapter(StringTable.azc());
-            adapter6.Apply(s);
+            adapter6.Apply(broker);
             this.recordCount += adapter6.GetRecordCount();
             SourceAdapter adapter7 = new SourceAdapter(StringTable.azD());
-            adapter7.Apply(s);
+            adapter7.Apply(broker);
             this.recordCount += adapter7.GetRecordCount();
             SourceAdapter adapter8 = new SourceAdapter(StringTable.azd());
-            adapter8.Apply(s);
+            adapter8.Apply(broker);
             this.recordCount += adapter8.GetRecordCount();
             SourceAdapter adapter9 = new SourceAdapter(StringTable.azE());
-            adapter9.Apply(s);
+            adapter9.Apply(broker);
             this.recordCount += adapter9.GetRecordCount();
             SourceAdapter adapter10 = new SourceAdapter(StringTable.aze());
-            adapter10.Apply(s);
+            adapter10.Apply(broker);
             this.recordCount += adapter10.GetRecordCount();
             SourceAdapter adapter11 = new SourceAdapter(StringTable.azF());
-            adapter11.Apply(s);
+            adapter11.Apply(broker);
             this.recordCount += adapter11.GetRecordCount();
             SourceAdapter adapter12 = new SourceAdapter(StringTable.azf());
-            adapter12.Apply(s);
+            adapter12.Apply(broker);
             this.recordCount += adapter12.GetRecordCount();
             SourceAdapter adapter13 = new SourceAdapter(StringTable.azG());
-            adapter13.Apply(s);
+            adapter13.Apply(broker);
             this.recordCount += adapter13.GetRecordCount();
             SourceAdapter adapter14 = new SourceAdapter(StringTable.azg());
-            adapter14.Apply(s);
+            adapter14.Apply(broker);
             this.recordCount += adapter14.GetRecordCount();
             SourceAdapter adapter15 = new SourceAdapter(StringTable.azH());
-            adapter15.Apply(s);
+            adapter15.Apply(broker);
             this.recordCount += adapter15.GetRecordCount();
             SourceAdapter adapter16 = new SourceAdapter(StringTable.azh());
-            adapter16.Apply(s);
+            adapter16.Apply(broker);
             this.recordCount += adapter16.GetRecordCount();
             SourceAdapter adapter17 = new SourceAdapter(StringTable.azI());
-            adapter17.Apply(s);
+            adapter17.Apply(broker);
             this.recordCount += adapter17.GetRecordCount();
             // The built entries register after all files have loaded.
             foreach (PidEntry aValue in this.BuildEntries())
             {
-                SensorBase sensor = this.BuildValue(aValue, s);
+                SensorBase sensor = this.BuildValue(aValue, broker);
                 if (sensor != null)
                 {
-                    s.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> current in aValue.Attributes)
                     {
-                        s.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
+                        broker.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
                     }
                 }
                 else

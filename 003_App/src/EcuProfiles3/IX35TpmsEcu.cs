@@ -16,7 +16,7 @@ namespace EcuProfiles3
 			labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.en() }, { StringTable.GetString62(), StringTable.GetString40() } };
 		}
 		private bool _bHasModuleLoaded = false;
-		public override void Apply(MessageBroker ed)
+		public override void Apply(MessageBroker broker)
 		{
 			if(_bHasModuleLoaded)
                     {
@@ -25,28 +25,28 @@ namespace EcuProfiles3
 			// All four sources are loaded before this profile's own readings, and in this order.
 			// Their record counts are added to recordCount one after another.
 			SourceAdapter first = new SourceAdapter(StringTable.awD());
-			first.Apply(ed);
+			first.Apply(broker);
 			recordCount += first.GetRecordCount();
 			SourceAdapter second = new SourceAdapter(StringTable.arb());
-			second.Apply(ed);
+			second.Apply(broker);
 			recordCount += second.GetRecordCount();
 			SourceAdapter third = new SourceAdapter(StringTable.aqX());
-			third.Apply(ed);
+			third.Apply(broker);
 			recordCount += third.GetRecordCount();
 			SourceAdapter fourth = new SourceAdapter(StringTable.aTG());
-			fourth.Apply(ed);
+			fourth.Apply(broker);
 			recordCount += fourth.GetRecordCount();
             // Readings() is empty, so this loop never runs, and everything this profile
             // contributes comes from the four sources above.
             foreach (PidEntry read in Readings())
 			{
-				SensorBase or = BuildValue(read, ed);
+				SensorBase or = BuildValue(read, broker);
 				if (or != null)
 				{
-					ed.RegisterItem(or);
+					broker.RegisterItem(or);
 					foreach (KeyValuePair<string, string[]> kvp in read.Attributes)
 					{
-						ed.SetRoute(or, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+						broker.SetRoute(or, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
 					}
 				}
 				else

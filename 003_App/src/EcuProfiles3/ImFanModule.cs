@@ -25,7 +25,7 @@ namespace EcuProfiles3
             };
         }
 
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // Apply is allowed once per instance; a second call throws.
             if (this.applied)
@@ -36,15 +36,15 @@ namespace EcuProfiles3
             foreach (PidEntry aValue in this.BuildEntries())
             {
                 // Entries that BuildValue cannot create are logged by key and skipped.
-                SensorBase sensor = this.BuildValue(aValue, s);
+                SensorBase sensor = this.BuildValue(aValue, broker);
                 if (sensor != null)
                 {
-                    s.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
                     // Entries without Attributes must still have a non-null Attributes for this
                     // loop.
                     foreach (KeyValuePair<string, string[]> current in aValue.Attributes)
                     {
-                        s.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
+                        broker.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
                     }
                 }
                 else

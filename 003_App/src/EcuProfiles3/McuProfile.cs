@@ -37,7 +37,7 @@ namespace EcuProfiles3
 		}
 
 		// --------------------------------------------------------------
-		public override void Apply(MessageBroker apiObj)
+		public override void Apply(MessageBroker broker)
 		{
 			// A second Apply is refused with an exception rather than silently ignored, because
 			// repeating it would register every reading with the hub twice.
@@ -52,17 +52,17 @@ namespace EcuProfiles3
 			{
 				// A null result means the entry could not be built; it is logged by key and
 				// skipped, and the remaining entries still register.
-				SensorBase tmpItem = BuildValue(tmpParam, apiObj);
+				SensorBase tmpItem = BuildValue(tmpParam, broker);
 
 				if (tmpItem != null)
 				{
-					apiObj.RegisterItem(tmpItem);
+					broker.RegisterItem(tmpItem);
 					// Each attribute value is read as a three-slot array: slot 2 goes in as the
 					// third argument, slots 0 and 1 as the last two. Every array must have at
 					// least three elements or indexing throws.
 					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
 					{
-						apiObj.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+						broker.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
 					}
 				}
 				else

@@ -43,11 +43,11 @@ namespace EcuProfiles3
         }
 
         /// <summary>
-        /// Builds each entry from GetPids in list order and registers it with mydb. Entries that
+        /// Builds each entry from GetPids in list order and registers it with broker. Entries that
         /// fail to build are logged and skipped, and the rest still load. A second call on the same
         /// instance throws instead of registering duplicates.
         /// </summary>
-        public override void Apply(MessageBroker mydb)
+        public override void Apply(MessageBroker broker)
         {
             // Guards against registering every value twice in the same or another broker. The flag
             // is per instance, so a fresh instance can be applied again.
@@ -62,7 +62,7 @@ namespace EcuProfiles3
             {
                 // A null result means this entry could not be built. Only that entry is dropped;
                 // Apply does not abort.
-                var row = this.BuildValue(pidinfo, mydb);
+                var row = this.BuildValue(pidinfo, broker);
                 if (row == null)
                 {
                     // The key is appended to the log text so the skipped entry can be identified.
@@ -73,7 +73,7 @@ namespace EcuProfiles3
 
                 // Registration happens before routing, so SetRoute always receives a row the
                 // broker already holds.
-                mydb.RegisterItem(row);
+                broker.RegisterItem(row);
 
                 // Each wheel value carries one attribute whose array has three slots. Entries
                 // without Attributes set depend on whatever default PidEntry gives that property.
@@ -82,12 +82,12 @@ namespace EcuProfiles3
                     // The array is passed out of order: slot 2 first, then slots 0 and 1. Keep
                     // this order if the arrays are filled in. Here all three slots are null
                     // because every array is created as new string[3].
-                    mydb.SetRoute(row, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
+                    broker.SetRoute(row, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
                 }
             }
 
             // Set only after the loop completes. If BuildValue, RegisterItem or SetRoute throws
-            // partway, the flag stays false and the items already registered remain in mydb.
+            // partway, the flag stays false and the items already registered remain in broker.
             this._bUpdated = true;
         }
 

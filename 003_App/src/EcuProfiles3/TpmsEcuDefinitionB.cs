@@ -39,7 +39,7 @@ namespace EcuProfiles3
         /// Same contract as the first profile: a single pass in list order, failed entries logged
         /// and skipped, and a throw on the second call.
         /// </summary>
-        public override void Apply(MessageBroker mydb)
+        public override void Apply(MessageBroker broker)
         {
             if (this._bUpdated)
             {
@@ -51,14 +51,14 @@ namespace EcuProfiles3
             foreach (var pidinfo in this.GetPids())
             {
                 // A null result skips only this entry. The remaining entries still register.
-                var row = this.BuildValue(pidinfo, mydb);
+                var row = this.BuildValue(pidinfo, broker);
                 if (row == null)
                 {
                     Logger2.A(StringTable.WV(), StringTable.Wv() + pidinfo.Key);
                     continue;
                 }
 
-                mydb.RegisterItem(row);
+                broker.RegisterItem(row);
 
                 // Only the per-wheel values below set Attributes. The other entries depend on
                 // PidEntry's default for this loop.
@@ -66,7 +66,7 @@ namespace EcuProfiles3
                 {
                     // The slot order is 2, then 0, then 1, matching the first profile. All three
                     // slots are null as built.
-                    mydb.SetRoute(row, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
+                    broker.SetRoute(row, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
                 }
             }
 

@@ -27,7 +27,7 @@ namespace EcuProfiles3
             };
         }
 
-        public override void Apply(Protocol.MessageBroker dtcRequestor)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // The flag is set only after every entry is processed, so an exception part-way leaves
             // it false and a retry would register the earlier entries again.
@@ -37,14 +37,14 @@ namespace EcuProfiles3
             {
                 // A null build is logged with the entry key and skipped; the set is still marked
                 // as applied afterwards.
-                Core.SensorBase ecu = BuildValue(rled, dtcRequestor);
+                Core.SensorBase ecu = BuildValue(rled, broker);
                 if (ecu != null)
                 {
-                    dtcRequestor.RegisterItem(ecu);
+                    broker.RegisterItem(ecu);
                     // The attribute array order is rearranged: index 2 goes first, then 0 and 1.
                     // Header and base entries have no Attributes assigned.
                     foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
-                        dtcRequestor.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
                 else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
             }

@@ -27,7 +27,7 @@ namespace EcuProfiles3
             };
         }
 
-        public override void Apply(Protocol.MessageBroker dtcRequestor)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // Guards against double registration; the flag is set only after the loop ends, so an
             // exception part-way leaves it false and a retry would register the earlier entries
@@ -39,15 +39,15 @@ namespace EcuProfiles3
                 // A null result means the entry could not be built; it is logged by key and
                 // skipped, so Apply still finishes and the set is marked as applied with that
                 // entry missing.
-                Core.SensorBase ecu = BuildValue(rled, dtcRequestor);
+                Core.SensorBase ecu = BuildValue(rled, broker);
                 if (ecu != null)
                 {
-                    dtcRequestor.RegisterItem(ecu);
+                    broker.RegisterItem(ecu);
                     // Each attribute value must hold at least three items: item 2 is passed first,
                     // then items 0 and 1. The header and base entries never assign Attributes, so
                     // they keep PidEntry's empty dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
-                        dtcRequestor.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
                 else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
             }

@@ -26,7 +26,7 @@ namespace EcuProfiles3
             };
         }
 
-        public override void Apply(Protocol.MessageBroker dtcRequestor)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // Apply runs once per instance; the flag is set only when the loop completes, so a
             // failure part-way allows a repeat of the registrations made before it.
@@ -35,14 +35,14 @@ namespace EcuProfiles3
             foreach (Protocol.PidEntry rled in localEcus)
             {
                 // Entries that fail to build are logged and skipped, not retried.
-                Core.SensorBase ecu = BuildValue(rled, dtcRequestor);
+                Core.SensorBase ecu = BuildValue(rled, broker);
                 if (ecu != null)
                 {
-                    dtcRequestor.RegisterItem(ecu);
+                    broker.RegisterItem(ecu);
                     // Header and base entries assign no Attributes, so they keep PidEntry's empty
                     // dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
-                        dtcRequestor.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
                 else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
             }

@@ -27,30 +27,30 @@ namespace EcuProfiles4
         /// Two adapter files are applied in order before the entries, and each one adds its record
         /// count. The shared adapter is also applied by CanEspFullProfile.
         /// </summary>
-        public override void Apply(MessageBroker echh)
+        public override void Apply(MessageBroker broker)
         {
             if (isModified)
                 throw new Exception(StringTable.AlreadyAppliedError());
 
             SourceAdapter idi0 = new SourceAdapter(StringTable.EngAdapterFile());
-            idi0.Apply(echh);
+            idi0.Apply(broker);
             recordCount += idi0.GetRecordCount();
 
             // The shared adapter is applied after the engine adapter. Both add to recordCount
             // before any entry is built.
             SourceAdapter idi1 = new SourceAdapter(StringTable.SharedAdapterFile());
-            idi1.Apply(echh);
+            idi1.Apply(broker);
             recordCount += idi1.GetRecordCount();
 
             foreach (PidEntry extcmd in getECUCommands())
             {
-                var idi = BuildValue(extcmd, echh);
+                var idi = BuildValue(extcmd, broker);
                 if (idi != null)
                 {
-                    echh.RegisterItem(idi);
+                    broker.RegisterItem(idi);
                     foreach (KeyValuePair<string, string[]> kvp in extcmd.Attributes)
                     {
-                        echh.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -28,24 +28,24 @@ namespace EcuProfiles4
         /// The shared adapter is applied first, as in the engine profile, and its record count is
         /// accumulated.
         /// </summary>
-        public override void Apply(MessageBroker echh)
+        public override void Apply(MessageBroker broker)
         {
             if (isModified)
                 throw new Exception(StringTable.AlreadyAppliedError());
 
             SourceAdapter idi0 = new SourceAdapter(StringTable.SharedAdapterFile());
-            idi0.Apply(echh);
+            idi0.Apply(broker);
             recordCount += idi0.GetRecordCount();
 
             foreach (PidEntry extcmd in getECUCommands())
             {
-                SensorBase idi = BuildValue(extcmd, echh);
+                SensorBase idi = BuildValue(extcmd, broker);
                 if (idi != null)
                 {
-                    echh.RegisterItem(idi);
+                    broker.RegisterItem(idi);
                     foreach (KeyValuePair<string, string[]> kvp in extcmd.Attributes)
                     {
-                        echh.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

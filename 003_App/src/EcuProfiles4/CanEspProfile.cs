@@ -27,20 +27,20 @@ namespace EcuProfiles4
         /// Builds and registers this profile's entries, with no adapter file. Throws if called a
         /// second time on the same instance.
         /// </summary>
-        public override void Apply(MessageBroker echh)
+        public override void Apply(MessageBroker broker)
         {
             if (isModified)
                 throw new Exception(StringTable.AlreadyAppliedError());
 
             foreach (PidEntry extcmd in getECUCommands())
             {
-                SensorBase idi = BuildValue(extcmd, echh);
+                SensorBase idi = BuildValue(extcmd, broker);
                 if (idi != null)
                 {
-                    echh.RegisterItem(idi);
+                    broker.RegisterItem(idi);
                     foreach (KeyValuePair<string, string[]> kvp in extcmd.Attributes)
                     {
-                        echh.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -28,23 +28,23 @@ namespace EcuProfiles4
         /// Same single-use rule as the other profiles. Unlike the parking and engine profiles, this
         /// one applies no adapter file, so recordCount is left unchanged here.
         /// </summary>
-        public override void Apply(MessageBroker echh)
+        public override void Apply(MessageBroker broker)
         {
             if (isModified)
                 throw new Exception(StringTable.AlreadyAppliedError());
 
             foreach (var ExtCmd in getECUCommands())
             {
-                var Command = BuildValue(ExtCmd, echh);
+                var Command = BuildValue(ExtCmd, broker);
 
                 if (Command != null)
                 {
-                    echh.RegisterItem(Command);
+                    broker.RegisterItem(Command);
                     foreach (var kvp in ExtCmd.Attributes)
                     {
                         // Arguments are passed as element 2, then 0, then 1. Element 2 is null in
                         // every entry below.
-                        echh.SetRoute(Command, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(Command, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

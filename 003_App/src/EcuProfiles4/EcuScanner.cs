@@ -30,7 +30,7 @@ namespace EcuProfiles4
             };
         }
 
-        public override void Apply(MessageBroker a)
+        public override void Apply(MessageBroker broker)
         {
             // Setup may run only once, since a second run would reload every data source and add
             // its records to recordCount again.
@@ -39,92 +39,92 @@ namespace EcuProfiles4
                 // Each data source is loaded into the broker and its record count is added to
                 // recordCount, which is only ever increased here.
                 SourceAdapter cb = new SourceAdapter(StringTable.bgt());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgU());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgu());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgV());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgv());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgW());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgw());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgX());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgx());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgY());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgy());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgZ());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgz());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bHA());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bHa());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             // Sensors are built only after all fifteen data sources have been applied to the
             // broker, which BuildValue receives.
             foreach (PidEntry sid in GetPidEntries())
             {
-                SensorBase h = BuildValue(sid, a);
+                SensorBase h = BuildValue(sid, broker);
                 if (h != null)
                 {
-                    a.RegisterItem(h);
+                    broker.RegisterItem(h);
                     // Each attribute value is read at indexes 0, 1 and 2, so every array needs at
                     // least three elements or SetRoute is never reached.
                     foreach (KeyValuePair<string, string[]> ff in sid.Attributes)
                     {
-                        a.SetRoute(h, ff.Key, ff.Value[2], ff.Value[0], ff.Value[1]);
+                        broker.SetRoute(h, ff.Key, ff.Value[2], ff.Value[0], ff.Value[1]);
                     }
                 }
                 else

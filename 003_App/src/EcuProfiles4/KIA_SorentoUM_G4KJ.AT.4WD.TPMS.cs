@@ -23,7 +23,7 @@ namespace EcuProfiles4
       /// <summary>
       /// Runs four start-up sources, then the value list, and refuses a second call.
       /// </summary>
-      public override void Apply(MessageBroker s)
+      public override void Apply(MessageBroker broker)
       {
         // Guard routine : This code must run only once
       if (applied)
@@ -33,31 +33,31 @@ namespace EcuProfiles4
       }
       // Initialize vehicle
       SourceAdapter adapter = new SourceAdapter(StringTable.GetInitSource1());
-      adapter.Apply(s);
+      adapter.Apply(broker);
       // recordCount accumulates across all start-up sources; with sources of 3, 5, 2 and 4 records
       // it ends 14 higher than before.
       recordCount += adapter.GetRecordCount();
       SourceAdapter adapter2 = new SourceAdapter(StringTable.GetInitSource2());
-      adapter2.Apply(s);
+      adapter2.Apply(broker);
       recordCount += adapter2.GetRecordCount();
       SourceAdapter adapter3 = new SourceAdapter(StringTable.GetInitSource3());
-      adapter3.Apply(s);
+      adapter3.Apply(broker);
       recordCount += adapter3.GetRecordCount();
       // The last source is specific to this model and runs after the three shared ones.
       SourceAdapter adapter4 = new SourceAdapter(StringTable.GetSorentoInitSource());
-      adapter4.Apply(s);
+      adapter4.Apply(broker);
       recordCount += adapter4.GetRecordCount();
       // ECU commands
       foreach (PidEntry item in BuildPids())
       {
-        SensorBase cmd = BuildValue(item, s);
+        SensorBase cmd = BuildValue(item, broker);
         if (cmd != null)
         {
           // Sets//
-          s.RegisterItem(cmd);
+          broker.RegisterItem(cmd);
           foreach (KeyValuePair<string, string[]> set in item.Attributes)
           {
-            s.SetRoute(cmd, set.Key, set.Value[2], set.Value[0], set.Value[1]);
+            broker.SetRoute(cmd, set.Key, set.Value[2], set.Value[0], set.Value[1]);
           }
         }
         else

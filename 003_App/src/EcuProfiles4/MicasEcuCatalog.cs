@@ -34,7 +34,7 @@ namespace EcuProfiles4
 			};
 		}
 
-		public override void Apply(MessageBroker device)
+		public override void Apply(MessageBroker broker)
 		{
 			// Apply runs at most once per instance. Running it twice would add the record counts
 			// again and register every value a second time.
@@ -45,23 +45,23 @@ namespace EcuProfiles4
 			// Both sources are loaded before any value is built, and their record counts are added
 			// to the running total. If either load throws, parsed stays false, and counts already
 			// added are kept.
-			recordCount += LoadSource(StringTable.XF(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.aBO(), device).GetRecordCount();
+			recordCount += LoadSource(StringTable.XF(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.aBO(), broker).GetRecordCount();
 			List<PidEntry> list = BuildEntries();
 			foreach (PidEntry dtc in list)
 			{
 				// A null result means the entry could not be turned into a value. It is logged
 				// with its key and skipped, and it gets no routes.
-				SensorBase dataTypeByName = BuildValue(dtc, device);
+				SensorBase dataTypeByName = BuildValue(dtc, broker);
 				if (dataTypeByName != null)
 				{
-					device.RegisterItem(dataTypeByName);
+					broker.RegisterItem(dataTypeByName);
 					foreach (KeyValuePair<string, string[]> keyValuePair in dtc.Attributes)
 					{
 						// The route array is passed out of order: element 2 first, then 0, then 1.
 						// Every array here has exactly three elements, and an empty new string[3]
 						// passes three nulls.
-						device.SetRoute(dataTypeByName, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(dataTypeByName, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 					continue;
 				}

@@ -30,7 +30,7 @@ namespace EcuProfiles4
 			};
 		}
 
-		public override void Apply(MessageBroker device)
+		public override void Apply(MessageBroker broker)
 		{
 			// Apply runs at most once per instance, so the record count is never added twice.
 			if (parsed)
@@ -39,17 +39,17 @@ namespace EcuProfiles4
 			}
 			// Only this source's record count is added. BuildEntries returns an empty list, so the
 			// loop below registers nothing.
-			recordCount += LoadSource(StringTable.bGd(), device).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGd(), broker).GetRecordCount();
 			List<PidEntry> list = BuildEntries();
 			foreach (PidEntry dtc in list)
 			{
-				SensorBase dataTypeByName = BuildValue(dtc, device);
+				SensorBase dataTypeByName = BuildValue(dtc, broker);
 				if (dataTypeByName != null)
 				{
-					device.RegisterItem(dataTypeByName);
+					broker.RegisterItem(dataTypeByName);
 					foreach (KeyValuePair<string, string[]> keyValuePair in dtc.Attributes)
 					{
-						device.SetRoute(dataTypeByName, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(dataTypeByName, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 					continue;
 				}

@@ -30,7 +30,7 @@ namespace EcuProfiles4
 			};
 		}
 
-		public override void Apply(MessageBroker device)
+		public override void Apply(MessageBroker broker)
 		{
 			// Apply runs at most once per instance. A repeat call would reload all seventeen
 			// sources and add their counts twice.
@@ -41,34 +41,34 @@ namespace EcuProfiles4
 			// Sources load in this fixed order, and every count is added before any value is
 			// built. If one load throws, the counts from the sources before it stay in
 			// recordCount, and parsed stays false.
-			recordCount += LoadSource(StringTable.bGM(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGm(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGN(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGn(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGO(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGo(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGP(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGp(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGQ(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGq(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGR(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGr(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGS(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGs(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGT(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGt(), device).GetRecordCount();
-			recordCount += LoadSource(StringTable.bGU(), device).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGM(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGm(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGN(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGn(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGO(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGo(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGP(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGp(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGQ(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGq(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGR(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGr(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGS(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGs(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGT(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGt(), broker).GetRecordCount();
+			recordCount += LoadSource(StringTable.bGU(), broker).GetRecordCount();
 			List<PidEntry> list = BuildEntries();
 			foreach (PidEntry dtc in list)
 			{
-				SensorBase dataTypeByName = BuildValue(dtc, device);
+				SensorBase dataTypeByName = BuildValue(dtc, broker);
 				if (dataTypeByName != null)
 				{
-					device.RegisterItem(dataTypeByName);
+					broker.RegisterItem(dataTypeByName);
 					foreach (KeyValuePair<string, string[]> keyValuePair in dtc.Attributes)
 					{
 						// Route array elements are passed in the order 2, 0, 1.
-						device.SetRoute(dataTypeByName, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(dataTypeByName, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 					continue;
 				}

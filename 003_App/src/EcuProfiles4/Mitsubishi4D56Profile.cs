@@ -29,7 +29,7 @@ namespace EcuProfiles4
 		/// <summary>
 		/// Reads this instance.
 		/// </summary>
-		public override void Apply (MessageBroker sp)
+		public override void Apply (MessageBroker broker)
 		{
 			// Applying a second time throws, so each reading is registered with the hub only once
 			// per profile instance.
@@ -41,14 +41,14 @@ namespace EcuProfiles4
 			foreach (PidEntry pid in GetPIDs ()) {
 				// A null result is logged below and skipped, so one entry that cannot be built
 				// does not stop the rest.
-				SensorBase p = BuildValue (pid, sp);
+				SensorBase p = BuildValue (pid, broker);
 
 				if (p != null) {
-					sp.RegisterItem (p);
+					broker.RegisterItem (p);
 					// Each column array holds three slots, and SetRoute takes slot 2 before slots
 					// 0 and 1. The arrays here are created empty, so every slot is passed as null.
 					foreach (KeyValuePair<string, string[]> column in pid.Attributes) {
-						sp.SetRoute (p, column.Key, column.Value [2], column.Value [0], column.Value [1]);
+						broker.SetRoute (p, column.Key, column.Value [2], column.Value [0], column.Value [1]);
 					}
 				} else {
 					// The log message ends with the key of the entry that failed, so it can be

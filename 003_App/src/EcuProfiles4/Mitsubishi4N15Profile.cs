@@ -29,7 +29,7 @@ namespace EcuProfiles4
 		/// <summary>
 		/// Reads this instance.
 		/// </summary>
-		public override void Apply (MessageBroker sp)
+		public override void Apply (MessageBroker broker)
 		{
 			// Applying a second time throws, so the hub gets each reading from this instance only
 			// once.
@@ -40,14 +40,14 @@ namespace EcuProfiles4
 			// Entries are built and registered in the order GetPIDs returns them.
 			foreach (PidEntry pid in GetPIDs ()) {
 				// A null result is logged and skipped, and the remaining entries are still built.
-				SensorBase p = BuildValue (pid, sp);
+				SensorBase p = BuildValue (pid, broker);
 
 				if (p != null) {
-					sp.RegisterItem (p);
+					broker.RegisterItem (p);
 					// SetRoute takes slot 2 of each three-slot array first, then slots 0 and 1.
 					// All slots are created null here.
 					foreach (KeyValuePair<string, string[]> column in pid.Attributes) {
-						sp.SetRoute (p, column.Key, column.Value [2], column.Value [0], column.Value [1]);
+						broker.SetRoute (p, column.Key, column.Value [2], column.Value [0], column.Value [1]);
 					}
 				} else {
 					// The logged text ends with the key of the entry that could not be built.

@@ -27,7 +27,7 @@ namespace EcuProfiles4 {
 		/// Registers every entry from BuildEntries with the broker and routes its attributes.
 		/// Throws if this instance has already been applied.
 		/// </summary>
-		public override void Apply(MessageBroker aa) {
+		public override void Apply(MessageBroker broker) {
 			// The guard only trips after a complete run. If an exception escapes the loop, applied
 			// stays false, and a retry registers again the items that were already added.
 			if(applied) {
@@ -36,17 +36,17 @@ namespace EcuProfiles4 {
 			// Entries are visited in list order, so a group entry is handled before the members
 			// that name it.
 			foreach(PidEntry ac in BuildEntries()) {
-				SensorBase ad=BuildValue(ac,aa);
+				SensorBase ad=BuildValue(ac,broker);
 				// An entry that yields no value is logged under its key and skipped. None of its
 				// attributes are routed.
 				if(ad==null) {
 					Logger2.A(StringTable.WV(),StringTable.Wv()+ac.Key);
 				} else {
-					aa.RegisterItem(ad);
+					broker.RegisterItem(ad);
 					// Every attribute array must hold at least three slots, because indexes 0 to 2
 					// are read. The slots are passed in the order 2, 0, 1, not in array order.
 					foreach(KeyValuePair<string,string[]> af in ac.Attributes) {
-						aa.SetRoute(ad,af.Key,af.Value[2],af.Value[0],af.Value[1]);
+						broker.SetRoute(ad,af.Key,af.Value[2],af.Value[0],af.Value[1]);
 					}
 				}
 			}

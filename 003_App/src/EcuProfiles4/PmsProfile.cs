@@ -31,7 +31,7 @@ namespace EcuProfiles4
         /// escapes partway through, a later call is not blocked and will register the earlier items
         /// again.
         /// </summary>
-        public override void Apply(MessageBroker echh)
+        public override void Apply(MessageBroker broker)
         {
             if (isModified)
                 throw new Exception(StringTable.AlreadyAppliedError());
@@ -39,20 +39,20 @@ namespace EcuProfiles4
             // The adapter file is applied before the profile's own entries, and its record count
             // is added to this profile's total.
             SourceAdapter idi0 = new SourceAdapter(StringTable.PmsAdapterFile());
-            idi0.Apply(echh);
+            idi0.Apply(broker);
             recordCount += idi0.GetRecordCount();
 
             foreach (PidEntry extcmd in getECUCommands())
             {
-                SensorBase idi = BuildValue(extcmd, echh);
+                SensorBase idi = BuildValue(extcmd, broker);
                 if (idi != null)
                 {
-                    echh.RegisterItem(idi);
+                    broker.RegisterItem(idi);
                     foreach (KeyValuePair<string, string[]> kvp in extcmd.Attributes)
                     {
                         // The route takes the attribute array out of order: element 2 first, then
                         // 0 and 1. Every array built in these profiles has null at index 2.
-                        echh.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

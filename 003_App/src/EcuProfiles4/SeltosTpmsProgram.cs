@@ -29,7 +29,7 @@ namespace EcuProfiles4
       /// Registers every value from BuildPids with the broker; a second call throws before touching
       /// the broker.
       /// </summary>
-      public override void Apply(MessageBroker s)
+      public override void Apply(MessageBroker broker)
       {
         // Guard routine : This code must run only once
       if (applied)
@@ -43,18 +43,18 @@ namespace EcuProfiles4
       {
         // A null result means the entry could not be built; it is logged and skipped rather than
         // aborting the whole run.
-        SensorBase cmd = BuildValue(item, s);
+        SensorBase cmd = BuildValue(item, broker);
         if (cmd != null)
         {
           // Sets//
-          s.RegisterItem(cmd);
+          broker.RegisterItem(cmd);
           // Only entries that set Attributes get routes here; the others keep PidEntry's empty
           // dictionary.
           foreach (KeyValuePair<string, string[]> set in item.Attributes)
           {
             // Each attribute array is read at positions 0, 1 and 2, so every array needs at least
             // three elements or this throws IndexOutOfRangeException.
-            s.SetRoute(cmd, set.Key, set.Value[2], set.Value[0], set.Value[1]);
+            broker.SetRoute(cmd, set.Key, set.Value[2], set.Value[0], set.Value[1]);
           }
         }
         else

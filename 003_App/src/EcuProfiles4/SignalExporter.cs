@@ -32,7 +32,7 @@ namespace EcuProfiles4
         /// Builds every entry from Modules, registers the readings that could be built, and logs
         /// the ones that could not. A second call throws.
         /// </summary>
-        public override void Apply(MessageBroker main)
+        public override void Apply(MessageBroker broker)
         {
             // This guard stops the same readings and routes from being registered twice with the
             // broker.
@@ -43,18 +43,18 @@ namespace EcuProfiles4
             {
                 // BuildValue returns null for a reading this unit cannot supply. Such an entry
                 // goes to the log branch and is never registered.
-                SensorBase sensor = BuildValue(entry, main);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // The sensor is registered before its routes, so every SetRoute call below
                     // refers to an item the broker already holds.
-                    main.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
                     // Each Attributes value is a three-slot array. The SetRoute call passes slot 2
                     // first, then slots 0 and 1. The `new string[3]` entries have all three slots
                     // null, so they set routes with null arguments.
                     foreach (KeyValuePair<string, string[]> item in entry.Attributes)
                     {
-                        main.SetRoute(sensor, item.Key, item.Value[2], item.Value[0], item.Value[1]);
+                        broker.SetRoute(sensor, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else

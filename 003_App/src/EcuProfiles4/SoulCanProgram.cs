@@ -21,7 +21,7 @@ namespace EcuProfiles4
       /// <summary>
       /// Applies both start-up sources in order, then the value list; a second call throws.
       /// </summary>
-      public override void Apply(MessageBroker s)
+      public override void Apply(MessageBroker broker)
       {
         // Guard routine : This code must run only once
         if (applied)
@@ -31,24 +31,24 @@ namespace EcuProfiles4
         }
         // Initialize vehicle
         SourceAdapter adapter = new SourceAdapter(StringTable.GetInitSource1());
-        adapter.Apply(s);
+        adapter.Apply(broker);
         // Each source's record count is added to recordCount straight after that source is
         // applied.
         recordCount += adapter.GetRecordCount();
         SourceAdapter adapter2 = new SourceAdapter(StringTable.GetInitSource2());
-        adapter2.Apply(s);
+        adapter2.Apply(broker);
         recordCount += adapter2.GetRecordCount();
         // ECU commands
         foreach (PidEntry item in BuildPids())
         {
-          SensorBase cmd = BuildValue(item, s);
+          SensorBase cmd = BuildValue(item, broker);
           if (cmd != null)
           {
             // Sets//
-            s.RegisterItem(cmd);
+            broker.RegisterItem(cmd);
             foreach (KeyValuePair<string, string[]> set in item.Attributes)
             {
-              s.SetRoute(cmd, set.Key, set.Value[2], set.Value[0], set.Value[1]);
+              broker.SetRoute(cmd, set.Key, set.Value[2], set.Value[0], set.Value[1]);
             }
           }
           else

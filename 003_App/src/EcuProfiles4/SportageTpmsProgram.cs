@@ -20,7 +20,7 @@ namespace EcuProfiles4
       /// Applies three model-specific start-up sources in order, then the value list; a second call
       /// throws.
       /// </summary>
-      public override void Apply(MessageBroker s)
+      public override void Apply(MessageBroker broker)
       {
         // Guard routine : This code must run only once
         if (applied)
@@ -30,27 +30,27 @@ namespace EcuProfiles4
         }
         // Initialize vehicle
         SourceAdapter adapter = new SourceAdapter(StringTable.GetSportageInitSource1());
-        adapter.Apply(s);
+        adapter.Apply(broker);
         // recordCount grows by each source's count; with 4, 6 and 1 records it ends 11 higher than
         // before.
         recordCount += adapter.GetRecordCount();
         SourceAdapter adapter2 = new SourceAdapter(StringTable.GetSportageInitSource2());
-        adapter2.Apply(s);
+        adapter2.Apply(broker);
         recordCount += adapter2.GetRecordCount();
         SourceAdapter adapter3 = new SourceAdapter(StringTable.GetSportageInitSource3());
-        adapter3.Apply(s);
+        adapter3.Apply(broker);
         recordCount += adapter3.GetRecordCount();
         // ECU commands
         foreach (PidEntry item in BuildPids())
         {
-          SensorBase cmd = BuildValue(item, s);
+          SensorBase cmd = BuildValue(item, broker);
           if (cmd != null)
           {
             // Sets//
-            s.RegisterItem(cmd);
+            broker.RegisterItem(cmd);
             foreach (KeyValuePair<string, string[]> set in item.Attributes)
             {
-              s.SetRoute(cmd, set.Key, set.Value[2], set.Value[0], set.Value[1]);
+              broker.SetRoute(cmd, set.Key, set.Value[2], set.Value[0], set.Value[1]);
             }
           }
           else

@@ -29,7 +29,7 @@ namespace App.Ecu
 		}
 
 		// --------------------------------------------------------------
-		public override void Apply(MessageBroker apiObj)
+		public override void Apply(MessageBroker broker)
 		{
 			// A second call throws before any adapter runs, so the adapters are never applied
 			// twice through this object.
@@ -43,91 +43,91 @@ namespace App.Ecu
 				// added to recordCount. The adapters run in this fixed order before the local
 				// entry, and an exception in one stops the adapters that follow it.
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6662());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6663());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6664());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6665());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6666());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6667());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6668());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6669());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6670());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6671());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6672());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6673());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6674());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6675());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 			{
 				SourceAdapter tmpImp = new SourceAdapter(x.GetEntry6676());
-				tmpImp.Apply(apiObj);
+				tmpImp.Apply(broker);
 				recordCount += tmpImp.GetRecordCount();
 			}
 
 			// The local list is registered only after every adapter has finished.
 			foreach (PidEntry tmpParam in BuildEntries())
 			{
-				SensorBase tmpItem = BuildValue(tmpParam, apiObj);
+				SensorBase tmpItem = BuildValue(tmpParam, broker);
 
 				if (tmpItem != null)
 				{
-					apiObj.RegisterItem(tmpItem);
+					broker.RegisterItem(tmpItem);
 					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
 					{
-						apiObj.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+						broker.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
 					}
 				}
 				else

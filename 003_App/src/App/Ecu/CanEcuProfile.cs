@@ -31,7 +31,7 @@ namespace App.Ecu {
         /// logged by key and skipped, so one bad entry does not stop the rest. The routes for an
         /// entry are set only after its sensor is registered.
         /// </summary>
-        public override void Apply(MessageBroker t)
+        public override void Apply(MessageBroker broker)
         {
             // A second call throws before any sensor is built, so the broker never gets a
             // duplicate set of sensors from this instance.
@@ -41,10 +41,10 @@ namespace App.Ecu {
             }
             foreach (PidEntry i in this.GetEntries())
             {
-                ISensor p = this.BuildValue(i, t);
+                ISensor p = this.BuildValue(i, broker);
                 if (p != null)
                 {
-                    t.RegisterItem(p);
+                    broker.RegisterItem(p);
                     // Each attribute value is read at positions 0, 1 and 2, so every array in
                     // Attributes needs at least three elements or this loop throws
                     // IndexOutOfRangeException. A null element is passed through to SetRoute
@@ -53,7 +53,7 @@ namespace App.Ecu {
                     {
                         // The arguments are passed in the order 2, 0, 1, not in array order. The
                         // third element of the array goes first.
-                        t.SetRoute(p, item.Key, item.Value[2], item.Value[0], item.Value[1]);
+                        broker.SetRoute(p, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else

@@ -39,7 +39,7 @@ namespace App.Ecu
         /// <summary>
         /// Registers each data entry and its routes.
         /// </summary>
-        public override void Apply(MessageBroker moduleStructure)
+        public override void Apply(MessageBroker broker)
         {
             // Apply may run only once per instance, because a second pass would register every
             // entry again on the hub. The flag is set only after the loop finishes, so if an
@@ -53,17 +53,17 @@ namespace App.Ecu
             foreach (PidEntry oModuleData in GetModuleDataList()) {
                 // A null result means the entry could not be built. That entry is logged and
                 // skipped, and the remaining entries are still applied.
-                SensorBase oItem = BuildValue(oModuleData, moduleStructure);
+                SensorBase oItem = BuildValue(oModuleData, broker);
                 if (oItem != null) {
                     // The item is registered before its routes are set, so SetRoute always
                     // receives an item the hub already holds.
-                    moduleStructure.RegisterItem(oItem);
+                    broker.RegisterItem(oItem);
                     // Entries with no Attributes keep PidEntry's empty dictionary and get no
                     // routes. Each array is
                     // read as slot 2, slot 0, slot 1, which differs from the order it is built in;
                     // in every entry shown slot 2 is null.
                     foreach (KeyValuePair<string, string[]> pair in oModuleData.Attributes)
-                        moduleStructure.SetRoute(oItem, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(oItem, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 } else {
                     // The entry Key is appended to the message so the log shows which entry
                     // failed. Nothing is thrown here, so one bad entry does not block the rest.

@@ -41,7 +41,7 @@ namespace App.Ecu
         /// Throws on a second call instead of registering every reading and route twice on the same
         /// broker.
         /// </summary>
-        public override void Apply(MessageBroker fileWriter)
+        public override void Apply(MessageBroker broker)
         {
             if (this.applied)
             {
@@ -54,12 +54,12 @@ namespace App.Ecu
             {
                 // A null result means the entry could not be turned into a reading; it is logged
                 // with its Key and skipped, and the remaining entries are still registered.
-                var sensor = this.BuildValue(entry, fileWriter);
+                var sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // The reading must be registered before its routes, because SetRoute refers to
                     // the registered item.
-                    fileWriter.RegisterItem((ISensor)sensor);
+                    broker.RegisterItem((ISensor)sensor);
                     // Attributes is never assigned for the first entry or for the Source entries,
                     // so this loop relies on PidEntry giving Attributes a non-null default.
                     foreach (var attribute in entry.Attributes)
@@ -67,7 +67,7 @@ namespace App.Ecu
                         // Each attribute array holds three slots, and SetRoute receives them in
                         // the order 2, 0, 1, not in array order. In this table slot 2 is always
                         // null, so the third argument is always null here.
-                        fileWriter.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
+                        broker.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -28,7 +28,7 @@ namespace App.Ecu {
         /// Works the same as the other profiles: it throws on a second call, logs and skips any
         /// entry that cannot be built, and sets the flag only after every entry has been handled.
         /// </summary>
-        public override void Apply(MessageBroker t)
+        public override void Apply(MessageBroker broker)
         {
             if (applied)
             {
@@ -36,15 +36,15 @@ namespace App.Ecu {
             }
             foreach (PidEntry i in this.GetEntries())
             {
-                ISensor p = this.BuildValue(i, t);
+                ISensor p = this.BuildValue(i, broker);
                 if (p != null)
                 {
-                    t.RegisterItem(p);
+                    broker.RegisterItem(p);
                     // Each attribute array must have three elements, and the third is passed
                     // first.
                     foreach (KeyValuePair<string, string[]> item in i.Attributes)
                     {
-                        t.SetRoute(p, item.Key, item.Value[2], item.Value[0], item.Value[1]);
+                        broker.SetRoute(p, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else

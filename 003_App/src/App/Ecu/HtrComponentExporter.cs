@@ -36,7 +36,7 @@ namespace App.Ecu
         /// <summary>
         /// Registers each data entry and its routes.
         /// </summary>
-        public override void Apply(MessageBroker moduleStructure)
+        public override void Apply(MessageBroker broker)
         {
             // This is a single-use guard, like the battery module's. The flag is set only after a
             // full pass, so an exception partway through leaves it false.
@@ -44,13 +44,13 @@ namespace App.Ecu
                 throw new Exception(StringTable.ErrECUxlmAlreadyCompiled());
             // Each Transform entry relies on its Source entry appearing earlier in the list.
             foreach (PidEntry oModuleData in GetModuleDataList()) {
-                SensorBase oItem = BuildValue(oModuleData, moduleStructure);
+                SensorBase oItem = BuildValue(oModuleData, broker);
                 if (oItem != null) {
-                    moduleStructure.RegisterItem(oItem);
+                    broker.RegisterItem(oItem);
                     // Every entry that carries a Transform has Attributes set. Entries without
                     // Transform keep PidEntry's empty dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> pair in oModuleData.Attributes)
-                        moduleStructure.SetRoute(oItem, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(oItem, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 } else {
                     // A failed entry is logged with its Key and then skipped. Nothing is thrown.
                     Logger2.Error(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + oModuleData.Key);

@@ -32,7 +32,7 @@ namespace App.Ecu
 		}
 
 		// --------------------------------------------------------------
-		public override void Apply(MessageBroker apiObj)
+		public override void Apply(MessageBroker broker)
 		{
 			// A second call throws, so the hub never receives these readings twice.
 			if (applied)
@@ -45,16 +45,16 @@ namespace App.Ecu
 			{
 				// Entries that build to null are logged by key and skipped without stopping the
 				// loop.
-				SensorBase tmpItem = BuildValue(tmpParam, apiObj);
+				SensorBase tmpItem = BuildValue(tmpParam, broker);
 
 				if (tmpItem != null)
 				{
-					apiObj.RegisterItem(tmpItem);
+					broker.RegisterItem(tmpItem);
 					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
 					{
 						// Attribute arrays need three slots: slot 2 is passed first, then slots 0
 						// and 1.
-						apiObj.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+						broker.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
 					}
 				}
 				else

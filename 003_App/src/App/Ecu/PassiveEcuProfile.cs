@@ -25,7 +25,7 @@ namespace App.Ecu {
             };
         }
 
-        public override void Apply(MessageBroker t)
+        public override void Apply(MessageBroker broker)
         {
             // The check runs before the adapters are applied, so a second call adds nothing to
             // recordCount.
@@ -36,20 +36,20 @@ namespace App.Ecu {
             // The adapters run in this order and each adds its record count. If the second adapter
             // throws, the first one's sensors stay registered and the flag stays false.
             SourceAdapter v = new SourceAdapter(Resources.StringTable.Bvm());
-            v.Apply(t);
+            v.Apply(broker);
             this.recordCount += v.GetRecordCount();
             SourceAdapter c2 = new SourceAdapter(Resources.StringTable.BvN());
-            c2.Apply(t);
+            c2.Apply(broker);
             this.recordCount += c2.GetRecordCount();
             foreach (PidEntry i in this.GetEntries())
             {
-                ISensor p = this.BuildValue(i, t);
+                ISensor p = this.BuildValue(i, broker);
                 if (p != null)
                 {
-                    t.RegisterItem(p);
+                    broker.RegisterItem(p);
                     foreach (KeyValuePair<string, string[]> item in i.Attributes)
                     {
-                        t.SetRoute(p, item.Key, item.Value[2], item.Value[0], item.Value[1]);
+                        broker.SetRoute(p, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else

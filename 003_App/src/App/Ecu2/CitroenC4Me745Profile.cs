@@ -39,7 +39,7 @@ namespace App.Ecu2
 		/// Registers every entry with the hub, and may run only once per instance. An entry that
 		/// fails to build is logged and skipped, and the rest are still registered.
 		/// </summary>
-		public override void Apply(MessageBroker protocol)
+		public override void Apply(MessageBroker broker)
 		{
 			// A second call throws, so entries are never registered twice with the same hub.
 			if (_init)
@@ -53,20 +53,20 @@ namespace App.Ecu2
 			{
 				// BuildValue returns null when an entry cannot be built. The else branch handles
 				// that case.
-				var node = BuildValue(itemCommands, protocol);
+				var node = BuildValue(itemCommands, broker);
 
 				if (node != null)
 				{
 					// The node has to be registered before its routes are set, because SetRoute
 					// takes the node itself.
-					protocol.RegisterItem(node);
+					broker.RegisterItem(node);
 
 					// The three array slots are passed in the order 2, 0, 1, so each Attributes
 					// value needs at least three slots. The entries here fill their slots with new
 					// string[3], so all three are null. Entries without Attributes keep
 					// PidEntry's empty dictionary and get no routes.
 					foreach (var calcCount in itemCommands.Attributes)
-						protocol.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
+						broker.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
 				}
 				else
 				{

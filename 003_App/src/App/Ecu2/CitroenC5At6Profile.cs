@@ -31,7 +31,7 @@ namespace App.Ecu2
 		/// <summary>
 		/// Runs once per instance. Entries that fail to build are logged and skipped.
 		/// </summary>
-		public override void Apply(MessageBroker protocol)
+		public override void Apply(MessageBroker broker)
 		{
 			if (_init)
 			{
@@ -40,16 +40,16 @@ namespace App.Ecu2
 
 			foreach (var itemCommands in Commands())
 			{
-				var node = BuildValue(itemCommands, protocol);
+				var node = BuildValue(itemCommands, broker);
 
 				if (node != null)
 				{
-					protocol.RegisterItem(node);
+					broker.RegisterItem(node);
 
 					// Value[2], Value[0] and Value[1] need at least three slots in each array. The
 					// entries here supply new string[3].
 					foreach (var calcCount in itemCommands.Attributes)
-						protocol.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
+						broker.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
 				}
 				else
 				{

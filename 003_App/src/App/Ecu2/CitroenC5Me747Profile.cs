@@ -31,7 +31,7 @@ namespace App.Ecu2
 		/// <summary>
 		/// Runs once per instance. Entries that fail to build are logged and skipped.
 		/// </summary>
-		public override void Apply(MessageBroker protocol)
+		public override void Apply(MessageBroker broker)
 		{
 			if (_init)
 			{
@@ -40,15 +40,15 @@ namespace App.Ecu2
 
 			foreach (var itemCommands in Commands())
 			{
-				var node = BuildValue(itemCommands, protocol);
+				var node = BuildValue(itemCommands, broker);
 
 				if (node != null)
 				{
-					protocol.RegisterItem(node);
+					broker.RegisterItem(node);
 
 					// Each Attributes value needs three slots, read in the order 2, 0, 1.
 					foreach (var calcCount in itemCommands.Attributes)
-						protocol.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
+						broker.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
 				}
 				else
 				{

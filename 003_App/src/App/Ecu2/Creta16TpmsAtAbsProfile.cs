@@ -34,41 +34,41 @@ namespace App.Ecu2
         /// Runs once only. recordCount grows by the sum of the six adapters' counts. An exception
         /// partway through leaves the counts already added in place, while the flag stays false.
         /// </summary>
-        public override void Apply(MessageBroker strea)
+        public override void Apply(MessageBroker broker)
         {
             if (_bParsedECU)
             {
                 throw new Exception(StringTable.Wu());
             }
             var adapter = new SourceAdapter(StringTable.aRw());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRX());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRx());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRY());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRy());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             // This sixth source is what distinguishes the ABS variant from the plain AT profile.
             adapter = new SourceAdapter(StringTable.aRz());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             // The entry list is empty, so every value comes from the adapters above.
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, strea);
+                var obj2 = BuildValue(data, broker);
                 if (obj2 != null)
                 {
-                    strea.RegisterItem(obj2);
+                    broker.RegisterItem(obj2);
                     foreach (var pair in data.Attributes)
                     {
-                        strea.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

@@ -35,38 +35,38 @@ namespace App.Ecu2
         /// guard flag is set only at the end, so if an adapter throws, recordCount has already been
         /// partly increased and a retry will add the counts again.
         /// </summary>
-        public override void Apply(MessageBroker strea)
+        public override void Apply(MessageBroker broker)
         {
             if (_bParsedECU)
             {
                 throw new Exception(StringTable.Wu());
             }
             var adapter = new SourceAdapter(StringTable.aRw());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRX());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRx());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRY());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRy());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             // ParseCanDataFile returns an empty list, so this loop does nothing. It is kept so the
             // structure matches the other profiles.
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, strea);
+                var obj2 = BuildValue(data, broker);
                 if (obj2 != null)
                 {
-                    strea.RegisterItem(obj2);
+                    broker.RegisterItem(obj2);
                     foreach (var pair in data.Attributes)
                     {
-                        strea.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

@@ -33,37 +33,37 @@ namespace App.Ecu2
         /// Runs once only. Unlike the AT ABS profile, the extra source at StringTable.aRz is loaded
         /// third here, not last. recordCount receives the sum of five counts.
         /// </summary>
-        public override void Apply(MessageBroker strea)
+        public override void Apply(MessageBroker broker)
         {
             if (_bParsedECU)
             {
                 throw new Exception(StringTable.Wu());
             }
             var adapter = new SourceAdapter(StringTable.aRw());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRx());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRz());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRY());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRy());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             // The entry list is empty, so only the adapters contribute values.
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, strea);
+                var obj2 = BuildValue(data, broker);
                 if (obj2 != null)
                 {
-                    strea.RegisterItem(obj2);
+                    broker.RegisterItem(obj2);
                     foreach (var pair in data.Attributes)
                     {
-                        strea.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

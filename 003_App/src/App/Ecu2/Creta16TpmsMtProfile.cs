@@ -34,34 +34,34 @@ namespace App.Ecu2
         /// Runs once only. recordCount adds up the four adapter counts. Because the flag is set
         /// last, a failure partway through lets a retry count the earlier sources twice.
         /// </summary>
-        public override void Apply(MessageBroker strea)
+        public override void Apply(MessageBroker broker)
         {
             if (_bParsedECU)
             {
                 throw new Exception(StringTable.Wu());
             }
             var adapter = new SourceAdapter(StringTable.aRw());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRx());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRY());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             adapter = new SourceAdapter(StringTable.aRy());
-            adapter.Apply(strea);
+            adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
             // This loop registers nothing, because ParseCanDataFile returns an empty list.
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, strea);
+                var obj2 = BuildValue(data, broker);
                 if (obj2 != null)
                 {
-                    strea.RegisterItem(obj2);
+                    broker.RegisterItem(obj2);
                     foreach (var pair in data.Attributes)
                     {
-                        strea.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

@@ -41,7 +41,7 @@ namespace App.Ecu2
         /// null are logged by key and skipped, so one bad entry does not stop the rest. A second
         /// call throws instead of registering duplicates.
         /// </summary>
-        public override void Apply(MessageBroker strea)
+        public override void Apply(MessageBroker broker)
         {
             if (_bParsedECU)
             {
@@ -51,10 +51,10 @@ namespace App.Ecu2
             // so the earlier entry has to be built before anything that refers to it.
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, strea);
+                var obj2 = BuildValue(data, broker);
                 if (obj2 != null)
                 {
-                    strea.RegisterItem(obj2);
+                    broker.RegisterItem(obj2);
                     // The first three entries in this file set no Attributes; they keep
                     // PidEntry's empty dictionary and get no routes.
                     foreach (var pair in data.Attributes)
@@ -62,7 +62,7 @@ namespace App.Ecu2
                         // The array slots are passed out of order: slot 2 first, then slot 0, then
                         // slot 1. Every array must have at least three elements or this line
                         // throws IndexOutOfRangeException.
-                        strea.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

@@ -35,7 +35,7 @@ namespace App.Ecu2
         /// Entries that fail to build are logged and skipped. A second call throws before anything
         /// is registered.
         /// </summary>
-        public override void Apply(MessageBroker strea)
+        public override void Apply(MessageBroker broker)
         {
             if (_bParsedECU)
             {
@@ -43,15 +43,15 @@ namespace App.Ecu2
             }
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, strea);
+                var obj2 = BuildValue(data, broker);
                 if (obj2 != null)
                 {
-                    strea.RegisterItem(obj2);
+                    broker.RegisterItem(obj2);
                     foreach (var pair in data.Attributes)
                     {
                         // Some entries here use new string[3], so SetRoute receives three nulls
                         // for that attribute. The array length must stay at least 3.
-                        strea.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

@@ -35,7 +35,7 @@ namespace App.Ecu2
         /// Entries that fail to build are logged by key and skipped. Running Apply a second time on
         /// the same instance throws.
         /// </summary>
-        public override void Apply(MessageBroker strea)
+        public override void Apply(MessageBroker broker)
         {
             if (_bParsedECU)
             {
@@ -43,13 +43,13 @@ namespace App.Ecu2
             }
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, strea);
+                var obj2 = BuildValue(data, broker);
                 if (obj2 != null)
                 {
-                    strea.RegisterItem(obj2);
+                    broker.RegisterItem(obj2);
                     foreach (var pair in data.Attributes)
                     {
-                        strea.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

@@ -36,7 +36,7 @@ namespace App.Ecu2
         /// Builds every entry, registers each one that builds, and sets its routes. An entry that
         /// fails to build is logged by key and skipped, so one bad entry does not stop the rest.
         /// </summary>
-        public override void Apply(MessageBroker LogItems)
+        public override void Apply(MessageBroker broker)
         {
             // A second call throws rather than registering the same sensors with the hub twice.
             if (_loaded)
@@ -46,17 +46,17 @@ namespace App.Ecu2
             {
                 // A null result means the entry could not be built. It is neither registered nor
                 // routed.
-                SensorBase xs = BuildValue(s, LogItems);
+                SensorBase xs = BuildValue(s, broker);
                 if (xs != null)
                 {
                     // Registration comes before SetRoute so that routes are set on a sensor the
                     // hub already holds.
-                    LogItems.RegisterItem(xs);
+                    broker.RegisterItem(xs);
                     foreach (KeyValuePair<string, string[]> t in s.Attributes)
                     {
                         // The array order is not the argument order: element 2 goes third, then
                         // elements 0 and 1. With new string[3], all three route values are null.
-                        LogItems.SetRoute(xs, t.Key, t.Value[2], t.Value[0], t.Value[1]);
+                        broker.SetRoute(xs, t.Key, t.Value[2], t.Value[0], t.Value[1]);
                     }
                 }
                 else

@@ -35,8 +35,8 @@ namespace App.Ecu2 {
     /// Set device services and capabilities.
     /// Add supported PIDs to services.
     /// </summary>
-    /// <param name="intf">The intf.</param>
-    public override void Apply(MessageBroker intf) {
+    /// <param name="broker">The broker.</param>
+    public override void Apply(MessageBroker broker) {
       // Apply may run only once per instance. A second call throws before anything is registered,
       // so no reading is ever registered twice.
       if (pidsEnabled) {
@@ -47,22 +47,22 @@ namespace App.Ecu2 {
       // is added to this unit's count, so the total covers both.
       SourceAdapter proto = new SourceAdapter(StringTable.GetString2402());
 
-      proto.Apply(intf);
+      proto.Apply(broker);
       recordCount += proto.GetRecordCount();
 
       foreach (PidEntry pid in this.BuildPidList()) {
 
         // BuildValue returns null for an entry it cannot turn into a sensor. That entry is then
         // logged by key and skipped, and the other readings are still added.
-        SensorBase svc = this.BuildValue(pid, intf);
+        SensorBase svc = this.BuildValue(pid, broker);
         if (svc != null) {
-          intf.RegisterItem(svc);
+          broker.RegisterItem(svc);
 
           // Every attribute array has three slots, and SetRoute takes them in the order 2, 0, 1.
           // Entries made with a bare new String[3] send all three as null. The others send two
           // strings and a null third slot.
           foreach (var meta in pid.Attributes) {
-            intf.SetRoute(svc, meta.Key, meta.Value[2], meta.Value[0], meta.Value[1]);
+            broker.SetRoute(svc, meta.Key, meta.Value[2], meta.Value[0], meta.Value[1]);
           }
         }
         else {

@@ -27,7 +27,7 @@ namespace App.Ecu2
         /// BuildValue, RegisterItem or SetRoute throws partway, the flag stays false, and a later
         /// call re-registers the items that had already gone in.
         /// </summary>
-        public override void Apply(MessageBroker sink)
+        public override void Apply(MessageBroker broker)
         {
             // The check comes before any registration, so a repeated call leaves the sink
             // untouched.
@@ -42,19 +42,19 @@ namespace App.Ecu2
                 // A null result means this entry could not be turned into a sensor. It is logged
                 // by Key and skipped, and no routes are set for it, so the rest of the list still
                 // registers.
-                SensorBase resolvedSensor = BuildValue(unit_item, sink);
+                SensorBase resolvedSensor = BuildValue(unit_item, broker);
                 if (resolvedSensor != null)
                 {
                     // The sensor is registered before its routes, so SetRoute always sees a sensor
                     // the sink already holds.
-                    sink.RegisterItem(resolvedSensor);
+                    broker.RegisterItem(resolvedSensor);
                     // Each Attributes value is a three-slot array. Slot 2 is passed ahead of slots
                     // 0 and 1 to match SetRoute's parameter order. In every entry built below slot
                     // 2 is null. One entry also leaves slot 1 null. Each dictionary holds a single
                     // key, so each sensor gets exactly one route.
                     foreach (KeyValuePair<string, string[]> attribute in unit_item.Attributes)
                     {
-                        sink.SetRoute(resolvedSensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
+                        broker.SetRoute(resolvedSensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -34,7 +34,7 @@ namespace App.Ecu2
         /// Throws on a second call to the same instance. A failed entry is logged and does not stop
         /// the rest.
         /// </summary>
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             if (this.EcuXmlLoaded)
             {
@@ -42,10 +42,10 @@ namespace App.Ecu2
             }
             foreach (PidEntry command in this.BuildEntries())
             {
-                SensorBase sensor = base.BuildValue(command, s);
+                SensorBase sensor = base.BuildValue(command, broker);
                 if (sensor != null)
                 {
-                    s.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
                     using (Dictionary<string, string[]>.Enumerator enumerator2 = command.Attributes.GetEnumerator())
                     {
                         while (enumerator2.MoveNext())
@@ -53,7 +53,7 @@ namespace App.Ecu2
                             KeyValuePair<string, string[]> pair = enumerator2.Current;
                             // SetRoute takes slot 2 first, then slots 0 and 1. Each attribute
                             // array must hold at least three elements or indexing throws.
-                            s.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                            broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                         }
                         // Jumps past the log call. Only entries whose BuildValue returned null
                         // reach it.

@@ -34,7 +34,7 @@ namespace App.Ecu2
         /// Can run once per instance. A second call throws before touching the broker. The
         /// adapter's records are applied before this profile's own entries.
         /// </summary>
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             if (this.EcuXmlLoaded)
             {
@@ -43,7 +43,7 @@ namespace App.Ecu2
             // The adapter registers its items on the same broker first. Its count is added to
             // recordCount, so recordCount covers both sources, not just the entries built below.
             SourceAdapter adapter = new SourceAdapter(StringTable.amz());
-            adapter.Apply(s);
+            adapter.Apply(broker);
             base.recordCount += adapter.GetRecordCount();
             List<PidEntry> list = this.BuildEntries();
             using (List<PidEntry>.Enumerator enumerator = list.GetEnumerator())
@@ -55,10 +55,10 @@ namespace App.Ecu2
                     PidEntry command = enumerator.Current;
                     // A null result means this entry could not be built. It is logged by key and
                     // skipped, and the remaining entries are still processed.
-                    sensor = base.BuildValue(command, s);
+                    sensor = base.BuildValue(command, broker);
                     if (sensor != null)
                     {
-                        s.RegisterItem(sensor);
+                        broker.RegisterItem(sensor);
                         // Each attribute value is read at indexes 0, 1 and 2, so every array must
                         // have at least three elements. SetRoute receives index 2 before 0 and 1.
                         using (Dictionary<string, string[]>.Enumerator enumerator2 = command.Attributes.GetEnumerator())
@@ -66,7 +66,7 @@ namespace App.Ecu2
                             while (enumerator2.MoveNext())
                             {
                                 pair = enumerator2.Current;
-                                s.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                                broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                             }
                             // Skips the failure log below, which is reached only when BuildValue
                             // returned null.

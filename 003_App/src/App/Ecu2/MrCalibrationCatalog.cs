@@ -37,7 +37,7 @@ namespace App.Ecu2
         /// Same flow as DcmCalibrationCatalog.Apply: it throws when called again, logs and skips
         /// entries that fail to build, and registers each built sensor before setting its routes.
         /// </summary>
-        public override void Apply(MessageBroker LogItems)
+        public override void Apply(MessageBroker broker)
         {
             if (_loaded)
                 throw new Exception(StringTable.GetString2329());
@@ -46,15 +46,15 @@ namespace App.Ecu2
             // keyed by StringTable.GetString40().
             foreach (PidEntry s in LoadHardCodedSymbols())
             {
-                SensorBase xs = BuildValue(s, LogItems);
+                SensorBase xs = BuildValue(s, broker);
                 if (xs != null)
                 {
-                    LogItems.RegisterItem(xs);
+                    broker.RegisterItem(xs);
                     foreach (KeyValuePair<string, string[]> t in s.Attributes)
                     {
                         // Route arguments are passed as element 2, then 0, then 1. In this file
                         // element 2 is always null.
-                        LogItems.SetRoute(xs, t.Key, t.Value[2], t.Value[0], t.Value[1]);
+                        broker.SetRoute(xs, t.Key, t.Value[2], t.Value[0], t.Value[1]);
                     }
                 }
                 else

@@ -32,10 +32,10 @@ namespace App.Ecu2
         }
 
         /// <summary>
-        /// Can run only once per instance. A second call throws before anything is added to txt
+        /// Can run only once per instance. A second call throws before anything is added to broker
         /// again.
         /// </summary>
-        public override void Apply(MessageBroker txt)
+        public override void Apply(MessageBroker broker)
         {
             // isBuilt becomes true only after every step below has finished. If an adapter or a
             // parameter throws partway through, the flag stays false, so a retry adds the pages
@@ -45,44 +45,44 @@ namespace App.Ecu2
                 throw new Exception(StringTable.Wu());
             }
 
-            // Each page adapter is applied to txt, and its record count is then added to
+            // Each page adapter is applied to broker, and its record count is then added to
             // recordCount. With six pages of 10 records each, recordCount grows by 60.
             SourceAdapter adapter1 = new SourceAdapter(StringTable.aRw());
-            adapter1.Apply(txt);
+            adapter1.Apply(broker);
             base.recordCount += adapter1.GetRecordCount();
             SourceAdapter adapter2 = new SourceAdapter(StringTable.aRX());
-            adapter2.Apply(txt);
+            adapter2.Apply(broker);
             base.recordCount += adapter2.GetRecordCount();
             SourceAdapter adapter3 = new SourceAdapter(StringTable.aRx());
-            adapter3.Apply(txt);
+            adapter3.Apply(broker);
             base.recordCount += adapter3.GetRecordCount();
             SourceAdapter adapter4 = new SourceAdapter(StringTable.arb());
-            adapter4.Apply(txt);
+            adapter4.Apply(broker);
             base.recordCount += adapter4.GetRecordCount();
             SourceAdapter adapter5 = new SourceAdapter(StringTable.aRY());
-            adapter5.Apply(txt);
+            adapter5.Apply(broker);
             base.recordCount += adapter5.GetRecordCount();
             SourceAdapter adapter6 = new SourceAdapter(StringTable.aRy());
-            adapter6.Apply(txt);
+            adapter6.Apply(broker);
             base.recordCount += adapter6.GetRecordCount();
 
             // Each parameter is built against the same broker that now holds the pages above.
             foreach (PidEntry entry in this.BuildEntries())
             {
-                SensorBase sensor = this.BuildValue(entry, txt);
+                SensorBase sensor = this.BuildValue(entry, broker);
 
                 // A parameter that cannot be built is logged by key and skipped, and the loop goes
                 // on with the next one. It never stops the whole profile.
                 if (sensor != null)
                 {
-                    txt.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
 
                     foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                     {
                         // The order in the route array is fixed. Value[2] goes first, then
                         // Value[0] and Value[1], so every attribute array needs at least three
                         // elements.
-                        txt.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                 }
                 else
@@ -119,7 +119,7 @@ namespace App.Ecu2
             base.labels2 = dictionary;
         }
 
-        public override void Apply(MessageBroker txt)
+        public override void Apply(MessageBroker broker)
         {
             // Same single-use rule. The flag is set only at the end of Apply.
             if (this.isBuilt)
@@ -129,36 +129,36 @@ namespace App.Ecu2
 
             // Five pages, each added in turn, with each one's record count added to recordCount.
             SourceAdapter adapter1 = new SourceAdapter(StringTable.aRw());
-            adapter1.Apply(txt);
+            adapter1.Apply(broker);
             base.recordCount += adapter1.GetRecordCount();
             SourceAdapter adapter2 = new SourceAdapter(StringTable.aRx());
-            adapter2.Apply(txt);
+            adapter2.Apply(broker);
             base.recordCount += adapter2.GetRecordCount();
             SourceAdapter adapter3 = new SourceAdapter(StringTable.arb());
-            adapter3.Apply(txt);
+            adapter3.Apply(broker);
             base.recordCount += adapter3.GetRecordCount();
             SourceAdapter adapter4 = new SourceAdapter(StringTable.aRY());
-            adapter4.Apply(txt);
+            adapter4.Apply(broker);
             base.recordCount += adapter4.GetRecordCount();
             SourceAdapter adapter5 = new SourceAdapter(StringTable.aRy());
-            adapter5.Apply(txt);
+            adapter5.Apply(broker);
             base.recordCount += adapter5.GetRecordCount();
 
             foreach (PidEntry entry in this.BuildEntries())
             {
                 // Parameters that fail to build are logged with their key and skipped. Those that
                 // do build are registered before their routes are set.
-                SensorBase sensor = this.BuildValue(entry, txt);
+                SensorBase sensor = this.BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
-                    txt.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
 
                     foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                     {
                         // Route arguments are taken in the order index 2, 0, 1 of the attribute
                         // array.
-                        txt.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                 }
                 else

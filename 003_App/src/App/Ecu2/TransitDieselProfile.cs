@@ -34,7 +34,7 @@ namespace App.Ecu2
         /// Throws on a repeat call. Entries that BuildValue cannot build are logged by key and
         /// skipped.
         /// </summary>
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             if (this.EcuXmlLoaded)
             {
@@ -42,10 +42,10 @@ namespace App.Ecu2
             }
             foreach (PidEntry command in this.BuildEntries())
             {
-                SensorBase sensor = base.BuildValue(command, s);
+                SensorBase sensor = base.BuildValue(command, broker);
                 if (sensor != null)
                 {
-                    s.RegisterItem(sensor);
+                    broker.RegisterItem(sensor);
                     using (Dictionary<string, string[]>.Enumerator enumerator2 = command.Attributes.GetEnumerator())
                     {
                         while (enumerator2.MoveNext())
@@ -53,7 +53,7 @@ namespace App.Ecu2
                             KeyValuePair<string, string[]> pair = enumerator2.Current;
                             // Reads slots 2, 0 and 1 in that order, so every attribute array needs
                             // three slots.
-                            s.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                            broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                         }
                         // Leaves the log below to entries that failed to build.
                         continue;
