@@ -39,15 +39,15 @@ namespace Ecu
             }
             foreach (PidEntry ac in this.BuildRequests())
             {
-                SensorBase ad = this.BuildValue(ac, broker);
-                if (ad != null)
+                SensorBase sensor = this.BuildValue(ac, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(ad);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> af in ac.Attributes)
                     {
                         // Each attribute value is read as a three-element array, with index 2
                         // passed before indexes 0 and 1; a shorter array throws here.
-                        broker.SetRoute(ad, af.Key, af.Value[2], af.Value[0], af.Value[1]);
+                        broker.SetRoute(sensor, af.Key, af.Value[2], af.Value[0], af.Value[1]);
                     }
                 }
                 else

@@ -33,19 +33,19 @@ namespace Ecu
             {
                 // A null result means this entry cannot be built; it is logged with its key and
                 // skipped instead of aborting the rest.
-                global::Core.SensorBase ad = this.BuildValue(ac, broker);
-                if (ad == null)
+                global::Core.SensorBase sensor = this.BuildValue(ac, broker);
+                if (sensor == null)
                 {
                     Logger2.Log(StringTable.GetLogSource(), StringTable.GetUnsupportedEntryMessage() + ac.Key);
                 }
                 else
                 {
-                    broker.RegisterItem(ad);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> af in ac.Attributes)
                     {
                         // Each attribute value must hold at least three elements, passed in the
                         // order third, first, second.
-                        broker.SetRoute(ad, af.Key, af.Value[2], af.Value[0], af.Value[1]);
+                        broker.SetRoute(sensor, af.Key, af.Value[2], af.Value[0], af.Value[1]);
                     }
                 }
             }

@@ -29,15 +29,15 @@ namespace Ecu
 
             foreach (PidEntry can in GetCANList())
             {
-                SensorBase d = BuildValue(can, broker);
-                if (d != null)
+                SensorBase sensor = BuildValue(can, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(d);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> kvp in can.Attributes)
                     {
                         // Each attribute value array must hold at least three entries; index 2 is
                         // passed before 0 and 1, matching SetRoute's parameter order.
-                        broker.SetRoute(d, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -29,12 +29,12 @@ namespace Ecu
                 // BuildValue returns null for an entry it cannot turn into a live source; that
                 // entry is logged by key and skipped, and the remaining entries are still applied
                 // rather than the whole set failing.
-                SensorBase P = base.BuildValue(item, broker);
-                if (P != null)
+                SensorBase sensor = base.BuildValue(item, broker);
+                if (sensor != null)
                 {
                     // The item must be registered with the broker before its routes are set,
-                    // because each SetRoute call names the registered source P.
-                    broker.RegisterItem(P);
+                    // because each SetRoute call names the registered sensor.
+                    broker.RegisterItem(sensor);
                     foreach (var item2 in item.Attributes)
                     {
                         // Each attribute value is read as a three-slot array and passed in the
@@ -42,7 +42,7 @@ namespace Ecu
                         // pass three nulls, and entries whose third slot is null pass null as the
                         // first of these values. Every attribute array needs at least three
                         // elements, or this line throws IndexOutOfRangeException.
-                        broker.SetRoute(P, item2.Key, item2.Value[2], item2.Value[0], item2.Value[1]);
+                        broker.SetRoute(sensor, item2.Key, item2.Value[2], item2.Value[0], item2.Value[1]);
                     }
                 }
                 else

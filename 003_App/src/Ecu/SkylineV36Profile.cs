@@ -51,15 +51,15 @@ namespace Ecu
             {
                 // A null result means the entry could not be built. It is logged by key and
                 // skipped, and the loop goes on with the next entry.
-                var stat = this.BuildValue(param, broker);
-                if (stat != null)
+                var sensor = this.BuildValue(param, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(stat);
+                    broker.RegisterItem(sensor);
                     // Each attribute array has three elements, and element 2 is passed ahead of
                     // elements 0 and 1. An array made with new string[3] passes three nulls.
                     foreach (var kvp in param.Attributes)
                     {
-                        broker.SetRoute(stat, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

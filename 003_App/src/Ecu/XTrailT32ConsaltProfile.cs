@@ -46,13 +46,13 @@ namespace Ecu
             // CreateEntries returns an empty list, so this loop registers nothing.
             foreach (PidEntry param in this.CreateEntries())
             {
-                var stat = this.BuildValue(param, broker);
-                if (stat != null)
+                var sensor = this.BuildValue(param, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(stat);
+                    broker.RegisterItem(sensor);
                     foreach (var kvp in param.Attributes)
                     {
-                        broker.SetRoute(stat, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -52,15 +52,15 @@ namespace Ecu
             {
                 // A null result is logged by key and skipped. The loop goes on with the next
                 // entry, and that entry's attributes are never routed.
-                var stat = this.BuildValue(param, broker);
-                if (stat != null)
+                var sensor = this.BuildValue(param, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(stat);
+                    broker.RegisterItem(sensor);
                     // For entries built with {A, B, null}, SetRoute receives null first, then A,
                     // then B. An array made with new string[3] passes three nulls.
                     foreach (var kvp in param.Attributes)
                     {
-                        broker.SetRoute(stat, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -77,13 +77,13 @@ namespace Ecu2
             {
                 // BuildValue receives the broker as well as the entry. A null result, not an
                 // exception, is what marks an entry as unbuildable here.
-                SensorBase theFirmMap = base.BuildValue(ECUConfigInfo, broker);
+                SensorBase sensor = base.BuildValue(ECUConfigInfo, broker);
 
-                if (theFirmMap != null)
+                if (sensor != null)
                 {
                     // The item is registered before any route is set, so every SetRoute call
                     // refers to an item the broker already holds.
-                    broker.RegisterItem(theFirmMap);
+                    broker.RegisterItem(sensor);
                     // Attributes is read for every built entry. Entries in the table that never
                     // assign it reach this loop with PidEntry's own default. A null there would
                     // throw out of Apply with applied still false.
@@ -94,7 +94,7 @@ namespace Ecu2
                         // SetRoute(item, GetString40(), null, DLU(), null). Every value array
                         // needs at least three elements or this line throws
                         // IndexOutOfRangeException; the table only uses arrays of exactly three.
-                        broker.SetRoute(theFirmMap, unknown.Key, unknown.Value[2], unknown.Value[0], unknown.Value[1]);
+                        broker.SetRoute(sensor, unknown.Key, unknown.Value[2], unknown.Value[0], unknown.Value[1]);
                     }
                     // This skips the log call below, which is reached only when BuildValue
                     // returned null.

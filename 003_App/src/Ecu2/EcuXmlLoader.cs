@@ -53,12 +53,12 @@ namespace Ecu2 {
             // Each entry is built and registered in list order, so items are registered in the
             // order CreateDataItems returns them.
             foreach (PidEntry entry in CreateDataItems()) {
-                SensorBase d = BuildValue(entry, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 // A null result means the entry could not be built. It is logged with its key and
                 // skipped, so no route is set for it, and the remaining entries are still
                 // processed.
-                if (d != null) {
-                    broker.RegisterItem(d);
+                if (sensor != null) {
+                    broker.RegisterItem(sensor);
                     // Routes are set only for items that were built and registered, because
                     // SetRoute takes the registered item as its first argument.
                     foreach (var i in entry.Attributes) {
@@ -66,7 +66,7 @@ namespace Ecu2 {
                         // element 2 first, then 0, then 1. Keep that mapping if the array layout
                         // changes. In the entries here, only element 0 is ever filled, and
                         // elements 1 and 2 are null.
-                        broker.SetRoute(d, i.Key, i.Value[2], i.Value[0], i.Value[1]);
+                        broker.SetRoute(sensor, i.Key, i.Value[2], i.Value[0], i.Value[1]);
                     }
                 }
                 else {

@@ -46,23 +46,23 @@ namespace Ecu2
             // entry whose key they name, so keep that order when inserting or moving rows.
             foreach (PidEntry entry in CreateEntries())
             {
-                var ecuFunction = BuildValue(entry, broker);
+                var sensor = BuildValue(entry, broker);
                 // An entry that BuildValue cannot turn into an item is logged with its key and
                 // skipped. Its Attributes are then never routed, and the loop carries on with the
                 // next entry.
-                if (ecuFunction == null)
+                if (sensor == null)
                 {
                     Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                     continue;
                 }
 
 
-                broker.RegisterItem(ecuFunction);
+                broker.RegisterItem(sensor);
                 // Each attribute array must hold at least three elements. Element 2 is passed
                 // before elements 0 and 1, so the array order is not the argument order. A new
                 // string[3] routes the attribute with all three values null.
                 foreach (var value in entry.Attributes)
-                    broker.SetRoute(ecuFunction, value.Key, value.Value[2], value.Value[0], value.Value[1]);
+                    broker.SetRoute(sensor, value.Key, value.Value[2], value.Value[0], value.Value[1]);
             }
             applied = true;
         }

@@ -42,11 +42,11 @@ namespace Ecu2 {
             // Each entry is built through the base class. Its routes are set only after
             // RegisterItem, so the hub already knows the item when SetRoute references it.
             foreach (Protocol.PidEntry ecuVar in getCoreECUVariants()) {
-                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, broker);
-                if (coreEcuVar != null) {
-                    broker.RegisterItem(coreEcuVar);
+                Core.SensorBase sensor = base.BuildValue(ecuVar, broker);
+                if (sensor != null) {
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        broker.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                        broker.SetRoute(sensor, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -100,11 +100,11 @@ namespace Ecu2 {
             routineGen.Apply(broker);
             recordCount += routineGen.GetRecordCount();
             foreach (Protocol.PidEntry ecuVar in getCoreECUVariants()) {
-                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, broker);
-                if (coreEcuVar != null) {
-                    broker.RegisterItem(coreEcuVar);
+                Core.SensorBase sensor = base.BuildValue(ecuVar, broker);
+                if (sensor != null) {
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        broker.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                        broker.SetRoute(sensor, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -154,11 +154,11 @@ namespace Ecu2 {
             routineGenUSM.Apply(broker);
             recordCount += routineGenUSM.GetRecordCount();
             foreach (Protocol.PidEntry ecuVar in getCoreECUVariants()) {
-                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, broker);
-                if (coreEcuVar != null) {
-                    broker.RegisterItem(coreEcuVar);
+                Core.SensorBase sensor = base.BuildValue(ecuVar, broker);
+                if (sensor != null) {
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        broker.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                        broker.SetRoute(sensor, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -199,11 +199,11 @@ namespace Ecu2 {
             dtcGenVS10.Apply(broker);
             recordCount += dtcGenVS10.GetRecordCount();
             foreach (Protocol.PidEntry ecuVar in getCoreECUVariants()) {
-                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, broker);
-                if (coreEcuVar != null) {
-                    broker.RegisterItem(coreEcuVar);
+                Core.SensorBase sensor = base.BuildValue(ecuVar, broker);
+                if (sensor != null) {
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        broker.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                        broker.SetRoute(sensor, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -494,11 +494,11 @@ namespace Ecu2 {
             dtcGenPGMFTA1_PGMFT.Apply(broker);
             recordCount += dtcGenPGMFTA1_PGMFT.GetRecordCount();
             foreach (Protocol.PidEntry ecuVar in getCoreECUVariants()) {
-                Core.SensorBase coreEcuVar = base.BuildValue(ecuVar, broker);
-                if (coreEcuVar != null) {
-                    broker.RegisterItem(coreEcuVar);
+                Core.SensorBase sensor = base.BuildValue(ecuVar, broker);
+                if (sensor != null) {
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        broker.SetRoute(coreEcuVar, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                        broker.SetRoute(sensor, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);

@@ -62,14 +62,14 @@ namespace EcuData
             // readings.
             foreach (PidEntry m in GetMessages())
             {
-                SensorBase parameter = BuildValue(m, broker);
+                SensorBase sensor = BuildValue(m, broker);
                 // A null result means the entry could not be built; it is logged by key and
                 // skipped, so the rest of the list still registers.
-                if (parameter != null)
+                if (sensor != null)
                 {
-                    broker.RegisterItem(parameter);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> kvp in m.Attributes)
-                        broker.SetRoute(parameter, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                 }
                 else
                     Logger2.A(StringTable.WV(), StringTable.Wv() + m.Key);

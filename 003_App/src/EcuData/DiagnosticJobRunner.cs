@@ -43,13 +43,13 @@ namespace EcuData {
       foreach (PidEntry job in BuildEntries()) {
         // A null result means this unit's data has no such value. It is logged by key and skipped,
         // and the loop goes on with the next entry.
-        SensorBase eojob = BuildValue(job, broker);
-        if (eojob != null) {
-          broker.RegisterItem((ISensor)eojob);
+        SensorBase sensor = BuildValue(job, broker);
+        if (sensor != null) {
+          broker.RegisterItem((ISensor)sensor);
           foreach (KeyValuePair<string, string[]> var in job.Attributes) {
             // The attribute array is passed in the order [2], [0], [1], not as stored. Entries
             // built with new string[3] pass three nulls.
-            broker.SetRoute((ISensor)eojob, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+            broker.SetRoute((ISensor)sensor, var.Key, var.Value[2], var.Value[0], var.Value[1]);
           }
         }
 

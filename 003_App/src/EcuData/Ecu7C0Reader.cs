@@ -55,15 +55,15 @@ namespace EcuData
             {
                 // A null result here means the entry could not be built. It is logged and skipped,
                 // and the rest of the list still loads.
-                SensorBase e = this.BuildValue(entry, broker);
-                if(e!=null)
+                SensorBase sensor = this.BuildValue(entry, broker);
+                if(sensor!=null)
                 {
-                    broker.RegisterItem(e);
+                    broker.RegisterItem(sensor);
                     // Each option array holds three slots. SetRoute receives slot 2 first, then
                     // slots 0 and 1. Entries created with new string[3] pass all three as null.
                     foreach (System.Collections.Generic.KeyValuePair<string,string[]> kl in entry.Attributes)
                     {
-                        broker.SetRoute(e, kl.Key, kl.Value[2], kl.Value[0], kl.Value[1]);
+                        broker.SetRoute(sensor, kl.Key, kl.Value[2], kl.Value[0], kl.Value[1]);
                     }
                     // The continue skips the log call, so only entries that fail to build are
                     // logged.

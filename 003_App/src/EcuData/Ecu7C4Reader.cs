@@ -48,15 +48,15 @@ namespace EcuData
             {
                 // Readings that fail to build are logged by key and skipped. They do not stop the
                 // rest of the list.
-                SensorBase e = this.BuildValue(entry, broker);
-                if(e!=null)
+                SensorBase sensor = this.BuildValue(entry, broker);
+                if(sensor!=null)
                 {
-                    broker.RegisterItem(e);
+                    broker.RegisterItem(sensor);
                     foreach (System.Collections.Generic.KeyValuePair<string,string[]> kl in entry.Attributes)
                     {
                         // The option arrays are passed in the order slot 2, slot 0, slot 1 to
                         // SetRoute.
-                        broker.SetRoute(e, kl.Key, kl.Value[2], kl.Value[0], kl.Value[1]);
+                        broker.SetRoute(sensor, kl.Key, kl.Value[2], kl.Value[0], kl.Value[1]);
                     }
                     continue;
                 }

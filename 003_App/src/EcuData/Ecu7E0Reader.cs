@@ -46,14 +46,14 @@ namespace EcuData
             foreach (PidEntry entry in Instructions())
             {
                 // Entries that fail to build are logged by key, and loading continues.
-                SensorBase e = this.BuildValue(entry, broker);
-                if(e!=null)
+                SensorBase sensor = this.BuildValue(entry, broker);
+                if(sensor!=null)
                 {
-                    broker.RegisterItem(e);
+                    broker.RegisterItem(sensor);
                     foreach (System.Collections.Generic.KeyValuePair<string,string[]> kl in entry.Attributes)
                     {
                         // Slot 2 goes first, then slots 0 and 1.
-                        broker.SetRoute(e, kl.Key, kl.Value[2], kl.Value[0], kl.Value[1]);
+                        broker.SetRoute(sensor, kl.Key, kl.Value[2], kl.Value[0], kl.Value[1]);
                     }
                     continue;
                 }

@@ -39,17 +39,17 @@ namespace EcuData
             {
                 // A null result is logged with the entry key and skipped. The loop then continues,
                 // so one entry that cannot be built does not stop the rest.
-                SensorBase root = BuildValue(pid, broker);
-                if (root != null)
+                SensorBase sensor = BuildValue(pid, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(root);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> respData in pid.Attributes)
                     {
                         // Each attribute array holds name, description and a third slot, and this
                         // call passes the third slot before the other two. Every array built in
                         // this class has exactly three elements with the third left null. A
                         // shorter array would throw IndexOutOfRangeException here.
-                        broker.SetRoute(root, respData.Key, respData.Value[2], respData.Value[0], respData.Value[1]);
+                        broker.SetRoute(sensor, respData.Key, respData.Value[2], respData.Value[0], respData.Value[1]);
                     }
                 }
                 else

@@ -58,14 +58,14 @@ namespace EcuData
 			{
 				// A null result means this item has no matching value. That case goes to the else
 				// branch and is logged, not registered.
-				SensorBase platformInfo = this.BuildValue( dataItem, broker );
+				SensorBase sensor = this.BuildValue( dataItem, broker );
 
 
-				if( platformInfo != null )
+				if( sensor != null )
 				{
 					// The item is registered before its routes are set, so SetRoute always
 					// receives an item the hub already holds.
-					broker.RegisterItem( platformInfo );
+					broker.RegisterItem( sensor );
 
 					// Every attribute array is indexed up to [2], so each one needs at least three
 					// elements or this throws IndexOutOfRangeException. The arrays built with new
@@ -76,7 +76,7 @@ namespace EcuData
 						// array's own order. When adding an entry, fill the array in that layout
 						// rather than in the order SetRoute takes its parameters.
 						broker.SetRoute(
-							platformInfo, 
+							sensor, 
 							namedBit.Key, 
 							namedBit.Value[2], 
 							namedBit.Value[0],

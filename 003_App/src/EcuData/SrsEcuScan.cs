@@ -37,12 +37,12 @@ namespace EcuData
 
             foreach (PidEntry m in GetMessages())
             {
-                SensorBase parameter = BuildValue(m, broker);
-                if (parameter != null)
+                SensorBase sensor = BuildValue(m, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(parameter);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> kvp in m.Attributes)
-                        broker.SetRoute(parameter, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                 }
                 else
                     Logger2.A(StringTable.WV(), StringTable.Wv() + m.Key);

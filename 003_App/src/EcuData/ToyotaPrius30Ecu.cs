@@ -40,13 +40,13 @@ namespace EcuData
 
             foreach (PidEntry item in items)
             {
-                SensorBase j = BuildValue(item, broker);
-                if (j != null)
+                SensorBase sensor = BuildValue(item, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(j as ISensor);
+                    broker.RegisterItem(sensor as ISensor);
                     foreach (KeyValuePair<string, string[]> additionalUnitsForConversion in item.Attributes)
                     {
-                        broker.SetRoute(j as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);
+                        broker.SetRoute(sensor as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);
                     }
                 }
                 else

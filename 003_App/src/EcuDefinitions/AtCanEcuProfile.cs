@@ -41,15 +41,15 @@ namespace EcuDefinitions
             // values and derived entries after them refer to those by key.
             foreach (Protocol.PidEntry pidDefinition in DefinePids())
             {
-                Core.SensorBase ecuBasePid = BuildValue(pidDefinition, broker);
-                if (ecuBasePid != null)
+                Core.SensorBase sensor = BuildValue(pidDefinition, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(ecuBasePid);
+                    broker.RegisterItem(sensor);
                     foreach (System.Collections.Generic.KeyValuePair<string, string[]> keyName in pidDefinition.Attributes)
                     {
                         // Attribute arrays are read by position, with index 2, then 0, then 1, so
                         // each one must have three slots.
-                        broker.SetRoute(ecuBasePid, keyName.Key, keyName.Value[2], keyName.Value[0], keyName.Value[1]);
+                        broker.SetRoute(sensor, keyName.Key, keyName.Value[2], keyName.Value[0], keyName.Value[1]);
                     }
                 }
                 else

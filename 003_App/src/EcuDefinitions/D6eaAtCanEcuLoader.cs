@@ -42,14 +42,14 @@ namespace EcuDefinitions
 			base.recordCount += mTdService2.GetRecordCount();
 			foreach (PidEntry mDataService in this.CreateEntries())
 			{
-				SensorBase mDataGroup = base.BuildValue(mDataService, broker);
-				bool flag = mDataGroup != null;
+				SensorBase sensor = base.BuildValue(mDataService, broker);
+				bool flag = sensor != null;
 				if (flag)
 				{
-					broker.RegisterItem(mDataGroup);
+					broker.RegisterItem(sensor);
 					foreach (KeyValuePair<string, string[]> keyValuePair in mDataService.Attributes)
 					{
-						broker.SetRoute(mDataGroup, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else

@@ -44,22 +44,22 @@ namespace EcuDefinitions
 			// through Transform or Target come earlier in the list.
 			foreach (PidEntry mDataService in this.CreateEntries())
 			{
-				SensorBase mDataGroup = base.BuildValue(mDataService, broker);
+				SensorBase sensor = base.BuildValue(mDataService, broker);
 				// A null from BuildValue means the entry could not be turned into a value. It is
 				// logged with its key and skipped, and the rest of the list still loads.
-				bool flag = mDataGroup != null;
+				bool flag = sensor != null;
 				if (flag)
 				{
 					// The value has to be registered before it can be routed, because SetRoute
 					// takes the registered object.
-					broker.RegisterItem(mDataGroup);
+					broker.RegisterItem(sensor);
 					// Each Attributes value must have at least three elements. Index 2 is passed
 					// first and indexes 0 and 1 after it, and any element may be null. For
 					// example, { a, b, null } becomes SetRoute(v, key, null, a, b). An entry with
 					// no Attributes set keeps PidEntry's empty dictionary and gets no routes.
 					foreach (KeyValuePair<string, string[]> keyValuePair in mDataService.Attributes)
 					{
-						broker.SetRoute(mDataGroup, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else

@@ -51,18 +51,18 @@ namespace EcuDefinitions
             // Transform names its key, so keep groups ahead of their members when reordering.
             foreach (Protocol.PidEntry pidDefinition in DefinePids())
             {
-                Core.SensorBase ecuBasePid = BuildValue(pidDefinition, broker);
+                Core.SensorBase sensor = BuildValue(pidDefinition, broker);
                 // BuildValue can return null for an entry it cannot build. That entry is logged by
                 // key and skipped, and the rest are still registered.
-                if (ecuBasePid != null)
+                if (sensor != null)
                 {
-                    broker.RegisterItem(ecuBasePid);
+                    broker.RegisterItem(sensor);
                     foreach (System.Collections.Generic.KeyValuePair<string, string[]> keyName in pidDefinition.Attributes)
                     {
                         // Each attribute array is read by position, giving the route its values as
                         // index 2, then 0, then 1. Every array therefore needs at least three
                         // slots, even when they are null.
-                        broker.SetRoute(ecuBasePid, keyName.Key, keyName.Value[2], keyName.Value[0], keyName.Value[1]);
+                        broker.SetRoute(sensor, keyName.Key, keyName.Value[2], keyName.Value[0], keyName.Value[1]);
                     }
                 }
                 else

@@ -64,14 +64,14 @@ namespace EcuDefinitions
 
             foreach (PidEntry item in DataStructuresBuilder())
             {
-                SensorBase data = BuildValue(item, broker);
-                if (data != null)
+                SensorBase sensor = BuildValue(item, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem((ISensor)data);
+                    broker.RegisterItem((ISensor)sensor);
 
                     foreach (KeyValuePair<string, string[]> item1 in item.Attributes)
                     {
-                        broker.SetRoute((ISensor)data, item1.Key, item1.Value[2], item1.Value[0], item1.Value[1]);
+                        broker.SetRoute((ISensor)sensor, item1.Key, item1.Value[2], item1.Value[0], item1.Value[1]);
                     }
                 }
                 else

@@ -54,10 +54,10 @@ namespace EcuDefinitions
             {
                 // BuildValue returns null for an entry it cannot turn into a sensor. That entry is
                 // logged by key and skipped, and the rest still register.
-                SensorBase data = BuildValue(item, broker);
-                if (data != null)
+                SensorBase sensor = BuildValue(item, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem((ISensor)data);
+                    broker.RegisterItem((ISensor)sensor);
 
                     // Attributes is enumerated here without a null check. Every entry that
                     // BuildValue accepts must have a non-null Attributes dictionary, or this loop
@@ -67,7 +67,7 @@ namespace EcuDefinitions
                         // Each attribute array is read as [0], [1], [2], but SetRoute receives
                         // them in the order [2], [0], [1]. Every array needs at least three
                         // elements. Element [2] may be null, as in the decoded-state entries.
-                        broker.SetRoute((ISensor)data, item1.Key, item1.Value[2], item1.Value[0], item1.Value[1]);
+                        broker.SetRoute((ISensor)sensor, item1.Key, item1.Value[2], item1.Value[0], item1.Value[1]);
                     }
                 }
                 else

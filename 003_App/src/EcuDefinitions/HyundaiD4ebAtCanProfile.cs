@@ -53,13 +53,13 @@ namespace EcuDefinitions
             List<PidEntry> cmds = getCmds();
             foreach (PidEntry cmd in cmds)
             {
-                SensorBase gauge_logic = this.BuildValue(cmd, broker);
-                if (gauge_logic != null)
+                SensorBase sensor = this.BuildValue(cmd, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(gauge_logic);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<String, String[]> d in cmd.Attributes)
                     {
-                        broker.SetRoute(gauge_logic, d.Key, d.Value[2], d.Value[0], d.Value[1]);
+                        broker.SetRoute(sensor, d.Key, d.Value[2], d.Value[0], d.Value[1]);
                     }
                 }
                 else

@@ -58,17 +58,17 @@ namespace EcuDefinitions
             {
                 // A null result means this entry could not be turned into a reading. It is logged
                 // with its key and skipped, and the remaining entries are still processed.
-                SensorBase gauge_logic = this.BuildValue(cmd, broker);
-                if (gauge_logic != null)
+                SensorBase sensor = this.BuildValue(cmd, broker);
+                if (sensor != null)
                 {
                     // Registration comes before routing, so SetRoute always receives an item the
                     // broker already holds.
-                    broker.RegisterItem(gauge_logic);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<String, String[]> d in cmd.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slot 0, then
                         // slot 1. An entry built with new String[3] therefore passes three nulls.
-                        broker.SetRoute(gauge_logic, d.Key, d.Value[2], d.Value[0], d.Value[1]);
+                        broker.SetRoute(sensor, d.Key, d.Value[2], d.Value[0], d.Value[1]);
                     }
                 }
                 else

@@ -51,12 +51,12 @@ namespace EcuDefinitions
             {
                 // A null result means this reading could not be built. It is logged by key and
                 // skipped, and the loop goes on to the next feature.
-                SensorBase analyze_Aids = BuildValue(feature, broker);
-                if (analyze_Aids != null)
+                SensorBase sensor = BuildValue(feature, broker);
+                if (sensor != null)
                 {
                     // The item must be registered before its routes are set, because SetRoute is
                     // given the registered object.
-                    broker.RegisterItem(analyze_Aids);
+                    broker.RegisterItem(sensor);
 
                     // Each attribute key names one extra route. The three-slot array is passed
                     // reordered: slot 2 first, then slots 0 and 1. Entries built with new
@@ -65,7 +65,7 @@ namespace EcuDefinitions
                     {
                         // Swapping the array slots in GetFeatures changes which argument each
                         // string reaches, because SetRoute takes them as slot 2, then 0, then 1.
-                        broker.SetRoute(analyze_Aids, data.Key, data.Value[2], data.Value[0], data.Value[1]);
+                        broker.SetRoute(sensor, data.Key, data.Value[2], data.Value[0], data.Value[1]);
                     }
                 }
                 else

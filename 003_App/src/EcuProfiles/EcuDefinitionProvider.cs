@@ -797,18 +797,18 @@ namespace EcuProfiles
             {
                 // A null result means this entry could not be built. It is logged and skipped, and
                 // the remaining entries are still processed.
-                SensorBase sD = this.BuildValue(_Actuator, broker);
-                if (sD != null)
+                SensorBase sensor = this.BuildValue(_Actuator, broker);
+                if (sensor != null)
                 {
                     // Routes are set only after the item is registered, and only for items that
                     // built successfully.
-                    broker.RegisterItem(sD);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> kvp in _Actuator.Attributes)
                     {
                         // The argument order matters: the third array slot comes before the first
                         // two. An entry whose Attributes holds several keys produces one route per
                         // key.
-                        broker.SetRoute(sD, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -36,13 +36,13 @@ namespace EcuProfiles {
       for (int i = 0; i < secs.Count; i++) {
         // A null result means this entry could not be turned into a value; it is logged by key and
         // skipped, and the remaining entries are still registered.
-        SensorBase sec = BuildValue(secs[i], broker);
-        if (sec != null) {
-          broker.RegisterItem(sec);
+        SensorBase sensor = BuildValue(secs[i], broker);
+        if (sensor != null) {
+          broker.RegisterItem(sensor);
           foreach (KeyValuePair<string, string[]> kvp in secs[i].Attributes) {
             // The attribute array is passed as element 2 first, then elements 0 and 1, so each
             // array must hold exactly three slots in that layout.
-            broker.SetRoute(sec, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+            broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
           }
         } else {
           Logger2.A(StringTable.WV(), StringTable.Wv() + secs[i].Key);

@@ -34,14 +34,14 @@ namespace EcuProfiles2
             {
                 // A null result means this entry could not be built. It is logged below by key and
                 // skipped, and the remaining entries are still processed.
-                SensorBase par = BuildValue(p, broker);
-                if (par != null)
+                SensorBase sensor = BuildValue(p, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(par);
+                    broker.RegisterItem(sensor);
                     // Each Attributes value is read by position: index 2, then 0, then 1 are
                     // passed to SetRoute. Every array therefore needs at least three slots. Some
                     // entries use new string[3], which passes three nulls.
-                    foreach (var p2 in p.Attributes) broker.SetRoute(par, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
+                    foreach (var p2 in p.Attributes) broker.SetRoute(sensor, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
                     // Skips the failure log below, which is reached only when BuildValue returned
                     // null.
                     continue;

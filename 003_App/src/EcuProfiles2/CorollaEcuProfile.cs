@@ -46,11 +46,11 @@ namespace EcuProfiles2
             // come from the four sources above.
             foreach (var p in CreateEntries())
             {
-                SensorBase par = BuildValue(p, broker);
-                if (par != null)
+                SensorBase sensor = BuildValue(p, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(par);
-                    foreach (var p2 in p.Attributes) broker.SetRoute(par, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
+                    broker.RegisterItem(sensor);
+                    foreach (var p2 in p.Attributes) broker.SetRoute(sensor, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
                     continue;
                 }
                 Logger2.Log(StringTable.WV(), StringTable.Wv() + p.Key);

@@ -61,19 +61,19 @@ namespace EcuProfiles2
             {
                 // BuildValue may return null for an entry it cannot build. That entry is logged
                 // and skipped, and the rest are still registered.
-                var i = BuildValue(item, broker);
-                if (i != null)
+                var sensor = BuildValue(item, broker);
+                if (sensor != null)
                 {
                     // The item is registered before its routes are set, so SetRoute always gets an
                     // item the broker already holds.
-                    broker.RegisterItem(i);
+                    broker.RegisterItem(sensor);
 
                     foreach (var enumeratedList in item.Attributes)
                     {
                         // Each attribute array is read as [0], [1], [2] but passed as [2], [0],
                         // [1]. The third element comes first, so a new array must keep that layout
                         // and have at least three elements.
-                        broker.SetRoute(i, enumeratedList.Key, enumeratedList.Value[2], enumeratedList.Value[0], enumeratedList.Value[1]);
+                        broker.SetRoute(sensor, enumeratedList.Key, enumeratedList.Value[2], enumeratedList.Value[0], enumeratedList.Value[1]);
                     }
 
                     // Skips the error report below. Only a null result reaches it.

@@ -54,14 +54,14 @@ namespace EcuProfiles2
             //Add parameters
             foreach (var item in CreateParam())
             {
-                var i = BuildValue(item, broker);
-                if (i != null)
+                var sensor = BuildValue(item, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(i);
+                    broker.RegisterItem(sensor);
 
                     foreach (var enumeratedList in item.Attributes)
                     {
-                        broker.SetRoute(i, enumeratedList.Key, enumeratedList.Value[2], enumeratedList.Value[0], enumeratedList.Value[1]);
+                        broker.SetRoute(sensor, enumeratedList.Key, enumeratedList.Value[2], enumeratedList.Value[0], enumeratedList.Value[1]);
                     }
 
                     continue;

@@ -62,14 +62,14 @@ namespace EcuProfiles2
             // there.
             foreach (var par in createPar())
             {
-                var va = this.BuildValue(par, broker);
+                var sensor = this.BuildValue(par, broker);
 
-                if (va != null)
+                if (sensor != null)
                 {
-                    broker.RegisterItem(va);
+                    broker.RegisterItem(sensor);
                     foreach (var var in par.Attributes)
                     {
-                        broker.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(sensor, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else

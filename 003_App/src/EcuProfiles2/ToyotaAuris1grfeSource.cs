@@ -51,18 +51,18 @@ namespace EcuProfiles2
             {
                 // BuildValue returns null for an entry it cannot build; that entry is logged by
                 // key and skipped, and the remaining entries still register.
-                var va = this.BuildValue(par, broker);
+                var sensor = this.BuildValue(par, broker);
 
-                if (va != null)
+                if (sensor != null)
                 {
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
-                    broker.RegisterItem(va);
+                    broker.RegisterItem(sensor);
                     foreach (var var in par.Attributes)
                     {
                         // Each Attributes value is read at indexes 0, 1 and 2, so any array placed
                         // there needs at least three slots or this line throws.
-                        broker.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(sensor, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else

@@ -44,10 +44,10 @@ namespace EcuProfiles2
             {
                 // A null result means the entry could not be built; it is logged by key and
                 // skipped, and the remaining entries are still registered.
-                SensorBase j = BuildValue(item, broker);
-                if (j != null)
+                SensorBase sensor = BuildValue(item, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(j as ISensor);
+                    broker.RegisterItem(sensor as ISensor);
                     // Each Attributes value is read at [0], [1] and [2], so every array must have
                     // at least three elements or this line throws. An entry with null Attributes
                     // would throw here once its value was built.
@@ -55,7 +55,7 @@ namespace EcuProfiles2
                     {
                         // The array order is not the argument order: element [2] goes third and
                         // elements [0] and [1] go fourth and fifth.
-                        broker.SetRoute(j as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);   
+                        broker.SetRoute(sensor as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);   
                     }
                 }
                 else

@@ -50,13 +50,13 @@ namespace EcuProfiles2
 
             foreach (var item in items)
             {
-                var entry = BuildValue(item, broker);
-                if (entry != null)
+                var sensor = BuildValue(item, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(entry as ISensor);
+                    broker.RegisterItem(sensor as ISensor);
                     foreach (KeyValuePair<string, string[]> additionalUnitsForConversion in item.Attributes)
                     {
-                        broker.SetRoute(entry as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);
+                        broker.SetRoute(sensor as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);
 
                     }
                 }

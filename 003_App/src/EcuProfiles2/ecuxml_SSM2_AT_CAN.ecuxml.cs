@@ -60,12 +60,12 @@ namespace EcuProfiles2
             {
                 // BuildValue returns null for an entry that cannot be built. Such an entry is
                 // logged and skipped, and its routes are not set.
-                SensorBase ecu = BuildValue(value, broker);
-                if (ecu != null)
+                SensorBase sensor = BuildValue(value, broker);
+                if (sensor != null)
                 {
                     // The item is registered before its routes are set, so SetRoute always
                     // receives an item the broker already holds.
-                    broker.RegisterItem(ecu);
+                    broker.RegisterItem(sensor);
 
                     // Each attribute value must have at least three elements, because indexes 0, 1
                     // and 2 are all read.
@@ -73,7 +73,7 @@ namespace EcuProfiles2
                     {
                         // The array is not passed in stored order. Element 2 comes before elements
                         // 0 and 1. For example, {a, b, c} is passed as c, a, b.
-                        broker.SetRoute(ecu, item.Key, item.Value[2], item.Value[0], item.Value[1]);
+                        broker.SetRoute(sensor, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else

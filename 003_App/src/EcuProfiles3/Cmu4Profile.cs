@@ -57,18 +57,18 @@ namespace EcuProfiles3
             {
                 // A null result means this entry could not be set up. It is then neither
                 // registered nor routed.
-                SensorBase newLocalD = BuildValue(iVar, broker);
-                if (newLocalD != null)
+                SensorBase sensor = BuildValue(iVar, broker);
+                if (sensor != null)
                 {
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
-                    broker.RegisterItem(newLocalD);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slots 0 and
                         // 1. Every entry below has null in slot 2, so that argument is always null
                         // here. Keep this slot order if entries are added.
-                        broker.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(sensor, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
                     }
                 }
                 else

@@ -52,17 +52,17 @@ namespace EcuProfiles3
             {
                 // A null result is the only failure that is handled here. Exceptions from the
                 // broker calls propagate and leave the profile unlocked.
-                SensorBase newLocalD = BuildValue(iVar, broker);
-                if (newLocalD != null)
+                SensorBase sensor = BuildValue(iVar, broker);
+                if (sensor != null)
                 {
                     // The item must be registered before its routes are added, so this call stays
                     // ahead of the SetRoute loop.
-                    broker.RegisterItem(newLocalD);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
                     {
                         // The arguments are passed as slot 2, slot 0, slot 1. Slot 2 is null in
                         // every entry of this profile.
-                        broker.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(sensor, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
                     }
                 }
                 else

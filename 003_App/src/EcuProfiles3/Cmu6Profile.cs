@@ -51,15 +51,15 @@ namespace EcuProfiles3
             foreach (PidEntry iVar in this.getCMD6callback())
             {
                 // Null means this entry could not be set up.
-                SensorBase newLocalD = BuildValue(iVar, broker);
-                if (newLocalD != null)
+                SensorBase sensor = BuildValue(iVar, broker);
+                if (sensor != null)
                 {
                     // Registration precedes routing for each item.
-                    broker.RegisterItem(newLocalD);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
                     {
                         // Slot order is 2, 0, 1, and slot 2 is null throughout this list.
-                        broker.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(sensor, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
                     }
                 }
                 else

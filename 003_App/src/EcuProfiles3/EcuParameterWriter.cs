@@ -55,18 +55,18 @@ namespace EcuProfiles3
             {
                 // A null result means the entry could not be built. It is logged by key and
                 // skipped, so no routes are set for it and the loop goes on with the next entry.
-                SensorBase newfwypid = BuildValue(custompid, broker);
+                SensorBase sensor = BuildValue(custompid, broker);
 
-                if (newfwypid != null)
+                if (sensor != null)
                 {
-                    broker.RegisterItem(newfwypid);
+                    broker.RegisterItem(sensor);
 
                     foreach (var e in custompid.Attributes)
                     {
                         // Each attribute value is a three-slot array, passed to SetRoute in the
                         // order slot 2, slot 0, slot 1, so slot 0 is not the first route argument.
                         // Entries built with new string[3] pass three nulls here.
-                        broker.SetRoute(newfwypid, e.Key, e.Value[2], e.Value[0], e.Value[1]);
+                        broker.SetRoute(sensor, e.Key, e.Value[2], e.Value[0], e.Value[1]);
                     }
 
                 }

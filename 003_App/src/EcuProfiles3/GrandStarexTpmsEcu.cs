@@ -29,15 +29,15 @@ namespace EcuProfiles3
 			{
 				// A null result means the entry could not be turned into a sensor; it is logged by
 				// key and skipped, and the rest of the list still loads.
-				SensorBase or = BuildValue(read, broker);
-				if (or != null)
+				SensorBase sensor = BuildValue(read, broker);
+				if (sensor != null)
 				{
-					broker.RegisterItem(or);
+					broker.RegisterItem(sensor);
 					// Each attribute value is read by position, so every array must hold at least
 					// three elements; index 2 is passed before indexes 0 and 1.
 					foreach (KeyValuePair<string, string[]> kvp in read.Attributes)
 					{
-						broker.SetRoute(or, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+						broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
 					}
 				}
 				else

@@ -37,16 +37,16 @@ namespace EcuProfiles3
             // Transform or Target names its key.
             foreach (PidEntry mode in loadModes())
             {
-                SensorBase pid3 = BuildValue(mode, broker);
-                if (pid3 != null)
+                SensorBase sensor = BuildValue(mode, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(pid3);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
                     {
                         // Each attribute array is read as [2], [0], [1], so it must hold at least
                         // three elements; entries without Attributes would need the base to supply
                         // a non-null dictionary, or this loop throws.
-                        broker.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
+                        broker.SetRoute(sensor, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
                     }
                 }
                 else

@@ -37,13 +37,13 @@ namespace EcuProfiles3
             recordCount += adapter2.GetRecordCount();
             foreach (PidEntry mode in loadModes())
             {
-                SensorBase pid3 = BuildValue(mode, broker);
-                if (pid3 != null)
+                SensorBase sensor = BuildValue(mode, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(pid3);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
                     {
-                        broker.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
+                        broker.SetRoute(sensor, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
                     }
                 }
                 else

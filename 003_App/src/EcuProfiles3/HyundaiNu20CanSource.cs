@@ -32,15 +32,15 @@ namespace EcuProfiles3
 
             foreach (PidEntry mode in loadModes())
             {
-                SensorBase pid3 = BuildValue(mode, broker);
-                if (pid3 != null)
+                SensorBase sensor = BuildValue(mode, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(pid3);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
                     {
                         // Value[2] is passed before Value[0] and Value[1]; entries such as the
                         // single-attribute ones leave positions 1 and 2 null.
-                        broker.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
+                        broker.SetRoute(sensor, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
                     }
                 }
                 else

@@ -40,13 +40,13 @@ namespace EcuProfiles3
             // contributes comes from the four sources above.
             foreach (PidEntry read in Readings())
 			{
-				SensorBase or = BuildValue(read, broker);
-				if (or != null)
+				SensorBase sensor = BuildValue(read, broker);
+				if (sensor != null)
 				{
-					broker.RegisterItem(or);
+					broker.RegisterItem(sensor);
 					foreach (KeyValuePair<string, string[]> kvp in read.Attributes)
 					{
-						broker.SetRoute(or, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+						broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
 					}
 				}
 				else

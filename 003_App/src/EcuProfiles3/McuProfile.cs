@@ -52,17 +52,17 @@ namespace EcuProfiles3
 			{
 				// A null result means the entry could not be built; it is logged by key and
 				// skipped, and the remaining entries still register.
-				SensorBase tmpItem = BuildValue(tmpParam, broker);
+				SensorBase sensor = BuildValue(tmpParam, broker);
 
-				if (tmpItem != null)
+				if (sensor != null)
 				{
-					broker.RegisterItem(tmpItem);
+					broker.RegisterItem(sensor);
 					// Each attribute value is read as a three-slot array: slot 2 goes in as the
 					// third argument, slots 0 and 1 as the last two. Every array must have at
 					// least three elements or indexing throws.
 					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
 					{
-						broker.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+						broker.SetRoute(sensor, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
 					}
 				}
 				else

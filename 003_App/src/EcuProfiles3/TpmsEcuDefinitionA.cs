@@ -62,8 +62,8 @@ namespace EcuProfiles3
             {
                 // A null result means this entry could not be built. Only that entry is dropped;
                 // Apply does not abort.
-                var row = this.BuildValue(pidinfo, broker);
-                if (row == null)
+                var sensor = this.BuildValue(pidinfo, broker);
+                if (sensor == null)
                 {
                     // The key is appended to the log text so the skipped entry can be identified.
                     // Its attributes are never routed either.
@@ -71,9 +71,9 @@ namespace EcuProfiles3
                     continue;
                 }
 
-                // Registration happens before routing, so SetRoute always receives a row the
+                // Registration happens before routing, so SetRoute always receives a sensor the
                 // broker already holds.
-                broker.RegisterItem(row);
+                broker.RegisterItem(sensor);
 
                 // Each wheel value carries one attribute whose array has three slots. Entries
                 // without Attributes set depend on whatever default PidEntry gives that property.
@@ -82,7 +82,7 @@ namespace EcuProfiles3
                     // The array is passed out of order: slot 2 first, then slots 0 and 1. Keep
                     // this order if the arrays are filled in. Here all three slots are null
                     // because every array is created as new string[3].
-                    broker.SetRoute(row, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
+                    broker.SetRoute(sensor, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
                 }
             }
 

@@ -51,14 +51,14 @@ namespace EcuProfiles3
             foreach (var pidinfo in this.GetPids())
             {
                 // A null result skips only this entry. The remaining entries still register.
-                var row = this.BuildValue(pidinfo, broker);
-                if (row == null)
+                var sensor = this.BuildValue(pidinfo, broker);
+                if (sensor == null)
                 {
                     Logger2.A(StringTable.WV(), StringTable.Wv() + pidinfo.Key);
                     continue;
                 }
 
-                broker.RegisterItem(row);
+                broker.RegisterItem(sensor);
 
                 // Only the per-wheel values below set Attributes. The other entries depend on
                 // PidEntry's default for this loop.
@@ -66,7 +66,7 @@ namespace EcuProfiles3
                 {
                     // The slot order is 2, then 0, then 1, matching the first profile. All three
                     // slots are null as built.
-                    broker.SetRoute(row, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
+                    broker.SetRoute(sensor, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
                 }
             }
 

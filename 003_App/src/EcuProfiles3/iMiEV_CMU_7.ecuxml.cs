@@ -37,14 +37,14 @@ namespace EcuProfiles3
             {
                 // A null build is logged with the entry key and skipped; the set is still marked
                 // as applied afterwards.
-                Core.SensorBase ecu = BuildValue(rled, broker);
-                if (ecu != null)
+                Core.SensorBase sensor = BuildValue(rled, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(ecu);
+                    broker.RegisterItem(sensor);
                     // The attribute array order is rearranged: index 2 goes first, then 0 and 1.
                     // Header and base entries have no Attributes assigned.
                     foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
-                        broker.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
                 else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
             }

@@ -39,15 +39,15 @@ namespace EcuProfiles3
                 // A null result means the entry could not be built; it is logged by key and
                 // skipped, so Apply still finishes and the set is marked as applied with that
                 // entry missing.
-                Core.SensorBase ecu = BuildValue(rled, broker);
-                if (ecu != null)
+                Core.SensorBase sensor = BuildValue(rled, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(ecu);
+                    broker.RegisterItem(sensor);
                     // Each attribute value must hold at least three items: item 2 is passed first,
                     // then items 0 and 1. The header and base entries never assign Attributes, so
                     // they keep PidEntry's empty dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
-                        broker.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
                 else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
             }

@@ -35,14 +35,14 @@ namespace EcuProfiles3
             foreach (Protocol.PidEntry rled in localEcus)
             {
                 // Entries that fail to build are logged and skipped, not retried.
-                Core.SensorBase ecu = BuildValue(rled, broker);
-                if (ecu != null)
+                Core.SensorBase sensor = BuildValue(rled, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(ecu);
+                    broker.RegisterItem(sensor);
                     // Header and base entries assign no Attributes, so they keep PidEntry's empty
                     // dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
-                        broker.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
                 else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
             }

@@ -35,16 +35,16 @@ namespace EcuProfiles4
 
             foreach (var ExtCmd in getECUCommands())
             {
-                var Command = BuildValue(ExtCmd, broker);
+                var sensor = BuildValue(ExtCmd, broker);
 
-                if (Command != null)
+                if (sensor != null)
                 {
-                    broker.RegisterItem(Command);
+                    broker.RegisterItem(sensor);
                     foreach (var kvp in ExtCmd.Attributes)
                     {
                         // Arguments are passed as element 2, then 0, then 1. Element 2 is null in
                         // every entry below.
-                        broker.SetRoute(Command, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

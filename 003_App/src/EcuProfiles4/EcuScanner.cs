@@ -116,15 +116,15 @@ namespace EcuProfiles4
             // broker, which BuildValue receives.
             foreach (PidEntry sid in GetPidEntries())
             {
-                SensorBase h = BuildValue(sid, broker);
-                if (h != null)
+                SensorBase sensor = BuildValue(sid, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(h);
+                    broker.RegisterItem(sensor);
                     // Each attribute value is read at indexes 0, 1 and 2, so every array needs at
                     // least three elements or SetRoute is never reached.
                     foreach (KeyValuePair<string, string[]> ff in sid.Attributes)
                     {
-                        broker.SetRoute(h, ff.Key, ff.Value[2], ff.Value[0], ff.Value[1]);
+                        broker.SetRoute(sensor, ff.Key, ff.Value[2], ff.Value[0], ff.Value[1]);
                     }
                 }
                 else

@@ -50,14 +50,14 @@ namespace EcuProfiles4
       // ECU commands
       foreach (PidEntry item in BuildPids())
       {
-        SensorBase cmd = BuildValue(item, broker);
-        if (cmd != null)
+        SensorBase sensor = BuildValue(item, broker);
+        if (sensor != null)
         {
           // Sets//
-          broker.RegisterItem(cmd);
+          broker.RegisterItem(sensor);
           foreach (KeyValuePair<string, string[]> set in item.Attributes)
           {
-            broker.SetRoute(cmd, set.Key, set.Value[2], set.Value[0], set.Value[1]);
+            broker.SetRoute(sensor, set.Key, set.Value[2], set.Value[0], set.Value[1]);
           }
         }
         else

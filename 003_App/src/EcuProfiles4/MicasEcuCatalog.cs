@@ -52,16 +52,16 @@ namespace EcuProfiles4
 			{
 				// A null result means the entry could not be turned into a value. It is logged
 				// with its key and skipped, and it gets no routes.
-				SensorBase dataTypeByName = BuildValue(dtc, broker);
-				if (dataTypeByName != null)
+				SensorBase sensor = BuildValue(dtc, broker);
+				if (sensor != null)
 				{
-					broker.RegisterItem(dataTypeByName);
+					broker.RegisterItem(sensor);
 					foreach (KeyValuePair<string, string[]> keyValuePair in dtc.Attributes)
 					{
 						// The route array is passed out of order: element 2 first, then 0, then 1.
 						// Every array here has exactly three elements, and an empty new string[3]
 						// passes three nulls.
-						broker.SetRoute(dataTypeByName, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 					continue;
 				}

@@ -43,13 +43,13 @@ namespace EcuProfiles4
 			List<PidEntry> list = BuildEntries();
 			foreach (PidEntry dtc in list)
 			{
-				SensorBase dataTypeByName = BuildValue(dtc, broker);
-				if (dataTypeByName != null)
+				SensorBase sensor = BuildValue(dtc, broker);
+				if (sensor != null)
 				{
-					broker.RegisterItem(dataTypeByName);
+					broker.RegisterItem(sensor);
 					foreach (KeyValuePair<string, string[]> keyValuePair in dtc.Attributes)
 					{
-						broker.SetRoute(dataTypeByName, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 					continue;
 				}

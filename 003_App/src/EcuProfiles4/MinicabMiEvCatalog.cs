@@ -61,14 +61,14 @@ namespace EcuProfiles4
 			List<PidEntry> list = BuildEntries();
 			foreach (PidEntry dtc in list)
 			{
-				SensorBase dataTypeByName = BuildValue(dtc, broker);
-				if (dataTypeByName != null)
+				SensorBase sensor = BuildValue(dtc, broker);
+				if (sensor != null)
 				{
-					broker.RegisterItem(dataTypeByName);
+					broker.RegisterItem(sensor);
 					foreach (KeyValuePair<string, string[]> keyValuePair in dtc.Attributes)
 					{
 						// Route array elements are passed in the order 2, 0, 1.
-						broker.SetRoute(dataTypeByName, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 					continue;
 				}

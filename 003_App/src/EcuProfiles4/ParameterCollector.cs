@@ -36,17 +36,17 @@ namespace EcuProfiles4 {
 			// Entries are visited in list order, so a group entry is handled before the members
 			// that name it.
 			foreach(PidEntry ac in BuildEntries()) {
-				SensorBase ad=BuildValue(ac,broker);
+				SensorBase sensor=BuildValue(ac,broker);
 				// An entry that yields no value is logged under its key and skipped. None of its
 				// attributes are routed.
-				if(ad==null) {
+				if(sensor==null) {
 					Logger2.A(StringTable.WV(),StringTable.Wv()+ac.Key);
 				} else {
-					broker.RegisterItem(ad);
+					broker.RegisterItem(sensor);
 					// Every attribute array must hold at least three slots, because indexes 0 to 2
 					// are read. The slots are passed in the order 2, 0, 1, not in array order.
 					foreach(KeyValuePair<string,string[]> af in ac.Attributes) {
-						broker.SetRoute(ad,af.Key,af.Value[2],af.Value[0],af.Value[1]);
+						broker.SetRoute(sensor,af.Key,af.Value[2],af.Value[0],af.Value[1]);
 					}
 				}
 			}

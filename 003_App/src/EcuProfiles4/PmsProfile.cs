@@ -44,15 +44,15 @@ namespace EcuProfiles4
 
             foreach (PidEntry extcmd in getECUCommands())
             {
-                SensorBase idi = BuildValue(extcmd, broker);
-                if (idi != null)
+                SensorBase sensor = BuildValue(extcmd, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(idi);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> kvp in extcmd.Attributes)
                     {
                         // The route takes the attribute array out of order: element 2 first, then
                         // 0 and 1. Every array built in these profiles has null at index 2.
-                        broker.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else

@@ -43,18 +43,18 @@ namespace EcuProfiles4
       {
         // A null result means the entry could not be built; it is logged and skipped rather than
         // aborting the whole run.
-        SensorBase cmd = BuildValue(item, broker);
-        if (cmd != null)
+        SensorBase sensor = BuildValue(item, broker);
+        if (sensor != null)
         {
           // Sets//
-          broker.RegisterItem(cmd);
+          broker.RegisterItem(sensor);
           // Only entries that set Attributes get routes here; the others keep PidEntry's empty
           // dictionary.
           foreach (KeyValuePair<string, string[]> set in item.Attributes)
           {
             // Each attribute array is read at positions 0, 1 and 2, so every array needs at least
             // three elements or this throws IndexOutOfRangeException.
-            broker.SetRoute(cmd, set.Key, set.Value[2], set.Value[0], set.Value[1]);
+            broker.SetRoute(sensor, set.Key, set.Value[2], set.Value[0], set.Value[1]);
           }
         }
         else

@@ -59,10 +59,10 @@ namespace EcuProfiles4
                 // A null result means the entry could not be built. That entry is skipped for both
                 // registration and routing, and the loop goes on with the rest, so one bad entry
                 // never stops the others.
-                Core.SensorBase toPyhs = BuildValue(parameter, broker);
-                if (toPyhs != null)
+                Core.SensorBase sensor = BuildValue(parameter, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(toPyhs);
+                    broker.RegisterItem(sensor);
                     // Entries built without an Attributes dictionary reach this loop too. This
                     // only works if PidEntry gives Attributes a non-null default, because nothing
                     // here checks for null.
@@ -72,7 +72,7 @@ namespace EcuProfiles4
                         // first, then elements 0 and 1. Every array built in Parameters() has null
                         // in slot 2, and slots 0 and 1 are either the same string or two different
                         // ones. Keep that three-element layout, or the indexing here fails.
-                        broker.SetRoute(toPyhs, item.Key, item.Value[2], item.Value[0], item.Value[1]);
+                        broker.SetRoute(sensor, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else

@@ -120,14 +120,14 @@ namespace App.Ecu
 			// The local list is registered only after every adapter has finished.
 			foreach (PidEntry tmpParam in BuildEntries())
 			{
-				SensorBase tmpItem = BuildValue(tmpParam, broker);
+				SensorBase sensor = BuildValue(tmpParam, broker);
 
-				if (tmpItem != null)
+				if (sensor != null)
 				{
-					broker.RegisterItem(tmpItem);
+					broker.RegisterItem(sensor);
 					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
 					{
-						broker.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+						broker.SetRoute(sensor, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
 					}
 				}
 				else

@@ -53,17 +53,17 @@ namespace App.Ecu
             foreach (PidEntry oModuleData in GetModuleDataList()) {
                 // A null result means the entry could not be built. That entry is logged and
                 // skipped, and the remaining entries are still applied.
-                SensorBase oItem = BuildValue(oModuleData, broker);
-                if (oItem != null) {
+                SensorBase sensor = BuildValue(oModuleData, broker);
+                if (sensor != null) {
                     // The item is registered before its routes are set, so SetRoute always
                     // receives an item the hub already holds.
-                    broker.RegisterItem(oItem);
+                    broker.RegisterItem(sensor);
                     // Entries with no Attributes keep PidEntry's empty dictionary and get no
                     // routes. Each array is
                     // read as slot 2, slot 0, slot 1, which differs from the order it is built in;
                     // in every entry shown slot 2 is null.
                     foreach (KeyValuePair<string, string[]> pair in oModuleData.Attributes)
-                        broker.SetRoute(oItem, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 } else {
                     // The entry Key is appended to the message so the log shows which entry
                     // failed. Nothing is thrown here, so one bad entry does not block the rest.

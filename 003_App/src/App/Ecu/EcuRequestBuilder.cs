@@ -51,19 +51,19 @@ namespace App.Ecu {
 			foreach(Protocol.PidEntry item in BuildEntries()) {
 				// A null result means this entry could not be built. It is logged and skipped, and
 				// no routes are set for it.
-				global::Core.SensorBase mod = BuildValue(item, broker);
+				global::Core.SensorBase sensor = BuildValue(item, broker);
 
-				if(mod != null) {
+				if(sensor != null) {
 
 					// The reading is registered before its routes are set, since each SetRoute
 					// call passes the registered object.
-					broker.RegisterItem(mod);
+					broker.RegisterItem(sensor);
 
 					// Each attribute value is read as a three-element array. Index 2 is passed
 					// before index 0 and index 1, so the array order differs from the argument
 					// order. In every entry here, element 2 is null.
 					foreach(KeyValuePair<string, string[]> dict in item.Attributes) {
-						broker.SetRoute(mod, dict.Key, dict.Value[2], dict.Value[0], dict.Value[1]);
+						broker.SetRoute(sensor, dict.Key, dict.Value[2], dict.Value[0], dict.Value[1]);
 					}
 				}
 				else {

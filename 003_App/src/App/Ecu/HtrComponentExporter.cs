@@ -44,13 +44,13 @@ namespace App.Ecu
                 throw new Exception(StringTable.ErrECUxlmAlreadyCompiled());
             // Each Transform entry relies on its Source entry appearing earlier in the list.
             foreach (PidEntry oModuleData in GetModuleDataList()) {
-                SensorBase oItem = BuildValue(oModuleData, broker);
-                if (oItem != null) {
-                    broker.RegisterItem(oItem);
+                SensorBase sensor = BuildValue(oModuleData, broker);
+                if (sensor != null) {
+                    broker.RegisterItem(sensor);
                     // Every entry that carries a Transform has Attributes set. Entries without
                     // Transform keep PidEntry's empty dictionary and get no routes.
                     foreach (KeyValuePair<string, string[]> pair in oModuleData.Attributes)
-                        broker.SetRoute(oItem, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 } else {
                     // A failed entry is logged with its Key and then skipped. Nothing is thrown.
                     Logger2.Error(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + oModuleData.Key);

@@ -50,15 +50,15 @@ namespace App.Ecu
             // shared sets apply.
             foreach (PidEntry ctrlDef in CreateEntries())
             {
-                SensorBase dtcsPQ = this.BuildValue(ctrlDef, (MessageBroker)broker);
+                SensorBase sensor = this.BuildValue(ctrlDef, (MessageBroker)broker);
 
-                if (dtcsPQ != null)
+                if (sensor != null)
                 {
-                    broker.RegisterItem((ISensor)dtcsPQ);
+                    broker.RegisterItem((ISensor)sensor);
 
                     foreach (KeyValuePair<string, string[]> p in ctrlDef.Attributes)
                     {
-                        broker.SetRoute((ISensor)dtcsPQ, p.Key, p.Value[2], p.Value[0], p.Value[1]);
+                        broker.SetRoute((ISensor)sensor, p.Key, p.Value[2], p.Value[0], p.Value[1]);
                     }
 
                     continue;

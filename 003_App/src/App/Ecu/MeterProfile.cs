@@ -45,16 +45,16 @@ namespace App.Ecu
 			{
 				// Entries that build to null are logged by key and skipped without stopping the
 				// loop.
-				SensorBase tmpItem = BuildValue(tmpParam, broker);
+				SensorBase sensor = BuildValue(tmpParam, broker);
 
-				if (tmpItem != null)
+				if (sensor != null)
 				{
-					broker.RegisterItem(tmpItem);
+					broker.RegisterItem(sensor);
 					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
 					{
 						// Attribute arrays need three slots: slot 2 is passed first, then slots 0
 						// and 1.
-						broker.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+						broker.SetRoute(sensor, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
 					}
 				}
 				else

@@ -60,13 +60,13 @@ namespace App.Ecu2
             // structure matches the other profiles.
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, broker);
-                if (obj2 != null)
+                var sensor = BuildValue(data, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(obj2);
+                    broker.RegisterItem(sensor);
                     foreach (var pair in data.Attributes)
                     {
-                        broker.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

@@ -51,10 +51,10 @@ namespace App.Ecu2
             // so the earlier entry has to be built before anything that refers to it.
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, broker);
-                if (obj2 != null)
+                var sensor = BuildValue(data, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(obj2);
+                    broker.RegisterItem(sensor);
                     // The first three entries in this file set no Attributes; they keep
                     // PidEntry's empty dictionary and get no routes.
                     foreach (var pair in data.Attributes)
@@ -62,7 +62,7 @@ namespace App.Ecu2
                         // The array slots are passed out of order: slot 2 first, then slot 0, then
                         // slot 1. Every array must have at least three elements or this line
                         // throws IndexOutOfRangeException.
-                        broker.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

@@ -43,15 +43,15 @@ namespace App.Ecu2
             }
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, broker);
-                if (obj2 != null)
+                var sensor = BuildValue(data, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(obj2);
+                    broker.RegisterItem(sensor);
                     foreach (var pair in data.Attributes)
                     {
                         // Some entries here use new string[3], so SetRoute receives three nulls
                         // for that attribute. The array length must stay at least 3.
-                        broker.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

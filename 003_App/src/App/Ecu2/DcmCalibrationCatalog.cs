@@ -46,17 +46,17 @@ namespace App.Ecu2
             {
                 // A null result means the entry could not be built. It is neither registered nor
                 // routed.
-                SensorBase xs = BuildValue(s, broker);
-                if (xs != null)
+                SensorBase sensor = BuildValue(s, broker);
+                if (sensor != null)
                 {
                     // Registration comes before SetRoute so that routes are set on a sensor the
                     // hub already holds.
-                    broker.RegisterItem(xs);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> t in s.Attributes)
                     {
                         // The array order is not the argument order: element 2 goes third, then
                         // elements 0 and 1. With new string[3], all three route values are null.
-                        broker.SetRoute(xs, t.Key, t.Value[2], t.Value[0], t.Value[1]);
+                        broker.SetRoute(sensor, t.Key, t.Value[2], t.Value[0], t.Value[1]);
                     }
                 }
                 else

@@ -54,15 +54,15 @@ namespace App.Ecu2 {
 
         // BuildValue returns null for an entry it cannot turn into a sensor. That entry is then
         // logged by key and skipped, and the other readings are still added.
-        SensorBase svc = this.BuildValue(pid, broker);
-        if (svc != null) {
-          broker.RegisterItem(svc);
+        SensorBase sensor = this.BuildValue(pid, broker);
+        if (sensor != null) {
+          broker.RegisterItem(sensor);
 
           // Every attribute array has three slots, and SetRoute takes them in the order 2, 0, 1.
           // Entries made with a bare new String[3] send all three as null. The others send two
           // strings and a null third slot.
           foreach (var meta in pid.Attributes) {
-            broker.SetRoute(svc, meta.Key, meta.Value[2], meta.Value[0], meta.Value[1]);
+            broker.SetRoute(sensor, meta.Key, meta.Value[2], meta.Value[0], meta.Value[1]);
           }
         }
         else {

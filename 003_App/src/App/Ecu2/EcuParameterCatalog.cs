@@ -56,12 +56,12 @@ namespace App.Ecu2
             {
                 // BuildValue may return null for an entry it cannot build. That entry is logged
                 // and skipped, and the loop continues with the next one.
-                var paraTable = BuildValue(parameter, broker);
-                if (paraTable != null)
+                var sensor = BuildValue(parameter, broker);
+                if (sensor != null)
                 {
                     // The item is passed to RegisterItem before any SetRoute call, so every route
                     // is added to an item that has already been registered.
-                    broker.RegisterItem(paraTable);
+                    broker.RegisterItem(sensor);
 
                     // add custom desc elements to description node
                     foreach (var desc in parameter.Attributes)
@@ -71,7 +71,7 @@ namespace App.Ecu2
                         // fourth argument receives the name and the third and fifth receive null.
                         // An array shorter than three elements throws IndexOutOfRangeException
                         // here.
-                        broker.SetRoute(paraTable, desc.Key, desc.Value[2], desc.Value[0], desc.Value[1]);
+                        broker.SetRoute(sensor, desc.Key, desc.Value[2], desc.Value[0], desc.Value[1]);
                     }
                 }
                 else

@@ -49,12 +49,12 @@ namespace App.Ecu2
                 // A null result means this entry could not be built. It is logged by key and
                 // skipped, and the loop carries on with the next entry, so one bad entry never
                 // stops the rest from being registered.
-                SensorBase k = BuildValue(p, broker);
-                if (k != null)
+                SensorBase sensor = BuildValue(p, broker);
+                if (sensor != null)
 				{
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
-                    broker.RegisterItem(k);
+                    broker.RegisterItem(sensor);
                     // Entries that carry no routing keep PidEntry's empty dictionary and get no
                     // routes.
                     foreach (KeyValuePair<string, string[]> keyValue in p.Attributes)
@@ -63,7 +63,7 @@ namespace App.Ecu2
                         // first, then elements 0 and 1. Each array needs at least three elements
                         // or the indexing throws. Any element may be null, as in the entries that
                         // add new string[3].
-                        broker.SetRoute(k, keyValue.Key, keyValue.Value[2], keyValue.Value[0], keyValue.Value[1]);
+                        broker.SetRoute(sensor, keyValue.Key, keyValue.Value[2], keyValue.Value[0], keyValue.Value[1]);
                     }
 				}
                 else

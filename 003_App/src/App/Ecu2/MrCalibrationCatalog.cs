@@ -46,15 +46,15 @@ namespace App.Ecu2
             // keyed by StringTable.GetString40().
             foreach (PidEntry s in LoadHardCodedSymbols())
             {
-                SensorBase xs = BuildValue(s, broker);
-                if (xs != null)
+                SensorBase sensor = BuildValue(s, broker);
+                if (sensor != null)
                 {
-                    broker.RegisterItem(xs);
+                    broker.RegisterItem(sensor);
                     foreach (KeyValuePair<string, string[]> t in s.Attributes)
                     {
                         // Route arguments are passed as element 2, then 0, then 1. In this file
                         // element 2 is always null.
-                        broker.SetRoute(xs, t.Key, t.Value[2], t.Value[0], t.Value[1]);
+                        broker.SetRoute(sensor, t.Key, t.Value[2], t.Value[0], t.Value[1]);
                     }
                 }
                 else
