@@ -37,13 +37,13 @@ namespace Ecu
             {
                 throw new Exception(Resources.StringTable.GetAlreadyAppliedText());
             }
-            foreach (PidEntry ac in this.BuildRequests())
+            foreach (PidEntry entry in this.BuildRequests())
             {
-                SensorBase sensor = this.BuildValue(ac, broker);
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> af in ac.Attributes)
+                    foreach (KeyValuePair<string, string[]> af in entry.Attributes)
                     {
                         // Each attribute value is read as a three-element array, with index 2
                         // passed before indexes 0 and 1; a shorter array throws here.
@@ -52,7 +52,7 @@ namespace Ecu
                 }
                 else
                 {
-                    Logger2.Log(Resources.StringTable.GetLogTagText(), Resources.StringTable.GetMissingSensorText() + ac.Key);
+                    Logger2.Log(Resources.StringTable.GetLogTagText(), Resources.StringTable.GetMissingSensorText() + entry.Key);
                 }
             }
             // Set only after every entry is handled, so an exception mid-loop leaves the provider

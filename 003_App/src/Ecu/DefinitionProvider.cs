@@ -29,19 +29,19 @@ namespace Ecu
             {
                 throw new Exception(StringTable.GetAlreadyAppliedMessage());
             }
-            foreach (PidEntry ac in this.BuildDefinitions())
+            foreach (PidEntry entry in this.BuildDefinitions())
             {
                 // A null result means this entry cannot be built; it is logged with its key and
                 // skipped instead of aborting the rest.
-                global::Core.SensorBase sensor = this.BuildValue(ac, broker);
+                global::Core.SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor == null)
                 {
-                    Logger2.Log(StringTable.GetLogSource(), StringTable.GetUnsupportedEntryMessage() + ac.Key);
+                    Logger2.Log(StringTable.GetLogSource(), StringTable.GetUnsupportedEntryMessage() + entry.Key);
                 }
                 else
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> af in ac.Attributes)
+                    foreach (KeyValuePair<string, string[]> af in entry.Attributes)
                     {
                         // Each attribute value must hold at least three elements, passed in the
                         // order third, first, second.

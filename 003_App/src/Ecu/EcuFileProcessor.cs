@@ -27,13 +27,13 @@ namespace Ecu
             // Adds to recordCount rather than replacing it.
             recordCount += p.GetRecordCount();
 
-            foreach (PidEntry can in GetCANList())
+            foreach (PidEntry entry in GetCANList())
             {
-                SensorBase sensor = BuildValue(can, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> kvp in can.Attributes)
+                    foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
                     {
                         // Each attribute value array must hold at least three entries; index 2 is
                         // passed before 0 and 1, matching SetRoute's parameter order.
@@ -44,7 +44,7 @@ namespace Ecu
                 {
                     // A reading that BuildValue cannot create is logged by key and skipped, so
                     // setup continues with the rest.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + can.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             _SetupIsComplete = true;

@@ -28,10 +28,10 @@ namespace Ecu {
             }
 
             // process the list of fields
-            foreach (PidEntry field in BuildFieldList()) {
+            foreach (PidEntry entry in BuildFieldList()) {
                 // BuildValue can return null for an entry it cannot turn into a sensor. That entry
                 // is logged by key and skipped, and the loop goes on with the rest.
-                global::Core.SensorBase sensor = BuildValue(field, broker);
+                global::Core.SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null) {
                     // The sensor is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
@@ -40,7 +40,7 @@ namespace Ecu {
                     // but SetRoute takes the third slot first, then name, then text. Describe
                     // always leaves the third slot null, so those routes get null in that
                     // position.
-                    foreach (KeyValuePair<string, string[]> attribute in field.Attributes) {
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes) {
                         // Value[2] is read, so every attribute array must have at least three
                         // elements. A shorter array throws IndexOutOfRangeException here and stops
                         // the rest of the run.
@@ -48,7 +48,7 @@ namespace Ecu {
                     }
                 } else {
                     // unknown type
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + field.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

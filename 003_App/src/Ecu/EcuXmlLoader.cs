@@ -42,12 +42,12 @@ namespace Ecu
             // Entries are processed in list order. Each reading is registered before its own
             // routes are set, and no entry depends on another being registered first within this
             // loop.
-            foreach (PidEntry bvp in BuildEntries())
+            foreach (PidEntry entry in BuildEntries())
             {
                 // A null result means the entry could not be turned into a reading. It is logged
                 // by key and skipped, so it gets neither registration nor routes, and the
                 // remaining entries are still processed.
-                SensorBase sensor = BuildValue(bvp, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // Registration comes before routing, so every SetRoute call refers to a
@@ -56,7 +56,7 @@ namespace Ecu
 
                     // Each attribute key names one display group and adds one route. An entry with
                     // one key gets one route; an entry with two keys gets two.
-                    foreach (KeyValuePair<string, string[]> kvp in bvp.Attributes)
+                    foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
                     {
                         // The three array slots are passed in the order 2, 0, 1, not 0, 1, 2. Slot
                         // 0 is the fourth argument, slot 1 the fifth and slot 2 the third. Every
@@ -70,7 +70,7 @@ namespace Ecu
                 {
                     // Only the entry key goes into the message, so the key must be enough to
                     // identify the failed definition.
-                    Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + bvp.Key);
+                    Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
                 }
             }
             // Set last, so the guard above reflects a complete run.

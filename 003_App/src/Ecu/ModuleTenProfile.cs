@@ -41,20 +41,20 @@ namespace Ecu
 			}
 			// Entries are built in list order, so the raw cell-block entry is registered before
 			// the eleven cell values that name its key as their Transform.
-			foreach (Protocol.PidEntry senDef in GetSensorDefs()) {
-				Core.SensorBase m = this.BuildValue (senDef, broker);
+			foreach (Protocol.PidEntry entry in GetSensorDefs()) {
+				Core.SensorBase m = this.BuildValue (entry, broker);
 				// A null result only writes a debug log line with the entry's key. The remaining
 				// entries are still registered, so one bad entry does not drop the whole module.
 				if (m != null) {
 					broker.RegisterItem ((Protocol.ISensor)m);
-					foreach (KeyValuePair<String, String[]> s in senDef.Attributes) {
+					foreach (KeyValuePair<String, String[]> s in entry.Attributes) {
 						// Each attribute array holds three values. They are passed to SetRoute in
 						// the order third, first, second. Every cell entry here leaves the third
 						// value null.
 						broker.SetRoute ((Protocol.ISensor)m, s.Key, s.Value [2], s.Value [0], s.Value [1]);
 					}
 				} else {
-					global::Protocol.Logger2.Debug (Resources.StringTable.LogCategory (), Resources.StringTable.SensorNotCreatedMessage () + senDef.Key);
+					global::Protocol.Logger2.Debug (Resources.StringTable.LogCategory (), Resources.StringTable.SensorNotCreatedMessage () + entry.Key);
 				}
 			}
 			// This is set only after the loop finishes. If any call above throws, the flag stays

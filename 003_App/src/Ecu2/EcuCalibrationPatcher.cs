@@ -73,11 +73,11 @@ namespace Ecu2
             // Entries are handled strictly in list order, so the order in getFirmwareInfo is the
             // order of RegisterItem and SetRoute calls on the broker. A Key that occurs more than
             // once is built once per occurrence and, when built, registered once per occurrence.
-            foreach (PidEntry ECUConfigInfo in spec)
+            foreach (PidEntry entry in spec)
             {
                 // BuildValue receives the broker as well as the entry. A null result, not an
                 // exception, is what marks an entry as unbuildable here.
-                SensorBase sensor = base.BuildValue(ECUConfigInfo, broker);
+                SensorBase sensor = base.BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
@@ -87,7 +87,7 @@ namespace Ecu2
                     // Attributes is read for every built entry. Entries in the table that never
                     // assign it reach this loop with PidEntry's own default. A null there would
                     // throw out of Apply with applied still false.
-                    foreach (KeyValuePair<string, string[]> unknown in ECUConfigInfo.Attributes)
+                    foreach (KeyValuePair<string, string[]> unknown in entry.Attributes)
                     {
                         // The arguments are reordered: the dictionary key, then element 2, element
                         // 0, element 1. For {GetString40(), [DLU(), null, null]} the call is
@@ -105,7 +105,7 @@ namespace Ecu2
                 // Wv() for the Logger2.A call and the loop carries on, so one bad entry does not
                 // stop the rest. A null Key still yields Wv() alone, since string concatenation
                 // treats null as empty.
-                Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + ECUConfigInfo.Key);
+                Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
             }
 
             // This is set only after the whole loop. If BuildValue, RegisterItem or SetRoute

@@ -60,19 +60,19 @@ namespace EcuData
 
             // The list is empty, so this loop does nothing and only the adapters register
             // readings.
-            foreach (PidEntry m in GetMessages())
+            foreach (PidEntry entry in GetMessages())
             {
-                SensorBase sensor = BuildValue(m, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 // A null result means the entry could not be built; it is logged by key and
                 // skipped, so the rest of the list still registers.
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> kvp in m.Attributes)
+                    foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
                         broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                 }
                 else
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + m.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
 
             // Set only after every step has finished, so a call that fails partway does not block

@@ -40,13 +40,13 @@ namespace EcuData {
       recordCount += flashJob.GetRecordCount();
       // Entries are handled in list order. Each bit entry's Target names a byte entry with a
       // Group, and that byte entry comes earlier in the list.
-      foreach (PidEntry job in BuildEntries()) {
+      foreach (PidEntry entry in BuildEntries()) {
         // A null result means this unit's data has no such value. It is logged by key and skipped,
         // and the loop goes on with the next entry.
-        SensorBase sensor = BuildValue(job, broker);
+        SensorBase sensor = BuildValue(entry, broker);
         if (sensor != null) {
           broker.RegisterItem((ISensor)sensor);
-          foreach (KeyValuePair<string, string[]> var in job.Attributes) {
+          foreach (KeyValuePair<string, string[]> var in entry.Attributes) {
             // The attribute array is passed in the order [2], [0], [1], not as stored. Entries
             // built with new string[3] pass three nulls.
             broker.SetRoute((ISensor)sensor, var.Key, var.Value[2], var.Value[0], var.Value[1]);
@@ -56,7 +56,7 @@ namespace EcuData {
         else {
           // Only the key is logged, so a missing value still lets the rest of the entries
           // register.
-          Logger2.A(StringTable.WV(), StringTable.Wv() + job.Key);
+          Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
         }
       }
 

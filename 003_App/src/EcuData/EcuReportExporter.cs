@@ -54,11 +54,11 @@ namespace EcuData
 
 			// DataItems builds a new list on every read. It is read once here, so any change made
 			// to the returned list never outlives this call.
-			foreach( PidEntry dataItem in DataItems )
+			foreach( PidEntry entry in DataItems )
 			{
 				// A null result means this item has no matching value. That case goes to the else
 				// branch and is logged, not registered.
-				SensorBase sensor = this.BuildValue( dataItem, broker );
+				SensorBase sensor = this.BuildValue( entry, broker );
 
 
 				if( sensor != null )
@@ -70,7 +70,7 @@ namespace EcuData
 					// Every attribute array is indexed up to [2], so each one needs at least three
 					// elements or this throws IndexOutOfRangeException. The arrays built with new
 					// String[3] meet this with three nulls.
-					foreach( KeyValuePair<String, String[]> namedBit in dataItem.Attributes )
+					foreach( KeyValuePair<String, String[]> namedBit in entry.Attributes )
 					{
 						// The argument order is element 2, then 0, then 1, which is not the
 						// array's own order. When adding an entry, fill the array in that layout
@@ -87,7 +87,7 @@ namespace EcuData
 				{
 					// Only the key is logged. The item's attributes are not applied, and nothing
 					// is thrown.
-					Logger2.Debug( Res.GetString2330(), Res.GetString2331() + dataItem.Key );
+					Logger2.Debug( Res.GetString2330(), Res.GetString2331() + entry.Key );
 				}
 			}
 

@@ -35,17 +35,17 @@ namespace EcuData
             if (alreadyConfigured)
                 throw new Exception(StringTable.Wu());
 
-            foreach (PidEntry m in GetMessages())
+            foreach (PidEntry entry in GetMessages())
             {
-                SensorBase sensor = BuildValue(m, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> kvp in m.Attributes)
+                    foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
                         broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                 }
                 else
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + m.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
 
             alreadyConfigured = true;

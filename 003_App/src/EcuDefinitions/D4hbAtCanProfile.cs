@@ -42,13 +42,13 @@ namespace EcuDefinitions {
 			adapter.Apply(broker);
 			recordCount += adapter.GetRecordCount();
 			// The loop body never runs, because CreateEntries() returns an empty list.
-			foreach (PidEntry uiSettings in CreateEntries()) {
-				SensorBase sensor = BuildValue(uiSettings, broker);
+			foreach (PidEntry entry in CreateEntries()) {
+				SensorBase sensor = BuildValue(entry, broker);
 				if (sensor == null) {
-					Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + uiSettings.Key);
+					Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
 				} else {
 					broker.RegisterItem(sensor);
-					foreach(KeyValuePair<string,string[]> keyValuePair in uiSettings.Attributes)
+					foreach(KeyValuePair<string,string[]> keyValuePair in entry.Attributes)
 						broker.SetRoute(sensor,keyValuePair.Key,keyValuePair.Value[2],keyValuePair.Value[0],keyValuePair.Value[1]);
 				}
 			}

@@ -49,10 +49,10 @@ namespace EcuDefinitions {
             }
             // Entries are registered in list order. An entry whose Transform names another key
             // therefore follows that entry's registration.
-            foreach (PidEntry uiSettings in CreateEntries()) {
-                SensorBase sensor = BuildValue(uiSettings, broker);
+            foreach (PidEntry entry in CreateEntries()) {
+                SensorBase sensor = BuildValue(entry, broker);
                 if(sensor == null) {
-                    Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + uiSettings.Key);
+                    Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
                 } else {
                     // The sensor is registered before its routes are set, so every SetRoute call
                     // refers to an item the broker already holds.
@@ -61,7 +61,7 @@ namespace EcuDefinitions {
                     // 2 are read. The arguments go to SetRoute as [2], [0], [1], not in array
                     // order. An entry with no attribute dictionary needs Attributes to be
                     // enumerable here.
-                    foreach(KeyValuePair<string,string[]> keyValuePair in uiSettings.Attributes)
+                    foreach(KeyValuePair<string,string[]> keyValuePair in entry.Attributes)
                         broker.SetRoute(sensor,keyValuePair.Key,keyValuePair.Value[2],keyValuePair.Value[0],keyValuePair.Value[1]);
                 }
             }

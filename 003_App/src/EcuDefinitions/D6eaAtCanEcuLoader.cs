@@ -40,21 +40,21 @@ namespace EcuDefinitions
 			SourceAdapter mTdService2 = new SourceAdapter(StringTable.aTc());
 			mTdService2.Apply(broker);
 			base.recordCount += mTdService2.GetRecordCount();
-			foreach (PidEntry mDataService in this.CreateEntries())
+			foreach (PidEntry entry in this.CreateEntries())
 			{
-				SensorBase sensor = base.BuildValue(mDataService, broker);
+				SensorBase sensor = base.BuildValue(entry, broker);
 				bool flag = sensor != null;
 				if (flag)
 				{
 					broker.RegisterItem(sensor);
-					foreach (KeyValuePair<string, string[]> keyValuePair in mDataService.Attributes)
+					foreach (KeyValuePair<string, string[]> keyValuePair in entry.Attributes)
 					{
 						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + mDataService.Key);
+					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			this.loaded = true;

@@ -35,15 +35,15 @@ namespace EcuDefinitions {
 			}
 			// List order matters. The entries at GetString3363 and GetString2782 are named by
 			// later entries, through Transform and Target, and appear before them.
-			foreach (PidEntry uiSettings in CreateEntries()) {
-				SensorBase sensor = BuildValue(uiSettings, broker);
+			foreach (PidEntry entry in CreateEntries()) {
+				SensorBase sensor = BuildValue(entry, broker);
 				if(sensor == null) {
-					Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + uiSettings.Key);
+					Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
 				} else {
 					broker.RegisterItem(sensor);
 					// Indexes 0 to 2 are read, and SetRoute receives [2], [0], [1]. An entry with
 					// no attribute dictionary needs Attributes to be enumerable here.
-					foreach(KeyValuePair<string,string[]> keyValuePair in uiSettings.Attributes)
+					foreach(KeyValuePair<string,string[]> keyValuePair in entry.Attributes)
 						broker.SetRoute(sensor,keyValuePair.Key,keyValuePair.Value[2],keyValuePair.Value[0],keyValuePair.Value[1]);
 				}
 			}

@@ -42,9 +42,9 @@ namespace EcuDefinitions
 			}
 			// Entries are built and registered in list order. Entries that others refer to by key
 			// through Transform or Target come earlier in the list.
-			foreach (PidEntry mDataService in this.CreateEntries())
+			foreach (PidEntry entry in this.CreateEntries())
 			{
-				SensorBase sensor = base.BuildValue(mDataService, broker);
+				SensorBase sensor = base.BuildValue(entry, broker);
 				// A null from BuildValue means the entry could not be turned into a value. It is
 				// logged with its key and skipped, and the rest of the list still loads.
 				bool flag = sensor != null;
@@ -57,14 +57,14 @@ namespace EcuDefinitions
 					// first and indexes 0 and 1 after it, and any element may be null. For
 					// example, { a, b, null } becomes SetRoute(v, key, null, a, b). An entry with
 					// no Attributes set keeps PidEntry's empty dictionary and gets no routes.
-					foreach (KeyValuePair<string, string[]> keyValuePair in mDataService.Attributes)
+					foreach (KeyValuePair<string, string[]> keyValuePair in entry.Attributes)
 					{
 						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + mDataService.Key);
+					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// This is only reached when no exception was thrown, including one from RegisterItem

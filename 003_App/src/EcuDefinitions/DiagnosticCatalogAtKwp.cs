@@ -43,16 +43,16 @@ namespace EcuDefinitions
                 throw new Exception(ecuroidx.Wu());
             }
 
-            foreach (PidEntry monitor in this.GetMonitors())
+            foreach (PidEntry entry in this.GetMonitors())
             {
                 // A null result means the entry could not be built. It is not an error: the entry
                 // is logged below and processing continues.
-                SensorBase sensor = BuildValue(monitor, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     foreach (var pair in
-                        monitor.Attributes)
+                        entry.Attributes)
                     {
                         // Every attribute array needs at least three slots. Slot 2 goes first,
                         // then slots 0 and 1, so the argument order differs from the array order.
@@ -63,7 +63,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A(ecuroidx.WV(), ecuroidx.Wv() + monitor.Key);
+                    Logger2.A(ecuroidx.WV(), ecuroidx.Wv() + entry.Key);
                 }
             }
             // This is reached only when no exception escaped the loop.

@@ -41,11 +41,11 @@ namespace EcuDefinitions
             {
                 throw new System.Exception(StringTable.GetString2329());
             }
-            foreach (PidEntry modeVar in EtParameters())
+            foreach (PidEntry entry in EtParameters())
             {
                 // BuildValue may return null. That entry is then logged by its Key and skipped,
                 // and the rest still register, so one bad definition never aborts setup.
-                SensorBase variable = BuildValue(modeVar, broker);
+                SensorBase variable = BuildValue(entry, broker);
                 if (variable != null)
                 {
                     // The sensor is registered before its routes are set, so each SetRoute call
@@ -53,7 +53,7 @@ namespace EcuDefinitions
                     broker.RegisterItem(variable);
                     // Each key of Attributes becomes one SetRoute call for the same variable. A
                     // dictionary with two keys gives two routes.
-                    foreach (var variant in modeVar.Attributes)
+                    foreach (var variant in entry.Attributes)
                     {
                         // The label array is read out of order: element 2 is passed first, then 0,
                         // then 1. Every array in this file has three elements, so fewer than three
@@ -63,7 +63,7 @@ namespace EcuDefinitions
                     }
                     continue;
                 }
-                Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + modeVar.Key);
+                Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
 
             }
             // The flag is set only after the whole loop. If RegisterItem, SetRoute or BuildValue

@@ -51,20 +51,20 @@ namespace EcuDefinitions
             // getCmds returns an empty list here, so the loop registers nothing. The adapters
             // supply all the records.
             List<PidEntry> cmds = getCmds();
-            foreach (PidEntry cmd in cmds)
+            foreach (PidEntry entry in cmds)
             {
-                SensorBase sensor = this.BuildValue(cmd, broker);
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<String, String[]> d in cmd.Attributes)
+                    foreach (KeyValuePair<String, String[]> d in entry.Attributes)
                     {
                         broker.SetRoute(sensor, d.Key, d.Value[2], d.Value[0], d.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + cmd.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             inited = true;

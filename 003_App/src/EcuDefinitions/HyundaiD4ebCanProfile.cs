@@ -54,17 +54,17 @@ namespace EcuDefinitions
             }
             // The list is rebuilt on every call, so no entry objects are shared between brokers.
             List<PidEntry> cmds = getCmds();
-            foreach (PidEntry cmd in cmds)
+            foreach (PidEntry entry in cmds)
             {
                 // A null result means this entry could not be turned into a reading. It is logged
                 // with its key and skipped, and the remaining entries are still processed.
-                SensorBase sensor = this.BuildValue(cmd, broker);
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // Registration comes before routing, so SetRoute always receives an item the
                     // broker already holds.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<String, String[]> d in cmd.Attributes)
+                    foreach (KeyValuePair<String, String[]> d in entry.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slot 0, then
                         // slot 1. An entry built with new String[3] therefore passes three nulls.
@@ -73,7 +73,7 @@ namespace EcuDefinitions
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + cmd.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Reached only when every entry has been built or logged without an exception.

@@ -35,13 +35,13 @@ namespace EcuDefinitions
             {
                 throw new Exception(StringTable.GetAlreadyAppliedError());
             }
-            foreach(var ecurow in GetRows())
+            foreach(var entry in GetRows())
             {
-                var metric=BuildValue(ecurow, broker);
+                var metric=BuildValue(entry, broker);
                 if(metric!=null)
                 {
                     broker.RegisterItem((ISensor)metric);
-                    foreach(var restriction in ecurow.Attributes)
+                    foreach(var restriction in entry.Attributes)
                     {
                         // SetRoute takes the three strings of each entry in the order 2, 0, 1, not
                         // in array order. The route rows below pass new string[3], so all three
@@ -50,7 +50,7 @@ namespace EcuDefinitions
                     }
                 }else
                 {
-                    Logger2.Log(StringTable.GetLogCategory(),StringTable.GetUnresolvedRowPrefix()+ecurow.Key);
+                    Logger2.Log(StringTable.GetLogCategory(),StringTable.GetUnresolvedRowPrefix()+entry.Key);
                 }
             }
             // The flag is set only after the loop ends. If BuildValue, RegisterItem or SetRoute
@@ -540,19 +540,19 @@ namespace EcuDefinitions
             // recordCount grows by the adapter's count and is never reset here. Because a second
             // Apply throws before this line, the count is added only once per instance.
             recordCount +=adapter.GetRecordCount();
-            foreach(var ecurow in GetRows())
+            foreach(var entry in GetRows())
             {
-                var metric=BuildValue(ecurow, broker);
+                var metric=BuildValue(entry, broker);
                 if(metric!=null)
                 {
                     broker.RegisterItem((ISensor)metric);
-                    foreach(var restriction in ecurow.Attributes)
+                    foreach(var restriction in entry.Attributes)
                     {
                         broker.SetRoute((ISensor)metric, restriction.Key, restriction.Value[2], restriction.Value[0], restriction.Value[1]);
                     }
                 }else
                 {
-                    Logger2.Log(StringTable.GetLogCategory(),StringTable.GetUnresolvedRowPrefix()+ecurow.Key);
+                    Logger2.Log(StringTable.GetLogCategory(),StringTable.GetUnresolvedRowPrefix()+entry.Key);
                 }
             }
             // The flag is set only after both the adapter and the rows finish. A failure in either
@@ -664,19 +664,19 @@ namespace EcuDefinitions
             SourceAdapter adapter=new SourceAdapter(StringTable.GetEngKwpAdapterName());
             adapter.Apply(broker);
             recordCount +=adapter.GetRecordCount();
-            foreach(var ecurow in GetRows())
+            foreach(var entry in GetRows())
             {
-                var metric=BuildValue(ecurow, broker);
+                var metric=BuildValue(entry, broker);
                 if(metric!=null)
                 {
                     broker.RegisterItem((ISensor)metric);
-                    foreach(var restriction in ecurow.Attributes)
+                    foreach(var restriction in entry.Attributes)
                     {
                         broker.SetRoute((ISensor)metric, restriction.Key, restriction.Value[2], restriction.Value[0], restriction.Value[1]);
                     }
                 }else
                 {
-                    Logger2.Log(StringTable.GetLogCategory(),StringTable.GetUnresolvedRowPrefix()+ecurow.Key);
+                    Logger2.Log(StringTable.GetLogCategory(),StringTable.GetUnresolvedRowPrefix()+entry.Key);
                 }
             }
             // Even with no rows, the flag still blocks a second Apply, which keeps the adapter

@@ -47,11 +47,11 @@ namespace EcuDefinitions
 
             // Readings are registered in list order, so the hub sees them in the order GetFeatures
             // builds them.
-            foreach (PidEntry feature in GetFeatures())
+            foreach (PidEntry entry in GetFeatures())
             {
                 // A null result means this reading could not be built. It is logged by key and
-                // skipped, and the loop goes on to the next feature.
-                SensorBase sensor = BuildValue(feature, broker);
+                // skipped, and the loop goes on to the next entry.
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // The item must be registered before its routes are set, because SetRoute is
@@ -61,7 +61,7 @@ namespace EcuDefinitions
                     // Each attribute key names one extra route. The three-slot array is passed
                     // reordered: slot 2 first, then slots 0 and 1. Entries built with new
                     // string[3] pass three nulls.
-                    foreach (KeyValuePair<string, string[]> data in feature.Attributes)
+                    foreach (KeyValuePair<string, string[]> data in entry.Attributes)
                     {
                         // Swapping the array slots in GetFeatures changes which argument each
                         // string reaches, because SetRoute takes them as slot 2, then 0, then 1.
@@ -72,11 +72,11 @@ namespace EcuDefinitions
                 {
                     // Only the key is logged, so a failed reading can be traced back to its entry
                     // in GetFeatures.
-                    Logger2.Log(StringTable.MissingEntryTitle(), StringTable.MissingEntryPrefix() + feature.Key);
+                    Logger2.Log(StringTable.MissingEntryTitle(), StringTable.MissingEntryPrefix() + entry.Key);
                 }
 
             }
-            // This is set only after every feature has been handled, with or without logging.
+            // This is set only after every entry has been handled, with or without logging.
             is_addAnalyzeCalibrationCode = true;
         }
 

@@ -30,10 +30,10 @@ namespace EcuProfiles
             // the loop lets Apply run again.
             if (applied) throw new System.Exception(Resources.StringTable.Wu());
 
-            foreach (Protocol.PidEntry frame in this.BuildFrames())
+            foreach (Protocol.PidEntry entry in this.BuildFrames())
             {
                 //creo il pid
-                Core.SensorBase pid = this.BuildValue(frame, broker);
+                Core.SensorBase pid = this.BuildValue(entry, broker);
                 // An entry that BuildValue cannot turn into a sensor is logged and skipped. The
                 // remaining entries are still registered.
                 if (pid != null)
@@ -41,7 +41,7 @@ namespace EcuProfiles
                     broker.RegisterItem((Protocol.ISensor)pid);
 
                     //aggiungo le definizioni agli enum
-                    foreach (KeyValuePair<string, string[]> item in frame.Attributes)
+                    foreach (KeyValuePair<string, string[]> item in entry.Attributes)
                     {
                         // Each attribute array holds three values, and they are passed to SetRoute
                         // in the order index 2, then 0, then 1.
@@ -51,7 +51,7 @@ namespace EcuProfiles
                 else
                 {
                     //la frame ha creato problemi, non la devo tenere
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + frame.Key);
+                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
 

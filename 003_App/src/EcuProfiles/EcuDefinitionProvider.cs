@@ -793,17 +793,17 @@ namespace EcuProfiles
             // are kept.
             this.recordCount = this.recordCount + sF.GetRecordCount();
             List<PidEntry> _Actuators = this.BuildEntries();
-            foreach (PidEntry _Actuator in _Actuators)
+            foreach (PidEntry entry in _Actuators)
             {
                 // A null result means this entry could not be built. It is logged and skipped, and
                 // the remaining entries are still processed.
-                SensorBase sensor = this.BuildValue(_Actuator, broker);
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // Routes are set only after the item is registered, and only for items that
                     // built successfully.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> kvp in _Actuator.Attributes)
+                    foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
                     {
                         // The argument order matters: the third array slot comes before the first
                         // two. An entry whose Attributes holds several keys produces one route per
@@ -815,7 +815,7 @@ namespace EcuProfiles
                 {
                     // The log line ends with the entry's Key, so the failing entry can be found in
                     // the list above.
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + _Actuator.Key);
+                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // This is reached only when every entry has been processed without an exception.

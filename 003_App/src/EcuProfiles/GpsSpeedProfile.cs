@@ -28,17 +28,17 @@ namespace EcuProfiles
             // A second Apply throws. The flag is set only after the loop succeeds.
             if (applied) throw new System.Exception(Resources.StringTable.Wu());
 
-            foreach (Protocol.PidEntry frame in this.BuildFrames())
+            foreach (Protocol.PidEntry entry in this.BuildFrames())
             {
                 //creo il pid
-                Core.SensorBase pid = this.BuildValue(frame, broker);
+                Core.SensorBase pid = this.BuildValue(entry, broker);
                 // An entry that BuildValue cannot build is logged and skipped, not registered.
                 if (pid != null)
                 {
                     broker.RegisterItem((Protocol.ISensor)pid);
 
                     //aggiungo le definizioni agli enum
-                    foreach (KeyValuePair<string, string[]> item in frame.Attributes)
+                    foreach (KeyValuePair<string, string[]> item in entry.Attributes)
                     {
                         // The three attribute values are passed to SetRoute in the order index 2,
                         // then 0, then 1.
@@ -48,7 +48,7 @@ namespace EcuProfiles
                 else
                 {
                     //la frame ha creato problemi, non la devo tenere
-                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + frame.Key);
+                    Protocol.Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
 

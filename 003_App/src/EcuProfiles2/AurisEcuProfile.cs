@@ -30,23 +30,23 @@ namespace EcuProfiles2
             // Entries are built in list order. This matters because later entries name earlier
             // ones through Transform or Target, so a base entry has to be registered before the
             // entries that read from it.
-            foreach (var p in CreateEntries())
+            foreach (var entry in CreateEntries())
             {
                 // A null result means this entry could not be built. It is logged below by key and
                 // skipped, and the remaining entries are still processed.
-                SensorBase sensor = BuildValue(p, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     // Each Attributes value is read by position: index 2, then 0, then 1 are
                     // passed to SetRoute. Every array therefore needs at least three slots. Some
                     // entries use new string[3], which passes three nulls.
-                    foreach (var p2 in p.Attributes) broker.SetRoute(sensor, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
+                    foreach (var p2 in entry.Attributes) broker.SetRoute(sensor, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
                     // Skips the failure log below, which is reached only when BuildValue returned
                     // null.
                     continue;
                 }
-                Logger2.Log(StringTable.WV(), StringTable.Wv() + p.Key);
+                Logger2.Log(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             // Set only after the loop finishes. If BuildValue, RegisterItem or SetRoute throws,
             // the flag stays false and a later call is not blocked.

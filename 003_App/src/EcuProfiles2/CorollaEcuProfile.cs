@@ -44,16 +44,16 @@ namespace EcuProfiles2
 
             // B returns an empty list, so this loop does nothing. All parameters for this profile
             // come from the four sources above.
-            foreach (var p in CreateEntries())
+            foreach (var entry in CreateEntries())
             {
-                SensorBase sensor = BuildValue(p, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (var p2 in p.Attributes) broker.SetRoute(sensor, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
+                    foreach (var p2 in entry.Attributes) broker.SetRoute(sensor, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
                     continue;
                 }
-                Logger2.Log(StringTable.WV(), StringTable.Wv() + p.Key);
+                Logger2.Log(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             // Not reached if any adapter throws, so a failed call can be retried.
             sent = true;

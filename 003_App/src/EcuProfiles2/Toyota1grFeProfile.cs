@@ -39,17 +39,17 @@ namespace EcuProfiles2
                 throw new Exception(Resources.StringTable.GetString2329());
             }
             List<PidEntry> dids = this.CreateEntries();
-            foreach (PidEntry did in dids)
+            foreach (PidEntry entry in dids)
             {
-                SensorBase item = this.BuildValue(did, broker);
+                SensorBase item = this.BuildValue(entry, broker);
                 if (item == null)
                 {
                     // Failed entries are logged by key and skipped. Their routes are never set.
-                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
+                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
                     continue;
                 }
                 broker.RegisterItem(item);
-                foreach (KeyValuePair<string, string[]> parameter in did.Attributes)
+                foreach (KeyValuePair<string, string[]> parameter in entry.Attributes)
                 {
                     // Route arguments are taken in slot order 2, 0, 1.
                     broker.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);

@@ -60,21 +60,21 @@ namespace EcuProfiles2
 
             // createPar returns an empty list, so this loop does nothing until entries are added
             // there.
-            foreach (var par in createPar())
+            foreach (var entry in createPar())
             {
-                var sensor = this.BuildValue(par, broker);
+                var sensor = this.BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (var var in par.Attributes)
+                    foreach (var var in entry.Attributes)
                     {
                         broker.SetRoute(sensor, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else
                 {
-                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + par.Key);
+                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + entry.Key);
                 }
             }
             initialized = true;

@@ -47,18 +47,18 @@ namespace EcuProfiles2
                 throw new System.Exception(Resources.StringTable.GetAlreadyInitializedMessage());
             }
             // variables
-            foreach (var par in createPar())
+            foreach (var entry in createPar())
             {
                 // BuildValue returns null for an entry it cannot build; that entry is logged by
                 // key and skipped, and the remaining entries still register.
-                var sensor = this.BuildValue(par, broker);
+                var sensor = this.BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
                     broker.RegisterItem(sensor);
-                    foreach (var var in par.Attributes)
+                    foreach (var var in entry.Attributes)
                     {
                         // Each Attributes value is read at indexes 0, 1 and 2, so any array placed
                         // there needs at least three slots or this line throws.
@@ -67,7 +67,7 @@ namespace EcuProfiles2
                 }
                 else
                 {
-                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + par.Key);
+                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + entry.Key);
                 }
             }
 

@@ -46,14 +46,14 @@ namespace EcuProfiles2
                 throw new System.Exception(Resources.StringTable.GetAlreadyInitializedMessage());
             }
             // variables
-            foreach (var par in createPar())
+            foreach (var entry in createPar())
             {
-                var sensor = this.BuildValue(par, broker);
+                var sensor = this.BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (var var in par.Attributes)
+                    foreach (var var in entry.Attributes)
                     {
                         // Value[2] goes to SetRoute before Value[0] and Value[1], so this argument
                         // order must match the broker's signature.
@@ -62,7 +62,7 @@ namespace EcuProfiles2
                 }
                 else
                 {
-                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + par.Key);
+                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + entry.Key);
                 }
             }
             initialized = true;

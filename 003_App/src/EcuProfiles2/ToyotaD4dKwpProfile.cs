@@ -49,15 +49,15 @@ namespace EcuProfiles2
             // A fresh list is built on every call, so entries are never shared between instances
             // or calls.
             List<PidEntry> dids = this.CreateEntries();
-            foreach (PidEntry did in dids)
+            foreach (PidEntry entry in dids)
             {
                 // A null result means this entry could not be built. The failure is logged with
                 // the entry's key and the loop goes on with the rest, so one bad entry does not
                 // stop the profile from loading.
-                SensorBase item = this.BuildValue(did, broker);
+                SensorBase item = this.BuildValue(entry, broker);
                 if (item == null)
                 {
-                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
+                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
                     continue;
                 }
                 // The item is registered before its routes are set, and SetRoute receives this
@@ -65,7 +65,7 @@ namespace EcuProfiles2
                 broker.RegisterItem(item);
                 // Each attribute value is a three-slot array. Slot 2 goes to SetRoute ahead of
                 // slots 0 and 1, so keep that slot order when adding attributes.
-                foreach (KeyValuePair<string, string[]> parameter in did.Attributes)
+                foreach (KeyValuePair<string, string[]> parameter in entry.Attributes)
                 {
                     broker.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
                 }

@@ -41,17 +41,17 @@ namespace EcuProfiles2
                 throw new Exception(Resources.StringTable.GetString2329());
             }
             List<PidEntry> dids = this.CreateEntries();
-            foreach (PidEntry did in dids)
+            foreach (PidEntry entry in dids)
             {
                 // When this returns null, the entry's key is logged and no routes are set for it.
-                SensorBase item = this.BuildValue(did, broker);
+                SensorBase item = this.BuildValue(entry, broker);
                 if (item == null)
                 {
-                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + did.Key);
+                    Logger2.Log(Resources.StringTable.GetString2330(), Resources.StringTable.GetString2331() + entry.Key);
                     continue;
                 }
                 broker.RegisterItem(item);
-                foreach (KeyValuePair<string, string[]> parameter in did.Attributes)
+                foreach (KeyValuePair<string, string[]> parameter in entry.Attributes)
                 {
                     // Slot 2 is passed first, followed by slots 0 and 1.
                     broker.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);

@@ -56,11 +56,11 @@ namespace EcuProfiles2
 
             // Entries are handled in list order, so each entry is built and registered after every
             // entry listed before it.
-            foreach (PidEntry value in GetModels())
+            foreach (PidEntry entry in GetModels())
             {
                 // BuildValue returns null for an entry that cannot be built. Such an entry is
                 // logged and skipped, and its routes are not set.
-                SensorBase sensor = BuildValue(value, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // The item is registered before its routes are set, so SetRoute always
@@ -69,7 +69,7 @@ namespace EcuProfiles2
 
                     // Each attribute value must have at least three elements, because indexes 0, 1
                     // and 2 are all read.
-                    foreach (var item in value.Attributes)
+                    foreach (var item in entry.Attributes)
                     {
                         // The array is not passed in stored order. Element 2 comes before elements
                         // 0 and 1. For example, {a, b, c} is passed as c, a, b.
@@ -80,7 +80,7 @@ namespace EcuProfiles2
                 {
                     // Only the entry's Key is logged, so a failed build can be traced back to the
                     // entry that caused it.
-                    Logger2.Log(StringTable.WV(), StringTable.Wv() + value.Key);
+                    Logger2.Log(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

@@ -39,14 +39,14 @@ namespace EcuProfiles3
                 throw new Exception(ecuroidx.Wu());
             }
 
-            foreach (PidEntry monitor in GetMonitors())
+            foreach (PidEntry entry in GetMonitors())
             {
-                SensorBase sensor = BuildValue(monitor, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     foreach (var pair in
-                        monitor.Attributes)
+                        entry.Attributes)
                     {
                         // Arrays need three slots. Slot 2 is passed first, then slots 0 and 1. The
                         // entries below that fill only slot 0 pass null for the last two
@@ -57,7 +57,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(ecuroidx.WV(), ecuroidx.Wv() + monitor.Key);
+                    Logger2.A(ecuroidx.WV(), ecuroidx.Wv() + entry.Key);
                 }
             }
             closed = true;

@@ -53,17 +53,17 @@ namespace EcuProfiles3
                 throw new Exception(StringTable.LockedError());
             }
 
-            foreach (PidEntry iVar in this.getCMD4callback())
+            foreach (PidEntry entry in this.getCMD4callback())
             {
                 // A null result means this entry could not be set up. It is then neither
                 // registered nor routed.
-                SensorBase sensor = BuildValue(iVar, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
+                    foreach (KeyValuePair<string, string[]> ddtModes in entry.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slots 0 and
                         // 1. Every entry below has null in slot 2, so that argument is always null
@@ -75,7 +75,7 @@ namespace EcuProfiles3
                 {
                     // The alert is raised once per failed entry and names it by Key. The loop then
                     // goes on, so one setup can show several warnings.
-                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
+                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + entry.Key);
                 }
             }
             

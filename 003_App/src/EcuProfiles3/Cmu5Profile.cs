@@ -48,17 +48,17 @@ namespace EcuProfiles3
                 throw new Exception(StringTable.LockedError());
             }
 
-            foreach (PidEntry iVar in this.getCMD5callback())
+            foreach (PidEntry entry in this.getCMD5callback())
             {
                 // A null result is the only failure that is handled here. Exceptions from the
                 // broker calls propagate and leave the profile unlocked.
-                SensorBase sensor = BuildValue(iVar, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // The item must be registered before its routes are added, so this call stays
                     // ahead of the SetRoute loop.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
+                    foreach (KeyValuePair<string, string[]> ddtModes in entry.Attributes)
                     {
                         // The arguments are passed as slot 2, slot 0, slot 1. Slot 2 is null in
                         // every entry of this profile.
@@ -68,7 +68,7 @@ namespace EcuProfiles3
                 else
                 {
                     // One alert per entry that could not be set up, identified by its Key.
-                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
+                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + entry.Key);
                 }
             }
             

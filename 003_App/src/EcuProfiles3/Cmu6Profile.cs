@@ -48,15 +48,15 @@ namespace EcuProfiles3
                 throw new Exception(StringTable.LockedError());
             }
 
-            foreach (PidEntry iVar in this.getCMD6callback())
+            foreach (PidEntry entry in this.getCMD6callback())
             {
                 // Null means this entry could not be set up.
-                SensorBase sensor = BuildValue(iVar, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // Registration precedes routing for each item.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
+                    foreach (KeyValuePair<string, string[]> ddtModes in entry.Attributes)
                     {
                         // Slot order is 2, 0, 1, and slot 2 is null throughout this list.
                         broker.SetRoute(sensor, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
@@ -65,7 +65,7 @@ namespace EcuProfiles3
                 else
                 {
                     // The warning names the entry by Key, and the loop then moves on.
-                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
+                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + entry.Key);
                 }
             }
             

@@ -51,17 +51,17 @@ namespace EcuProfiles3
 
             // Entries are registered in list order. Each derived entry sits after the entry whose
             // key it names in Transform or Group, and a reorder would change that.
-            foreach (var custompid in GetCustomPids())
+            foreach (var entry in GetCustomPids())
             {
                 // A null result means the entry could not be built. It is logged by key and
                 // skipped, so no routes are set for it and the loop goes on with the next entry.
-                SensorBase sensor = BuildValue(custompid, broker);
+                SensorBase sensor = BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
 
-                    foreach (var e in custompid.Attributes)
+                    foreach (var e in entry.Attributes)
                     {
                         // Each attribute value is a three-slot array, passed to SetRoute in the
                         // order slot 2, slot 0, slot 1, so slot 0 is not the first route argument.
@@ -72,7 +72,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + custompid.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

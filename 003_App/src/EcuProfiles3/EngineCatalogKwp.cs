@@ -42,14 +42,14 @@ namespace EcuProfiles3
             SourceAdapter adapter = new SourceAdapter(ecuroidx.avD());
             adapter.Apply(broker);
             recordCount += adapter.GetRecordCount();
-            foreach (PidEntry monitor in this.GetMonitors())
+            foreach (PidEntry entry in this.GetMonitors())
             {
-                SensorBase sensor = BuildValue(monitor, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     foreach (var pair in
-                        monitor.Attributes)
+                        entry.Attributes)
                     {
                         broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0],
                                pair.Value[1]);
@@ -57,7 +57,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(ecuroidx.WV(), ecuroidx.Wv() + monitor.Key);
+                    Logger2.A(ecuroidx.WV(), ecuroidx.Wv() + entry.Key);
                 }
             }
             closed = true;

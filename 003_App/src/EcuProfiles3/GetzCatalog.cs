@@ -36,14 +36,14 @@ namespace EcuProfiles3
                 throw new Exception(ecuroidx.Wu());
             }
 
-            foreach (PidEntry monitor in this.GetMonitors())
+            foreach (PidEntry entry in this.GetMonitors())
             {
-                SensorBase sensor = BuildValue(monitor, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     foreach (var pair in
-                        monitor.Attributes)
+                        entry.Attributes)
                     {
                         // Each attribute array must have three or more elements. Element 2 is
                         // passed before elements 0 and 1.
@@ -53,7 +53,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(ecuroidx.WV(), ecuroidx.Wv() + monitor.Key);
+                    Logger2.A(ecuroidx.WV(), ecuroidx.Wv() + entry.Key);
                 }
             }
             closed = true;

@@ -25,24 +25,24 @@ namespace EcuProfiles3
                     {
 				throw new Exception(StringTable.Wu());
 			}
-			foreach (PidEntry read in Readings())
+			foreach (PidEntry entry in Readings())
 			{
 				// A null result means the entry could not be turned into a sensor; it is logged by
 				// key and skipped, and the rest of the list still loads.
-				SensorBase sensor = BuildValue(read, broker);
+				SensorBase sensor = BuildValue(entry, broker);
 				if (sensor != null)
 				{
 					broker.RegisterItem(sensor);
 					// Each attribute value is read by position, so every array must hold at least
 					// three elements; index 2 is passed before indexes 0 and 1.
-					foreach (KeyValuePair<string, string[]> kvp in read.Attributes)
+					foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
 					{
 						broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
 					}
 				}
 				else
 				{
-					Logger2.Log(StringTable.WV(), StringTable.Wv() + read.Key);
+					Logger2.Log(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			// The flag is set only after the loop finishes, so if a call throws partway, a later

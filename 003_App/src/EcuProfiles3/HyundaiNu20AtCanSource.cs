@@ -35,13 +35,13 @@ namespace EcuProfiles3
 
             // Entries are built in list order, so a group entry must come before the entries whose
             // Transform or Target names its key.
-            foreach (PidEntry mode in loadModes())
+            foreach (PidEntry entry in loadModes())
             {
-                SensorBase sensor = BuildValue(mode, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
+                    foreach (KeyValuePair<string, string[]> vPair in entry.Attributes)
                     {
                         // Each attribute array is read as [2], [0], [1], so it must hold at least
                         // three elements; entries without Attributes would need the base to supply
@@ -53,7 +53,7 @@ namespace EcuProfiles3
                 {
                     // A failed entry is logged and skipped instead of aborting, so one bad
                     // definition does not stop the rest from registering.
-                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + mode.Key);
+                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + entry.Key);
                 }
             }
             _initialized = true;

@@ -35,20 +35,20 @@ namespace EcuProfiles3
             SourceAdapter adapter2 = new SourceAdapter(StringTable.AdapterName2());
             adapter2.Apply(broker);
             recordCount += adapter2.GetRecordCount();
-            foreach (PidEntry mode in loadModes())
+            foreach (PidEntry entry in loadModes())
             {
-                SensorBase sensor = BuildValue(mode, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
+                    foreach (KeyValuePair<string, string[]> vPair in entry.Attributes)
                     {
                         broker.SetRoute(sensor, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + mode.Key);
+                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + entry.Key);
                 }
             }
             // loadModes returns an empty list, so only the adapter calls contribute; the loop is

@@ -30,13 +30,13 @@ namespace EcuProfiles3
                 throw new Exception(StringTable.InitTwiceMessage());
             }
 
-            foreach (PidEntry mode in loadModes())
+            foreach (PidEntry entry in loadModes())
             {
-                SensorBase sensor = BuildValue(mode, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
+                    foreach (KeyValuePair<string, string[]> vPair in entry.Attributes)
                     {
                         // Value[2] is passed before Value[0] and Value[1]; entries such as the
                         // single-attribute ones leave positions 1 and 2 null.
@@ -47,7 +47,7 @@ namespace EcuProfiles3
                 {
                     // The entry key is appended to the log line so that a skipped definition can
                     // be identified.
-                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + mode.Key);
+                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + entry.Key);
                 }
             }
             _initialized = true;

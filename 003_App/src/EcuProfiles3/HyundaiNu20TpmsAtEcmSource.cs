@@ -44,20 +44,20 @@ namespace EcuProfiles3
             SourceAdapter adapter5 = new SourceAdapter(StringTable.TpmsAdapterName3());
             adapter5.Apply(broker);
             recordCount += adapter5.GetRecordCount();
-            foreach (PidEntry mode in loadModes())
+            foreach (PidEntry entry in loadModes())
             {
-                SensorBase sensor = BuildValue(mode, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
+                    foreach (KeyValuePair<string, string[]> vPair in entry.Attributes)
                     {
                         broker.SetRoute(sensor, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + mode.Key);
+                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + entry.Key);
                 }
             }
             // Only reached once all five adapters have succeeded, so a failed adapter lets the

@@ -35,17 +35,17 @@ namespace EcuProfiles3
             }
             // Entries are registered in list order, and an entry built later can name an earlier
             // one by key.
-            foreach (PidEntry aValue in this.BuildEntries())
+            foreach (PidEntry entry in this.BuildEntries())
             {
                 // BuildValue returns null for an entry it cannot create; that entry is logged by
                 // key and skipped, and the rest still register.
-                SensorBase sensor = this.BuildValue(aValue, broker);
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     // Entries that never set Attributes, such as the first, keep PidEntry's empty
                     // dictionary and get no routes.
-                    foreach (KeyValuePair<string, string[]> current in aValue.Attributes)
+                    foreach (KeyValuePair<string, string[]> current in entry.Attributes)
                     {
                         // Each attribute array holds three slots passed as (key, [2], [0], [1]);
                         // an empty new string[3] passes three nulls.
@@ -54,7 +54,7 @@ namespace EcuProfiles3
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + aValue.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the loop, so an exception partway through leaves Apply

@@ -87,20 +87,20 @@ namespace EcuProfiles3
             adapter17.Apply(broker);
             this.recordCount += adapter17.GetRecordCount();
             // The built entries register after all files have loaded.
-            foreach (PidEntry aValue in this.BuildEntries())
+            foreach (PidEntry entry in this.BuildEntries())
             {
-                SensorBase sensor = this.BuildValue(aValue, broker);
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> current in aValue.Attributes)
+                    foreach (KeyValuePair<string, string[]> current in entry.Attributes)
                     {
                         broker.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + aValue.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after all loading and registration is complete.

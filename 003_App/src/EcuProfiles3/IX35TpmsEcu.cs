@@ -38,20 +38,20 @@ namespace EcuProfiles3
 			recordCount += fourth.GetRecordCount();
             // Readings() is empty, so this loop never runs, and everything this profile
             // contributes comes from the four sources above.
-            foreach (PidEntry read in Readings())
+            foreach (PidEntry entry in Readings())
 			{
-				SensorBase sensor = BuildValue(read, broker);
+				SensorBase sensor = BuildValue(entry, broker);
 				if (sensor != null)
 				{
 					broker.RegisterItem(sensor);
-					foreach (KeyValuePair<string, string[]> kvp in read.Attributes)
+					foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
 					{
 						broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
 					}
 				}
 				else
 				{
-					Logger2.Log(StringTable.WV(), StringTable.Wv() + read.Key);
+					Logger2.Log(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			_bHasModuleLoaded = true;

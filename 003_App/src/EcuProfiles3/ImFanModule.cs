@@ -33,23 +33,23 @@ namespace EcuProfiles3
                 throw new Exception(StringTable.Wu());
             }
             // Order matters: each Target entry comes after the entry whose key it names.
-            foreach (PidEntry aValue in this.BuildEntries())
+            foreach (PidEntry entry in this.BuildEntries())
             {
                 // Entries that BuildValue cannot create are logged by key and skipped.
-                SensorBase sensor = this.BuildValue(aValue, broker);
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     // Entries without Attributes must still have a non-null Attributes for this
                     // loop.
-                    foreach (KeyValuePair<string, string[]> current in aValue.Attributes)
+                    foreach (KeyValuePair<string, string[]> current in entry.Attributes)
                     {
                         broker.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + aValue.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after all entries have been processed.

@@ -48,11 +48,11 @@ namespace EcuProfiles3
 
 			// Entries are registered in list order, so an entry that names another through
 			// Transform or Target comes after the entry it names.
-			foreach (PidEntry tmpParam in BuildEntries())
+			foreach (PidEntry entry in BuildEntries())
 			{
 				// A null result means the entry could not be built; it is logged by key and
 				// skipped, and the remaining entries still register.
-				SensorBase sensor = BuildValue(tmpParam, broker);
+				SensorBase sensor = BuildValue(entry, broker);
 
 				if (sensor != null)
 				{
@@ -60,14 +60,14 @@ namespace EcuProfiles3
 					// Each attribute value is read as a three-slot array: slot 2 goes in as the
 					// third argument, slots 0 and 1 as the last two. Every array must have at
 					// least three elements or indexing throws.
-					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
+					foreach (KeyValuePair<string, string[]> tmpState in entry.Attributes)
 					{
 						broker.SetRoute(sensor, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
 					}
 				}
 				else
 				{ // ログ出力
-					Logger2.A(x.WV(), x.Wv() + tmpParam.Key);
+					Logger2.A(x.WV(), x.Wv() + entry.Key);
 				}
 			}
 			// Marked applied only after the whole list has gone through without an exception.

@@ -58,16 +58,16 @@ namespace EcuProfiles3
 
             // GetPids builds a new list on every call, so entries are never shared between brokers
             // or between instances.
-            foreach (var pidinfo in this.GetPids())
+            foreach (var entry in this.GetPids())
             {
                 // A null result means this entry could not be built. Only that entry is dropped;
                 // Apply does not abort.
-                var sensor = this.BuildValue(pidinfo, broker);
+                var sensor = this.BuildValue(entry, broker);
                 if (sensor == null)
                 {
                     // The key is appended to the log text so the skipped entry can be identified.
                     // Its attributes are never routed either.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + pidinfo.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                     continue;
                 }
 
@@ -77,7 +77,7 @@ namespace EcuProfiles3
 
                 // Each wheel value carries one attribute whose array has three slots. Entries
                 // without Attributes set depend on whatever default PidEntry gives that property.
-                foreach (var vi in pidinfo.Attributes)
+                foreach (var vi in entry.Attributes)
                 {
                     // The array is passed out of order: slot 2 first, then slots 0 and 1. Keep
                     // this order if the arrays are filled in. Here all three slots are null

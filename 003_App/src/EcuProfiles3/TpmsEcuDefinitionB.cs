@@ -48,13 +48,13 @@ namespace EcuProfiles3
                 throw new Exception(StringTable.Wu());
             }
 
-            foreach (var pidinfo in this.GetPids())
+            foreach (var entry in this.GetPids())
             {
                 // A null result skips only this entry. The remaining entries still register.
-                var sensor = this.BuildValue(pidinfo, broker);
+                var sensor = this.BuildValue(entry, broker);
                 if (sensor == null)
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + pidinfo.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                     continue;
                 }
 
@@ -62,7 +62,7 @@ namespace EcuProfiles3
 
                 // Only the per-wheel values below set Attributes. The other entries depend on
                 // PidEntry's default for this loop.
-                foreach (var vi in pidinfo.Attributes)
+                foreach (var vi in entry.Attributes)
                 {
                     // The slot order is 2, then 0, then 1, matching the first profile. All three
                     // slots are null as built.

@@ -33,20 +33,20 @@ namespace EcuProfiles3
             // it false and a retry would register the earlier entries again.
             if (isRead) { throw new Exception(Resources.StringTable.AlreadyAppliedText()); }
             List<Protocol.PidEntry> localEcus = Configure();
-            foreach (Protocol.PidEntry rled in localEcus)
+            foreach (Protocol.PidEntry entry in localEcus)
             {
                 // A null build is logged with the entry key and skipped; the set is still marked
                 // as applied afterwards.
-                Core.SensorBase sensor = BuildValue(rled, broker);
+                Core.SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     // The attribute array order is rearranged: index 2 goes first, then 0 and 1.
                     // Header and base entries have no Attributes assigned.
-                    foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
+                    foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                         broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
-                else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
+                else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + entry.Key);}
             }
             isRead = true;
         }

@@ -34,22 +34,22 @@ namespace EcuProfiles3
             // again.
             if (isRead) { throw new Exception(Resources.StringTable.AlreadyAppliedText()); }
             List<Protocol.PidEntry> localEcus = Configure();
-            foreach (Protocol.PidEntry rled in localEcus)
+            foreach (Protocol.PidEntry entry in localEcus)
             {
                 // A null result means the entry could not be built; it is logged by key and
                 // skipped, so Apply still finishes and the set is marked as applied with that
                 // entry missing.
-                Core.SensorBase sensor = BuildValue(rled, broker);
+                Core.SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     // Each attribute value must hold at least three items: item 2 is passed first,
                     // then items 0 and 1. The header and base entries never assign Attributes, so
                     // they keep PidEntry's empty dictionary and get no routes.
-                    foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
+                    foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                         broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
-                else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
+                else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + entry.Key);}
             }
             isRead = true;
         }

@@ -32,19 +32,19 @@ namespace EcuProfiles3
             // failure part-way allows a repeat of the registrations made before it.
             if (isRead) { throw new Exception(Resources.StringTable.AlreadyAppliedText()); }
             List<Protocol.PidEntry> localEcus = Configure();
-            foreach (Protocol.PidEntry rled in localEcus)
+            foreach (Protocol.PidEntry entry in localEcus)
             {
                 // Entries that fail to build are logged and skipped, not retried.
-                Core.SensorBase sensor = BuildValue(rled, broker);
+                Core.SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     // Header and base entries assign no Attributes, so they keep PidEntry's empty
                     // dictionary and get no routes.
-                    foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
+                    foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                         broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
-                else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
+                else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + entry.Key);}
             }
             isRead = true;
         }

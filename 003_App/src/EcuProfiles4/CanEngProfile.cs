@@ -42,20 +42,20 @@ namespace EcuProfiles4
             idi1.Apply(broker);
             recordCount += idi1.GetRecordCount();
 
-            foreach (PidEntry extcmd in getECUCommands())
+            foreach (PidEntry entry in getECUCommands())
             {
-                var sensor = BuildValue(extcmd, broker);
+                var sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> kvp in extcmd.Attributes)
+                    foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
                     {
                         broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + extcmd.Key);
+                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + entry.Key);
                 }
             }
 

@@ -33,14 +33,14 @@ namespace EcuProfiles4
             if (isModified)
                 throw new Exception(StringTable.AlreadyAppliedError());
 
-            foreach (var ExtCmd in getECUCommands())
+            foreach (var entry in getECUCommands())
             {
-                var sensor = BuildValue(ExtCmd, broker);
+                var sensor = BuildValue(entry, broker);
 
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (var kvp in ExtCmd.Attributes)
+                    foreach (var kvp in entry.Attributes)
                     {
                         // Arguments are passed as element 2, then 0, then 1. Element 2 is null in
                         // every entry below.
@@ -49,7 +49,7 @@ namespace EcuProfiles4
                 }
                 else
                 {
-                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + ExtCmd.Key);
+                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + entry.Key);
                 }
             }
 

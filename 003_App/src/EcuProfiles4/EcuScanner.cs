@@ -114,15 +114,15 @@ namespace EcuProfiles4
             }
             // Sensors are built only after all fifteen data sources have been applied to the
             // broker, which BuildValue receives.
-            foreach (PidEntry sid in GetPidEntries())
+            foreach (PidEntry entry in GetPidEntries())
             {
-                SensorBase sensor = BuildValue(sid, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
                     // Each attribute value is read at indexes 0, 1 and 2, so every array needs at
                     // least three elements or SetRoute is never reached.
-                    foreach (KeyValuePair<string, string[]> ff in sid.Attributes)
+                    foreach (KeyValuePair<string, string[]> ff in entry.Attributes)
                     {
                         broker.SetRoute(sensor, ff.Key, ff.Value[2], ff.Value[0], ff.Value[1]);
                     }
@@ -131,7 +131,7 @@ namespace EcuProfiles4
                 {
                     // A failed build is logged with the entry key and skipped, so setup still
                     // finishes and the remaining entries are handled.
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + sid.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Set last, after every source and sensor has been handled.

@@ -48,15 +48,15 @@ namespace EcuProfiles4
 			recordCount += LoadSource(StringTable.XF(), broker).GetRecordCount();
 			recordCount += LoadSource(StringTable.aBO(), broker).GetRecordCount();
 			List<PidEntry> list = BuildEntries();
-			foreach (PidEntry dtc in list)
+			foreach (PidEntry entry in list)
 			{
 				// A null result means the entry could not be turned into a value. It is logged
 				// with its key and skipped, and it gets no routes.
-				SensorBase sensor = BuildValue(dtc, broker);
+				SensorBase sensor = BuildValue(entry, broker);
 				if (sensor != null)
 				{
 					broker.RegisterItem(sensor);
-					foreach (KeyValuePair<string, string[]> keyValuePair in dtc.Attributes)
+					foreach (KeyValuePair<string, string[]> keyValuePair in entry.Attributes)
 					{
 						// The route array is passed out of order: element 2 first, then 0, then 1.
 						// Every array here has exactly three elements, and an empty new string[3]
@@ -65,7 +65,7 @@ namespace EcuProfiles4
 					}
 					continue;
 				}
-				Logger2.A(StringTable.WV(), StringTable.Wv() + dtc.Key);
+				Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
 			}
 			// Reached only if every load and registration succeeded.
 			parsed = true;

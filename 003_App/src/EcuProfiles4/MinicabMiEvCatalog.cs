@@ -59,20 +59,20 @@ namespace EcuProfiles4
 			recordCount += LoadSource(StringTable.bGt(), broker).GetRecordCount();
 			recordCount += LoadSource(StringTable.bGU(), broker).GetRecordCount();
 			List<PidEntry> list = BuildEntries();
-			foreach (PidEntry dtc in list)
+			foreach (PidEntry entry in list)
 			{
-				SensorBase sensor = BuildValue(dtc, broker);
+				SensorBase sensor = BuildValue(entry, broker);
 				if (sensor != null)
 				{
 					broker.RegisterItem(sensor);
-					foreach (KeyValuePair<string, string[]> keyValuePair in dtc.Attributes)
+					foreach (KeyValuePair<string, string[]> keyValuePair in entry.Attributes)
 					{
 						// Route array elements are passed in the order 2, 0, 1.
 						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 					continue;
 				}
-				Logger2.A(StringTable.WV(), StringTable.Wv() + dtc.Key);
+				Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
 			}
 			parsed = true;
 		}

@@ -35,17 +35,17 @@ namespace EcuProfiles4 {
 			}
 			// Entries are visited in list order, so a group entry is handled before the members
 			// that name it.
-			foreach(PidEntry ac in BuildEntries()) {
-				SensorBase sensor=BuildValue(ac,broker);
+			foreach(PidEntry entry in BuildEntries()) {
+				SensorBase sensor=BuildValue(entry,broker);
 				// An entry that yields no value is logged under its key and skipped. None of its
 				// attributes are routed.
 				if(sensor==null) {
-					Logger2.A(StringTable.WV(),StringTable.Wv()+ac.Key);
+					Logger2.A(StringTable.WV(),StringTable.Wv()+entry.Key);
 				} else {
 					broker.RegisterItem(sensor);
 					// Every attribute array must hold at least three slots, because indexes 0 to 2
 					// are read. The slots are passed in the order 2, 0, 1, not in array order.
-					foreach(KeyValuePair<string,string[]> af in ac.Attributes) {
+					foreach(KeyValuePair<string,string[]> af in entry.Attributes) {
 						broker.SetRoute(sensor,af.Key,af.Value[2],af.Value[0],af.Value[1]);
 					}
 				}

@@ -42,13 +42,13 @@ namespace EcuProfiles4
             idi0.Apply(broker);
             recordCount += idi0.GetRecordCount();
 
-            foreach (PidEntry extcmd in getECUCommands())
+            foreach (PidEntry entry in getECUCommands())
             {
-                SensorBase sensor = BuildValue(extcmd, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> kvp in extcmd.Attributes)
+                    foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
                     {
                         // The route takes the attribute array out of order: element 2 first, then
                         // 0 and 1. Every array built in these profiles has null at index 2.
@@ -59,7 +59,7 @@ namespace EcuProfiles4
                 {
                     // Entries that BuildValue returns null for are logged by key and skipped. They
                     // do not stop the remaining entries.
-                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + extcmd.Key);
+                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + entry.Key);
                 }
             }
 

@@ -60,17 +60,17 @@ namespace EcuProfiles4 {
             //decode others
             List<PidEntry> ecuobjs = this.getEngineObjs();
             // Failed entries are logged by key and skipped; the list below is empty.
-            foreach (PidEntry ecuobj in ecuobjs) {
-                SensorBase sensor = this.BuildValue(ecuobj, broker);
+            foreach (PidEntry entry in ecuobjs) {
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<String, String[]> p in ecuobj.Attributes) {
+                    foreach (KeyValuePair<String, String[]> p in entry.Attributes) {
                         // Attribute values are passed as third, first, then second item.
                         broker.SetRoute(sensor, p.Key, p.Value[2], p.Value[0], p.Value[1]);
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + ecuobj.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

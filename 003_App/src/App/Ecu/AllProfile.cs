@@ -118,21 +118,21 @@ namespace App.Ecu
 			}
 
 			// The local list is registered only after every adapter has finished.
-			foreach (PidEntry tmpParam in BuildEntries())
+			foreach (PidEntry entry in BuildEntries())
 			{
-				SensorBase sensor = BuildValue(tmpParam, broker);
+				SensorBase sensor = BuildValue(entry, broker);
 
 				if (sensor != null)
 				{
 					broker.RegisterItem(sensor);
-					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
+					foreach (KeyValuePair<string, string[]> tmpState in entry.Attributes)
 					{
 						broker.SetRoute(sensor, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
 					}
 				}
 				else
 				{ // ログ出力
-					Logger2.A(x.WV(), x.Wv() + tmpParam.Key);
+					Logger2.A(x.WV(), x.Wv() + entry.Key);
 				}
 			}
 			// Set only once the adapters and the local list have all finished.

@@ -39,9 +39,9 @@ namespace App.Ecu {
             {
                 throw new Exception(Resources.StringTable.Wu());
             }
-            foreach (PidEntry i in this.GetEntries())
+            foreach (PidEntry entry in this.GetEntries())
             {
-                ISensor p = this.BuildValue(i, broker);
+                ISensor p = this.BuildValue(entry, broker);
                 if (p != null)
                 {
                     broker.RegisterItem(p);
@@ -49,7 +49,7 @@ namespace App.Ecu {
                     // Attributes needs at least three elements or this loop throws
                     // IndexOutOfRangeException. A null element is passed through to SetRoute
                     // unchanged.
-                    foreach (KeyValuePair<string, string[]> item in i.Attributes)
+                    foreach (KeyValuePair<string, string[]> item in entry.Attributes)
                     {
                         // The arguments are passed in the order 2, 0, 1, not in array order. The
                         // third element of the array goes first.
@@ -58,7 +58,7 @@ namespace App.Ecu {
                 }
                 else
                 {
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + i.Key);
+                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the whole loop finishes. If BuildValue, RegisterItem or

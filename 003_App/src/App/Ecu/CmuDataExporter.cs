@@ -50,10 +50,10 @@ namespace App.Ecu
             // Entries are processed in list order. Each Transform entry names the Key of an
             // earlier Source entry, so that source is built and registered before anything that
             // depends on it.
-            foreach (PidEntry oModuleData in GetModuleDataList()) {
+            foreach (PidEntry entry in GetModuleDataList()) {
                 // A null result means the entry could not be built. That entry is logged and
                 // skipped, and the remaining entries are still applied.
-                SensorBase sensor = BuildValue(oModuleData, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null) {
                     // The item is registered before its routes are set, so SetRoute always
                     // receives an item the hub already holds.
@@ -62,12 +62,12 @@ namespace App.Ecu
                     // routes. Each array is
                     // read as slot 2, slot 0, slot 1, which differs from the order it is built in;
                     // in every entry shown slot 2 is null.
-                    foreach (KeyValuePair<string, string[]> pair in oModuleData.Attributes)
+                    foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                         broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 } else {
                     // The entry Key is appended to the message so the log shows which entry
                     // failed. Nothing is thrown here, so one bad entry does not block the rest.
-                    Logger2.Error(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + oModuleData.Key);
+                    Logger2.Error(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + entry.Key);
                 }
             } // finished looping all modules
             // This is reached only when the whole loop completes without an exception.

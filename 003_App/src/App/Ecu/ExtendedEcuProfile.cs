@@ -34,22 +34,22 @@ namespace App.Ecu {
             {
                 throw new Exception(Resources.StringTable.Wu());
             }
-            foreach (PidEntry i in this.GetEntries())
+            foreach (PidEntry entry in this.GetEntries())
             {
-                ISensor p = this.BuildValue(i, broker);
+                ISensor p = this.BuildValue(entry, broker);
                 if (p != null)
                 {
                     broker.RegisterItem(p);
                     // Each attribute array must have three elements, and the third is passed
                     // first.
-                    foreach (KeyValuePair<string, string[]> item in i.Attributes)
+                    foreach (KeyValuePair<string, string[]> item in entry.Attributes)
                     {
                         broker.SetRoute(p, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + i.Key);
+                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             applied = true;

@@ -43,17 +43,17 @@ namespace App.Ecu
             if (IsConfigCompiled)
                 throw new Exception(StringTable.ErrECUxlmAlreadyCompiled());
             // Each Transform entry relies on its Source entry appearing earlier in the list.
-            foreach (PidEntry oModuleData in GetModuleDataList()) {
-                SensorBase sensor = BuildValue(oModuleData, broker);
+            foreach (PidEntry entry in GetModuleDataList()) {
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
                     // Every entry that carries a Transform has Attributes set. Entries without
                     // Transform keep PidEntry's empty dictionary and get no routes.
-                    foreach (KeyValuePair<string, string[]> pair in oModuleData.Attributes)
+                    foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
                         broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 } else {
                     // A failed entry is logged with its Key and then skipped. Nothing is thrown.
-                    Logger2.Error(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + oModuleData.Key);
+                    Logger2.Error(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + entry.Key);
                 }
             } // finished looping all modules
             // This is reached only when the whole loop completes.

@@ -71,18 +71,18 @@ namespace App.Ecu {
             List<PidEntry> ecuobjs = this.getEngineObjs();
             // Entries that cannot be built are logged by key and skipped, so one bad entry does
             // not stop the rest.
-            foreach (PidEntry ecuobj in ecuobjs) {
-                SensorBase sensor = this.BuildValue(ecuobj, broker);
+            foreach (PidEntry entry in ecuobjs) {
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<String, String[]> p in ecuobj.Attributes) {
+                    foreach (KeyValuePair<String, String[]> p in entry.Attributes) {
                         // The route takes the attribute's third value before its first and second,
                         // so attribute arrays must hold at least three items.
                         broker.SetRoute(sensor, p.Key, p.Value[2], p.Value[0], p.Value[1]);
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + ecuobj.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

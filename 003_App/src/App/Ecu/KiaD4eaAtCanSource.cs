@@ -48,15 +48,15 @@ namespace App.Ecu
 
             // CreateEntries returns an empty list, so this loop registers nothing and only the two
             // shared sets apply.
-            foreach (PidEntry ctrlDef in CreateEntries())
+            foreach (PidEntry entry in CreateEntries())
             {
-                SensorBase sensor = this.BuildValue(ctrlDef, (MessageBroker)broker);
+                SensorBase sensor = this.BuildValue(entry, (MessageBroker)broker);
 
                 if (sensor != null)
                 {
                     broker.RegisterItem((ISensor)sensor);
 
-                    foreach (KeyValuePair<string, string[]> p in ctrlDef.Attributes)
+                    foreach (KeyValuePair<string, string[]> p in entry.Attributes)
                     {
                         broker.SetRoute((ISensor)sensor, p.Key, p.Value[2], p.Value[0], p.Value[1]);
                     }
@@ -65,7 +65,7 @@ namespace App.Ecu
                 }
                 else
                 {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + ctrlDef.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

@@ -41,16 +41,16 @@ namespace App.Ecu
 			}
 
 			// A source entry is listed before the entries whose Transform names it.
-			foreach (PidEntry tmpParam in BuildEntries())
+			foreach (PidEntry entry in BuildEntries())
 			{
 				// Entries that build to null are logged by key and skipped without stopping the
 				// loop.
-				SensorBase sensor = BuildValue(tmpParam, broker);
+				SensorBase sensor = BuildValue(entry, broker);
 
 				if (sensor != null)
 				{
 					broker.RegisterItem(sensor);
-					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
+					foreach (KeyValuePair<string, string[]> tmpState in entry.Attributes)
 					{
 						// Attribute arrays need three slots: slot 2 is passed first, then slots 0
 						// and 1.
@@ -59,7 +59,7 @@ namespace App.Ecu
 				}
 				else
 				{ // ログ出力
-					Logger2.A(x.WV(), x.Wv() + tmpParam.Key);
+					Logger2.A(x.WV(), x.Wv() + entry.Key);
 				}
 			}
 			applied = true;

@@ -54,18 +54,18 @@ namespace App.Ecu {
             //decode others
             List<PidEntry> ecuobjs = this.getEngineObjs();
             // Entries are built in list order; entries that fail are logged by key and skipped.
-            foreach (PidEntry ecuobj in ecuobjs) {
-                SensorBase sensor = this.BuildValue(ecuobj, broker);
+            foreach (PidEntry entry in ecuobjs) {
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<String, String[]> p in ecuobj.Attributes) {
+                    foreach (KeyValuePair<String, String[]> p in entry.Attributes) {
                         // Attribute values are passed as third, first, then second item, so each
                         // array needs at least three items.
                         broker.SetRoute(sensor, p.Key, p.Value[2], p.Value[0], p.Value[1]);
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + ecuobj.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

@@ -41,20 +41,20 @@ namespace App.Ecu {
             SourceAdapter c2 = new SourceAdapter(Resources.StringTable.BvN());
             c2.Apply(broker);
             this.recordCount += c2.GetRecordCount();
-            foreach (PidEntry i in this.GetEntries())
+            foreach (PidEntry entry in this.GetEntries())
             {
-                ISensor p = this.BuildValue(i, broker);
+                ISensor p = this.BuildValue(entry, broker);
                 if (p != null)
                 {
                     broker.RegisterItem(p);
-                    foreach (KeyValuePair<string, string[]> item in i.Attributes)
+                    foreach (KeyValuePair<string, string[]> item in entry.Attributes)
                     {
                         broker.SetRoute(p, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + i.Key);
+                    Logger2.A(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
                 }
             }
             applied = true;

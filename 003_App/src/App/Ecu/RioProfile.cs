@@ -43,16 +43,16 @@ namespace App.Ecu {
             //decode others
             List<PidEntry> ecuobjs = this.getEngineObjs();
             // No fixed blocks are read, and the entry list is empty, so nothing is registered.
-            foreach (PidEntry ecuobj in ecuobjs) {
-                SensorBase sensor = this.BuildValue(ecuobj, broker);
+            foreach (PidEntry entry in ecuobjs) {
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<String, String[]> p in ecuobj.Attributes) {
+                    foreach (KeyValuePair<String, String[]> p in entry.Attributes) {
                         broker.SetRoute(sensor, p.Key, p.Value[2], p.Value[0], p.Value[1]);
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + ecuobj.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

@@ -46,18 +46,18 @@ namespace App.Ecu {
             List<PidEntry> ecuobjs = this.getEngineObjs();
             // No fixed blocks are read here; every value comes from the entries below, built in
             // list order.
-            foreach (PidEntry ecuobj in ecuobjs) {
-                SensorBase sensor = this.BuildValue(ecuobj, broker);
+            foreach (PidEntry entry in ecuobjs) {
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<String, String[]> p in ecuobj.Attributes) {
+                    foreach (KeyValuePair<String, String[]> p in entry.Attributes) {
                         // Attribute values are passed as third, first, then second item, so each
                         // array needs at least three items.
                         broker.SetRoute(sensor, p.Key, p.Value[2], p.Value[0], p.Value[1]);
                     }
                 }
                 else {
-                    Logger2.A(StringTable.WV(), StringTable.Wv() + ecuobj.Key);
+                    Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

@@ -49,11 +49,11 @@ namespace App.Ecu2
 
 			// Entries are built in list order. A derived entry therefore always comes after the
 			// entry named in its Transform or Target.
-			foreach (var itemCommands in Commands())
+			foreach (var entry in Commands())
 			{
 				// BuildValue returns null when an entry cannot be built. The else branch handles
 				// that case.
-				var node = BuildValue(itemCommands, broker);
+				var node = BuildValue(entry, broker);
 
 				if (node != null)
 				{
@@ -65,14 +65,14 @@ namespace App.Ecu2
 					// value needs at least three slots. The entries here fill their slots with new
 					// string[3], so all three are null. Entries without Attributes keep
 					// PidEntry's empty dictionary and get no routes.
-					foreach (var calcCount in itemCommands.Attributes)
+					foreach (var calcCount in entry.Attributes)
 						broker.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
 				}
 				else
 				{
 					// Only the entry's Key is logged. The cause of the failure is not recorded
 					// here.
-					Logger2.Log(StringTable.LoadFailedTitle(), StringTable.LoadFailedMessage() + itemCommands.Key);
+					Logger2.Log(StringTable.LoadFailedTitle(), StringTable.LoadFailedMessage() + entry.Key);
 				}
 			}
 

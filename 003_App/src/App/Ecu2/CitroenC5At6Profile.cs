@@ -38,9 +38,9 @@ namespace App.Ecu2
 				throw new Exception(StringTable.SourceAlreadyLoaded());
 			}
 
-			foreach (var itemCommands in Commands())
+			foreach (var entry in Commands())
 			{
-				var node = BuildValue(itemCommands, broker);
+				var node = BuildValue(entry, broker);
 
 				if (node != null)
 				{
@@ -48,12 +48,12 @@ namespace App.Ecu2
 
 					// Value[2], Value[0] and Value[1] need at least three slots in each array. The
 					// entries here supply new string[3].
-					foreach (var calcCount in itemCommands.Attributes)
+					foreach (var calcCount in entry.Attributes)
 						broker.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
 				}
 				else
 				{
-					Logger2.Log(StringTable.LoadFailedTitle(), StringTable.LoadFailedMessage() + itemCommands.Key);
+					Logger2.Log(StringTable.LoadFailedTitle(), StringTable.LoadFailedMessage() + entry.Key);
 				}
 			}
 

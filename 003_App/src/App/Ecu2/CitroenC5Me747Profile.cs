@@ -38,21 +38,21 @@ namespace App.Ecu2
 				throw new Exception(StringTable.SourceAlreadyLoaded());
 			}
 
-			foreach (var itemCommands in Commands())
+			foreach (var entry in Commands())
 			{
-				var node = BuildValue(itemCommands, broker);
+				var node = BuildValue(entry, broker);
 
 				if (node != null)
 				{
 					broker.RegisterItem(node);
 
 					// Each Attributes value needs three slots, read in the order 2, 0, 1.
-					foreach (var calcCount in itemCommands.Attributes)
+					foreach (var calcCount in entry.Attributes)
 						broker.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
 				}
 				else
 				{
-					Logger2.Log(StringTable.LoadFailedTitle(), StringTable.LoadFailedMessage() + itemCommands.Key);
+					Logger2.Log(StringTable.LoadFailedTitle(), StringTable.LoadFailedMessage() + entry.Key);
 				}
 			}
 

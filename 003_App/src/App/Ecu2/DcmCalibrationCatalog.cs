@@ -42,17 +42,17 @@ namespace App.Ecu2
             if (_loaded)
                 throw new Exception(StringTable.GetString2329());
 			
-			foreach (PidEntry s in LoadHardCodedSymbols())
+			foreach (PidEntry entry in LoadHardCodedSymbols())
             {
                 // A null result means the entry could not be built. It is neither registered nor
                 // routed.
-                SensorBase sensor = BuildValue(s, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     // Registration comes before SetRoute so that routes are set on a sensor the
                     // hub already holds.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> t in s.Attributes)
+                    foreach (KeyValuePair<string, string[]> t in entry.Attributes)
                     {
                         // The array order is not the argument order: element 2 goes third, then
                         // elements 0 and 1. With new string[3], all three route values are null.
@@ -60,7 +60,7 @@ namespace App.Ecu2
                     }
                 }
                 else
-                    Logger2.Error(StringTable.GetString2330(), StringTable.GetString2331() + s.Key);
+                    Logger2.Error(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
             }
 
             // Set only after the whole loop. If Apply throws partway, the flag stays false, so a

@@ -45,11 +45,11 @@ namespace App.Ecu2
 
 			// Entries are handled in list order, so an entry whose Transform or Group names an
 			// earlier entry's key comes after that entry in the list returned by tests().
-			foreach (PidEntry p in tests()){
+			foreach (PidEntry entry in tests()){
                 // A null result means this entry could not be built. It is logged by key and
                 // skipped, and the loop carries on with the next entry, so one bad entry never
                 // stops the rest from being registered.
-                SensorBase sensor = BuildValue(p, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
 				{
                     // The item is registered before its routes are set, so each SetRoute call
@@ -57,7 +57,7 @@ namespace App.Ecu2
                     broker.RegisterItem(sensor);
                     // Entries that carry no routing keep PidEntry's empty dictionary and get no
                     // routes.
-                    foreach (KeyValuePair<string, string[]> keyValue in p.Attributes)
+                    foreach (KeyValuePair<string, string[]> keyValue in entry.Attributes)
                     {
                         // The array order differs from the argument order: element 2 is passed
                         // first, then elements 0 and 1. Each array needs at least three elements
@@ -68,7 +68,7 @@ namespace App.Ecu2
 				}
                 else
 				{
-					Logger2.A(StringTable.WV(), StringTable.Wv() + p.Key);
+					Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 				
 			}

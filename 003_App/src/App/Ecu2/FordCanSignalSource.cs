@@ -37,12 +37,12 @@ namespace App.Ecu2
             }
             // Entries are handled in list order. Group entries come before the members that name
             // them in Group, so a group is offered to the sink before its members.
-            foreach (PidEntry unit_item in getSupportedUnits())
+            foreach (PidEntry entry in getSupportedUnits())
             {
                 // A null result means this entry could not be turned into a sensor. It is logged
                 // by Key and skipped, and no routes are set for it, so the rest of the list still
                 // registers.
-                SensorBase resolvedSensor = BuildValue(unit_item, broker);
+                SensorBase resolvedSensor = BuildValue(entry, broker);
                 if (resolvedSensor != null)
                 {
                     // The sensor is registered before its routes, so SetRoute always sees a sensor
@@ -52,14 +52,14 @@ namespace App.Ecu2
                     // 0 and 1 to match SetRoute's parameter order. In every entry built below slot
                     // 2 is null. One entry also leaves slot 1 null. Each dictionary holds a single
                     // key, so each sensor gets exactly one route.
-                    foreach (KeyValuePair<string, string[]> attribute in unit_item.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         broker.SetRoute(resolvedSensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.Log(StringTable.WV(), StringTable.Wv() + unit_item.Key);
+                    Logger2.Log(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Set only on full success, as noted above.

@@ -40,13 +40,13 @@ namespace App.Ecu2
             {
                 throw new Exception(StringTable.Wu());
             }
-            foreach (PidEntry command in this.BuildEntries())
+            foreach (PidEntry entry in this.BuildEntries())
             {
-                SensorBase sensor = base.BuildValue(command, broker);
+                SensorBase sensor = base.BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    using (Dictionary<string, string[]>.Enumerator enumerator2 = command.Attributes.GetEnumerator())
+                    using (Dictionary<string, string[]>.Enumerator enumerator2 = entry.Attributes.GetEnumerator())
                     {
                         while (enumerator2.MoveNext())
                         {
@@ -60,7 +60,7 @@ namespace App.Ecu2
                         continue;
                     }
                 }
-                Logger2.A(StringTable.WV(), StringTable.Wv() + command.Key);
+                Logger2.A(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             this.EcuXmlLoaded = true;
         }

@@ -44,13 +44,13 @@ namespace App.Ecu2
 
             // Every entry here sets Attributes, so each registered sensor gets exactly one route,
             // keyed by StringTable.GetString40().
-            foreach (PidEntry s in LoadHardCodedSymbols())
+            foreach (PidEntry entry in LoadHardCodedSymbols())
             {
-                SensorBase sensor = BuildValue(s, broker);
+                SensorBase sensor = BuildValue(entry, broker);
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> t in s.Attributes)
+                    foreach (KeyValuePair<string, string[]> t in entry.Attributes)
                     {
                         // Route arguments are passed as element 2, then 0, then 1. In this file
                         // element 2 is always null.
@@ -58,7 +58,7 @@ namespace App.Ecu2
                     }
                 }
                 else
-                    Logger2.Error(StringTable.GetString2330(), StringTable.GetString2331() + s.Key);
+                    Logger2.Error(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
             }
 
             // Set only after all entries are processed. An exception partway leaves the catalog
