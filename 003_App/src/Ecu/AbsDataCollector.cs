@@ -33,12 +33,12 @@ public class AbsDataCollector : DataSourceBase
 			if (sensor != null)
 			{
 				broker.RegisterItem(sensor);
-				foreach (KeyValuePair<string, string[]> item2 in item.Attributes)
+				foreach (KeyValuePair<string, string[]> attribute in item.Attributes)
 				{
 					// Attribute arrays are read as positions 2, 0 and 1, so each route array needs
 					// at least three elements, and their order differs from SetRoute's parameter
 					// order.
-					broker.SetRoute(sensor, item2.Key, item2.Value[2], item2.Value[0], item2.Value[1]);
+					broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 				}
 			}
 			else

@@ -43,11 +43,11 @@ namespace Ecu
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> af in entry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Each attribute value is read as a three-element array, with index 2
                         // passed before indexes 0 and 1; a shorter array throws here.
-                        broker.SetRoute(sensor, af.Key, af.Value[2], af.Value[0], af.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

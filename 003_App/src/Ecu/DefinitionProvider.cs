@@ -41,11 +41,11 @@ namespace Ecu
                 else
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> af in entry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Each attribute value must hold at least three elements, passed in the
                         // order third, first, second.
-                        broker.SetRoute(sensor, af.Key, af.Value[2], af.Value[0], af.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
             }

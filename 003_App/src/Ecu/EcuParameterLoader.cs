@@ -54,13 +54,13 @@ namespace Ecu
                     broker.RegisterItem(tempSensor);
                     // Routes are set only after the reading is registered, so the broker already
                     // knows the item when the route is attached.
-                    foreach (KeyValuePair<string, string[]> requiredSensor in tempEntry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in tempEntry.Attributes)
                     {
                         // Each Attributes value holds three elements, and they are passed out of
                         // order: element 2 goes first, then element 0, then element 1. Most
                         // entries leave all three null (new string[3]). Others fill elements 0 and
                         // 1 and leave element 2 null. Keep that layout if you add entries.
-                        broker.SetRoute(tempSensor, requiredSensor.Key, requiredSensor.Value[2], requiredSensor.Value[0], requiredSensor.Value[1]);
+                        broker.SetRoute(tempSensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -76,12 +76,12 @@ namespace Ecu
 					broker.RegisterItem(sensor);
 					// Each attribute key is one of the labels2 keys. Its value is a three-slot
 					// array of display texts, and slots that are not used stay null.
-					foreach (KeyValuePair<string, string[]> current2 in current.Attributes)
+					foreach (KeyValuePair<string, string[]> attribute in current.Attributes)
 					{
 						// The slots are passed in the order 2, 0, 1, not the order they are stored
 						// in. For { a, b, null } the call receives null, a, b. Entries declared as
 						// new string[3] pass three nulls.
-						broker.SetRoute(sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+						broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else

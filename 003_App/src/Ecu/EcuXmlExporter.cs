@@ -35,14 +35,14 @@ namespace Ecu
                     // The item must be registered with the broker before its routes are set,
                     // because each SetRoute call names the registered sensor.
                     broker.RegisterItem(sensor);
-                    foreach (var item2 in item.Attributes)
+                    foreach (var attribute in item.Attributes)
                     {
                         // Each attribute value is read as a three-slot array and passed in the
                         // order [2], [0], [1]. Entries declared with "new string[3]" therefore
                         // pass three nulls, and entries whose third slot is null pass null as the
                         // first of these values. Every attribute array needs at least three
                         // elements, or this line throws IndexOutOfRangeException.
-                        broker.SetRoute(sensor, item2.Key, item2.Value[2], item2.Value[0], item2.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

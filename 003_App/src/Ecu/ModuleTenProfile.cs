@@ -47,11 +47,11 @@ namespace Ecu
 				// entries are still registered, so one bad entry does not drop the whole module.
 				if (m != null) {
 					broker.RegisterItem ((Protocol.ISensor)m);
-					foreach (KeyValuePair<String, String[]> s in entry.Attributes) {
+					foreach (KeyValuePair<String, String[]> attribute in entry.Attributes) {
 						// Each attribute array holds three values. They are passed to SetRoute in
 						// the order third, first, second. Every cell entry here leaves the third
 						// value null.
-						broker.SetRoute ((Protocol.ISensor)m, s.Key, s.Value [2], s.Value [0], s.Value [1]);
+						broker.SetRoute ((Protocol.ISensor)m, attribute.Key, attribute.Value [2], attribute.Value [0], attribute.Value [1]);
 					}
 				} else {
 					global::Protocol.Logger2.Debug (Resources.StringTable.LogCategory (), Resources.StringTable.SensorNotCreatedMessage () + entry.Key);

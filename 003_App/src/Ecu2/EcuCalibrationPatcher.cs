@@ -87,14 +87,14 @@ namespace Ecu2
                     // Attributes is read for every built entry. Entries in the table that never
                     // assign it reach this loop with PidEntry's own default. A null there would
                     // throw out of Apply with applied still false.
-                    foreach (KeyValuePair<string, string[]> unknown in entry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // The arguments are reordered: the dictionary key, then element 2, element
                         // 0, element 1. For {GetString40(), [DLU(), null, null]} the call is
                         // SetRoute(item, GetString40(), null, DLU(), null). Every value array
                         // needs at least three elements or this line throws
                         // IndexOutOfRangeException; the table only uses arrays of exactly three.
-                        broker.SetRoute(sensor, unknown.Key, unknown.Value[2], unknown.Value[0], unknown.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                     // This skips the log call below, which is reached only when BuildValue
                     // returned null.

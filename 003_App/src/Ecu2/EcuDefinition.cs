@@ -67,12 +67,12 @@ namespace Ecu2
                     broker.RegisterItem((ISensor)sensor);
                     // Entries with no Attributes set still reach this loop, with PidEntry's empty
                     // dictionary, and get no routes.
-                    foreach (KeyValuePair<string, string[]> current2 in current.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in current.Attributes)
                     {
                         // Each attribute array has three slots, and they are passed out of order:
                         // slot 2 first, then slot 0, then slot 1. Entries created with new
                         // string[3] pass three nulls, so their routes carry only the key.
-                        broker.SetRoute((ISensor)sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+                        broker.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

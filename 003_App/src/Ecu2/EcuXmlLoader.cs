@@ -61,12 +61,12 @@ namespace Ecu2 {
                     broker.RegisterItem(sensor);
                     // Routes are set only for items that were built and registered, because
                     // SetRoute takes the registered item as its first argument.
-                    foreach (var i in entry.Attributes) {
+                    foreach (var attribute in entry.Attributes) {
                         // The three-element value array is passed to SetRoute out of order:
                         // element 2 first, then 0, then 1. Keep that mapping if the array layout
                         // changes. In the entries here, only element 0 is ever filled, and
                         // elements 1 and 2 are null.
-                        broker.SetRoute(sensor, i.Key, i.Value[2], i.Value[0], i.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else {

@@ -61,8 +61,8 @@ namespace Ecu2
                 // Each attribute array must hold at least three elements. Element 2 is passed
                 // before elements 0 and 1, so the array order is not the argument order. A new
                 // string[3] routes the attribute with all three values null.
-                foreach (var value in entry.Attributes)
-                    broker.SetRoute(sensor, value.Key, value.Value[2], value.Value[0], value.Value[1]);
+                foreach (var attribute in entry.Attributes)
+                    broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
             }
             applied = true;
         }

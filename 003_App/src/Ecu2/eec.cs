@@ -45,8 +45,8 @@ namespace Ecu2 {
                 Core.SensorBase sensor = base.BuildValue(ecuVar, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        broker.SetRoute(sensor, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                    foreach (KeyValuePair<string, string[]> attribute in ecuVar.Attributes) {
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -103,8 +103,8 @@ namespace Ecu2 {
                 Core.SensorBase sensor = base.BuildValue(ecuVar, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        broker.SetRoute(sensor, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                    foreach (KeyValuePair<string, string[]> attribute in ecuVar.Attributes) {
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -157,8 +157,8 @@ namespace Ecu2 {
                 Core.SensorBase sensor = base.BuildValue(ecuVar, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        broker.SetRoute(sensor, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                    foreach (KeyValuePair<string, string[]> attribute in ecuVar.Attributes) {
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -202,8 +202,8 @@ namespace Ecu2 {
                 Core.SensorBase sensor = base.BuildValue(ecuVar, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        broker.SetRoute(sensor, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                    foreach (KeyValuePair<string, string[]> attribute in ecuVar.Attributes) {
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);
@@ -497,8 +497,8 @@ namespace Ecu2 {
                 Core.SensorBase sensor = base.BuildValue(ecuVar, broker);
                 if (sensor != null) {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> entry in ecuVar.Attributes) {
-                        broker.SetRoute(sensor, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+                    foreach (KeyValuePair<string, string[]> attribute in ecuVar.Attributes) {
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 } else {
                     Protocol.Logger2.Log(Resources.StringTable.VariantLogTag(), Resources.StringTable.VariantMissingText() + ecuVar.Key);

@@ -61,9 +61,9 @@ namespace EcuData
                     broker.RegisterItem(sensor);
                     // Each option array holds three slots. SetRoute receives slot 2 first, then
                     // slots 0 and 1. Entries created with new string[3] pass all three as null.
-                    foreach (System.Collections.Generic.KeyValuePair<string,string[]> kl in entry.Attributes)
+                    foreach (System.Collections.Generic.KeyValuePair<string,string[]> attribute in entry.Attributes)
                     {
-                        broker.SetRoute(sensor, kl.Key, kl.Value[2], kl.Value[0], kl.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                     // The continue skips the log call, so only entries that fail to build are
                     // logged.

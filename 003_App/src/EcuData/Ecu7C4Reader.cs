@@ -52,11 +52,11 @@ namespace EcuData
                 if(sensor!=null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (System.Collections.Generic.KeyValuePair<string,string[]> kl in entry.Attributes)
+                    foreach (System.Collections.Generic.KeyValuePair<string,string[]> attribute in entry.Attributes)
                     {
                         // The option arrays are passed in the order slot 2, slot 0, slot 1 to
                         // SetRoute.
-                        broker.SetRoute(sensor, kl.Key, kl.Value[2], kl.Value[0], kl.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                     continue;
                 }

@@ -50,10 +50,10 @@ namespace EcuData
                 if(sensor!=null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (System.Collections.Generic.KeyValuePair<string,string[]> kl in entry.Attributes)
+                    foreach (System.Collections.Generic.KeyValuePair<string,string[]> attribute in entry.Attributes)
                     {
                         // Slot 2 goes first, then slots 0 and 1.
-                        broker.SetRoute(sensor, kl.Key, kl.Value[2], kl.Value[0], kl.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                     continue;
                 }

@@ -49,12 +49,12 @@ namespace EcuData
 
                     // An entry that sets no Attributes keeps PidEntry's empty dictionary and gets
                     // no routes.
-                    foreach (KeyValuePair<string, String[]> dict in parameter.Attributes)
+                    foreach (KeyValuePair<string, String[]> attribute in parameter.Attributes)
                     {
                         // Each attribute array needs at least three elements. It is read in the
                         // order [2], [0], [1]. An entry declared as new string[3] passes three
                         // nulls.
-                        broker.SetRoute(sensor, dict.Key, dict.Value[2], dict.Value[0], dict.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

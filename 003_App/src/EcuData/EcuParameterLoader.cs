@@ -43,13 +43,13 @@ namespace EcuData
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> respData in pid.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in pid.Attributes)
                     {
                         // Each attribute array holds name, description and a third slot, and this
                         // call passes the third slot before the other two. Every array built in
                         // this class has exactly three elements with the third left null. A
                         // shorter array would throw IndexOutOfRangeException here.
-                        broker.SetRoute(sensor, respData.Key, respData.Value[2], respData.Value[0], respData.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

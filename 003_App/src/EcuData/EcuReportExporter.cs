@@ -70,17 +70,17 @@ namespace EcuData
 					// Every attribute array is indexed up to [2], so each one needs at least three
 					// elements or this throws IndexOutOfRangeException. The arrays built with new
 					// String[3] meet this with three nulls.
-					foreach( KeyValuePair<String, String[]> namedBit in entry.Attributes )
+					foreach( KeyValuePair<String, String[]> attribute in entry.Attributes )
 					{
 						// The argument order is element 2, then 0, then 1, which is not the
 						// array's own order. When adding an entry, fill the array in that layout
 						// rather than in the order SetRoute takes its parameters.
 						broker.SetRoute(
 							sensor, 
-							namedBit.Key, 
-							namedBit.Value[2], 
-							namedBit.Value[0],
-							namedBit.Value[1] );
+							attribute.Key, 
+							attribute.Value[2], 
+							attribute.Value[0],
+							attribute.Value[1] );
 					}
 				}
 				else

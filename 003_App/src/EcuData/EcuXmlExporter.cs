@@ -86,12 +86,12 @@ namespace EcuData
 					
 					// Only entries whose Attributes is set get routes. The first two entries, key
 					// 34 and key 39 never assign Attributes.
-					foreach (KeyValuePair<string, string[]> current2 in current.Attributes)
+					foreach (KeyValuePair<string, string[]> attribute in current.Attributes)
 					{
 						// Argument order differs from array order: slot 2 goes first, then slots 0
 						// and 1. Slot 2 is null in every entry here, and some entries have all
 						// three slots null.
-						broker.SetRoute(sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+						broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else

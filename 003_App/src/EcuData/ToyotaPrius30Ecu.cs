@@ -44,9 +44,9 @@ namespace EcuData
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor as ISensor);
-                    foreach (KeyValuePair<string, string[]> additionalUnitsForConversion in item.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in item.Attributes)
                     {
-                        broker.SetRoute(sensor as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);
+                        broker.SetRoute(sensor as ISensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -68,13 +68,13 @@ public	class XmlDataExporter : DataSourceBase
 					broker.RegisterItem(sensor);
 					// Each attribute becomes one route. The attribute key is the route key, and
 					// the array supplies the other three arguments.
-					foreach (KeyValuePair<string, string[]> current2 in current.Attributes)
+					foreach (KeyValuePair<string, string[]> attribute in current.Attributes)
 					{
 						// The array needs at least three elements, or indexing throws. Element 2
 						// is passed before elements 0 and 1. For { StringTable.apo(),
 						// StringTable.apo(), null } the call is SetRoute(sensor, GetString62(),
 						// null, apo(), apo()). A new string[3] passes null for all three.
-						broker.SetRoute(sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+						broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else

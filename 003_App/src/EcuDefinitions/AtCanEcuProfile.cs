@@ -45,11 +45,11 @@ namespace EcuDefinitions
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (System.Collections.Generic.KeyValuePair<string, string[]> keyName in pidDefinition.Attributes)
+                    foreach (System.Collections.Generic.KeyValuePair<string, string[]> attribute in pidDefinition.Attributes)
                     {
                         // Attribute arrays are read by position, with index 2, then 0, then 1, so
                         // each one must have three slots.
-                        broker.SetRoute(sensor, keyName.Key, keyName.Value[2], keyName.Value[0], keyName.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

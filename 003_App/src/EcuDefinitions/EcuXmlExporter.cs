@@ -53,13 +53,13 @@ namespace EcuDefinitions
                     broker.RegisterItem(variable);
                     // Each key of Attributes becomes one SetRoute call for the same variable. A
                     // dictionary with two keys gives two routes.
-                    foreach (var variant in entry.Attributes)
+                    foreach (var attribute in entry.Attributes)
                     {
                         // The label array is read out of order: element 2 is passed first, then 0,
                         // then 1. Every array in this file has three elements, so fewer than three
                         // would throw IndexOutOfRangeException here. The third element is null
                         // everywhere in this file, and new string[3] passes all three as null.
-                        broker.SetRoute(variable, variant.Key, variant.Value[2], variant.Value[0], variant.Value[1]);
+                        broker.SetRoute(variable, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                     continue;
                 }

@@ -57,12 +57,12 @@ namespace EcuDefinitions
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (System.Collections.Generic.KeyValuePair<string, string[]> keyName in pidDefinition.Attributes)
+                    foreach (System.Collections.Generic.KeyValuePair<string, string[]> attribute in pidDefinition.Attributes)
                     {
                         // Each attribute array is read by position, giving the route its values as
                         // index 2, then 0, then 1. Every array therefore needs at least three
                         // slots, even when they are null.
-                        broker.SetRoute(sensor, keyName.Key, keyName.Value[2], keyName.Value[0], keyName.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

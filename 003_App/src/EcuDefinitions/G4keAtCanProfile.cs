@@ -64,9 +64,9 @@ namespace EcuDefinitions
                 {
                     broker.RegisterItem((ISensor)sensor);
 
-                    foreach (KeyValuePair<string, string[]> item1 in item.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in item.Attributes)
                     {
-                        broker.SetRoute((ISensor)sensor, item1.Key, item1.Value[2], item1.Value[0], item1.Value[1]);
+                        broker.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

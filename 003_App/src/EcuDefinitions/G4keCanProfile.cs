@@ -62,12 +62,12 @@ namespace EcuDefinitions
                     // Attributes is enumerated here without a null check. Every entry that
                     // BuildValue accepts must have a non-null Attributes dictionary, or this loop
                     // throws.
-                    foreach (KeyValuePair<string, string[]> item1 in item.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in item.Attributes)
                     {
                         // Each attribute array is read as [0], [1], [2], but SetRoute receives
                         // them in the order [2], [0], [1]. Every array needs at least three
                         // elements. Element [2] may be null, as in the decoded-state entries.
-                        broker.SetRoute((ISensor)sensor, item1.Key, item1.Value[2], item1.Value[0], item1.Value[1]);
+                        broker.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

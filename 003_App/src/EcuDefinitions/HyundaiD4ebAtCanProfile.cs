@@ -57,9 +57,9 @@ namespace EcuDefinitions
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<String, String[]> d in entry.Attributes)
+                    foreach (KeyValuePair<String, String[]> attribute in entry.Attributes)
                     {
-                        broker.SetRoute(sensor, d.Key, d.Value[2], d.Value[0], d.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -64,11 +64,11 @@ namespace EcuDefinitions
                     // Registration comes before routing, so SetRoute always receives an item the
                     // broker already holds.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<String, String[]> d in entry.Attributes)
+                    foreach (KeyValuePair<String, String[]> attribute in entry.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slot 0, then
                         // slot 1. An entry built with new String[3] therefore passes three nulls.
-                        broker.SetRoute(sensor, d.Key, d.Value[2], d.Value[0], d.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -41,12 +41,12 @@ namespace EcuDefinitions
                 if(metric!=null)
                 {
                     broker.RegisterItem((ISensor)metric);
-                    foreach(var restriction in entry.Attributes)
+                    foreach(var attribute in entry.Attributes)
                     {
                         // SetRoute takes the three strings of each entry in the order 2, 0, 1, not
                         // in array order. The route rows below pass new string[3], so all three
                         // arguments are null for them.
-                        broker.SetRoute((ISensor)metric, restriction.Key, restriction.Value[2], restriction.Value[0], restriction.Value[1]);
+                        broker.SetRoute((ISensor)metric, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }else
                 {
@@ -546,9 +546,9 @@ namespace EcuDefinitions
                 if(metric!=null)
                 {
                     broker.RegisterItem((ISensor)metric);
-                    foreach(var restriction in entry.Attributes)
+                    foreach(var attribute in entry.Attributes)
                     {
-                        broker.SetRoute((ISensor)metric, restriction.Key, restriction.Value[2], restriction.Value[0], restriction.Value[1]);
+                        broker.SetRoute((ISensor)metric, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }else
                 {
@@ -670,9 +670,9 @@ namespace EcuDefinitions
                 if(metric!=null)
                 {
                     broker.RegisterItem((ISensor)metric);
-                    foreach(var restriction in entry.Attributes)
+                    foreach(var attribute in entry.Attributes)
                     {
-                        broker.SetRoute((ISensor)metric, restriction.Key, restriction.Value[2], restriction.Value[0], restriction.Value[1]);
+                        broker.SetRoute((ISensor)metric, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }else
                 {

@@ -61,11 +61,11 @@ namespace EcuDefinitions
                     // Each attribute key names one extra route. The three-slot array is passed
                     // reordered: slot 2 first, then slots 0 and 1. Entries built with new
                     // string[3] pass three nulls.
-                    foreach (KeyValuePair<string, string[]> data in entry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Swapping the array slots in GetFeatures changes which argument each
                         // string reaches, because SetRoute takes them as slot 2, then 0, then 1.
-                        broker.SetRoute(sensor, data.Key, data.Value[2], data.Value[0], data.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -58,9 +58,9 @@ namespace EcuProfiles
 					// Every attribute value must be an array of at least three strings, because
 					// indexes 0, 1 and 2 are read below. Entries built with new string[3] pass
 					// three nulls.
-					foreach (KeyValuePair<string, string[]> current2 in current.Attributes)
+					foreach (KeyValuePair<string, string[]> attribute in current.Attributes)
 					{
-						broker.SetRoute(sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+						broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 					continue;
 				}

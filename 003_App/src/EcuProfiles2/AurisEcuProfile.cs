@@ -41,7 +41,7 @@ namespace EcuProfiles2
                     // Each Attributes value is read by position: index 2, then 0, then 1 are
                     // passed to SetRoute. Every array therefore needs at least three slots. Some
                     // entries use new string[3], which passes three nulls.
-                    foreach (var p2 in entry.Attributes) broker.SetRoute(sensor, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
+                    foreach (var attribute in entry.Attributes) broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     // Skips the failure log below, which is reached only when BuildValue returned
                     // null.
                     continue;

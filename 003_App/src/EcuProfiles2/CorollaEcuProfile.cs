@@ -50,7 +50,7 @@ namespace EcuProfiles2
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (var p2 in entry.Attributes) broker.SetRoute(sensor, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
+                    foreach (var attribute in entry.Attributes) broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     continue;
                 }
                 Logger2.Log(StringTable.WV(), StringTable.Wv() + entry.Key);

@@ -68,12 +68,12 @@ namespace EcuProfiles2
                     // item the broker already holds.
                     broker.RegisterItem(sensor);
 
-                    foreach (var enumeratedList in item.Attributes)
+                    foreach (var attribute in item.Attributes)
                     {
                         // Each attribute array is read as [0], [1], [2] but passed as [2], [0],
                         // [1]. The third element comes first, so a new array must keep that layout
                         // and have at least three elements.
-                        broker.SetRoute(sensor, enumeratedList.Key, enumeratedList.Value[2], enumeratedList.Value[0], enumeratedList.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
 
                     // Skips the error report below. Only a null result reaches it.

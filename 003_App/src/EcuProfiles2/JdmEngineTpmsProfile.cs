@@ -59,9 +59,9 @@ namespace EcuProfiles2
                 {
                     broker.RegisterItem(sensor);
 
-                    foreach (var enumeratedList in item.Attributes)
+                    foreach (var attribute in item.Attributes)
                     {
-                        broker.SetRoute(sensor, enumeratedList.Key, enumeratedList.Value[2], enumeratedList.Value[0], enumeratedList.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
 
                     continue;

@@ -44,10 +44,10 @@ namespace EcuProfiles2
         }
 
         broker.RegisterItem (sensor);
-        foreach (var parameter in entry.Attributes) {
+        foreach (var attribute in entry.Attributes) {
           // The stored array is read out of order: element 2 goes third, element 0 fourth and
           // element 1 fifth. Entries built with new string[3] therefore pass three nulls.
-          broker.SetRoute (sensor, parameter.Key, parameter.Value [2], parameter.Value [0], parameter.Value [1]);
+          broker.SetRoute (sensor, attribute.Key, attribute.Value [2], attribute.Value [0], attribute.Value [1]);
         }
       }
 

@@ -48,10 +48,10 @@ namespace EcuProfiles2
                     continue;
                 }
                 broker.RegisterItem(item);
-                foreach (KeyValuePair<string, string[]> parameter in entry.Attributes)
+                foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                 {
                     // Slot 2 is passed first, then slots 0 and 1.
-                    broker.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
+                    broker.SetRoute(item, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                 }
             }
             this.applied = true;

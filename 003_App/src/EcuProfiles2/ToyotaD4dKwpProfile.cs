@@ -65,9 +65,9 @@ namespace EcuProfiles2
                 broker.RegisterItem(item);
                 // Each attribute value is a three-slot array. Slot 2 goes to SetRoute ahead of
                 // slots 0 and 1, so keep that slot order when adding attributes.
-                foreach (KeyValuePair<string, string[]> parameter in entry.Attributes)
+                foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                 {
-                    broker.SetRoute(item, parameter.Key, parameter.Value[2], parameter.Value[0], parameter.Value[1]);
+                    broker.SetRoute(item, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                 }
             }
             // Reached only when the loop finishes without throwing. Skipped or logged entries

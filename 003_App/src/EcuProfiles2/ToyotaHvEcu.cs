@@ -51,11 +51,11 @@ namespace EcuProfiles2
                     // Each Attributes value is read at [0], [1] and [2], so every array must have
                     // at least three elements or this line throws. An entry with null Attributes
                     // would throw here once its value was built.
-                    foreach(KeyValuePair<string, string[]> additionalUnitsForConversion in item.Attributes)
+                    foreach(KeyValuePair<string, string[]> attribute in item.Attributes)
                     {
                         // The array order is not the argument order: element [2] goes third and
                         // elements [0] and [1] go fourth and fifth.
-                        broker.SetRoute(sensor as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);   
+                        broker.SetRoute(sensor as ISensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);   
                     }
                 }
                 else

@@ -63,12 +63,12 @@ namespace EcuProfiles3
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> ddtModes in entry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slots 0 and
                         // 1. Every entry below has null in slot 2, so that argument is always null
                         // here. Keep this slot order if entries are added.
-                        broker.SetRoute(sensor, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -58,11 +58,11 @@ namespace EcuProfiles3
                     // The item must be registered before its routes are added, so this call stays
                     // ahead of the SetRoute loop.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> ddtModes in entry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // The arguments are passed as slot 2, slot 0, slot 1. Slot 2 is null in
                         // every entry of this profile.
-                        broker.SetRoute(sensor, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -56,10 +56,10 @@ namespace EcuProfiles3
                 {
                     // Registration precedes routing for each item.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> ddtModes in entry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Slot order is 2, 0, 1, and slot 2 is null throughout this list.
-                        broker.SetRoute(sensor, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

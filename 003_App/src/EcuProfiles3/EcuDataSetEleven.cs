@@ -60,12 +60,12 @@ namespace EcuProfiles3
 					// The sensor is registered first, so the routes below are set on a sensor the
 					// broker already knows.
 					broker.RegisterItem((ISensor)sensor);
-					foreach (System.Collections.Generic.KeyValuePair<string, string[]> current2 in current.Attributes)
+					foreach (System.Collections.Generic.KeyValuePair<string, string[]> attribute in current.Attributes)
 					{
 						// The array is read as third, first, second element, so it must hold at
 						// least three elements. In this set the third element is always null, so
 						// that argument is always null.
-						broker.SetRoute((ISensor)sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+						broker.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else

@@ -62,12 +62,12 @@ namespace EcuProfiles3
 					// Registration comes first, so every SetRoute call below refers to a sensor
 					// the broker already holds.
 					broker.RegisterItem((ISensor)sensor);
-					foreach (System.Collections.Generic.KeyValuePair<string, string[]> current2 in current.Attributes)
+					foreach (System.Collections.Generic.KeyValuePair<string, string[]> attribute in current.Attributes)
 					{
 						// The array elements are passed in the order third, first, second, so each
 						// array needs at least three elements. Every array in this set has null as
 						// its third element, so that argument is always null here.
-						broker.SetRoute((ISensor)sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+						broker.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else

@@ -60,12 +60,12 @@ namespace EcuProfiles3
 				{
 					// The sensor is registered before any of its routes are set.
 					broker.RegisterItem((ISensor)sensor);
-					foreach (System.Collections.Generic.KeyValuePair<string, string[]> current2 in current.Attributes)
+					foreach (System.Collections.Generic.KeyValuePair<string, string[]> attribute in current.Attributes)
 					{
 						// The array elements are passed in the order third, first, second, so
 						// every array needs three or more elements. All arrays here have null in
 						// the third slot, so that argument is null throughout this set.
-						broker.SetRoute((ISensor)sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+						broker.SetRoute((ISensor)sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else

@@ -61,12 +61,12 @@ namespace EcuProfiles3
                 {
                     broker.RegisterItem(sensor);
 
-                    foreach (var e in entry.Attributes)
+                    foreach (var attribute in entry.Attributes)
                     {
                         // Each attribute value is a three-slot array, passed to SetRoute in the
                         // order slot 2, slot 0, slot 1, so slot 0 is not the first route argument.
                         // Entries built with new string[3] pass three nulls here.
-                        broker.SetRoute(sensor, e.Key, e.Value[2], e.Value[0], e.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
 
                 }

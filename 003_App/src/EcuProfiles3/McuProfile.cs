@@ -60,9 +60,9 @@ namespace EcuProfiles3
 					// Each attribute value is read as a three-slot array: slot 2 goes in as the
 					// third argument, slots 0 and 1 as the last two. Every array must have at
 					// least three elements or indexing throws.
-					foreach (KeyValuePair<string, string[]> tmpState in entry.Attributes)
+					foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
 					{
-						broker.SetRoute(sensor, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+						broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else

@@ -77,12 +77,12 @@ namespace EcuProfiles3
 
                 // Each wheel value carries one attribute whose array has three slots. Entries
                 // without Attributes set depend on whatever default PidEntry gives that property.
-                foreach (var vi in entry.Attributes)
+                foreach (var attribute in entry.Attributes)
                 {
                     // The array is passed out of order: slot 2 first, then slots 0 and 1. Keep
                     // this order if the arrays are filled in. Here all three slots are null
                     // because every array is created as new string[3].
-                    broker.SetRoute(sensor, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
+                    broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                 }
             }
 

@@ -62,11 +62,11 @@ namespace EcuProfiles3
 
                 // Only the per-wheel values below set Attributes. The other entries depend on
                 // PidEntry's default for this loop.
-                foreach (var vi in entry.Attributes)
+                foreach (var attribute in entry.Attributes)
                 {
                     // The slot order is 2, then 0, then 1, matching the first profile. All three
                     // slots are null as built.
-                    broker.SetRoute(sensor, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
+                    broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                 }
             }
 

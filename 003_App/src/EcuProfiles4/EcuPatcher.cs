@@ -72,7 +72,7 @@ namespace EcuProfiles4
 					// has exactly one key, either GetString40 or GetString62. Entries built
 					// without an Attributes initializer reach this loop with whatever default
 					// PidEntry gives that property.
-					foreach (KeyValuePair<string, string[]> current2 in current.Attributes)
+					foreach (KeyValuePair<string, string[]> attribute in current.Attributes)
 					{
 						// SetRoute takes the array out of order. Element 2 goes in as the third
 						// argument, then element 0, then element 1. An entry written as { a, null,
@@ -80,7 +80,7 @@ namespace EcuProfiles4
 						// it as (null, a, a). Every Attributes value must hold at least three
 						// elements, or this line throws IndexOutOfRangeException after the sensor
 						// has already been registered.
-						broker.SetRoute(sensor, current2.Key, current2.Value[2], current2.Value[0], current2.Value[1]);
+						broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else

@@ -122,9 +122,9 @@ namespace EcuProfiles4
                     broker.RegisterItem(sensor);
                     // Each attribute value is read at indexes 0, 1 and 2, so every array needs at
                     // least three elements or SetRoute is never reached.
-                    foreach (KeyValuePair<string, string[]> ff in entry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
-                        broker.SetRoute(sensor, ff.Key, ff.Value[2], ff.Value[0], ff.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -49,13 +49,13 @@ namespace EcuProfiles4
                     broker.RegisterItem(item);
                     // Each attribute becomes one route; the array order passed is element 2, then
                     // 0, then 1, so every value needs at least three elements or indexing throws.
-                    foreach (KeyValuePair<string, string[]> data in parameter.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in parameter.Attributes)
                     {
                         broker.SetRoute(item,
-                                         data.Key,
-                                         data.Value[2],
-                                         data.Value[0],
-                                         data.Value[1]
+                                         attribute.Key,
+                                         attribute.Value[2],
+                                         attribute.Value[0],
+                                         attribute.Value[1]
                             );
                     }
                 }

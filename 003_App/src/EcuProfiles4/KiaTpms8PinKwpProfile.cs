@@ -45,15 +45,15 @@ namespace EcuProfiles4
                 if (item != null)
                 {
                     broker.RegisterItem(item);
-                    foreach (KeyValuePair<string, string[]> data in parameter.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in parameter.Attributes)
                     {
                         // Route arguments are taken from array positions 2, 0, 1 in that order;
                         // each attribute array must hold three elements.
                         broker.SetRoute(item,
-                                         data.Key,
-                                         data.Value[2],
-                                         data.Value[0],
-                                         data.Value[1]
+                                         attribute.Key,
+                                         attribute.Value[2],
+                                         attribute.Value[0],
+                                         attribute.Value[1]
                             );
                     }
                 }

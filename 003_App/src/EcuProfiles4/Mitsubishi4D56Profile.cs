@@ -45,10 +45,10 @@ namespace EcuProfiles4
 
 				if (p != null) {
 					broker.RegisterItem (p);
-					// Each column array holds three slots, and SetRoute takes slot 2 before slots
+					// Each attribute array holds three slots, and SetRoute takes slot 2 before slots
 					// 0 and 1. The arrays here are created empty, so every slot is passed as null.
-					foreach (KeyValuePair<string, string[]> column in pid.Attributes) {
-						broker.SetRoute (p, column.Key, column.Value [2], column.Value [0], column.Value [1]);
+					foreach (KeyValuePair<string, string[]> attribute in pid.Attributes) {
+						broker.SetRoute (p, attribute.Key, attribute.Value [2], attribute.Value [0], attribute.Value [1]);
 					}
 				} else {
 					// The log message ends with the key of the entry that failed, so it can be

@@ -46,8 +46,8 @@ namespace EcuProfiles4
 					broker.RegisterItem (p);
 					// SetRoute takes slot 2 of each three-slot array first, then slots 0 and 1.
 					// All slots are created null here.
-					foreach (KeyValuePair<string, string[]> column in pid.Attributes) {
-						broker.SetRoute (p, column.Key, column.Value [2], column.Value [0], column.Value [1]);
+					foreach (KeyValuePair<string, string[]> attribute in pid.Attributes) {
+						broker.SetRoute (p, attribute.Key, attribute.Value [2], attribute.Value [0], attribute.Value [1]);
 					}
 				} else {
 					// The logged text ends with the key of the entry that could not be built.

@@ -45,8 +45,8 @@ namespace EcuProfiles4 {
 					broker.RegisterItem(sensor);
 					// Every attribute array must hold at least three slots, because indexes 0 to 2
 					// are read. The slots are passed in the order 2, 0, 1, not in array order.
-					foreach(KeyValuePair<string,string[]> af in entry.Attributes) {
-						broker.SetRoute(sensor,af.Key,af.Value[2],af.Value[0],af.Value[1]);
+					foreach(KeyValuePair<string,string[]> attribute in entry.Attributes) {
+						broker.SetRoute(sensor,attribute.Key,attribute.Value[2],attribute.Value[0],attribute.Value[1]);
 					}
 				}
 			}

@@ -50,11 +50,11 @@ namespace EcuProfiles4
           broker.RegisterItem(sensor);
           // Only entries that set Attributes get routes here; the others keep PidEntry's empty
           // dictionary.
-          foreach (KeyValuePair<string, string[]> set in item.Attributes)
+          foreach (KeyValuePair<string, string[]> attribute in item.Attributes)
           {
             // Each attribute array is read at positions 0, 1 and 2, so every array needs at least
             // three elements or this throws IndexOutOfRangeException.
-            broker.SetRoute(sensor, set.Key, set.Value[2], set.Value[0], set.Value[1]);
+            broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
           }
         }
         else

@@ -48,9 +48,9 @@ namespace EcuProfiles4
           {
             // Sets//
             broker.RegisterItem(sensor);
-            foreach (KeyValuePair<string, string[]> set in item.Attributes)
+            foreach (KeyValuePair<string, string[]> attribute in item.Attributes)
             {
-              broker.SetRoute(sensor, set.Key, set.Value[2], set.Value[0], set.Value[1]);
+              broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
             }
           }
           else

@@ -125,9 +125,9 @@ namespace App.Ecu
 				if (sensor != null)
 				{
 					broker.RegisterItem(sensor);
-					foreach (KeyValuePair<string, string[]> tmpState in entry.Attributes)
+					foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
 					{
-						broker.SetRoute(sensor, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+						broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else

@@ -62,8 +62,8 @@ namespace App.Ecu {
 					// Each attribute value is read as a three-element array. Index 2 is passed
 					// before index 0 and index 1, so the array order differs from the argument
 					// order. In every entry here, element 2 is null.
-					foreach(KeyValuePair<string, string[]> dict in item.Attributes) {
-						broker.SetRoute(sensor, dict.Key, dict.Value[2], dict.Value[0], dict.Value[1]);
+					foreach(KeyValuePair<string, string[]> attribute in item.Attributes) {
+						broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else {

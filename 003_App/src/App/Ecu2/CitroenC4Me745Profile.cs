@@ -65,8 +65,8 @@ namespace App.Ecu2
 					// value needs at least three slots. The entries here fill their slots with new
 					// string[3], so all three are null. Entries without Attributes keep
 					// PidEntry's empty dictionary and get no routes.
-					foreach (var calcCount in entry.Attributes)
-						broker.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
+					foreach (var attribute in entry.Attributes)
+						broker.SetRoute(node, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 				}
 				else
 				{

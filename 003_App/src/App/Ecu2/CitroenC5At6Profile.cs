@@ -48,8 +48,8 @@ namespace App.Ecu2
 
 					// Value[2], Value[0] and Value[1] need at least three slots in each array. The
 					// entries here supply new string[3].
-					foreach (var calcCount in entry.Attributes)
-						broker.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
+					foreach (var attribute in entry.Attributes)
+						broker.SetRoute(node, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 				}
 				else
 				{

@@ -47,8 +47,8 @@ namespace App.Ecu2
 					broker.RegisterItem(node);
 
 					// Each Attributes value needs three slots, read in the order 2, 0, 1.
-					foreach (var calcCount in entry.Attributes)
-						broker.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
+					foreach (var attribute in entry.Attributes)
+						broker.SetRoute(node, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 				}
 				else
 				{

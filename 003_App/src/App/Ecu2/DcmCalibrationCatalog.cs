@@ -52,11 +52,11 @@ namespace App.Ecu2
                     // Registration comes before SetRoute so that routes are set on a sensor the
                     // hub already holds.
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> t in entry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // The array order is not the argument order: element 2 goes third, then
                         // elements 0 and 1. With new string[3], all three route values are null.
-                        broker.SetRoute(sensor, t.Key, t.Value[2], t.Value[0], t.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

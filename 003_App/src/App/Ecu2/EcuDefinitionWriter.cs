@@ -61,8 +61,8 @@ namespace App.Ecu2 {
           // Every attribute array has three slots, and SetRoute takes them in the order 2, 0, 1.
           // Entries made with a bare new String[3] send all three as null. The others send two
           // strings and a null third slot.
-          foreach (var meta in pid.Attributes) {
-            broker.SetRoute(sensor, meta.Key, meta.Value[2], meta.Value[0], meta.Value[1]);
+          foreach (var attribute in pid.Attributes) {
+            broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
           }
         }
         else {

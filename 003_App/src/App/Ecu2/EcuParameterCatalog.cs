@@ -63,15 +63,15 @@ namespace App.Ecu2
                     // is added to an item that has already been registered.
                     broker.RegisterItem(sensor);
 
-                    // add custom desc elements to description node
-                    foreach (var desc in parameter.Attributes)
+                    // one route per attribute
+                    foreach (var attribute in parameter.Attributes)
                     {
                         // Array slots are passed out of order: slot 2, then slot 0, then slot 1.
                         // Every array built in BuildParameterList is {name, null, null}, so the
                         // fourth argument receives the name and the third and fifth receive null.
                         // An array shorter than three elements throws IndexOutOfRangeException
                         // here.
-                        broker.SetRoute(sensor, desc.Key, desc.Value[2], desc.Value[0], desc.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

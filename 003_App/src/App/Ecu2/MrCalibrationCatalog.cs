@@ -50,11 +50,11 @@ namespace App.Ecu2
                 if (sensor != null)
                 {
                     broker.RegisterItem(sensor);
-                    foreach (KeyValuePair<string, string[]> t in entry.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Route arguments are passed as element 2, then 0, then 1. In this file
                         // element 2 is always null.
-                        broker.SetRoute(sensor, t.Key, t.Value[2], t.Value[0], t.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -48,8 +48,8 @@ namespace App.Ecu2
 				{
 					broker.RegisterItem(channel);
 
-					foreach (KeyValuePair<string, string[]> entry in parameter.Attributes)
-						broker.SetRoute(channel, entry.Key, entry.Value[2], entry.Value[0], entry.Value[1]);
+					foreach (KeyValuePair<string, string[]> attribute in parameter.Attributes)
+						broker.SetRoute(channel, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 				}
 				else
 					Logger2.Error(StringTable.ParameterFailedToBeLoadedTechnicalMessage(), StringTable.ParameterFailedToBeLoadedUserMessage() + parameter.Key);
