@@ -81,10 +81,10 @@ namespace EcuData
 
         private double FindGear(double ratio) {
             RangeFilter filter = new RangeFilter();
-            filter.TargetSpeed = ratio;
+            filter.Ratio = ratio;
             // A zero speed or coefficient yields Infinity or NaN; gear 1 is reported instead of
             // matching ranges.
-            if (double.IsInfinity(filter.TargetSpeed) || double.IsNaN(filter.TargetSpeed)) return 1;
+            if (double.IsInfinity(filter.Ratio) || double.IsNaN(filter.Ratio)) return 1;
 
             // Single throws if no range or more than one range contains the ratio, so ranges must
             // tile the ratio axis without overlap.
@@ -165,10 +165,10 @@ namespace EcuData
         }
 
         private sealed class RangeFilter {
-            public double TargetSpeed;
+            public double Ratio;
 
             internal bool Matches(KeyValuePair<int, Range<double>> entry) {
-                return entry.Value.Contains(TargetSpeed);
+                return entry.Value.Contains(Ratio);
             }
         }
 
