@@ -18,7 +18,7 @@ namespace EcuProfiles4
         /// <summary>
         /// Set once Apply has completed, and never cleared within this class.
         /// </summary>
-        private bool gsd;
+        private bool applied;
 
         /// <summary>
         /// The base-class fields are set here, before Apply can run.
@@ -46,7 +46,7 @@ namespace EcuProfiles4
         {
             // A second Apply on the same instance throws instead of adding a duplicate copy of
             // every value to the broker.
-            if (gsd)
+            if (applied)
             {
                 throw new Exception(Resources.StringTable.Wu());
             }
@@ -86,7 +86,7 @@ namespace EcuProfiles4
             // The flag is set only after every entry has been handled. If RegisterItem or SetRoute
             // throws partway, it stays false, so a second Apply is allowed and will register the
             // earlier entries again.
-            gsd = true;
+            applied = true;
         }
 
         /// <summary>
