@@ -29,7 +29,7 @@ namespace Ecu
 			};
         }
 
-        public override void Apply(MessageBroker aa)
+        public override void Apply(MessageBroker broker)
         {
             // Apply is single-use per instance: a second call throws before any sensor is
             // registered again, because executed is only set after the loop.
@@ -37,22 +37,22 @@ namespace Ecu
             {
                 throw new Exception(Resources.StringTable.GetAlreadyAppliedText());
             }
-            foreach (PidEntry ac in this.BuildRequests())
+            foreach (PidEntry entry in this.BuildRequests())
             {
-                SensorBase ad = this.BuildValue(ac, aa);
-                if (ad != null)
+                SensorBase sensor = this.BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    aa.RegisterItem(ad);
-                    foreach (KeyValuePair<string, string[]> af in ac.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Each attribute value is read as a three-element array, with index 2
                         // passed before indexes 0 and 1; a shorter array throws here.
-                        aa.SetRoute(ad, af.Key, af.Value[2], af.Value[0], af.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.Log(Resources.StringTable.GetLogTagText(), Resources.StringTable.GetMissingSensorText() + ac.Key);
+                    Logger2.Log(Resources.StringTable.GetLogTagText(), Resources.StringTable.GetMissingSensorText() + entry.Key);
                 }
             }
             // Set only after every entry is handled, so an exception mid-loop leaves the provider

@@ -21,7 +21,7 @@ namespace Ecu
             };
         }
 
-        public override void Apply(MessageBroker aa)
+        public override void Apply(MessageBroker broker)
         {
             // Repeat calls are refused because the flag is set only after the loop finishes, so a
             // run that throws midway leaves it unset and may be retried.
@@ -29,23 +29,23 @@ namespace Ecu
             {
                 throw new Exception(StringTable.GetAlreadyAppliedMessage());
             }
-            foreach (PidEntry ac in this.BuildDefinitions())
+            foreach (PidEntry entry in this.BuildDefinitions())
             {
                 // A null result means this entry cannot be built; it is logged with its key and
                 // skipped instead of aborting the rest.
-                global::Core.SensorBase ad = this.BuildValue(ac, aa);
-                if (ad == null)
+                global::Core.SensorBase sensor = this.BuildValue(entry, broker);
+                if (sensor == null)
                 {
-                    Logger2.Log(StringTable.GetLogSource(), StringTable.GetUnsupportedEntryMessage() + ac.Key);
+                    Logger2.Log(StringTable.GetLogSource(), StringTable.GetUnsupportedEntryMessage() + entry.Key);
                 }
                 else
                 {
-                    aa.RegisterItem(ad);
-                    foreach (KeyValuePair<string, string[]> af in ac.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Each attribute value must hold at least three elements, passed in the
                         // order third, first, second.
-                        aa.SetRoute(ad, af.Key, af.Value[2], af.Value[0], af.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
             }

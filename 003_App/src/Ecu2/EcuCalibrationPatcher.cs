@@ -55,7 +55,7 @@ namespace Ecu2
         /// together with its routes. A second call on the same instance throws, so a broker that
         /// should receive the items again needs a new instance.
         /// </summary>
-        public override void Apply(MessageBroker horse)
+        public override void Apply(MessageBroker broker)
         {
             // This is checked before any work, so a repeated call neither builds nor registers
             // anything.
@@ -73,28 +73,28 @@ namespace Ecu2
             // Entries are handled strictly in list order, so the order in getFirmwareInfo is the
             // order of RegisterItem and SetRoute calls on the broker. A Key that occurs more than
             // once is built once per occurrence and, when built, registered once per occurrence.
-            foreach (PidEntry ECUConfigInfo in spec)
+            foreach (PidEntry entry in spec)
             {
                 // BuildValue receives the broker as well as the entry. A null result, not an
                 // exception, is what marks an entry as unbuildable here.
-                SensorBase theFirmMap = base.BuildValue(ECUConfigInfo, horse);
+                SensorBase sensor = base.BuildValue(entry, broker);
 
-                if (theFirmMap != null)
+                if (sensor != null)
                 {
                     // The item is registered before any route is set, so every SetRoute call
                     // refers to an item the broker already holds.
-                    horse.RegisterItem(theFirmMap);
+                    broker.RegisterItem(sensor);
                     // Attributes is read for every built entry. Entries in the table that never
                     // assign it reach this loop with PidEntry's own default. A null there would
                     // throw out of Apply with applied still false.
-                    foreach (KeyValuePair<string, string[]> unknown in ECUConfigInfo.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // The arguments are reordered: the dictionary key, then element 2, element
                         // 0, element 1. For {GetString40(), [DLU(), null, null]} the call is
                         // SetRoute(item, GetString40(), null, DLU(), null). Every value array
                         // needs at least three elements or this line throws
                         // IndexOutOfRangeException; the table only uses arrays of exactly three.
-                        horse.SetRoute(theFirmMap, unknown.Key, unknown.Value[2], unknown.Value[0], unknown.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                     // This skips the log call below, which is reached only when BuildValue
                     // returned null.
@@ -105,7 +105,7 @@ namespace Ecu2
                 // Wv() for the Logger2.LogError call and the loop carries on, so one bad entry does not
                 // stop the rest. A null Key still yields Wv() alone, since string concatenation
                 // treats null as empty.
-                Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + ECUConfigInfo.Key);
+                Logger2.LogError(Resources.StringTable.WV(), Resources.StringTable.Wv() + entry.Key);
             }
 
             // This is set only after the whole loop. If BuildValue, RegisterItem or SetRoute

@@ -47,15 +47,14 @@ namespace EcuData
                     // SetRoute call refers to an item the broker already holds.
                     broker.RegisterItem(sensor);
 
-                    // An entry with no Attributes is never given here, so one with a null
-                    // Attributes dictionary must be refused by BuildValue, or this loop would
-                    // throw.
-                    foreach (KeyValuePair<string, String[]> dict in parameter.Attributes)
+                    // An entry that sets no Attributes keeps PidEntry's empty dictionary and gets
+                    // no routes.
+                    foreach (KeyValuePair<string, String[]> attribute in parameter.Attributes)
                     {
                         // Each attribute array needs at least three elements. It is read in the
                         // order [2], [0], [1]. An entry declared as new string[3] passes three
                         // nulls.
-                        broker.SetRoute(sensor, dict.Key, dict.Value[2], dict.Value[0], dict.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -31,7 +31,7 @@ namespace EcuData
 		/// can run once per instance: a second call throws. Items for which BuildValue returns null
 		/// are logged by key and skipped, so the hub gets only the items that have a value.
 		/// </summary>
-		public override void Apply( MessageBroker ecuIdentification )
+		public override void Apply( MessageBroker broker )
 		{
 			// The guard stops the same items from being registered on the hub twice. The flag is
 			// set only at the end, so if this method throws partway through, it stays false and a
@@ -46,7 +46,7 @@ namespace EcuData
 
 			// The adapter is applied to the hub before the loop, so its records are in place
 			// before any item below is built.
-			extractor.Apply( ecuIdentification );
+			extractor.Apply( broker );
 
 			// This adds to the count rather than replacing it, so it keeps whatever total the base
 			// type already held. Because of the guard above, it adds only once per instance.
@@ -54,40 +54,40 @@ namespace EcuData
 
 			// DataItems builds a new list on every read. It is read once here, so any change made
 			// to the returned list never outlives this call.
-			foreach( PidEntry dataItem in DataItems )
+			foreach( PidEntry entry in DataItems )
 			{
 				// A null result means this item has no matching value. That case goes to the else
 				// branch and is logged, not registered.
-				SensorBase platformInfo = this.BuildValue( dataItem, ecuIdentification );
+				SensorBase sensor = this.BuildValue( entry, broker );
 
 
-				if( platformInfo != null )
+				if( sensor != null )
 				{
 					// The item is registered before its routes are set, so SetRoute always
 					// receives an item the hub already holds.
-					ecuIdentification.RegisterItem( platformInfo );
+					broker.RegisterItem( sensor );
 
 					// Every attribute array is indexed up to [2], so each one needs at least three
 					// elements or this throws IndexOutOfRangeException. The arrays built with new
 					// String[3] meet this with three nulls.
-					foreach( KeyValuePair<String, String[]> namedBit in dataItem.Attributes )
+					foreach( KeyValuePair<String, String[]> attribute in entry.Attributes )
 					{
 						// The argument order is element 2, then 0, then 1, which is not the
 						// array's own order. When adding an entry, fill the array in that layout
 						// rather than in the order SetRoute takes its parameters.
-						ecuIdentification.SetRoute(
-							platformInfo, 
-							namedBit.Key, 
-							namedBit.Value[2], 
-							namedBit.Value[0],
-							namedBit.Value[1] );
+						broker.SetRoute(
+							sensor, 
+							attribute.Key, 
+							attribute.Value[2], 
+							attribute.Value[0],
+							attribute.Value[1] );
 					}
 				}
 				else
 				{
 					// Only the key is logged. The item's attributes are not applied, and nothing
 					// is thrown.
-					Logger2.Debug( Res.GetString2330(), Res.GetString2331() + dataItem.Key );
+					Logger2.Debug( Res.GetString2330(), Res.GetString2331() + entry.Key );
 				}
 			}
 

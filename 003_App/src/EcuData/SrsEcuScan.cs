@@ -30,22 +30,22 @@ namespace EcuData
         /// partway, the readings already registered stay and the flag stays false, so a retry
         /// registers them again.
         /// </summary>
-        public override void Apply(MessageBroker p_hobdDevice)
+        public override void Apply(MessageBroker broker)
         {
             if (alreadyConfigured)
                 throw new Exception(StringTable.Wu());
 
-            foreach (PidEntry m in GetMessages())
+            foreach (PidEntry entry in GetMessages())
             {
-                SensorBase parameter = BuildValue(m, p_hobdDevice);
-                if (parameter != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    p_hobdDevice.RegisterItem(parameter);
-                    foreach (KeyValuePair<string, string[]> kvp in m.Attributes)
-                        p_hobdDevice.SetRoute(parameter, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                 }
                 else
-                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + m.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
 
             alreadyConfigured = true;

@@ -7,7 +7,7 @@ using Resources;
 namespace EcuDefinitions {
 	/// <summary>
 	/// Profile for the D4HB+AT CAN unit. All of its data comes from the two SourceAdapter sets,
-	/// because its own list from B() is empty. It sets no unit.
+	/// because its own list from CreateEntries() is empty. It sets no unit.
 	/// </summary>
 	public class D4hbAtCanProfile : DataSourceBase {
 		public const String ConfigFileName = "Hyundai_D4HB+AT_CAN.ecuxml";
@@ -41,14 +41,14 @@ namespace EcuDefinitions {
 			adapter = new SourceAdapter(StringTable.GetString4658());
 			adapter.Apply(broker);
 			recordCount += adapter.GetRecordCount();
-			// The loop body never runs, because B() returns an empty list.
-			foreach (PidEntry uiSettings in B()) {
-				SensorBase sensor = BuildValue(uiSettings, broker);
+			// The loop body never runs, because CreateEntries() returns an empty list.
+			foreach (PidEntry entry in CreateEntries()) {
+				SensorBase sensor = BuildValue(entry, broker);
 				if (sensor == null) {
-					Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + uiSettings.Key);
+					Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
 				} else {
 					broker.RegisterItem(sensor);
-					foreach(KeyValuePair<string,string[]> keyValuePair in uiSettings.Attributes)
+					foreach(KeyValuePair<string,string[]> keyValuePair in entry.Attributes)
 						broker.SetRoute(sensor,keyValuePair.Key,keyValuePair.Value[2],keyValuePair.Value[0],keyValuePair.Value[1]);
 				}
 			}
@@ -59,7 +59,7 @@ namespace EcuDefinitions {
 		/// <summary>
 		/// Returns an empty list, so this profile registers no entries of its own.
 		/// </summary>
-		private List<PidEntry> B() {
+		private List<PidEntry> CreateEntries() {
 			return new List<PidEntry>();
 		}
 	}

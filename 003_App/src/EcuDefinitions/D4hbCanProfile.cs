@@ -6,7 +6,7 @@ using Resources;
 
 namespace EcuDefinitions {
     /// <summary>
-    /// Profile for the D4HB CAN unit. Apply() registers every entry built by B() with the broker
+    /// Profile for the D4HB CAN unit. Apply() registers every entry built by CreateEntries() with the broker
     /// and may run only once per instance.
     /// </summary>
     public class D4hbCanProfile : DataSourceBase {
@@ -49,10 +49,10 @@ namespace EcuDefinitions {
             }
             // Entries are registered in list order. An entry whose Transform names another key
             // therefore follows that entry's registration.
-            foreach (PidEntry uiSettings in B()) {
-                SensorBase sensor = BuildValue(uiSettings, broker);
+            foreach (PidEntry entry in CreateEntries()) {
+                SensorBase sensor = BuildValue(entry, broker);
                 if(sensor == null) {
-                    Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + uiSettings.Key);
+                    Logger2.Log(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
                 } else {
                     // The sensor is registered before its routes are set, so every SetRoute call
                     // refers to an item the broker already holds.
@@ -61,7 +61,7 @@ namespace EcuDefinitions {
                     // 2 are read. The arguments go to SetRoute as [2], [0], [1], not in array
                     // order. An entry with no attribute dictionary needs Attributes to be
                     // enumerable here.
-                    foreach(KeyValuePair<string,string[]> keyValuePair in uiSettings.Attributes)
+                    foreach(KeyValuePair<string,string[]> keyValuePair in entry.Attributes)
                         broker.SetRoute(sensor,keyValuePair.Key,keyValuePair.Value[2],keyValuePair.Value[0],keyValuePair.Value[1]);
                 }
             }
@@ -74,7 +74,7 @@ namespace EcuDefinitions {
         /// Mode 0, Channel 0, Index 0, Length 0, Scale 1.0, Bias 0.0, BitOffset -1 and BitWidth -1.
         /// They differ in key, source, transform, variable, format and route attributes.
         /// </summary>
-        private List<PidEntry> B() {
+        private List<PidEntry> CreateEntries() {
             List<PidEntry> list = new List<PidEntry>();
             PidEntry uiSettings = new PidEntry();
             uiSettings.Key = StringTable.GetString3039();

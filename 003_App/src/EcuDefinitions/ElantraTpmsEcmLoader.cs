@@ -27,39 +27,39 @@ namespace EcuDefinitions
 		/// This throws on a second call on the same instance. The tables are applied in this order,
 		/// and each one's record count is added to recordCount.
 		/// </summary>
-		public override void Apply(MessageBroker sError)
+		public override void Apply(MessageBroker broker)
 		{
 			if (this.loaded)
 			{
 				throw new Exception(StringTable.Wu());
 			}
 			SourceAdapter mTdService = new SourceAdapter(StringTable.aRx());
-			mTdService.Apply(sError);
+			mTdService.Apply(broker);
 			base.recordCount += mTdService.GetRecordCount();
 			SourceAdapter mTdService2 = new SourceAdapter(StringTable.aRY());
-			mTdService2.Apply(sError);
+			mTdService2.Apply(broker);
 			base.recordCount += mTdService2.GetRecordCount();
 			SourceAdapter mTdService3 = new SourceAdapter(StringTable.aRy());
-			mTdService3.Apply(sError);
+			mTdService3.Apply(broker);
 			base.recordCount += mTdService3.GetRecordCount();
 			SourceAdapter mTdService4 = new SourceAdapter(StringTable.ard());
-			mTdService4.Apply(sError);
+			mTdService4.Apply(broker);
 			base.recordCount += mTdService4.GetRecordCount();
-			foreach (PidEntry mDataService in this.CreateEntries())
+			foreach (PidEntry entry in this.CreateEntries())
 			{
-				SensorBase mDataGroup = base.BuildValue(mDataService, sError);
-				bool flag = mDataGroup != null;
+				SensorBase sensor = base.BuildValue(entry, broker);
+				bool flag = sensor != null;
 				if (flag)
 				{
-					sError.RegisterItem(mDataGroup);
-					foreach (KeyValuePair<string, string[]> keyValuePair in mDataService.Attributes)
+					broker.RegisterItem(sensor);
+					foreach (KeyValuePair<string, string[]> keyValuePair in entry.Attributes)
 					{
-						sError.SetRoute(mDataGroup, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+						broker.SetRoute(sensor, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
 					}
 				}
 				else
 				{
-					Logger2.LogError(StringTable.WV(), StringTable.Wv() + mDataService.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 			}
 			this.loaded = true;

@@ -43,7 +43,7 @@ namespace EcuDefinitions
         /// Applies the profile to the broker one time only. A second call throws before anything is
         /// registered.
         /// </summary>
-        public override void Apply(MessageBroker ecuxml)
+        public override void Apply(MessageBroker broker)
         {
             // The flag only becomes true at the end of the method. If BuildValue, RegisterItem or
             // SetRoute throws partway, it stays false. A retry then registers again the items that
@@ -54,26 +54,26 @@ namespace EcuDefinitions
             }
             // The list is rebuilt on every call, so no entry objects are shared between brokers.
             List<PidEntry> cmds = getCmds();
-            foreach (PidEntry cmd in cmds)
+            foreach (PidEntry entry in cmds)
             {
                 // A null result means this entry could not be turned into a reading. It is logged
                 // with its key and skipped, and the remaining entries are still processed.
-                SensorBase gauge_logic = this.BuildValue(cmd, ecuxml);
-                if (gauge_logic != null)
+                SensorBase sensor = this.BuildValue(entry, broker);
+                if (sensor != null)
                 {
                     // Registration comes before routing, so SetRoute always receives an item the
                     // broker already holds.
-                    ecuxml.RegisterItem(gauge_logic);
-                    foreach (KeyValuePair<String, String[]> d in cmd.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<String, String[]> attribute in entry.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slot 0, then
                         // slot 1. An entry built with new String[3] therefore passes three nulls.
-                        ecuxml.SetRoute(gauge_logic, d.Key, d.Value[2], d.Value[0], d.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + cmd.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Reached only when every entry has been built or logged without an exception.

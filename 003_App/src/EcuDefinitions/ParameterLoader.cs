@@ -27,7 +27,7 @@ namespace EcuDefinitions
         /// Registers every reading with the hub, and may run only once per instance. A second call
         /// throws before anything is added, so no reading is registered twice.
         /// </summary>
-        public override void Apply(MessageBroker bin)
+        public override void Apply(MessageBroker broker)
         {
             // The flag is set only after the whole loop finishes. If BuildValue, RegisterItem or
             // SetRoute throws partway, the flag stays false, and a later call would register the
@@ -40,43 +40,43 @@ namespace EcuDefinitions
             // The adapter is applied to the same hub before any reading here is built. Its record
             // count is added to this loader's count, so recordCount covers both sources.
             SourceAdapter analyzer = new SourceAdapter(StringTable.AdapterSourceName());
-            analyzer.Apply(bin);
+            analyzer.Apply(broker);
             // recordCount grows before the readings are registered and is not rolled back if the
             // loop fails.
             recordCount += analyzer.GetRecordCount();
 
             // Readings are registered in list order, so the hub sees them in the order GetFeatures
             // builds them.
-            foreach (PidEntry feature in GetFeatures())
+            foreach (PidEntry entry in GetFeatures())
             {
                 // A null result means this reading could not be built. It is logged by key and
-                // skipped, and the loop goes on to the next feature.
-                SensorBase analyze_Aids = BuildValue(feature, bin);
-                if (analyze_Aids != null)
+                // skipped, and the loop goes on to the next entry.
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
                     // The item must be registered before its routes are set, because SetRoute is
                     // given the registered object.
-                    bin.RegisterItem(analyze_Aids);
+                    broker.RegisterItem(sensor);
 
                     // Each attribute key names one extra route. The three-slot array is passed
                     // reordered: slot 2 first, then slots 0 and 1. Entries built with new
                     // string[3] pass three nulls.
-                    foreach (KeyValuePair<string, string[]> data in feature.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Swapping the array slots in GetFeatures changes which argument each
                         // string reaches, because SetRoute takes them as slot 2, then 0, then 1.
-                        bin.SetRoute(analyze_Aids, data.Key, data.Value[2], data.Value[0], data.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else
                 {
                     // Only the key is logged, so a failed reading can be traced back to its entry
                     // in GetFeatures.
-                    Logger2.Log(StringTable.MissingEntryTitle(), StringTable.MissingEntryPrefix() + feature.Key);
+                    Logger2.Log(StringTable.MissingEntryTitle(), StringTable.MissingEntryPrefix() + entry.Key);
                 }
 
             }
-            // This is set only after every feature has been handled, with or without logging.
+            // This is set only after every entry has been handled, with or without logging.
             is_addAnalyzeCalibrationCode = true;
         }
 

@@ -29,27 +29,21 @@ namespace EcuProfiles
         { { StringTable.StringAt2285(), StringTable.GetString40() } };
 
 		/// <summary>
-		/// base.Id takes the identifier, while this.Id receives the text through the hiding setter
-		/// below.
+		/// base.Id takes the identifier, while Text below receives the text.
 		/// </summary>
 		public LabeledText(string id, string shortName, string text)
 		{
 			base.Id = id;
 			base.ShortName = shortName;
-			this.Id = text;
-		}
-
-		public virtual string Text
-		{
-			get { return this.value; }
+			this.Text = text;
 		}
 
 		/// <summary>
-		/// Setting stores the text rather than an identifier, marks the item valid and notifies
-		/// subscribers.
+		/// Setting stores the text, marks the item valid and notifies subscribers.
 		/// </summary>
-		public new virtual string Id
+		public virtual string Text
 		{
+			get { return this.value; }
 			set
 			{
 				this.value=value;

@@ -13,7 +13,7 @@ namespace EcuProfiles
         protected string Unit;
         protected byte[] Payload;
         protected int StartIndex;
-        private int category;
+        private int expectedType;
         protected int code;
         public int StartByte;
         private string id;
@@ -22,21 +22,21 @@ namespace EcuProfiles
             SetExpectedType(-1);
             SetCode(1);
         }
-        public int Category()
+        public int GetExpectedType()
         {
-            return category;
+            return expectedType;
         }
-        public void SetExpectedType(int q)
+        public void SetExpectedType(int type)
         {
-            category = q;
+            expectedType = type;
         }
-        public int IsSubscribed()
+        public int GetCode()
         {
             return code;
         }
-        public void SetCode(int q)
+        public void SetCode(int code)
         {
-            code = q;
+            this.code = code;
             // The start byte is the code plus 64, so code 1 gives 65.
             StartByte = code + 64;
         }
@@ -44,16 +44,16 @@ namespace EcuProfiles
         {
             if (id == null)
             {
-                return IsSubscribed().ToString(StringTable.LookupString1801()) + (Category() != -1 ? Category().ToString(StringTable.LookupString1801()) : StringTable.GetString40());
+                return GetCode().ToString(StringTable.LookupString1801()) + (GetExpectedType() != -1 ? GetExpectedType().ToString(StringTable.LookupString1801()) : StringTable.GetString40());
             }
             else
             {
                 return id;
             }
         }
-        public virtual void SetSource(string q)
+        public virtual void SetSource(string command)
         {
-            id = q;
+            id = command;
             if (id != null)
             {
                 id = id.Trim().Replace(StringTable.GetString169(), StringTable.GetString40());
@@ -75,10 +75,10 @@ namespace EcuProfiles
             }
             else
             {
-                SetCode(IsSubscribed());
+                SetCode(GetCode());
             }
         }
-        public virtual int SubscribeSource()
+        public virtual int GetHeaderByteCount()
         {
             // Two hex characters per byte.
             return GetHeader().Length / 2;
@@ -88,34 +88,34 @@ namespace EcuProfiles
             return ShortLabel;
         }
         /// <summary>
-        /// The adapter's reply as the engine hands it over: the hex text, read on through a, Parse
+        /// The adapter's reply as the engine hands it over: the hex text, read on through Accept, Parse
         /// and ParseEscaped into bytes, then Process and HandleResponse down to TryParse. A
         /// reading overrides the step whose input it wants.
         /// </summary>
-        public virtual bool Receive(byte[] q)
+        public virtual bool Receive(byte[] data)
         {
-            return a(q);
+            return Accept(data);
         }
-        public virtual bool a(byte[] q)
+        public virtual bool Accept(byte[] data)
         {
-            return Parse(q);
+            return Parse(data);
         }
-        public virtual bool Parse(byte[] q)
+        public virtual bool Parse(byte[] data)
         {
-            return ParseEscaped(q);
+            return ParseEscaped(data);
         }
-        public virtual bool ParseEscaped(byte[] q)
+        public virtual bool ParseEscaped(byte[] data)
         {
-            byte[] r = ParseHex(q);
-            return Process(r);
+            byte[] bytes = ParseHex(data);
+            return Process(bytes);
         }
-        public virtual bool Process(byte[] q)
+        public virtual bool Process(byte[] data)
         {
-            return HandleResponse(q);
+            return HandleResponse(data);
         }
-        public virtual bool HandleResponse(byte[] q)
+        public virtual bool HandleResponse(byte[] data)
         {
-            return TryParse(q);
+            return TryParse(data);
         }
         public virtual string DecimalSeparator
         {
@@ -127,64 +127,64 @@ namespace EcuProfiles
             get { return Decoder; }
             set { Decoder = value; }
         }
-        public void SetPid(int q)
+        public void SetPid(int pid)
         {
-            SetExpectedType(q);
+            SetExpectedType(pid);
         }
-        public void SetMode(int q)
+        public void SetMode(int mode)
         {
-            SetCode(q);
+            SetCode(mode);
         }
-        public void SetChannel(int q)
+        public void SetChannel(int channel)
         {
-            SetCode(q);
+            SetCode(channel);
         }
-        public void SetUnit(string q)
+        public void SetUnit(string unit)
         {
-            Unit = q;
+            Unit = unit;
         }
-        public double GetByte(int q)
+        public double GetByte(int index)
         {
-            return ReadFieldUInt8(q);
+            return ReadFieldUInt8(index);
         }
-        public double GetBit(int q, int r)
+        public double GetBit(int index, int bit)
         {
-            return ReadBit(q, r);
+            return ReadBit(index, bit);
         }
 
-        public virtual bool TryParse(byte[] q)
+        public virtual bool TryParse(byte[] data)
         {
             StartIndex = 0;
-            // Stops one short of the end so q[StartIndex + 1] below stays in bounds; with an empty
+            // Stops one short of the end so data[StartIndex + 1] below stays in bounds; with an empty
             // or one-byte frame the loop never runs.
-            while (StartIndex < q.Length - 1 && q[StartIndex] != StartByte)
+            while (StartIndex < data.Length - 1 && data[StartIndex] != StartByte)
             {
                 StartIndex++;
             }
             // If the start byte is not found, the read fails only when a type is expected;
             // otherwise it goes on from index 0.
-            if (StartIndex >= q.Length - 1)
+            if (StartIndex >= data.Length - 1)
             {
                 StartIndex = 0;
-                if (Category() != -1)
+                if (GetExpectedType() != -1)
                 {
                     return false;
                 }
             }
             // A three-byte frame that begins with 127 is always rejected, whatever the start byte.
-            if (q.Length == 3 && q[0] == 127)
+            if (data.Length == 3 && data[0] == 127)
             {
                 return false;
             }
             // The type byte is checked only for code-based readings; after SetSource sets an id, the
             // type is -1 and this is skipped.
-            if (id == null && Category() != -1 && q[StartIndex + 1] != Category())
+            if (id == null && GetExpectedType() != -1 && data[StartIndex + 1] != GetExpectedType())
             {
                 return false;
             }
             // Stored before the decoder runs because the decoder reads through this object; it
             // stays replaced even if decoding fails.
-            Payload = q;
+            Payload = data;
             try
             {
                 if (Decoder != null)
@@ -194,8 +194,8 @@ namespace EcuProfiles
             }
             catch (Exception)
             {
-                string r = FormatHex(Payload, 0, Payload.Length);
-                Logger2.Debug(StringTable.StringAt2332(), StringTable.GetString2334() + Label + StringTable.GetString169() + r);
+                string hex = FormatHex(Payload, 0, Payload.Length);
+                Logger2.Debug(StringTable.StringAt2332(), StringTable.GetString2334() + Label + StringTable.GetString169() + hex);
                 return false;
             }
             base.Timestamp = Clock.SyncedMilliseconds();
@@ -227,61 +227,61 @@ namespace EcuProfiles
         {
             return StartIndex + HeaderLength;
         }
-        public double ReadUInt8At(int q)
+        public double ReadUInt8At(int index)
         {
-            return Payload[q];
+            return Payload[index];
         }
-        public double ReadUInt16BE(int q)
+        public double ReadUInt16BE(int index)
         {
-            return (uint)((Payload[q] << 8) + Payload[q + 1]);
+            return (uint)((Payload[index] << 8) + Payload[index + 1]);
         }
-        public double ReadUInt16LE(int q)
+        public double ReadUInt16LE(int index)
         {
-            return (uint)(Payload[q] + (Payload[q + 1] << 8));
+            return (uint)(Payload[index] + (Payload[index + 1] << 8));
         }
-        public double ReadUInt32BE(int q)
+        public double ReadUInt32BE(int index)
         {
             // Shifting the top byte by 24 can go negative as an int; the uint cast restores the
             // unsigned value, so FF 00 00 01 gives 4278190081.
-            return (uint)((Payload[q] << 24) + (Payload[q + 1] << 16) + (Payload[q + 2] << 8) + Payload[q + 3]);
+            return (uint)((Payload[index] << 24) + (Payload[index + 1] << 16) + (Payload[index + 2] << 8) + Payload[index + 3]);
         }
-        public double ReadUInt32LE(int q)
+        public double ReadUInt32LE(int index)
         {
-            return (uint)(Payload[q] + (Payload[q + 1] << 8) + (Payload[q + 2] << 16) + (Payload[q + 3] << 24));
+            return (uint)(Payload[index] + (Payload[index + 1] << 8) + (Payload[index + 2] << 16) + (Payload[index + 3] << 24));
         }
-        public double ReadFieldUInt8(int q)
+        public double ReadFieldUInt8(int index)
         {
-            return ReadUInt8At(StartIndex + HeaderLength + q);
+            return ReadUInt8At(StartIndex + HeaderLength + index);
         }
-        public double ReadFieldUInt16BE(int q)
+        public double ReadFieldUInt16BE(int index)
         {
-            return ReadUInt16BE(StartIndex + HeaderLength + q);
+            return ReadUInt16BE(StartIndex + HeaderLength + index);
         }
-        public double ReadFieldUInt32BE(int q)
+        public double ReadFieldUInt32BE(int index)
         {
-            return ReadUInt32BE(StartIndex + HeaderLength + q);
+            return ReadUInt32BE(StartIndex + HeaderLength + index);
         }
-        public double ReadFieldUInt16LE(int q)
+        public double ReadFieldUInt16LE(int index)
         {
-            return ReadUInt16LE(StartIndex + HeaderLength + q);
+            return ReadUInt16LE(StartIndex + HeaderLength + index);
         }
-        public double ReadFieldUInt32LE(int q)
+        public double ReadFieldUInt32LE(int index)
         {
-            return ReadUInt32LE(StartIndex + HeaderLength + q);
+            return ReadUInt32LE(StartIndex + HeaderLength + index);
         }
-        public double ReadBit(int q, int r)
+        public double ReadBit(int index, int bit)
         {
-            int aa;
-            // Bit r of the field byte, with 0 as the least significant bit.
-            if ((Payload[StartIndex + HeaderLength + q] & (1 << r)) == 0)
+            int value;
+            // Bits of the field byte count from 0, the least significant bit.
+            if ((Payload[StartIndex + HeaderLength + index] & (1 << bit)) == 0)
             {
-                aa = 0;
+                value = 0;
             }
             else
             {
-                aa = 1;
+                value = 1;
             }
-            return aa;
+            return value;
         }
         public double ReadHeaderUInt16()
         {

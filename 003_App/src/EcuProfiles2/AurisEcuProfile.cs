@@ -21,7 +21,7 @@ namespace EcuProfiles2
             unit = StringTable.ElG();
             description = StringTable.aUH();
         }
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // Apply runs only once per instance. A second call throws before anything is
             // registered again, so one hub never gets the same parameters twice.
@@ -30,23 +30,23 @@ namespace EcuProfiles2
             // Entries are built in list order. This matters because later entries name earlier
             // ones through Transform or Target, so a base entry has to be registered before the
             // entries that read from it.
-            foreach (var p in B())
+            foreach (var entry in CreateEntries())
             {
                 // A null result means this entry could not be built. It is logged below by key and
                 // skipped, and the remaining entries are still processed.
-                SensorBase par = BuildValue(p, s);
-                if (par != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    s.RegisterItem(par);
+                    broker.RegisterItem(sensor);
                     // Each Attributes value is read by position: index 2, then 0, then 1 are
                     // passed to SetRoute. Every array therefore needs at least three slots. Some
                     // entries use new string[3], which passes three nulls.
-                    foreach (var p2 in p.Attributes) s.SetRoute(par, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
+                    foreach (var attribute in entry.Attributes) broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     // Skips the failure log below, which is reached only when BuildValue returned
                     // null.
                     continue;
                 }
-                Logger2.Log(StringTable.WV(), StringTable.Wv() + p.Key);
+                Logger2.Log(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             // Set only after the loop finishes. If BuildValue, RegisterItem or SetRoute throws,
             // the flag stays false and a later call is not blocked.
@@ -57,7 +57,7 @@ namespace EcuProfiles2
         /// Returns a new list on every call, so the caller can iterate it without affecting a later
         /// call.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             List<PidEntry> results = new List<PidEntry>();
             // Every entry shares the same neutral defaults: Scale 1 and Bias 0 leave a value

@@ -20,7 +20,7 @@ namespace EcuProfiles2
             labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString989() }, { StringTable.GetString62(), StringTable.GetString40() } };
             description = StringTable.adS();
         }
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // Same single-use guard as in the other profile. A repeated call throws before any
             // source is applied again.
@@ -29,31 +29,31 @@ namespace EcuProfiles2
             // Each adapter is applied to the hub before its record count is added. The four follow
             // the same steps, and the order in which they are applied is fixed here.
             SourceAdapter vin = new SourceAdapter(StringTable.EMp());
-            vin.Apply(s);
+            vin.Apply(broker);
             recordCount += vin.GetRecordCount();
             SourceAdapter eec = new SourceAdapter(StringTable.EMQ());
-            eec.Apply(s);
+            eec.Apply(broker);
             recordCount += eec.GetRecordCount();
 
             SourceAdapter eecv = new SourceAdapter(StringTable.EMq());
-            eecv.Apply(s);
+            eecv.Apply(broker);
             recordCount += eecv.GetRecordCount();
             SourceAdapter eecp = new SourceAdapter(StringTable.EMR());
-            eecp.Apply(s);
+            eecp.Apply(broker);
             recordCount += eecp.GetRecordCount();
 
             // B returns an empty list, so this loop does nothing. All parameters for this profile
             // come from the four sources above.
-            foreach (var p in B())
+            foreach (var entry in CreateEntries())
             {
-                SensorBase par = BuildValue(p, s);
-                if (par != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    s.RegisterItem(par);
-                    foreach (var p2 in p.Attributes) s.SetRoute(par, p2.Key, p2.Value[2], p2.Value[0], p2.Value[1]);
+                    broker.RegisterItem(sensor);
+                    foreach (var attribute in entry.Attributes) broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     continue;
                 }
-                Logger2.Log(StringTable.WV(), StringTable.Wv() + p.Key);
+                Logger2.Log(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             // Not reached if any adapter throws, so a failed call can be retried.
             sent = true;
@@ -62,7 +62,7 @@ namespace EcuProfiles2
         /// <summary>
         /// Always returns an empty new list.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
         {
             List<PidEntry> results = new List<PidEntry>();
 

@@ -6,7 +6,7 @@ using Protocol;
 namespace EcuProfiles2
 {
     /// <summary>
-    /// Profile for one engine control unit. B() builds the fixed entry table and Apply registers it
+    /// Profile for one engine control unit. CreateEntries() builds the fixed entry table and Apply registers it
     /// with the hub; an instance can be applied only once.
     /// </summary>
     public class EcuParameterWriter : 
@@ -34,10 +34,10 @@ namespace EcuProfiles2
         }
         
         /// <summary>
-        /// Registers every entry from B() with the hub, in list order, and then the routes for each
+        /// Registers every entry from CreateEntries() with the hub, in list order, and then the routes for each
         /// registered node. A second call throws before anything is registered again.
         /// </summary>
-        public override void Apply(MessageBroker output)
+        public override void Apply(MessageBroker broker)
       {
             // The flag is set only after the loop finishes. A call that throws partway through
             // therefore leaves it false.
@@ -46,29 +46,29 @@ namespace EcuProfiles2
                 throw new Exception("GetAddressSpace may only be called once.");
             }
 
-            // B() builds a new list on each call, so the table is the same every time Apply runs.
-            foreach (PidEntry p in this.B())
+            // CreateEntries() builds a new list on each call, so the table is the same every time Apply runs.
+            foreach (PidEntry p in this.CreateEntries())
             {
-                SensorBase node = BuildValue(p, output);
+                SensorBase node = BuildValue(p, broker);
 
                 // A null node is logged and skipped. None of its routes are set, and the remaining
                 // entries are still processed.
                 if (node != null)
                 {
-                    output.RegisterItem(node);
+                    broker.RegisterItem(node);
                     // Each attribute value array is read at positions 0, 1 and 2, so it must have
                     // at least three elements or this throws IndexOutOfRangeException.
                     foreach (KeyValuePair<string, string[]> keyValuePair in p.Attributes)
                     {
                         // The argument order is element 2 first, then elements 0 and 1. Keep this
                         // order when filling attribute arrays.
-                        output.SetRoute(node, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
+                        broker.SetRoute(node, keyValuePair.Key, keyValuePair.Value[2], keyValuePair.Value[0], keyValuePair.Value[1]);
                     }
                 }
                 else
                 {
                     // Failures are only logged, so Apply can finish with fewer nodes registered
-                    // than B() returned.
+                    // than CreateEntries() returned.
                     Logger2.Log("EcuParameterWriter", string.Concat("Failed to create ", p.Key));
                 }
             }
@@ -80,7 +80,7 @@ namespace EcuProfiles2
         /// Builds the entry table in registration order: "_Software" first, then
         /// "DuplicateIdAddressSpace", "__Uds", and thirty-five HostNEmK entries.
         /// </summary>
-        private List<PidEntry> B()
+        private List<PidEntry> CreateEntries()
       {
             // list1 always refers to this same list, so every Add below appends to the returned
             // list.

@@ -36,7 +36,7 @@ namespace EcuProfiles2
         /// <summary>
         /// Apply runs once per instance; a second call throws before the adapter is applied again.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker res)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             if (initialized)
             {
@@ -45,27 +45,27 @@ namespace EcuProfiles2
             // variables
             {
                 global::Core.SourceAdapter parI = new global::Core.SourceAdapter(Resources.StringTable.GetIso9141AdapterName());
-                parI.Apply(res);
+                parI.Apply(broker);
                 // Counts the adapter's records so recordCount reflects entries this profile does
                 // not build itself.
                 recordCount += parI.GetRecordCount();
             }
 
-            foreach (var par in createPar())
+            foreach (var entry in createPar())
             {
-                var va = this.BuildValue(par, res);
+                var sensor = this.BuildValue(entry, broker);
 
-                if (va != null)
+                if (sensor != null)
                 {
-                    res.RegisterItem(va);
-                    foreach (var var in par.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (var var in entry.Attributes)
                     {
-                        res.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(sensor, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else
                 {
-                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + par.Key);
+                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + entry.Key);
                 }
             }
 

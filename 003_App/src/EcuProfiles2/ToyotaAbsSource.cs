@@ -38,28 +38,28 @@ namespace EcuProfiles2
         /// Apply registers entries once; a second call throws. If an exception escapes partway
         /// through, initialized stays false.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker res)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             if (initialized)
             {
                 throw new System.Exception(Resources.StringTable.GetAlreadyInitializedMessage());
             }
             // variables
-            foreach (var par in createPar())
+            foreach (var entry in createPar())
             {
-                var va = this.BuildValue(par, res);
+                var sensor = this.BuildValue(entry, broker);
 
-                if (va != null)
+                if (sensor != null)
                 {
-                    res.RegisterItem(va);
-                    foreach (var var in par.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (var var in entry.Attributes)
                     {
-                        res.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(sensor, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else
                 {
-                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + par.Key);
+                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + entry.Key);
                 }
             }
             initialized = true;

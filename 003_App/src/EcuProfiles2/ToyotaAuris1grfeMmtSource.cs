@@ -38,7 +38,7 @@ namespace EcuProfiles2
         /// Apply runs once per instance. Each adapter registers its own records and adds its count
         /// to recordCount before the local entry loop runs.
         /// </summary>
-        public override void Apply(Protocol.MessageBroker res)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             if (initialized)
             {
@@ -47,34 +47,34 @@ namespace EcuProfiles2
             // variables
             {
                 global::Core.SourceAdapter parI = new global::Core.SourceAdapter(Resources.StringTable.GetMmtAdapterName());
-                parI.Apply(res);
+                parI.Apply(broker);
                 recordCount += parI.GetRecordCount();
             }
             {
                 // The second adapter is applied after the first, so its records follow the first
                 // adapter's records in the broker.
                 global::Core.SourceAdapter parI = new global::Core.SourceAdapter(Resources.StringTable.GetMmtSecondAdapterName());
-                parI.Apply(res);
+                parI.Apply(broker);
                 recordCount += parI.GetRecordCount();
             }
 
             // createPar returns an empty list, so this loop does nothing until entries are added
             // there.
-            foreach (var par in createPar())
+            foreach (var entry in createPar())
             {
-                var va = this.BuildValue(par, res);
+                var sensor = this.BuildValue(entry, broker);
 
-                if (va != null)
+                if (sensor != null)
                 {
-                    res.RegisterItem(va);
-                    foreach (var var in par.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (var var in entry.Attributes)
                     {
-                        res.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(sensor, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else
                 {
-                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + par.Key);
+                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + entry.Key);
                 }
             }
             initialized = true;

@@ -37,7 +37,7 @@ namespace EcuProfiles2
 
         #region method (public)
 
-        public override void Apply(Protocol.MessageBroker res)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // Guards against registering the same entries with the broker twice. The flag is set
             // only after the loop ends, so if an exception escapes partway through, the guard
@@ -47,27 +47,27 @@ namespace EcuProfiles2
                 throw new System.Exception(Resources.StringTable.GetAlreadyInitializedMessage());
             }
             // variables
-            foreach (var par in createPar())
+            foreach (var entry in createPar())
             {
                 // BuildValue returns null for an entry it cannot build; that entry is logged by
                 // key and skipped, and the remaining entries still register.
-                var va = this.BuildValue(par, res);
+                var sensor = this.BuildValue(entry, broker);
 
-                if (va != null)
+                if (sensor != null)
                 {
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
-                    res.RegisterItem(va);
-                    foreach (var var in par.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (var var in entry.Attributes)
                     {
                         // Each Attributes value is read at indexes 0, 1 and 2, so any array placed
                         // there needs at least three slots or this line throws.
-                        res.SetRoute(va, var.Key, var.Value[2], var.Value[0], var.Value[1]);
+                        broker.SetRoute(sensor, var.Key, var.Value[2], var.Value[0], var.Value[1]);
                     }
                 }
                 else
                 {
-                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + par.Key);
+                    Protocol.Logger2.Log(Resources.StringTable.GetLogCategory(), Resources.StringTable.GetMissingParameterMessage() + entry.Key);
                 }
             }
 

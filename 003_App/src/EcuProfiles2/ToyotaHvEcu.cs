@@ -30,7 +30,7 @@ namespace EcuProfiles2
         /// unit conversions; a second call on the same instance throws instead of registering
         /// duplicates.
         /// </summary>
-        public override void Apply(MessageBroker store)
+        public override void Apply(MessageBroker broker)
         {
             // The flag is set only after the whole loop finishes, so if any call inside throws, a
             // later call will try the full registration again.
@@ -44,18 +44,18 @@ namespace EcuProfiles2
             {
                 // A null result means the entry could not be built; it is logged by key and
                 // skipped, and the remaining entries are still registered.
-                SensorBase j = BuildValue(item, store);
-                if (j != null)
+                SensorBase sensor = BuildValue(item, broker);
+                if (sensor != null)
                 {
-                    store.RegisterItem(j as ISensor);
+                    broker.RegisterItem(sensor as ISensor);
                     // Each Attributes value is read at [0], [1] and [2], so every array must have
                     // at least three elements or this line throws. An entry with null Attributes
                     // would throw here once its value was built.
-                    foreach(KeyValuePair<string, string[]> additionalUnitsForConversion in item.Attributes)
+                    foreach(KeyValuePair<string, string[]> attribute in item.Attributes)
                     {
                         // The array order is not the argument order: element [2] goes third and
                         // elements [0] and [1] go fourth and fifth.
-                        store.SetRoute(j as ISensor, additionalUnitsForConversion.Key, additionalUnitsForConversion.Value[2], additionalUnitsForConversion.Value[0], additionalUnitsForConversion.Value[1]);   
+                        broker.SetRoute(sensor as ISensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);   
                     }
                 }
                 else

@@ -47,7 +47,7 @@ namespace EcuProfiles2
         /// A second call on the same instance throws before anything is registered, so routes are
         /// never added twice.
         /// </summary>
-        public override void Apply(MessageBroker model)
+        public override void Apply(MessageBroker broker)
         {
             if (m_XmlEcuInitialisedAlready)
             {
@@ -56,31 +56,31 @@ namespace EcuProfiles2
 
             // Entries are handled in list order, so each entry is built and registered after every
             // entry listed before it.
-            foreach (PidEntry value in GetModels())
+            foreach (PidEntry entry in GetModels())
             {
                 // BuildValue returns null for an entry that cannot be built. Such an entry is
                 // logged and skipped, and its routes are not set.
-                SensorBase ecu = BuildValue(value, model);
-                if (ecu != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
                     // The item is registered before its routes are set, so SetRoute always
                     // receives an item the broker already holds.
-                    model.RegisterItem(ecu);
+                    broker.RegisterItem(sensor);
 
                     // Each attribute value must have at least three elements, because indexes 0, 1
                     // and 2 are all read.
-                    foreach (var item in value.Attributes)
+                    foreach (var item in entry.Attributes)
                     {
                         // The array is not passed in stored order. Element 2 comes before elements
                         // 0 and 1. For example, {a, b, c} is passed as c, a, b.
-                        model.SetRoute(ecu, item.Key, item.Value[2], item.Value[0], item.Value[1]);
+                        broker.SetRoute(sensor, item.Key, item.Value[2], item.Value[0], item.Value[1]);
                     }
                 }
                 else
                 {
                     // Only the entry's Key is logged, so a failed build can be traced back to the
                     // entry that caused it.
-                    Logger2.Log(StringTable.WV(), StringTable.Wv() + value.Key);
+                    Logger2.Log(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

@@ -40,11 +40,11 @@ namespace EcuProfiles3
         }
          
         /// <summary>
-        /// Builds, registers and routes every entry from getCMD4callback on rp, in list order.
+        /// Builds, registers and routes every entry from getCMD4callback on broker, in list order.
         /// Entries that BuildValue cannot turn into a sensor get a warning and are skipped. They do
         /// not stop the rest and do not prevent the lock from being set.
         /// </summary>
-        public override void Apply(MessageBroker rp)
+        public override void Apply(MessageBroker broker)
         {
             // The guard is per instance. A new Cmu4Profile can still be applied to the same or
             // another broker.
@@ -53,29 +53,29 @@ namespace EcuProfiles3
                 throw new Exception(StringTable.LockedError());
             }
 
-            foreach (PidEntry iVar in this.getCMD4callback())
+            foreach (PidEntry entry in this.getCMD4callback())
             {
                 // A null result means this entry could not be set up. It is then neither
                 // registered nor routed.
-                SensorBase newLocalD = BuildValue(iVar, rp);
-                if (newLocalD != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
-                    rp.RegisterItem(newLocalD);
-                    foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slots 0 and
                         // 1. Every entry below has null in slot 2, so that argument is always null
                         // here. Keep this slot order if entries are added.
-                        rp.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else
                 {
                     // The alert is raised once per failed entry and names it by Key. The loop then
                     // goes on, so one setup can show several warnings.
-                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
+                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + entry.Key);
                 }
             }
             

@@ -37,10 +37,10 @@ namespace EcuProfiles3
         }
          
         /// <summary>
-        /// Registers each entry from getCMD5callback with rp and then sets its routes. Entries that
+        /// Registers each entry from getCMD5callback with broker and then sets its routes. Entries that
         /// cannot be built raise a warning and are skipped, without stopping the loop.
         /// </summary>
-        public override void Apply(MessageBroker rp)
+        public override void Apply(MessageBroker broker)
         {
             // The lock is per instance, not per broker.
             if (doneSetup)
@@ -48,27 +48,27 @@ namespace EcuProfiles3
                 throw new Exception(StringTable.LockedError());
             }
 
-            foreach (PidEntry iVar in this.getCMD5callback())
+            foreach (PidEntry entry in this.getCMD5callback())
             {
                 // A null result is the only failure that is handled here. Exceptions from the
                 // broker calls propagate and leave the profile unlocked.
-                SensorBase newLocalD = BuildValue(iVar, rp);
-                if (newLocalD != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
                     // The item must be registered before its routes are added, so this call stays
                     // ahead of the SetRoute loop.
-                    rp.RegisterItem(newLocalD);
-                    foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // The arguments are passed as slot 2, slot 0, slot 1. Slot 2 is null in
                         // every entry of this profile.
-                        rp.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else
                 {
                     // One alert per entry that could not be set up, identified by its Key.
-                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
+                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + entry.Key);
                 }
             }
             

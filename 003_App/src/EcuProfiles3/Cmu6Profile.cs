@@ -40,7 +40,7 @@ namespace EcuProfiles3
         /// Builds and registers each entry, then routes it. Failures from BuildValue produce a
         /// warning and are skipped; other entries continue.
         /// </summary>
-        public override void Apply(MessageBroker rp)
+        public override void Apply(MessageBroker broker)
         {
             // Only this instance is locked, so other profile instances are unaffected.
             if (doneSetup)
@@ -48,24 +48,24 @@ namespace EcuProfiles3
                 throw new Exception(StringTable.LockedError());
             }
 
-            foreach (PidEntry iVar in this.getCMD6callback())
+            foreach (PidEntry entry in this.getCMD6callback())
             {
                 // Null means this entry could not be set up.
-                SensorBase newLocalD = BuildValue(iVar, rp);
-                if (newLocalD != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
                     // Registration precedes routing for each item.
-                    rp.RegisterItem(newLocalD);
-                    foreach (KeyValuePair<string, string[]> ddtModes in iVar.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Slot order is 2, 0, 1, and slot 2 is null throughout this list.
-                        rp.SetRoute(newLocalD, ddtModes.Key, ddtModes.Value[2], ddtModes.Value[0], ddtModes.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else
                 {
                     // The warning names the entry by Key, and the loop then moves on.
-                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + iVar.Key);
+                    Logger2.Warn(StringTable.WarnText(), StringTable.VariableSetupText() + entry.Key);
                 }
             }
             

@@ -38,7 +38,7 @@ namespace EcuProfiles3
         /// <summary>
         /// Register PIDs for this ECU.
         /// </summary>
-        public override void Apply(MessageBroker api)
+        public override void Apply(MessageBroker broker)
         {
 
             // Apply may run only once per instance. A second call throws before anything is
@@ -51,28 +51,28 @@ namespace EcuProfiles3
 
             // Entries are registered in list order. Each derived entry sits after the entry whose
             // key it names in Transform or Group, and a reorder would change that.
-            foreach (var custompid in GetCustomPids())
+            foreach (var entry in GetCustomPids())
             {
                 // A null result means the entry could not be built. It is logged by key and
                 // skipped, so no routes are set for it and the loop goes on with the next entry.
-                SensorBase newfwypid = BuildValue(custompid, api);
+                SensorBase sensor = BuildValue(entry, broker);
 
-                if (newfwypid != null)
+                if (sensor != null)
                 {
-                    api.RegisterItem(newfwypid);
+                    broker.RegisterItem(sensor);
 
-                    foreach (var e in custompid.Attributes)
+                    foreach (var attribute in entry.Attributes)
                     {
                         // Each attribute value is a three-slot array, passed to SetRoute in the
                         // order slot 2, slot 0, slot 1, so slot 0 is not the first route argument.
                         // Entries built with new string[3] pass three nulls here.
-                        api.SetRoute(newfwypid, e.Key, e.Value[2], e.Value[0], e.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
 
                 }
                 else
                 {
-                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + custompid.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

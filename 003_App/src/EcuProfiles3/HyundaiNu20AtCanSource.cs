@@ -23,7 +23,7 @@ namespace EcuProfiles3
             labels2 = new Dictionary<String, String> {{StringTable.GetString61(), StringTable.AtCanLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
 
         }
-        public override void Apply(MessageBroker info)
+        public override void Apply(MessageBroker broker)
         {
             if (_initialized)
             {
@@ -35,25 +35,25 @@ namespace EcuProfiles3
 
             // Entries are built in list order, so a group entry must come before the entries whose
             // Transform or Target names its key.
-            foreach (PidEntry mode in loadModes())
+            foreach (PidEntry entry in loadModes())
             {
-                SensorBase pid3 = BuildValue(mode, info);
-                if (pid3 != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    info.RegisterItem(pid3);
-                    foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> vPair in entry.Attributes)
                     {
                         // Each attribute array is read as [2], [0], [1], so it must hold at least
                         // three elements; entries without Attributes would need the base to supply
                         // a non-null dictionary, or this loop throws.
-                        info.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
+                        broker.SetRoute(sensor, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
                     }
                 }
                 else
                 {
                     // A failed entry is logged and skipped instead of aborting, so one bad
                     // definition does not stop the rest from registering.
-                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + mode.Key);
+                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + entry.Key);
                 }
             }
             _initialized = true;

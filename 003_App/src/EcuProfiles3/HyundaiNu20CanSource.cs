@@ -23,31 +23,31 @@ namespace EcuProfiles3
             labels2 = new Dictionary<String, String> {{StringTable.GetString61(), StringTable.CanLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
 
         }
-        public override void Apply(MessageBroker info)
+        public override void Apply(MessageBroker broker)
         {
             if (_initialized)
             {
                 throw new Exception(StringTable.InitTwiceMessage());
             }
 
-            foreach (PidEntry mode in loadModes())
+            foreach (PidEntry entry in loadModes())
             {
-                SensorBase pid3 = BuildValue(mode, info);
-                if (pid3 != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    info.RegisterItem(pid3);
-                    foreach (KeyValuePair<string, string[]> vPair in mode.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> vPair in entry.Attributes)
                     {
                         // Value[2] is passed before Value[0] and Value[1]; entries such as the
                         // single-attribute ones leave positions 1 and 2 null.
-                        info.SetRoute(pid3, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
+                        broker.SetRoute(sensor, vPair.Key, vPair.Value[2], vPair.Value[0], vPair.Value[1]);
                     }
                 }
                 else
                 {
                     // The entry key is appended to the log line so that a skipped definition can
                     // be identified.
-                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + mode.Key);
+                    Logger2.Warn(StringTable.LogTag(), StringTable.EntryFailedMessage() + entry.Key);
                 }
             }
             _initialized = true;

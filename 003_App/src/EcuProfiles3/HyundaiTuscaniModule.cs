@@ -25,7 +25,7 @@ namespace EcuProfiles3
             };
         }
 
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             // Apply runs once per instance, because repeated registration would duplicate items on
             // the broker.
@@ -35,26 +35,26 @@ namespace EcuProfiles3
             }
             // Entries are registered in list order, and an entry built later can name an earlier
             // one by key.
-            foreach (PidEntry aValue in this.BuildEntries())
+            foreach (PidEntry entry in this.BuildEntries())
             {
                 // BuildValue returns null for an entry it cannot create; that entry is logged by
                 // key and skipped, and the rest still register.
-                SensorBase sensor = this.BuildValue(aValue, s);
+                SensorBase sensor = this.BuildValue(entry, broker);
                 if (sensor != null)
                 {
-                    s.RegisterItem(sensor);
-                    // Every entry that gets here must have a non-null Attributes; the first entry,
-                    // for example, never sets it.
-                    foreach (KeyValuePair<string, string[]> current in aValue.Attributes)
+                    broker.RegisterItem(sensor);
+                    // Entries that never set Attributes, such as the first, keep PidEntry's empty
+                    // dictionary and get no routes.
+                    foreach (KeyValuePair<string, string[]> current in entry.Attributes)
                     {
                         // Each attribute array holds three slots passed as (key, [2], [0], [1]);
                         // an empty new string[3] passes three nulls.
-                        s.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
+                        broker.SetRoute(sensor, current.Key, current.Value[2], current.Value[0], current.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + aValue.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // The flag is set only after the loop, so an exception partway through leaves Apply

@@ -37,7 +37,7 @@ namespace EcuProfiles3
 		}
 
 		// --------------------------------------------------------------
-		public override void Apply(MessageBroker apiObj)
+		public override void Apply(MessageBroker broker)
 		{
 			// A second Apply is refused with an exception rather than silently ignored, because
 			// repeating it would register every reading with the hub twice.
@@ -48,26 +48,26 @@ namespace EcuProfiles3
 
 			// Entries are registered in list order, so an entry that names another through
 			// Transform or Target comes after the entry it names.
-			foreach (PidEntry tmpParam in BuildEntries())
+			foreach (PidEntry entry in BuildEntries())
 			{
 				// A null result means the entry could not be built; it is logged by key and
 				// skipped, and the remaining entries still register.
-				SensorBase tmpItem = BuildValue(tmpParam, apiObj);
+				SensorBase sensor = BuildValue(entry, broker);
 
-				if (tmpItem != null)
+				if (sensor != null)
 				{
-					apiObj.RegisterItem(tmpItem);
+					broker.RegisterItem(sensor);
 					// Each attribute value is read as a three-slot array: slot 2 goes in as the
 					// third argument, slots 0 and 1 as the last two. Every array must have at
 					// least three elements or indexing throws.
-					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
+					foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
 					{
-						apiObj.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+						broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else
 				{ // ログ出力
-					Logger2.LogError(x.WV(), x.Wv() + tmpParam.Key);
+					Logger2.LogError(x.WV(), x.Wv() + entry.Key);
 				}
 			}
 			// Marked applied only after the whole list has gone through without an exception.

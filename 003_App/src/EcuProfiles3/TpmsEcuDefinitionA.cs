@@ -43,11 +43,11 @@ namespace EcuProfiles3
         }
 
         /// <summary>
-        /// Builds each entry from GetPids in list order and registers it with mydb. Entries that
+        /// Builds each entry from GetPids in list order and registers it with broker. Entries that
         /// fail to build are logged and skipped, and the rest still load. A second call on the same
         /// instance throws instead of registering duplicates.
         /// </summary>
-        public override void Apply(MessageBroker mydb)
+        public override void Apply(MessageBroker broker)
         {
             // Guards against registering every value twice in the same or another broker. The flag
             // is per instance, so a fresh instance can be applied again.
@@ -58,36 +58,36 @@ namespace EcuProfiles3
 
             // GetPids builds a new list on every call, so entries are never shared between brokers
             // or between instances.
-            foreach (var pidinfo in this.GetPids())
+            foreach (var entry in this.GetPids())
             {
                 // A null result means this entry could not be built. Only that entry is dropped;
                 // Apply does not abort.
-                var row = this.BuildValue(pidinfo, mydb);
-                if (row == null)
+                var sensor = this.BuildValue(entry, broker);
+                if (sensor == null)
                 {
                     // The key is appended to the log text so the skipped entry can be identified.
                     // Its attributes are never routed either.
-                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + pidinfo.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                     continue;
                 }
 
-                // Registration happens before routing, so SetRoute always receives a row the
+                // Registration happens before routing, so SetRoute always receives a sensor the
                 // broker already holds.
-                mydb.RegisterItem(row);
+                broker.RegisterItem(sensor);
 
                 // Each wheel value carries one attribute whose array has three slots. Entries
                 // without Attributes set depend on whatever default PidEntry gives that property.
-                foreach (var vi in pidinfo.Attributes)
+                foreach (var attribute in entry.Attributes)
                 {
                     // The array is passed out of order: slot 2 first, then slots 0 and 1. Keep
                     // this order if the arrays are filled in. Here all three slots are null
                     // because every array is created as new string[3].
-                    mydb.SetRoute(row, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
+                    broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                 }
             }
 
             // Set only after the loop completes. If BuildValue, RegisterItem or SetRoute throws
-            // partway, the flag stays false and the items already registered remain in mydb.
+            // partway, the flag stays false and the items already registered remain in broker.
             this._bUpdated = true;
         }
 

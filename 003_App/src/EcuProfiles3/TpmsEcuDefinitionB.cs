@@ -39,7 +39,7 @@ namespace EcuProfiles3
         /// Same contract as the first profile: a single pass in list order, failed entries logged
         /// and skipped, and a throw on the second call.
         /// </summary>
-        public override void Apply(MessageBroker mydb)
+        public override void Apply(MessageBroker broker)
         {
             if (this._bUpdated)
             {
@@ -48,25 +48,25 @@ namespace EcuProfiles3
                 throw new Exception(StringTable.Wu());
             }
 
-            foreach (var pidinfo in this.GetPids())
+            foreach (var entry in this.GetPids())
             {
                 // A null result skips only this entry. The remaining entries still register.
-                var row = this.BuildValue(pidinfo, mydb);
-                if (row == null)
+                var sensor = this.BuildValue(entry, broker);
+                if (sensor == null)
                 {
-                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + pidinfo.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                     continue;
                 }
 
-                mydb.RegisterItem(row);
+                broker.RegisterItem(sensor);
 
                 // Only the per-wheel values below set Attributes. The other entries depend on
                 // PidEntry's default for this loop.
-                foreach (var vi in pidinfo.Attributes)
+                foreach (var attribute in entry.Attributes)
                 {
                     // The slot order is 2, then 0, then 1, matching the first profile. All three
                     // slots are null as built.
-                    mydb.SetRoute(row, vi.Key, vi.Value[2], vi.Value[0], vi.Value[1]);
+                    broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                 }
             }
 

@@ -27,29 +27,29 @@ namespace EcuProfiles3
             };
         }
 
-        public override void Apply(Protocol.MessageBroker dtcRequestor)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // Guards against double registration; the flag is set only after the loop ends, so an
             // exception part-way leaves it false and a retry would register the earlier entries
             // again.
             if (isRead) { throw new Exception(Resources.StringTable.AlreadyAppliedText()); }
             List<Protocol.PidEntry> localEcus = Configure();
-            foreach (Protocol.PidEntry rled in localEcus)
+            foreach (Protocol.PidEntry entry in localEcus)
             {
                 // A null result means the entry could not be built; it is logged by key and
                 // skipped, so Apply still finishes and the set is marked as applied with that
                 // entry missing.
-                Core.SensorBase ecu = BuildValue(rled, dtcRequestor);
-                if (ecu != null)
+                Core.SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    dtcRequestor.RegisterItem(ecu);
+                    broker.RegisterItem(sensor);
                     // Each attribute value must hold at least three items: item 2 is passed first,
-                    // then items 0 and 1. Entries without attributes must not reach here, since
-                    // the header and base entries never assign Attributes.
-                    foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
-                        dtcRequestor.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                    // then items 0 and 1. The header and base entries never assign Attributes, so
+                    // they keep PidEntry's empty dictionary and get no routes.
+                    foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
-                else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
+                else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + entry.Key);}
             }
             isRead = true;
         }

@@ -26,25 +26,25 @@ namespace EcuProfiles3
             };
         }
 
-        public override void Apply(Protocol.MessageBroker dtcRequestor)
+        public override void Apply(Protocol.MessageBroker broker)
         {
             // Apply runs once per instance; the flag is set only when the loop completes, so a
             // failure part-way allows a repeat of the registrations made before it.
             if (isRead) { throw new Exception(Resources.StringTable.AlreadyAppliedText()); }
             List<Protocol.PidEntry> localEcus = Configure();
-            foreach (Protocol.PidEntry rled in localEcus)
+            foreach (Protocol.PidEntry entry in localEcus)
             {
                 // Entries that fail to build are logged and skipped, not retried.
-                Core.SensorBase ecu = BuildValue(rled, dtcRequestor);
-                if (ecu != null)
+                Core.SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    dtcRequestor.RegisterItem(ecu);
-                    // Header and base entries must not reach this loop, since they have no
-                    // Attributes assigned.
-                    foreach (KeyValuePair<string, string[]> pair in rled.Attributes)
-                        dtcRequestor.SetRoute(ecu, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                    broker.RegisterItem(sensor);
+                    // Header and base entries assign no Attributes, so they keep PidEntry's empty
+                    // dictionary and get no routes.
+                    foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 }
-                else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + rled.Key);}
+                else{Protocol.Logger2.Log(Resources.StringTable.LogSource(), Resources.StringTable.BuildFailedText() + entry.Key);}
             }
             isRead = true;
         }

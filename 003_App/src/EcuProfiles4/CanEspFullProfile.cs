@@ -28,29 +28,29 @@ namespace EcuProfiles4
         /// The shared adapter is applied first, as in the engine profile, and its record count is
         /// accumulated.
         /// </summary>
-        public override void Apply(MessageBroker echh)
+        public override void Apply(MessageBroker broker)
         {
             if (isModified)
                 throw new Exception(StringTable.AlreadyAppliedError());
 
             SourceAdapter idi0 = new SourceAdapter(StringTable.SharedAdapterFile());
-            idi0.Apply(echh);
+            idi0.Apply(broker);
             recordCount += idi0.GetRecordCount();
 
-            foreach (PidEntry extcmd in getECUCommands())
+            foreach (PidEntry entry in getECUCommands())
             {
-                SensorBase idi = BuildValue(extcmd, echh);
-                if (idi != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    echh.RegisterItem(idi);
-                    foreach (KeyValuePair<string, string[]> kvp in extcmd.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
                     {
-                        echh.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + extcmd.Key);
+                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + entry.Key);
                 }
             }
 

@@ -27,25 +27,25 @@ namespace EcuProfiles4
         /// Builds and registers this profile's entries, with no adapter file. Throws if called a
         /// second time on the same instance.
         /// </summary>
-        public override void Apply(MessageBroker echh)
+        public override void Apply(MessageBroker broker)
         {
             if (isModified)
                 throw new Exception(StringTable.AlreadyAppliedError());
 
-            foreach (PidEntry extcmd in getECUCommands())
+            foreach (PidEntry entry in getECUCommands())
             {
-                SensorBase idi = BuildValue(extcmd, echh);
-                if (idi != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    echh.RegisterItem(idi);
-                    foreach (KeyValuePair<string, string[]> kvp in extcmd.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> kvp in entry.Attributes)
                     {
-                        echh.SetRoute(idi, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + extcmd.Key);
+                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + entry.Key);
                 }
             }
 

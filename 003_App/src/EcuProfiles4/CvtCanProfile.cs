@@ -28,28 +28,28 @@ namespace EcuProfiles4
         /// Same single-use rule as the other profiles. Unlike the parking and engine profiles, this
         /// one applies no adapter file, so recordCount is left unchanged here.
         /// </summary>
-        public override void Apply(MessageBroker echh)
+        public override void Apply(MessageBroker broker)
         {
             if (isModified)
                 throw new Exception(StringTable.AlreadyAppliedError());
 
-            foreach (var ExtCmd in getECUCommands())
+            foreach (var entry in getECUCommands())
             {
-                var Command = BuildValue(ExtCmd, echh);
+                var sensor = BuildValue(entry, broker);
 
-                if (Command != null)
+                if (sensor != null)
                 {
-                    echh.RegisterItem(Command);
-                    foreach (var kvp in ExtCmd.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (var kvp in entry.Attributes)
                     {
                         // Arguments are passed as element 2, then 0, then 1. Element 2 is null in
                         // every entry below.
-                        echh.SetRoute(Command, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
+                        broker.SetRoute(sensor, kvp.Key, kvp.Value[2], kvp.Value[0], kvp.Value[1]);
                     }
                 }
                 else
                 {
-                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + ExtCmd.Key);
+                    Logger2.Log(StringTable.UnsupportedEntryCaption(), StringTable.NotForThisSourcePrefix() + entry.Key);
                 }
             }
 

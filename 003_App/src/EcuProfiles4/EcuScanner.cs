@@ -30,7 +30,7 @@ namespace EcuProfiles4
             };
         }
 
-        public override void Apply(MessageBroker a)
+        public override void Apply(MessageBroker broker)
         {
             // Setup may run only once, since a second run would reload every data source and add
             // its records to recordCount again.
@@ -39,99 +39,99 @@ namespace EcuProfiles4
                 // Each data source is loaded into the broker and its record count is added to
                 // recordCount, which is only ever increased here.
                 SourceAdapter cb = new SourceAdapter(StringTable.bgt());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgU());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgu());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgV());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgv());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgW());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgw());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgX());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgx());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgY());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgy());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgZ());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bgz());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bHA());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             {
                 SourceAdapter cb = new SourceAdapter(StringTable.bHa());
-                cb.Apply(a);
+                cb.Apply(broker);
                 recordCount += cb.GetRecordCount();
             }
             // Sensors are built only after all fifteen data sources have been applied to the
             // broker, which BuildValue receives.
-            foreach (PidEntry sid in GetPidEntries())
+            foreach (PidEntry entry in GetPidEntries())
             {
-                SensorBase h = BuildValue(sid, a);
-                if (h != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    a.RegisterItem(h);
+                    broker.RegisterItem(sensor);
                     // Each attribute value is read at indexes 0, 1 and 2, so every array needs at
                     // least three elements or SetRoute is never reached.
-                    foreach (KeyValuePair<string, string[]> ff in sid.Attributes)
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
-                        a.SetRoute(h, ff.Key, ff.Value[2], ff.Value[0], ff.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else
                 {
                     // A failed build is logged with the entry key and skipped, so setup still
                     // finishes and the remaining entries are handled.
-                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + sid.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
             // Set last, after every source and sensor has been handled.

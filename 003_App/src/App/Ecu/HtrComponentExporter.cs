@@ -36,25 +36,24 @@ namespace App.Ecu
         /// <summary>
         /// Registers each data entry and its routes.
         /// </summary>
-        public override void Apply(MessageBroker moduleStructure)
+        public override void Apply(MessageBroker broker)
         {
             // This is a single-use guard, like the battery module's. The flag is set only after a
             // full pass, so an exception partway through leaves it false.
             if (IsConfigCompiled)
                 throw new Exception(StringTable.ErrECUxlmAlreadyCompiled());
             // Each Transform entry relies on its Source entry appearing earlier in the list.
-            foreach (PidEntry oModuleData in GetModuleDataList()) {
-                SensorBase oItem = BuildValue(oModuleData, moduleStructure);
-                if (oItem != null) {
-                    moduleStructure.RegisterItem(oItem);
+            foreach (PidEntry entry in GetModuleDataList()) {
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null) {
+                    broker.RegisterItem(sensor);
                     // Every entry that carries a Transform has Attributes set. Entries without
-                    // Transform leave Attributes unset, and this loop relies on those entries not
-                    // reaching it.
-                    foreach (KeyValuePair<string, string[]> pair in oModuleData.Attributes)
-                        moduleStructure.SetRoute(oItem, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                    // Transform keep PidEntry's empty dictionary and get no routes.
+                    foreach (KeyValuePair<string, string[]> pair in entry.Attributes)
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                 } else {
                     // A failed entry is logged with its Key and then skipped. Nothing is thrown.
-                    Logger2.Error(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + oModuleData.Key);
+                    Logger2.Error(StringTable.ErrInConfigFile(), StringTable.ErrCouldNotParseModule() + entry.Key);
                 }
             } // finished looping all modules
             // This is reached only when the whole loop completes.

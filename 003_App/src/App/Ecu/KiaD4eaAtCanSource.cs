@@ -48,24 +48,24 @@ namespace App.Ecu
 
             // CreateEntries returns an empty list, so this loop registers nothing and only the two
             // shared sets apply.
-            foreach (PidEntry ctrlDef in CreateEntries())
+            foreach (PidEntry entry in CreateEntries())
             {
-                SensorBase dtcsPQ = this.BuildValue(ctrlDef, (MessageBroker)broker);
+                SensorBase sensor = this.BuildValue(entry, (MessageBroker)broker);
 
-                if (dtcsPQ != null)
+                if (sensor != null)
                 {
-                    broker.RegisterItem((ISensor)dtcsPQ);
+                    broker.RegisterItem((ISensor)sensor);
 
-                    foreach (KeyValuePair<string, string[]> p in ctrlDef.Attributes)
+                    foreach (KeyValuePair<string, string[]> p in entry.Attributes)
                     {
-                        broker.SetRoute((ISensor)dtcsPQ, p.Key, p.Value[2], p.Value[0], p.Value[1]);
+                        broker.SetRoute((ISensor)sensor, p.Key, p.Value[2], p.Value[0], p.Value[1]);
                     }
 
                     continue;
                 }
                 else
                 {
-                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + ctrlDef.Key);
+                    Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
                 }
             }
 

@@ -32,7 +32,7 @@ namespace App.Ecu
 		}
 
 		// --------------------------------------------------------------
-		public override void Apply(MessageBroker apiObj)
+		public override void Apply(MessageBroker broker)
 		{
 			// A second call throws, so the hub never receives these readings twice.
 			if (applied)
@@ -41,25 +41,25 @@ namespace App.Ecu
 			}
 
 			// A source entry is listed before the entries whose Transform names it.
-			foreach (PidEntry tmpParam in BuildEntries())
+			foreach (PidEntry entry in BuildEntries())
 			{
 				// Entries that build to null are logged by key and skipped without stopping the
 				// loop.
-				SensorBase tmpItem = BuildValue(tmpParam, apiObj);
+				SensorBase sensor = BuildValue(entry, broker);
 
-				if (tmpItem != null)
+				if (sensor != null)
 				{
-					apiObj.RegisterItem(tmpItem);
-					foreach (KeyValuePair<string, string[]> tmpState in tmpParam.Attributes)
+					broker.RegisterItem(sensor);
+					foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
 					{
 						// Attribute arrays need three slots: slot 2 is passed first, then slots 0
 						// and 1.
-						apiObj.SetRoute(tmpItem, tmpState.Key, tmpState.Value[2], tmpState.Value[0], tmpState.Value[1]);
+						broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 					}
 				}
 				else
 				{ // ログ出力
-					Logger2.LogError(x.WV(), x.Wv() + tmpParam.Key);
+					Logger2.LogError(x.WV(), x.Wv() + entry.Key);
 				}
 			}
 			applied = true;

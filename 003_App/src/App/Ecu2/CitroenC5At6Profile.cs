@@ -31,29 +31,29 @@ namespace App.Ecu2
 		/// <summary>
 		/// Runs once per instance. Entries that fail to build are logged and skipped.
 		/// </summary>
-		public override void Apply(MessageBroker protocol)
+		public override void Apply(MessageBroker broker)
 		{
 			if (_init)
 			{
 				throw new Exception(StringTable.SourceAlreadyLoaded());
 			}
 
-			foreach (var itemCommands in Commands())
+			foreach (var entry in Commands())
 			{
-				var node = BuildValue(itemCommands, protocol);
+				var node = BuildValue(entry, broker);
 
 				if (node != null)
 				{
-					protocol.RegisterItem(node);
+					broker.RegisterItem(node);
 
 					// Value[2], Value[0] and Value[1] need at least three slots in each array. The
 					// entries here supply new string[3].
-					foreach (var calcCount in itemCommands.Attributes)
-						protocol.SetRoute(node, calcCount.Key, calcCount.Value[2], calcCount.Value[0], calcCount.Value[1]);
+					foreach (var attribute in entry.Attributes)
+						broker.SetRoute(node, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
 				}
 				else
 				{
-					Logger2.Log(StringTable.LoadFailedTitle(), StringTable.LoadFailedMessage() + itemCommands.Key);
+					Logger2.Log(StringTable.LoadFailedTitle(), StringTable.LoadFailedMessage() + entry.Key);
 				}
 			}
 

@@ -41,7 +41,7 @@ namespace App.Ecu2
         /// null are logged by key and skipped, so one bad entry does not stop the rest. A second
         /// call throws instead of registering duplicates.
         /// </summary>
-        public override void Apply(MessageBroker strea)
+        public override void Apply(MessageBroker broker)
         {
             if (_bParsedECU)
             {
@@ -51,19 +51,18 @@ namespace App.Ecu2
             // so the earlier entry has to be built before anything that refers to it.
             foreach (var data in ParseCanDataFile())
             {
-                var obj2 = BuildValue(data, strea);
-                if (obj2 != null)
+                var sensor = BuildValue(data, broker);
+                if (sensor != null)
                 {
-                    strea.RegisterItem(obj2);
-                    // Attributes may be null only if no Attributes initializer is given. The first
-                    // three entries in this file have none, so this loop relies on PidEntry
-                    // supplying a non-null default dictionary.
+                    broker.RegisterItem(sensor);
+                    // The first three entries in this file set no Attributes; they keep
+                    // PidEntry's empty dictionary and get no routes.
                     foreach (var pair in data.Attributes)
                     {
                         // The array slots are passed out of order: slot 2 first, then slot 0, then
                         // slot 1. Every array must have at least three elements or this line
                         // throws IndexOutOfRangeException.
-                        strea.SetRoute(obj2, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                        broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                     }
                     continue;
                 }

@@ -36,31 +36,31 @@ namespace App.Ecu2
         /// Builds every entry, registers each one that builds, and sets its routes. An entry that
         /// fails to build is logged by key and skipped, so one bad entry does not stop the rest.
         /// </summary>
-        public override void Apply(MessageBroker LogItems)
+        public override void Apply(MessageBroker broker)
         {
             // A second call throws rather than registering the same sensors with the hub twice.
             if (_loaded)
                 throw new Exception(StringTable.GetString2329());
 			
-			foreach (PidEntry s in LoadHardCodedSymbols())
+			foreach (PidEntry entry in LoadHardCodedSymbols())
             {
                 // A null result means the entry could not be built. It is neither registered nor
                 // routed.
-                SensorBase xs = BuildValue(s, LogItems);
-                if (xs != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
                     // Registration comes before SetRoute so that routes are set on a sensor the
                     // hub already holds.
-                    LogItems.RegisterItem(xs);
-                    foreach (KeyValuePair<string, string[]> t in s.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // The array order is not the argument order: element 2 goes third, then
                         // elements 0 and 1. With new string[3], all three route values are null.
-                        LogItems.SetRoute(xs, t.Key, t.Value[2], t.Value[0], t.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else
-                    Logger2.Error(StringTable.GetString2330(), StringTable.GetString2331() + s.Key);
+                    Logger2.Error(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
             }
 
             // Set only after the whole loop. If Apply throws partway, the flag stays false, so a

@@ -56,23 +56,22 @@ namespace App.Ecu2
             {
                 // BuildValue may return null for an entry it cannot build. That entry is logged
                 // and skipped, and the loop continues with the next one.
-                var paraTable = BuildValue(parameter, broker);
-                if (paraTable != null)
+                var sensor = BuildValue(parameter, broker);
+                if (sensor != null)
                 {
                     // The item is passed to RegisterItem before any SetRoute call, so every route
                     // is added to an item that has already been registered.
-                    broker.RegisterItem(paraTable);
+                    broker.RegisterItem(sensor);
 
-                    // add custom desc elements to description node
-                    foreach (var desc in parameter.Attributes)
+                    // one route per attribute
+                    foreach (var attribute in parameter.Attributes)
                     {
                         // Array slots are passed out of order: slot 2, then slot 0, then slot 1.
                         // Every array built in BuildParameterList is {name, null, null}, so the
                         // fourth argument receives the name and the third and fifth receive null.
                         // An array shorter than three elements throws IndexOutOfRangeException
-                        // here. An entry whose Attributes is null throws NullReferenceException in
-                        // the foreach above.
-                        broker.SetRoute(paraTable, desc.Key, desc.Value[2], desc.Value[0], desc.Value[1]);
+                        // here.
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else

@@ -45,30 +45,30 @@ namespace App.Ecu2
 
 			// Entries are handled in list order, so an entry whose Transform or Group names an
 			// earlier entry's key comes after that entry in the list returned by tests().
-			foreach (PidEntry p in tests()){
+			foreach (PidEntry entry in tests()){
                 // A null result means this entry could not be built. It is logged by key and
                 // skipped, and the loop carries on with the next entry, so one bad entry never
                 // stops the rest from being registered.
-                SensorBase k = BuildValue(p, broker);
-                if (k != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
 				{
                     // The item is registered before its routes are set, so each SetRoute call
                     // refers to an item the broker already holds.
-                    broker.RegisterItem(k);
-                    // Attributes stays unset on entries that carry no routing, so this loop relies
-                    // on BuildValue or PidEntry to give a non-null collection there.
-                    foreach (KeyValuePair<string, string[]> keyValue in p.Attributes)
+                    broker.RegisterItem(sensor);
+                    // Entries that carry no routing keep PidEntry's empty dictionary and get no
+                    // routes.
+                    foreach (KeyValuePair<string, string[]> keyValue in entry.Attributes)
                     {
                         // The array order differs from the argument order: element 2 is passed
                         // first, then elements 0 and 1. Each array needs at least three elements
                         // or the indexing throws. Any element may be null, as in the entries that
                         // add new string[3].
-                        broker.SetRoute(k, keyValue.Key, keyValue.Value[2], keyValue.Value[0], keyValue.Value[1]);
+                        broker.SetRoute(sensor, keyValue.Key, keyValue.Value[2], keyValue.Value[0], keyValue.Value[1]);
                     }
 				}
                 else
 				{
-					Logger2.LogError(StringTable.WV(), StringTable.Wv() + p.Key);
+					Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
 				}
 				
 			}

@@ -34,33 +34,33 @@ namespace App.Ecu2
         /// Throws on a second call to the same instance. A failed entry is logged and does not stop
         /// the rest.
         /// </summary>
-        public override void Apply(MessageBroker s)
+        public override void Apply(MessageBroker broker)
         {
             if (this.EcuXmlLoaded)
             {
                 throw new Exception(StringTable.Wu());
             }
-            foreach (PidEntry command in this.BuildEntries())
+            foreach (PidEntry entry in this.BuildEntries())
             {
-                SensorBase sensor = base.BuildValue(command, s);
+                SensorBase sensor = base.BuildValue(entry, broker);
                 if (sensor != null)
                 {
-                    s.RegisterItem(sensor);
-                    using (Dictionary<string, string[]>.Enumerator enumerator2 = command.Attributes.GetEnumerator())
+                    broker.RegisterItem(sensor);
+                    using (Dictionary<string, string[]>.Enumerator enumerator2 = entry.Attributes.GetEnumerator())
                     {
                         while (enumerator2.MoveNext())
                         {
                             KeyValuePair<string, string[]> pair = enumerator2.Current;
                             // SetRoute takes slot 2 first, then slots 0 and 1. Each attribute
                             // array must hold at least three elements or indexing throws.
-                            s.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
+                            broker.SetRoute(sensor, pair.Key, pair.Value[2], pair.Value[0], pair.Value[1]);
                         }
                         // Jumps past the log call. Only entries whose BuildValue returned null
                         // reach it.
                         continue;
                     }
                 }
-                Logger2.LogError(StringTable.WV(), StringTable.Wv() + command.Key);
+                Logger2.LogError(StringTable.WV(), StringTable.Wv() + entry.Key);
             }
             this.EcuXmlLoaded = true;
         }

@@ -37,28 +37,28 @@ namespace App.Ecu2
         /// Same flow as DcmCalibrationCatalog.Apply: it throws when called again, logs and skips
         /// entries that fail to build, and registers each built sensor before setting its routes.
         /// </summary>
-        public override void Apply(MessageBroker LogItems)
+        public override void Apply(MessageBroker broker)
         {
             if (_loaded)
                 throw new Exception(StringTable.GetString2329());
 
             // Every entry here sets Attributes, so each registered sensor gets exactly one route,
             // keyed by StringTable.GetString40().
-            foreach (PidEntry s in LoadHardCodedSymbols())
+            foreach (PidEntry entry in LoadHardCodedSymbols())
             {
-                SensorBase xs = BuildValue(s, LogItems);
-                if (xs != null)
+                SensorBase sensor = BuildValue(entry, broker);
+                if (sensor != null)
                 {
-                    LogItems.RegisterItem(xs);
-                    foreach (KeyValuePair<string, string[]> t in s.Attributes)
+                    broker.RegisterItem(sensor);
+                    foreach (KeyValuePair<string, string[]> attribute in entry.Attributes)
                     {
                         // Route arguments are passed as element 2, then 0, then 1. In this file
                         // element 2 is always null.
-                        LogItems.SetRoute(xs, t.Key, t.Value[2], t.Value[0], t.Value[1]);
+                        broker.SetRoute(sensor, attribute.Key, attribute.Value[2], attribute.Value[0], attribute.Value[1]);
                     }
                 }
                 else
-                    Logger2.Error(StringTable.GetString2330(), StringTable.GetString2331() + s.Key);
+                    Logger2.Error(StringTable.GetString2330(), StringTable.GetString2331() + entry.Key);
             }
 
             // Set only after all entries are processed. An exception partway leaves the catalog
