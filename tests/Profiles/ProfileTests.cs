@@ -95,7 +95,7 @@ namespace Tests.Profiles
             source.Apply(broker);
 
             Assert.Equal(3, source.recordCount);
-            Assert.Equal("Main engine", source.labels2["name"]);
+            Assert.Equal("Main engine", source.labels["name"]);
             Assert.Equal("engine", source.description);
             var rpm = broker.FindItem("rpm");
             Assert.IsType<PidReading>(rpm);

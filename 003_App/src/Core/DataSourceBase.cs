@@ -22,7 +22,7 @@ namespace Core
 
         public string description;
 
-        public IDictionary<string, string> labels2 = new Dictionary<string, string>();
+        public IDictionary<string, string> labels = new Dictionary<string, string>();
 
         public IDictionary<string, string> titles = new Dictionary<string, string>();
 
@@ -444,11 +444,11 @@ namespace Core
         }
 
         /// <summary>
-        /// This throws if the name entry is missing from labels2.
+        /// This throws if the name entry is missing from labels.
         /// </summary>
         public virtual string GetName()
         {
-            return labels2[StringTable.GetString61()];
+            return labels[StringTable.GetString61()];
         }
 
         public virtual string GetTitle()

@@ -36,7 +36,7 @@ namespace Core
 
         public IDictionary<string, string> GetLabels()
         {
-            return m_source.labels2;
+            return m_source.labels;
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace Core
         /// </summary>
         public void SetLabels(IDictionary<string, string> i_labels)
         {
-            m_source.labels2 = i_labels;
+            m_source.labels = i_labels;
         }
 
         public IDictionary<string, string> GetTitles()

@@ -15,7 +15,7 @@ public class AbsDataCollector : DataSourceBase
 	public AbsDataCollector()
 	{
 		this.keyPrefix = StringTable.brv();
-		this.labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.gP() }, { StringTable.GetString62(), StringTable.GetString40() } };
+		this.labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.gP() }, { StringTable.GetString62(), StringTable.GetString40() } };
 	}
 
 	public override void Apply(MessageBroker broker)

@@ -18,7 +18,7 @@ namespace Ecu {
 			description=Resources.StringTable.GetString7438();
 			// The value stored under the GetString61 label is the same string as keyPrefix, so
 			// both must change together.
-			labels2=new global::System.Collections.Generic.Dictionary<string,string>{{Resources.StringTable.GetString61(),Resources.StringTable.LookupString10869()},{Resources.StringTable.GetString62(),Resources.StringTable.GetString40()}};
+			labels=new global::System.Collections.Generic.Dictionary<string,string>{{Resources.StringTable.GetString61(),Resources.StringTable.LookupString10869()},{Resources.StringTable.GetString62(),Resources.StringTable.GetString40()}};
 		}
 		/// <summary>
 		/// Builds each entry into a sensor, registers it and then sets its display routes. An entry
@@ -71,7 +71,7 @@ namespace Ecu {
 			entry=new Protocol.PidEntry{Key=Resources.StringTable.GetString3042(),Mode=0,Channel=0,Source=Resources.StringTable.GetString2396(),Index=0,Length=0,Priority=2,Multiplier=Resources.StringTable.GetString2397(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};
 			entries.Add(entry);
 			// From here on each entry derives from the StringEntry3042 item through its own
-			// Variable. Each one is routed under the GetString62 label, which labels2 also uses.
+			// Variable. Each one is routed under the GetString62 label, which labels also uses.
 			// Format varies per entry.
 			entry=new Protocol.PidEntry{Key=Resources.StringTable.GetString3498(),Mode=0,Channel=0,Transform=Resources.StringTable.GetString3042(),Variable=Resources.StringTable.StringEntry5379(),Attributes=new global::System.Collections.Generic.Dictionary<string,string[]>{{Resources.StringTable.GetString62(),new[]{
 			Resources.StringTable.StringEntry5384(),Resources.StringTable.StringEntry5385(),null}}},Index=0,Length=0,Priority=-1,Format=Resources.StringTable.GetString2420(),Scale=1,Bias=0,BitOffset=-1,BitWidth=-1};

@@ -16,7 +16,7 @@ namespace Ecu
             this.keyPrefix = Resources.StringTable.GetKeyPrefixText();
             this.unit = Resources.StringTable.GetString11289();
             this.description = Resources.StringTable.GetDescriptionText();
-            this.labels2 = new Dictionary<string, string> {
+            this.labels = new Dictionary<string, string> {
 				{
 					Resources.StringTable.GetString61(),
 					Resources.StringTable.LoadString802()

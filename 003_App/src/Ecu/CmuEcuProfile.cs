@@ -16,7 +16,7 @@ namespace Ecu {
 			description=Resources.StringTable.GetString7438();
 			// As in the other profile, the GetString61 label reuses the keyPrefix string, and
 			// GetString62 maps to GetString40.
-			labels2=new global::System.Collections.Generic.Dictionary<string,string>{{Resources.StringTable.GetString61(),Resources.StringTable.LookupString10880()},{Resources.StringTable.GetString62(),Resources.StringTable.GetString40()}};
+			labels=new global::System.Collections.Generic.Dictionary<string,string>{{Resources.StringTable.GetString61(),Resources.StringTable.LookupString10880()},{Resources.StringTable.GetString62(),Resources.StringTable.GetString40()}};
 		}
 		/// <summary>
 		/// Registers each buildable entry and its display routes with the broker. Entries that fail

@@ -15,7 +15,7 @@ namespace Ecu
             this.keyPrefix = StringTable.GetKeyPrefix();
             this.unit = StringTable.GetString11289();
             this.description = StringTable.GetDescription();
-            this.labels2 = new Dictionary<string, string> {
+            this.labels = new Dictionary<string, string> {
                 { StringTable.GetString61(), StringTable.LoadString816() },
                 { StringTable.GetString62(), StringTable.GetString40() }
             };

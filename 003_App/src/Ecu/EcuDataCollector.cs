@@ -37,7 +37,7 @@ namespace Ecu
             // GetString62 is also the second key of every attribute dictionary in BuildEntries.
             // Its value here, GetString40, is the first key of those dictionaries.
             labels.Add(StringTable.GetString62(), StringTable.GetString40());
-            this.labels2 = labels;
+            this.labels = labels;
         }
 
         /// <summary>

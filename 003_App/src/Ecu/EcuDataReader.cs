@@ -10,7 +10,7 @@ namespace Ecu
 	{
 		public EcuDataReader()
 		{
-			this.labels2 = new Dictionary<string, string>{
+			this.labels = new Dictionary<string, string>{
 				{StringTable.GetString61(), StringTable.LoadString828()},
 				{StringTable.GetString62(),StringTable.GetString40()},
 			};

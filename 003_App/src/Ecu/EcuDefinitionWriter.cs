@@ -18,12 +18,12 @@ namespace Ecu
 
 		public EcuDefinitionWriter() 
 		{
- 			// keyPrefix and labels2 are not declared in this class. Both are assigned here in the
+ 			// keyPrefix and labels are not declared in this class. Both are assigned here in the
  			// constructor, so they are set before Apply can run.
  			keyPrefix = Resources.StringTable.gL();
-            // labels2 maps GetString62 onto GetString40. These two strings are the only attribute
+            // labels maps GetString62 onto GetString40. These two strings are the only attribute
             // keys used by the entries in BuildEntries.
-            labels2 = new Dictionary<string,string>  {
+            labels = new Dictionary<string,string>  {
                                                  {Resources.StringTable.ae(),Resources.StringTable.gn()},
                                                  {Resources.StringTable.GetString62(),Resources.StringTable.GetString40()},
                                                  };

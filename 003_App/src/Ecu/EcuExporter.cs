@@ -11,7 +11,7 @@ namespace Ecu
 			base.keyPrefix = Resources.StringTable.GetCachedString12275();
 			base.unit = Resources.StringTable.GetString11289();
 			base.description = Resources.StringTable.GetDescriptionString();
-			base.labels2 = new System.Collections.Generic.Dictionary<string, string>
+			base.labels = new System.Collections.Generic.Dictionary<string, string>
 			{
 				{
 					Resources.StringTable.GetString61(),

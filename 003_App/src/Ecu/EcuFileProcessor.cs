@@ -15,7 +15,7 @@ namespace Ecu
         public EcuFileProcessor()
         {
             keyPrefix = StringTable.cer();
-            labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString818() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString818() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         public override void Apply(MessageBroker broker)
         {

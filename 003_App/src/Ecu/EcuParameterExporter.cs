@@ -21,7 +21,7 @@ namespace Ecu
 		public EcuParameterExporter()
 		{
 			base.keyPrefix = StringTable.bKC();
-			base.labels2 = new Dictionary<string, string>
+			base.labels = new Dictionary<string, string>
 			{
 
 				{

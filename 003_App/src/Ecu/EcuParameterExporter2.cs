@@ -34,7 +34,7 @@ namespace Ecu
             // strings that key every Attributes dictionary in BuildEntries. The collection
             // initializer calls Add, so it throws ArgumentException if GetString59 and GetString62
             // return equal strings.
-            this.labels2 = new System.Collections.Generic.Dictionary<string, string>   {
+            this.labels = new System.Collections.Generic.Dictionary<string, string>   {
                 { StringTable.GetString59(), StringTable.LoadString821() },
                 { StringTable.GetString62(), StringTable.GetString40() }
             };

@@ -23,7 +23,7 @@ namespace Ecu
         public EcuParameterLoader()
         {
             keyPrefix = StringTable.brW();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.gq() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -28,7 +28,7 @@ namespace Ecu
         /// </summary>
         public EcuPowerBatteryReport()
         {
-            // keyPrefix and the first value in labels2 are both set from bSw(). They stay equal
+            // keyPrefix and the first value in labels are both set from bSw(). They stay equal
             // only while both keep using that same lookup.
             keyPrefix = Resources.StringTable.bSw();
             unit = Resources.StringTable.bSX();
@@ -39,7 +39,7 @@ namespace Ecu
             // attribute key used by the entries in BuildEntries, so the second label and every
             // route share one key string. Changing that lookup in one place and not the other
             // separates them.
-            labels2 = new Dictionary<string,string>
+            labels = new Dictionary<string,string>
             {
                 {Resources.StringTable.GetString57(),Resources.StringTable.bSw()},
                 {Resources.StringTable.GetString62(),Resources.StringTable.GetString40()}

@@ -36,7 +36,7 @@ namespace Ecu
             // construction throws ArgumentException. GetString62, a key here, is also one of the
             // two route keys used in Attributes below. GetString40, its value here, is the other
             // route key.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString823() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -24,7 +24,7 @@ namespace Ecu
 		/// </summary>
 		private bool defined;
 		/// <summary>
-		/// Sets the base-class identity fields. The two labels2 keys are the same two keys used in
+		/// Sets the base-class identity fields. The two labels keys are the same two keys used in
 		/// every entry's Attributes dictionary in DefineDevices.
 		/// </summary>
 		public EcuScanner()
@@ -36,7 +36,7 @@ namespace Ecu
 			this.description = StringTable.BtB();
 			// These two keys also key the display-text arrays in DefineDevices. A label added here
 			// has texts only for entries that list the same key.
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),
@@ -74,7 +74,7 @@ namespace Ecu
 					// The sensor is registered before its routes are set, so every SetRoute call
 					// refers to a sensor the hub already holds.
 					broker.RegisterItem(sensor);
-					// Each attribute key is one of the labels2 keys. Its value is a three-slot
+					// Each attribute key is one of the labels keys. Its value is a three-slot
 					// array of display texts, and slots that are not used stay null.
 					foreach (KeyValuePair<string, string[]> attribute in current.Attributes)
 					{

@@ -33,7 +33,7 @@ namespace Ecu
             description = Resources.StringTable.BtB();
             // Two labels. GetString62() is also an attribute key in BuildRequests, and its value
             // here is GetString40(), the other attribute key used there.
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 {
                     Resources.StringTable.GetString61(),

@@ -14,7 +14,7 @@ namespace Ecu
         public EcuXmlExporter()
         {
             this.keyPrefix = StringTable.LookupString10791();
-            this.labels2 = new Dictionary<string, string> { { StringTable.GetString61(),StringTable.LoadString752()},{ StringTable.GetString62(),StringTable.GetString40()} };
+            this.labels = new Dictionary<string, string> { { StringTable.GetString61(),StringTable.LoadString752()},{ StringTable.GetString62(),StringTable.GetString40()} };
         }
 
         public override void Apply(MessageBroker broker)

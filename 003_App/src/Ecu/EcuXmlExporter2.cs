@@ -16,7 +16,7 @@ namespace Ecu
             keyPrefix = StringTable.LoadKeyPrefix();
             unit = StringTable.LoadUnit();
             description = StringTable.LoadDescription();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 {
                     StringTable.GetString61(),

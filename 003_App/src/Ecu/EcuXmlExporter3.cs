@@ -11,7 +11,7 @@ namespace Ecu {
         public EcuXmlExporter3() {
             keyPrefix = StringTable.LookupString10901();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string>() {{StringTable.GetString61(), StringTable.LoadString969()}, {StringTable.GetString62(), StringTable.GetString40()}};
+            labels = new Dictionary<string, string>() {{StringTable.GetString61(), StringTable.LoadString969()}, {StringTable.GetString62(), StringTable.GetString40()}};
         } //EcuXmlExporter3
 
         /// <summary>

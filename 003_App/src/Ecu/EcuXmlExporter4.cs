@@ -17,7 +17,7 @@ namespace Ecu
 			this.keyPrefix = StringTable.Cwg();
 			this.unit = StringTable.GetString11289();
 			this.description = StringTable.BtB();
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{ StringTable.GetString61(), StringTable.LoadString809() },
 				{ StringTable.GetString62(), StringTable.GetString40() }

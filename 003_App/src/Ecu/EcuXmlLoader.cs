@@ -18,7 +18,7 @@ namespace Ecu
             keyPrefix = StringTable.GetString13673();
             unit = StringTable.GetString11289();
             description = StringTable.GetString7438();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 {StringTable.GetString61(), StringTable.LoadString830()},
                 {StringTable.GetString62(), StringTable.GetString40()},

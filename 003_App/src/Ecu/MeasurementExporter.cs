@@ -26,7 +26,7 @@ namespace Ecu
       this.keyPrefix = StringTable.bhp();
       // The second key here, GetString62, is the attribute key used by the last entry in
       // CreateEntries. Its value, GetString40, is the attribute key every other entry uses.
-      this.labels2 = new Dictionary<string, string>()
+      this.labels = new Dictionary<string, string>()
       {
         {StringTable.GetString61(), StringTable.gD()},
         {StringTable.GetString62(), StringTable.GetString40()}

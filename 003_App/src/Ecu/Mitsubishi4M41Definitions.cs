@@ -34,7 +34,7 @@ namespace Ecu
             this.description = StringTable.adS();
             // Display labels for the source; the second key maps to the same string used as the
             // attribute key on derived entries below.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.GN() },
                 { StringTable.GetString62(), StringTable.GetString40() }

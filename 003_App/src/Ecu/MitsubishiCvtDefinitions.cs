@@ -24,7 +24,7 @@ namespace Ecu
             this.keyPrefix = StringTable.GO();
             this.unit = StringTable.ahy();
             this.description = StringTable.adS();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {StringTable.GetString61(), StringTable.gC()},
                 {StringTable.GetString62(), StringTable.GetString40()}

@@ -18,7 +18,7 @@ namespace Ecu
         public SrsKwpProvider()
         {
             this.keyPrefix = StringTable.GetString8910();
-            this.labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString677() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString677() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace Ecu
 			keyPrefix = Resources.StringTable.LookupString10891 ();
 			unit = Resources.StringTable.StringAt6128 ();
 			description = Resources.StringTable.ManufacturerName ();
-			labels2 = new Dictionary<string, string> {
+			labels = new Dictionary<string, string> {
 				{ Resources.StringTable.GetString61 (), Resources.StringTable.LookupString10891 () },
 				{ Resources.StringTable.GetString62 (), Resources.StringTable.GetString40 () }
 			};

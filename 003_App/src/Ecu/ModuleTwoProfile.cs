@@ -22,7 +22,7 @@ namespace Ecu
 			keyPrefix = Resources.StringTable.LookupString10894 ();
 			unit = Resources.StringTable.StringAt6221 ();
 			description = Resources.StringTable.ManufacturerName ();
-			labels2 = new Dictionary<string, string> {
+			labels = new Dictionary<string, string> {
 				{ Resources.StringTable.GetString61 (), Resources.StringTable.LookupString10894 () },
 				{ Resources.StringTable.GetString62 (), Resources.StringTable.GetString40 () }
 			};

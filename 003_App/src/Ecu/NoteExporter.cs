@@ -28,7 +28,7 @@ namespace Ecu
         {
             this.keyPrefix = Resources.StringTable.bSv();
             this.description = Resources.StringTable.BtB();
-            this.labels2 = new Dictionary<string, string>()
+            this.labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.LoadString730() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() },

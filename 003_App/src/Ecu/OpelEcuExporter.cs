@@ -36,7 +36,7 @@ namespace Ecu
             keyPrefix = StringTable.LookupString10744();
             // The second pair maps to the same string that most readings below use as their
             // attribute key.
-            labels2 = new Dictionary<String, String>
+            labels = new Dictionary<String, String>
             {
                 { StringTable.GetString61(),      StringTable.LoadString749()},
                 { StringTable.GetString62(),   StringTable.GetString40()}// Fault dest

@@ -37,7 +37,7 @@ namespace Ecu
 
 			// Each label key appears once. A repeated key in this initializer would throw
 			// ArgumentException when the object is constructed.
-			labels2 = new Dictionary<string,
+			labels = new Dictionary<string,
 
 			string>()
 			{

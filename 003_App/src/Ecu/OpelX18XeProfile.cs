@@ -31,7 +31,7 @@ namespace Ecu
 			// A duplicate label key would throw while the object is being constructed.
 			keyPrefix = global::Resources.StringTable.LookupString10717();
 
-			labels2 = new Dictionary<string,
+			labels = new Dictionary<string,
 
 			string>()
 			{

@@ -18,7 +18,7 @@ namespace Ecu
 			// The second key here is the same GetString62 lookup used as the attribute key on
 			// indexes 15 to 18, 34, 48 and 70. The value for the second key is the GetString40
 			// lookup that the other entries use as their attribute key.
-			labels2 = new Dictionary<string, string>()
+			labels = new Dictionary<string, string>()
 			{
 				{ StringTable.GetString61(), StringTable.LoadString738() },
 				{ StringTable.GetString62(), StringTable.GetString40() }

@@ -31,7 +31,7 @@ namespace Ecu
             description = Resources.StringTable.DescriptionText();
             // GetString62 is also the only attribute key used by the entries in BuildRequests. The
             // label and every route share that name.
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(),  Resources.StringTable.LookupString10895()},
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40()},

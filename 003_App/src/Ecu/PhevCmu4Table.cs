@@ -30,7 +30,7 @@ namespace Ecu
             description = Resources.StringTable.DescriptionText();
             // GetString62 is also the attribute key on every routed entry below. Labels and routes
             // share that name.
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(),  Resources.StringTable.LookupString10896()},
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40()},

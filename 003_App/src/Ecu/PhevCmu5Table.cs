@@ -31,7 +31,7 @@ namespace Ecu
             description = Resources.StringTable.DescriptionText();
             // GetString62 is reused as the single attribute key in BuildRequests, so it names both
             // the label and the routes.
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(),  Resources.StringTable.LookupString10897()},
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40()},

@@ -26,7 +26,7 @@ namespace Ecu
             keyPrefix = StringTable.LookupString10898();
             unit = StringTable.GetEntry6384();
             description = StringTable.BtB();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LookupString10898() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LookupString10898() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

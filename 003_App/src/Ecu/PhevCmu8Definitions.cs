@@ -26,7 +26,7 @@ namespace Ecu
             keyPrefix = StringTable.Cap();
             unit = StringTable.GetEntry6419();
             description = StringTable.BtB();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.Cap() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.Cap() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

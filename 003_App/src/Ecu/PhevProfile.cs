@@ -27,7 +27,7 @@ namespace Ecu
             // Unlike the other profile, this one also sets a description.
             keyPrefix = StringTable.LookupString10857();
             description = StringTable.GetString7438();
-            labels2 = new Dictionary<string, string>(){
+            labels = new Dictionary<string, string>(){
                 {StringTable.GetString61(), StringTable.GetString694()}, {StringTable.GetString62(), StringTable.GetString40()}};
         }
 

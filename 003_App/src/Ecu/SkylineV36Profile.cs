@@ -29,7 +29,7 @@ namespace Ecu
             this.keyPrefix = StringTable.SkylineKeyPrefix();
             // In all three profiles the GetString62 key maps to GetString40. Only the value under
             // GetString61 differs per profile.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
                          {
                              { StringTable.GetString61(), StringTable.LoadString717() }, 
                              { StringTable.GetString62(), StringTable.GetString40() }

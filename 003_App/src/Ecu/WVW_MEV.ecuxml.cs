@@ -28,7 +28,7 @@ namespace Ecu
             // The key prefix and labels are set here, after base() has run, so they replace
             // whatever the base constructor assigned.
             keyPrefix = StringTable.GetString10846();
-            labels2 = new Dictionary<string, string>(){
+            labels = new Dictionary<string, string>(){
                 {StringTable.GetString61(), StringTable.GetString332()}, {StringTable.GetString62(), StringTable.GetString40()}};
         }
         /// <summary>

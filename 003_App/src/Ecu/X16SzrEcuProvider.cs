@@ -24,7 +24,7 @@ namespace Ecu
             // The key prefix and the label map come from the string table. Their texts are not
             // spelled out here, so change the table entries rather than these calls.
             keyPrefix = Resources.StringTable.LookupString10731();
-            labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString744() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString744() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace Ecu
         {
             this.keyPrefix = StringTable.XTrailConsaltKeyPrefix();
             this.description = StringTable.XTrailDescription();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
                          {
                              { StringTable.GetString61(), StringTable.LoadString720() }, 
                              { StringTable.GetString62(), StringTable.GetString40() }

@@ -32,7 +32,7 @@ namespace Ecu
             this.description = StringTable.XTrailDescription();
             // The GetString62 label maps to GetString40 here as in the other profiles. Only the
             // GetString61 value is specific to this profile.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
                          {
                              { StringTable.GetString61(), StringTable.LoadString722() }, 
                              { StringTable.GetString62(), StringTable.GetString40() }

@@ -23,7 +23,7 @@ namespace Ecu
         public Y17DtEcuProvider()
         {
             keyPrefix = StringTable.LookupString10732();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString746() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString746() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

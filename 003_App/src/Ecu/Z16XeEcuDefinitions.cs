@@ -20,7 +20,7 @@ namespace Ecu
 			this.keyPrefix = Resources.StringTable.LookupString10827();
 			// The keys are the same two string-table values that entries use as attribute keys,
 			// each paired with its label.
-			this.labels2 = new System.Collections.Generic.Dictionary<string, string>
+			this.labels = new System.Collections.Generic.Dictionary<string, string>
 			{
 				{
 					Resources.StringTable.GetString61(),

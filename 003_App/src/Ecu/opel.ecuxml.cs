@@ -16,9 +16,9 @@ namespace Ecu
         public OpelProfile()
         {
             this.keyPrefix = Resources.StringTable.LookupString10696();
-            this.labels2 = new Dictionary<string, string>();
-            this.labels2.Add(Resources.StringTable.GetString61(), Resources.StringTable.LoadString733());
-            this.labels2.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
+            this.labels = new Dictionary<string, string>();
+            this.labels.Add(Resources.StringTable.GetString61(), Resources.StringTable.LoadString733());
+            this.labels.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
         }
 
         public override void Apply(MessageBroker broker)

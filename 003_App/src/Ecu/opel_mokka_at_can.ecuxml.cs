@@ -18,9 +18,9 @@ namespace Ecu
             this.keyPrefix = Resources.StringTable.LookupString10697();
             this.unit = Resources.StringTable.GetString3103();
             this.description = Resources.StringTable.GetString3104();
-            this.labels2 = new Dictionary<string, string>();
-            this.labels2.Add(Resources.StringTable.GetString61(), Resources.StringTable.LoadString736());
-            this.labels2.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
+            this.labels = new Dictionary<string, string>();
+            this.labels.Add(Resources.StringTable.GetString61(), Resources.StringTable.LoadString736());
+            this.labels.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
         }
 
         public override void Apply(MessageBroker broker)

@@ -37,7 +37,7 @@ namespace Ecu2
             // different strings or construction throws ArgumentException. GetString62() and
             // GetString40() are also the two keys used in the entries' Attributes maps, and here
             // the first maps to the second.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     Resources.StringTable.GetString61(),

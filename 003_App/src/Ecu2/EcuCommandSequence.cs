@@ -26,11 +26,11 @@ namespace Ecu2
             : base()
         {
             // The key prefix, unit and labels are set here, before any call to Apply. Both keys in
-            // labels2 must differ, or the dictionary initializer throws when the object is
+            // labels must differ, or the dictionary initializer throws when the object is
             // constructed.
             keyPrefix = StringTable.dsd ();
             unit = StringTable.dsE ();
-            labels2 = new Dictionary<string, string>() 
+            labels = new Dictionary<string, string>() 
             { 
                 { StringTable.GetString61 (), StringTable.LoadString891 () }, 
                 { StringTable.GetString62 (), StringTable.GetString40 () }
@@ -277,7 +277,7 @@ namespace Ecu2
             };
             list.Add(entry);
             // Unlike most derived entries, this one carries two attributes, keyed by the same two
-            // strings the constructor uses as keys in labels2. Each array gives slots 0 and 1,
+            // strings the constructor uses as keys in labels. Each array gives slots 0 and 1,
             // with slot 2 left null.
             entry = new PidEntry()
             {

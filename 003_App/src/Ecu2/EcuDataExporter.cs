@@ -24,7 +24,7 @@ namespace Ecu2
       private bool applied;
 
       /// <summary>
-      /// The two keys of labels2 and its GetString40 value are the same strings that BuildEntries
+      /// The two keys of labels and its GetString40 value are the same strings that BuildEntries
       /// uses as attribute keys. Keep the two places in step.
       /// </summary>
       public EcuDataExporter()
@@ -33,7 +33,7 @@ namespace Ecu2
           unit = StringTable.cvP();
           description = StringTable.BtB();
           // The GetString62 key maps to GetString40, the other attribute key used by the entries.
-          labels2 = new System.Collections.Generic.Dictionary<string, string>()
+          labels = new System.Collections.Generic.Dictionary<string, string>()
           {
               { StringTable.GetString61(), StringTable.LoadString863() },
               { StringTable.GetString62(), StringTable.GetString40() }

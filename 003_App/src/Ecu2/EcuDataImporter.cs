@@ -21,7 +21,7 @@ namespace Ecu2
         private bool applied;
 
         /// <summary>
-        /// The inherited fields set here (key prefix, unit, description, labels2) are in place
+        /// The inherited fields set here (key prefix, unit, description, labels) are in place
         /// before Apply runs, so base.BuildValue can use them for every entry.
         /// </summary>
         public EcuDataImporter() : base()
@@ -34,7 +34,7 @@ namespace Ecu2
             // The GetString62 key here is also the second route key used in the entries'
             // Attributes. The first key here (GetString61) differs from the first route key
             // (GetString40).
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     StringTable.GetString61(),

@@ -26,7 +26,7 @@ namespace Ecu2
 			// The GetString62 key also labels attributes on many entries, and the value stored
 			// here under GetString61 is not GetString40. The attribute dictionaries use
 			// GetString40 as a key.
-			this.labels2 = new Dictionary<string, string>() 
+			this.labels = new Dictionary<string, string>() 
             {
                 { StringTable.GetString61(), StringTable.LoadString791() },
                 { StringTable.GetString62(), StringTable.GetString40() }

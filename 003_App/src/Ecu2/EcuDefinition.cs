@@ -32,7 +32,7 @@ namespace Ecu2
             this.description = StringTable.BtB();
             // The second label uses the GetString62 key. The same key names the second route
             // attribute in the bit-field entries below.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString867() },
                 { StringTable.GetString62(), StringTable.GetString40() }

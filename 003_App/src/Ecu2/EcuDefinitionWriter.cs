@@ -32,7 +32,7 @@ namespace Ecu2
             description = StringTable.PooledString4071();
             // A collection initializer calls Add, so two equal keys here would throw
             // ArgumentException while the object is being constructed.
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 {StringTable.GetString61(), StringTable.LoadString931()},
                 {StringTable.GetString62(), StringTable.GetString40()}

@@ -12,7 +12,7 @@ namespace Ecu2
         private bool loaded;
 
         /// <summary>
-        /// The constructor sets only descriptive fields and labels2. No entries are built until
+        /// The constructor sets only descriptive fields and labels. No entries are built until
         /// Apply runs.
         /// </summary>
         public EcuDefinitions2()
@@ -20,9 +20,9 @@ namespace Ecu2
             keyPrefix = StringTable.CachedText18284();
             unit = StringTable.CachedText18285();
             description = StringTable.GetDescription();
-            // labels2 keys match the two route keys used in Attributes, GetString40 and
+            // labels keys match the two route keys used in Attributes, GetString40 and
             // GetString62. The value for GetString62 is the GetString40 text itself.
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.CachedText18286() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -25,7 +25,7 @@ namespace Ecu2
 			// The second label key is the same key many entries use for their second attribute.
 			// Entries key their first attribute with the string used here as the second label's
 			// value.
-			base.labels2 = new Dictionary<string, string>
+			base.labels = new Dictionary<string, string>
 			{
 				{
 					global::Resources.StringTable.GetString61(),

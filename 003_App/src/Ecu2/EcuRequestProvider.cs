@@ -38,7 +38,7 @@ namespace Ecu2
             this.description = StringTable.BtB();
             // The two label keys used here are the same two keys used as attribute keys in the
             // entries below (GetString40 and GetString62).
-            this.labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString811() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString811() }, { StringTable.GetString62(), StringTable.GetString40() } };
             #endregion
         }
 

@@ -18,7 +18,7 @@ namespace Ecu2
             this.keyPrefix = StringTable.cMR();
             this.unit = StringTable.GetString11289();
             this.description = StringTable.BtB();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString772() },
                 { StringTable.GetString62(), StringTable.GetString40() }

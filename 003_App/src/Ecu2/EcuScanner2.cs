@@ -13,7 +13,7 @@ namespace Ecu2
             keyPrefix = Resources.StringTable.cmf();
             unit = Resources.StringTable.GetString11289();
             description = Resources.StringTable.BtB();
-            labels2 = new Dictionary<string, string>() {
+            labels = new Dictionary<string, string>() {
                 { Resources.StringTable.GetString61(), Resources.StringTable.LoadString774()},
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40()}
             };

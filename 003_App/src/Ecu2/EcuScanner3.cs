@@ -17,7 +17,7 @@ namespace Ecu2
             this.keyPrefix = StringTable.cyn();
             this.unit = StringTable.cvP();
             this.description = StringTable.BtB();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString782() },
                 { StringTable.GetString62(), StringTable.GetString40() }

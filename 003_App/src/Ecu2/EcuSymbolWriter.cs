@@ -9,7 +9,7 @@ namespace Ecu2
         private bool applied;
 
         /// <summary>
-        /// keyPrefix matches the Alias of the third entry in CreateEntries. labels2 holds two keys
+        /// keyPrefix matches the Alias of the third entry in CreateEntries. labels holds two keys
         /// that are also used as Attributes keys on most entries below.
         /// </summary>
         public EcuSymbolWriter()
@@ -17,7 +17,7 @@ namespace Ecu2
         this.keyPrefix = Resources.StringTable.GetString17809();
         this.unit = Resources.StringTable.GetString17691();
         this.description = Resources.StringTable.GetString7438();
-        this.labels2 = new System.Collections.Generic.Dictionary<string, string>()
+        this.labels = new System.Collections.Generic.Dictionary<string, string>()
         {
           {
             Resources.StringTable.GetString61(),

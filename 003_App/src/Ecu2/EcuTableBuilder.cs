@@ -29,7 +29,7 @@ namespace Ecu2
            
             // The key taken from GetString62 is also used as an attribute key on most entries in
             // BuildEntries.
-            base.labels2 = new Dictionary<string, string> { 
+            base.labels = new Dictionary<string, string> { 
                { Resources.StringTable.GetString61(), Resources.StringTable.cYr() }, 
                { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } 
             };

@@ -17,18 +17,18 @@ namespace Ecu2
 		private bool applied;
 
 		/// <summary>
-		/// The base-class fields keyPrefix and labels2 are filled here, so they are set before
+		/// The base-class fields keyPrefix and labels are filled here, so they are set before
 		/// Apply can run.
 		/// </summary>
 		public EcuTableWriter()
 		{
-			labels2 = new Dictionary<string, string>();
+			labels = new Dictionary<string, string>();
 			keyPrefix = StringTable.dUg();
 			// Dictionary.Add throws on a duplicate key, so GetString61 and GetString62 must return
 			// different strings. Entries that carry two label pairs use these same two strings as
 			// their attribute keys.
-			labels2.Add(StringTable.GetString61(), StringTable.LoadString888());
-			labels2.Add(StringTable.GetString62(), StringTable.GetString40());
+			labels.Add(StringTable.GetString61(), StringTable.LoadString888());
+			labels.Add(StringTable.GetString62(), StringTable.GetString40());
 		}
 
 		/// <summary>

@@ -16,7 +16,7 @@ namespace Ecu2
             keyPrefix = Resources.StringTable.CachedString16810();
             unit = Resources.StringTable.cZP();
             description = Resources.StringTable.BtB();
-            labels2 = new Dictionary<string, string>() {
+            labels = new Dictionary<string, string>() {
                 { Resources.StringTable.GetString61(), Resources.StringTable.LoadString785() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
             };

@@ -18,7 +18,7 @@ namespace Ecu2 {
         
         /// <summary>
         /// The constructor sets the key prefix, unit and description that the base class reads.
-        /// labels2 holds two fixed label pairs.
+        /// labels holds two fixed label pairs.
         /// </summary>
         public EcuXmlExporter2() {
             keyPrefix = StringTable.cwT();
@@ -26,7 +26,7 @@ namespace Ecu2 {
             description = StringTable.BtB();
             // One of these label keys (GetString62) is also the second attribute key that many
             // entries use below.
-            labels2 = new Dictionary<string, string>() {
+            labels = new Dictionary<string, string>() {
                 { StringTable.GetString61(), StringTable.LoadString838() },
                 { StringTable.GetString62(), StringTable.GetString40() } };
         }

@@ -35,7 +35,7 @@ namespace Ecu2
             // A collection initializer calls Add for each pair, so the constructor throws
             // ArgumentException if GetString61() and GetString62() ever return equal strings.
             // GetString40 appears here as a value, while the entries use it as an attribute key.
-            this.labels2 = new System.Collections.Generic.Dictionary <string, string>{ { Resources.StringTable.GetString61(), Resources.StringTable.LoadString840() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            this.labels = new System.Collections.Generic.Dictionary <string, string>{ { Resources.StringTable.GetString61(), Resources.StringTable.LoadString840() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
         /// <summary>
         /// Registers every buildable entry with the broker in list order, then sets one route per

@@ -26,7 +26,7 @@ namespace Ecu2
 
             this.description = Resources.StringTable.BtB();
 
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
                            {
                                { Resources.StringTable.GetString61(), Resources.StringTable.LoadString770() },
                                { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

@@ -31,9 +31,9 @@ namespace Ecu2 {
             keyPrefix = StringTable.GetCachedString18137();
             unit = StringTable.GetCachedString18089();
             description = StringTable.BtB();
-            // labels2 is keyed by two strings. The value stored under GetString62 is the same
+            // labels is keyed by two strings. The value stored under GetString62 is the same
             // string that the entries below use as an attribute key.
-            labels2 = new Dictionary<string, string>() {
+            labels = new Dictionary<string, string>() {
                     {StringTable.GetString61(), StringTable.LoadString851()},
                     {StringTable.GetString62(),StringTable.GetString40()}
             };

@@ -21,7 +21,7 @@ namespace Ecu2
             keyPrefix = Resources.StringTable.CachedString20939();
             // One pair maps GetString62 to GetString40. These are the two strings used as
             // attribute keys in BuildEntries.
-            labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString881() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString881() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
 
         }
 

@@ -16,7 +16,7 @@ namespace Ecu2
     {
         /// <summary>
         /// The key prefix, unit and description come from the string table, not from literals.
-        /// labels2 holds two language keys, each mapped to a label.
+        /// labels holds two language keys, each mapped to a label.
         /// </summary>
         public EcuXmlScanner()
         {
@@ -25,7 +25,7 @@ namespace Ecu2
             description = StringTable.BtB();
             // Two entries, keyed by the same language keys that the per-entry Attributes maps use.
             // GetString62 maps to the GetString40 string, so one language key points at the other.
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString835() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -22,7 +22,7 @@ namespace Ecu2{
 
 	/// <summary>
 	/// base() runs before the assignments below. Anything the base constructor reads from
-	/// keyPrefix, unit, description or labels2 sees their earlier values.
+	/// keyPrefix, unit, description or labels sees their earlier values.
 	/// </summary>
 	public EcuXmlWriter() : base()
 	{
@@ -34,7 +34,7 @@ namespace Ecu2{
 	    // GetString61 and GetString62 return equal strings. GetString62 is also the second
 	    // attribute key used by the table. GetString40, stored here under GetString62, is the
 	    // first attribute key.
-	    labels2 = new System.Collections.Generic.Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString865() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+	    labels = new System.Collections.Generic.Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString865() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
 	}
    
 	/// <summary>

@@ -25,7 +25,7 @@ namespace Ecu2
 		private bool applied;
 
 		/// <summary>
-		/// Sets the fields inherited from DataSourceBase. The two keys in labels2 are the same two
+		/// Sets the fields inherited from DataSourceBase. The two keys in labels are the same two
 		/// keys used for attribute routes in the entries.
 		/// </summary>
 		public EcuXmlWriter2()
@@ -35,7 +35,7 @@ namespace Ecu2
 			description = StringTable.BtB();
 			// Keys must be distinct: the dictionary initializer calls Add, which throws on a
 			// duplicate key.
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{ StringTable.GetString61(), StringTable.LoadString779() },
 				{ StringTable.GetString62(), StringTable.GetString40() },

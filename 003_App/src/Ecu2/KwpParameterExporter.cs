@@ -20,7 +20,7 @@ namespace Ecu2
             keyPrefix = StringTable.dqM();
             // A collection initializer calls Add, so two equal keys here would throw
             // ArgumentException when the object is constructed.
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 {StringTable.GetString61(),StringTable.GetString336()},
                 {StringTable.GetString62(),StringTable.GetString40()}

@@ -16,7 +16,7 @@ namespace Ecu2
 			keyPrefix = StringTable.GetModuleKeyPrefix();
 			unit = StringTable.GetString11289();
 			description = StringTable.GetModuleDescription();
-			labels2 = new Dictionary<string, string> { 
+			labels = new Dictionary<string, string> { 
 			{
 				StringTable.GetString61(),
 				StringTable.LoadString765()

@@ -28,7 +28,7 @@ namespace Ecu2
             // Label map for the source itself. GetString62 is also one of the two attribute keys
             // most table entries carry, so these labels and the per-entry attribute routes share
             // that key.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     Resources.StringTable.GetString61(),

@@ -12,7 +12,7 @@ namespace Ecu2
             this.keyPrefix = Resources.StringTable.cHn();
             this.unit = Resources.StringTable.GetString11289();
             this.description = Resources.StringTable.BtB();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.LoadString768() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

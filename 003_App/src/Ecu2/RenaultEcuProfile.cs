@@ -21,7 +21,7 @@ namespace Ecu2
             // The key prefix and labels come from the string table, so changing those resources
             // changes how this profile is keyed and labelled without any edit here.
             keyPrefix = Resources.StringTable.RenaultKeyPrefix();
-            labels2 = new System.Collections.Generic.Dictionary<string, string>() {
+            labels = new System.Collections.Generic.Dictionary<string, string>() {
                 { Resources.StringTable.GetString61(), Resources.StringTable.LoadString763() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
             };

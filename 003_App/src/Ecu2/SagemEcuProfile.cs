@@ -21,7 +21,7 @@ namespace Ecu2
             // The same string-table value is used for the key prefix, the first label and the key
             // of the first entry, so changing it changes all three at once.
             keyPrefix = Resources.StringTable.GetString334();
-            labels2 = new System.Collections.Generic.Dictionary<string, string>() {
+            labels = new System.Collections.Generic.Dictionary<string, string>() {
                 { Resources.StringTable.GetString61(), Resources.StringTable.GetString334() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
             };

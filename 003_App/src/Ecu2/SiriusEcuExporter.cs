@@ -26,7 +26,7 @@ public class SiriusEcuExporter : DataSourceBase
         // The key prefix and the label map are fixed here, before Apply, so every value built from
         // this instance shares them.
         keyPrefix = StringTable.drr();
-        labels2 = new Dictionary<string, string>() {
+        labels = new Dictionary<string, string>() {
             { StringTable.GetString61(), StringTable.dN() },
             { StringTable.GetString62(), StringTable.GetString40() }
         };

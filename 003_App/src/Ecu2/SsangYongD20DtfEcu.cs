@@ -14,7 +14,7 @@ namespace Ecu2
 		bool applied;
 
 		/// <summary>
-		/// Sets the inherited prefix, unit, description and label map; labels2 holds two entries
+		/// Sets the inherited prefix, unit, description and label map; labels holds two entries
 		/// keyed by table strings.
 		/// </summary>
 		public SsangYongD20DtfEcu()
@@ -22,7 +22,7 @@ namespace Ecu2
 			keyPrefix = Resources.StringTable.CachedString20934();
 			unit = Resources.StringTable.CachedString20935();
 			description = Resources.StringTable.GetCachedString4798();
-			labels2 = new Dictionary<string, string>()
+			labels = new Dictionary<string, string>()
 			{
 				[Resources.StringTable.GetString61()] = Resources.StringTable.LoadString876(),
 				[Resources.StringTable.GetString62()] = Resources.StringTable.GetString40(),

@@ -19,7 +19,7 @@ namespace Ecu2
     public SsangYongDieselE4Catalog()
     {
       this.keyPrefix = StringTable.CachedString20989();
-      this.labels2 = new Dictionary<string, string>()
+      this.labels = new Dictionary<string, string>()
       {
         { StringTable.GetString61(), StringTable.LoadString879() },
         { StringTable.GetString62(), StringTable.GetString40() }

@@ -22,7 +22,7 @@ namespace Ecu2
       this.keyPrefix = StringTable.CachedString20997();
       this.unit = StringTable.PooledString4071();
       this.description = StringTable.PooledString4071();
-      this.labels2 = new Dictionary<string, string>()
+      this.labels = new Dictionary<string, string>()
       {
         { StringTable.GetString61(), StringTable.LoadString883() },
         { StringTable.GetString62(), StringTable.GetString40() }

@@ -20,7 +20,7 @@ namespace Ecu2
     {
       this.keyPrefix = StringTable.CachedString20999();
       this.unit = StringTable.CachedString21000();
-      this.labels2 = new Dictionary<string, string>()
+      this.labels = new Dictionary<string, string>()
       {
         { StringTable.GetString61(), StringTable.LoadString885() },
         { StringTable.GetString62(), StringTable.GetString40() }

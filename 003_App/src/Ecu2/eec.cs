@@ -22,7 +22,7 @@ namespace Ecu2 {
         public Scen2PanelEcu() : base() {
             keyPrefix = Resources.StringTable.Scen2PanelName();
             description = Resources.StringTable.PanelDescription();
-            labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString869() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString869() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         public override void Apply(Protocol.MessageBroker broker) {
@@ -79,7 +79,7 @@ namespace Ecu2 {
         public ScenicIIPanelEcu() : base() {
             keyPrefix = Resources.StringTable.ScenicIIPanelName();
             description = Resources.StringTable.PanelDescription();
-            labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString871() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString871() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         public override void Apply(Protocol.MessageBroker broker) {
@@ -131,7 +131,7 @@ namespace Ecu2 {
 
         public ZoeAllEcu() : base() {
             keyPrefix = Resources.StringTable.ZoeName();
-            labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString873() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString873() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         public override void Apply(Protocol.MessageBroker broker) {
@@ -185,7 +185,7 @@ namespace Ecu2 {
 
         public RenMeganeEcu() : base() {
             keyPrefix = Resources.StringTable.MeganeName();
-            labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString757() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString757() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         /// <summary>
@@ -480,7 +480,7 @@ namespace Ecu2 {
 
         public RenScenicEcu() : base() {
             keyPrefix = Resources.StringTable.ScenicName();
-            labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString761() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString761() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         public override void Apply(Protocol.MessageBroker broker) {

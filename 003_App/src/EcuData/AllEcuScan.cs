@@ -20,7 +20,7 @@ namespace EcuData
         {
             keyPrefix = StringTable.EQR();
             description = StringTable.adS();
-            labels2 = (new Dictionary<string, string>
+            labels = (new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString1022() },
                 { StringTable.GetString62(), StringTable.GetString40() }

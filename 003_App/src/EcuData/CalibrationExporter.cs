@@ -14,7 +14,7 @@ namespace EcuData
 		public CalibrationExporter()
 		{
 			this.keyPrefix = StringTable.EXT();
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

@@ -12,7 +12,7 @@ namespace EcuData {
 
     public DiagnosticJobRunner() {
       this.keyPrefix = StringTable.EVa();
-      this.labels2 = new Dictionary<string, string>() {
+      this.labels = new Dictionary<string, string>() {
                 {
                     StringTable.GetString61(),
                     StringTable.LoadString1062()

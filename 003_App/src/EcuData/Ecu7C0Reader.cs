@@ -29,7 +29,7 @@ namespace EcuData
             this.description = StringTable.adS();
             // The label under GetString61 repeats keyPrefix. Keep the two in step if the prefix
             // changes.
-            this.labels2 = new System.Collections.Generic.Dictionary<string,string>()
+            this.labels = new System.Collections.Generic.Dictionary<string,string>()
             {
                  {StringTable.GetString61(), StringTable.EpU()},
                 { StringTable.GetString62(),StringTable.GetString40()}

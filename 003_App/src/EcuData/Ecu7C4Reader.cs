@@ -27,7 +27,7 @@ namespace EcuData
             this.keyPrefix = StringTable.EpW();
             this.unit = StringTable.Epw();
             this.description = StringTable.adS();
-            this.labels2 = new System.Collections.Generic.Dictionary<string,string>()
+            this.labels = new System.Collections.Generic.Dictionary<string,string>()
             {
                  {StringTable.GetString61(), StringTable.EpW()},
                 { StringTable.GetString62(),StringTable.GetString40()}

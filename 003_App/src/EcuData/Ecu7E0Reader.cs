@@ -26,7 +26,7 @@ namespace EcuData
             this.keyPrefix = StringTable.EQR();
             this.unit = StringTable.adS();
             this.description = StringTable.adS();
-            this.labels2 = new System.Collections.Generic.Dictionary<string,string>()
+            this.labels = new System.Collections.Generic.Dictionary<string,string>()
             {
                  {StringTable.GetString61(), StringTable.EQR()},
                 { StringTable.GetString62(),StringTable.GetString40()}

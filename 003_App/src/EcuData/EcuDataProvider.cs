@@ -18,7 +18,7 @@ namespace EcuData
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			dictionary.Add(StringTable.GetString61(), StringTable.LoadString1060());
 			dictionary.Add(StringTable.GetString62(), StringTable.GetString40());
-			this.labels2 = dictionary;
+			this.labels = dictionary;
 		}
 
 		public override void Apply(MessageBroker broker)

@@ -17,7 +17,7 @@ namespace EcuData
             this.keyPrefix = StringTable.ETc();
             this.unit = StringTable.aUH();
             this.description = StringTable.ETD();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
                     {
                         { StringTable.GetString61(), StringTable.LoadString1051() },
                         { StringTable.GetString62(), StringTable.GetString40() }

@@ -24,11 +24,11 @@ namespace EcuData
         /// </summary>
         private bool applied;
         /// <summary>
-        /// Each labels2 key is one of the two attribute keys used in the entry table (GetString61
+        /// Each labels key is one of the two attribute keys used in the entry table (GetString61
         /// or GetString62, and GetString40). Each Attributes dictionary uses GetString62 or
         /// GetString40 as its key.
         /// </summary>
-        public EcuFileImporter() { this.keyPrefix = StringTable.EtE(); this.labels2 = new Dictionary<string, string>
+        public EcuFileImporter() { this.keyPrefix = StringTable.EtE(); this.labels = new Dictionary<string, string>
         {
             { StringTable.GetString61(), StringTable.LoadString1058() },
             { StringTable.GetString62(), StringTable.GetString40() }

@@ -23,7 +23,7 @@ namespace EcuData
             this.description = StringTable.EcuDescription();
             // The second key, GetString62, is also the alternate attribute key, and it maps to
             // GetString40, the key CreateAttributes always uses.
-            this.labels2 = new Dictionary<string, string>{
+            this.labels = new Dictionary<string, string>{
                 {StringTable.GetString61(), StringTable.EcuKeyPrefix()},
                 {StringTable.GetString62(), StringTable.GetString40()},
             };

@@ -14,7 +14,7 @@ namespace EcuData
 			: base()
 		{
 			keyPrefix = Res.GetCachedText23869();
-			labels2 = new Dictionary< String, String >()
+			labels = new Dictionary< String, String >()
 			{
 				{ Res.GetString61(), Res.CachedString1064() },
 				{ Res.GetString62(), Res.GetString40() }

@@ -15,7 +15,7 @@ namespace EcuData
         public EcuTableLoader()
         {
             this.keyPrefix = Resources.StringTable.StringAt24217();
-            this.labels2 = new Dictionary<string, string> { { Resources.StringTable.GetString61(), Resources.StringTable.KS() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string> { { Resources.StringTable.GetString61(), Resources.StringTable.KS() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         public override void Apply(Protocol.MessageBroker broker)

@@ -29,7 +29,7 @@ namespace EcuData
 			this.keyPrefix = StringTable.GetEcuKeyPrefix();
 			// Collection initializer calls Add, so if the two StringTable keys are ever equal,
 			// construction throws ArgumentException.
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{ StringTable.GetString61(), StringTable.GetLabelText() },
 				{ StringTable.GetString62(), StringTable.GetString40() }

@@ -14,13 +14,13 @@ namespace EcuData {
 		public const string DataFileName = "vaz-itelma-m73.ecuxml";
 		private bool applied;
 		/// <summary>
-		/// The two labels2 keys are the ones the entries use as attribute keys, GetString61 aside.
-		/// labels2 maps GetString62 to GetString40, and every entry's Attributes is keyed by
+		/// The two labels keys are the ones the entries use as attribute keys, GetString61 aside.
+		/// labels maps GetString62 to GetString40, and every entry's Attributes is keyed by
 		/// GetString62 or GetString40.
 		/// </summary>
 		public EcuXmlExporter2() {
 			keyPrefix = StringTable.GetCachedText23935();
-			labels2 = new Dictionary<string, string>() {
+			labels = new Dictionary<string, string>() {
 				{ StringTable.GetString61(), StringTable.CachedString1066() },
 				{ StringTable.GetString62(), StringTable.GetString40() }
 			};

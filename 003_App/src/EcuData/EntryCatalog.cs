@@ -16,13 +16,13 @@ namespace EcuData {
         bool built;
 
         /// <summary>
-        /// labels2 uses the same GetString62 key that every entry's Attributes dictionary uses. If
+        /// labels uses the same GetString62 key that every entry's Attributes dictionary uses. If
         /// GetString61 and GetString62 ever returned equal strings, this collection initializer
         /// would throw ArgumentException.
         /// </summary>
         public EntryCatalog() {
             this.keyPrefix = StringTable.EXy();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.EXZ() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.EXZ() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EcuData
 		public MapDefinition()
 		{
 			keyPrefix = Resources.StringTable.Etd();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{Resources.StringTable.GetString61(), Resources.StringTable.LoadString1054()},
 				{Resources.StringTable.GetString62(), Resources.StringTable.GetString40()}

@@ -20,7 +20,7 @@ namespace EcuData
             : base()
         {
             this.keyPrefix = Resources.StringTable.GetCachedText23977();
-            this.labels2 = new Dictionary<string, string>() {
+            this.labels = new Dictionary<string, string>() {
                 {Resources.StringTable.GetString61(), Resources.StringTable.CachedString1068()},
                 {Resources.StringTable.GetString62(), Resources.StringTable.GetString40() },
             };

@@ -29,7 +29,7 @@ namespace EcuData
             this.keyPrefix = StringTable.KeyPrefixText();
             // The two label keys, GetString61 and GetString62, map to label texts. GetString62 is
             // also the attribute key used by many entries below.
-            this.labels2 = new Dictionary<string, string>()
+            this.labels = new Dictionary<string, string>()
             {
                 {StringTable.GetString61(), StringTable.LabelText()},
                 {StringTable.GetString62(), StringTable.GetString40()}

@@ -19,7 +19,7 @@ namespace EcuData
 		{
 			base.keyPrefix = StringTable.StringAt24281();
 			base.unit = StringTable.StringAt8137();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

@@ -18,7 +18,7 @@ namespace EcuData
         public SrsEcuScan()
         {
             keyPrefix = StringTable.Esy();
-            labels2 = (new Dictionary<string, string>
+            labels = (new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString1007() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -22,7 +22,7 @@ namespace EcuData
 			base.keyPrefix = StringTable.StringAt24263();
 			base.unit = StringTable.StringAt24246();
 			base.description = StringTable.StringAt24246();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

@@ -19,7 +19,7 @@ namespace EcuData
             keyPrefix = StringTable.EPy();
             unit = StringTable.ELU();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.EPy() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -28,7 +28,7 @@ public	class XmlDataExporter : DataSourceBase
 			// The route keys in the entries reuse these strings: StringTable.GetString62() is also
 			// a label key here, and StringTable.GetString40() is the value of that label. Keep the
 			// entries in step with these labels if either one changes.
-			base.labels2 = new Dictionary<string, string>
+			base.labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

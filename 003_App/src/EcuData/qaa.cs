@@ -18,10 +18,10 @@ namespace EcuData
 
     public VazYanvarEcuSet()
     {
-        // keyPrefix and labels2 are inherited from DataSourceBase and are read there, not in this
+        // keyPrefix and labels are inherited from DataSourceBase and are read there, not in this
         // class.
         keyPrefix = StringTable.StringAt24225();
-        labels2 = new System.Collections.Generic.Dictionary<string, string> { { StringTable.GetString61(), StringTable.KT() }, { StringTable.GetString62(), StringTable.GetString40() } };
+        labels = new System.Collections.Generic.Dictionary<string, string> { { StringTable.GetString61(), StringTable.KT() }, { StringTable.GetString62(), StringTable.GetString40() } };
     }
 
     public override void Apply(MessageBroker broker)
@@ -745,7 +745,7 @@ namespace EcuData
         // alone.
         unit = StringTable.StringAt24245();
         description = StringTable.StringAt24246();
-        labels2 = new System.Collections.Generic.Dictionary<string, string> { { StringTable.GetString61(), StringTable.StringAt24244() }, { StringTable.GetString62(), StringTable.GetString40() } };
+        labels = new System.Collections.Generic.Dictionary<string, string> { { StringTable.GetString61(), StringTable.StringAt24244() }, { StringTable.GetString62(), StringTable.GetString40() } };
     }
 
     /// <summary>
@@ -891,7 +891,7 @@ namespace EcuData
         // The description is read from the same string as TiguanTsi714EcuSet's. This set sets no
         // unit.
         description = StringTable.StringAt24246();
-        labels2 = new System.Collections.Generic.Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString1027() }, { StringTable.GetString62(), StringTable.GetString40() } };
+        labels = new System.Collections.Generic.Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString1027() }, { StringTable.GetString62(), StringTable.GetString40() } };
     }
 
     public override void Apply(MessageBroker broker)

@@ -11,7 +11,7 @@ namespace EcuDefinitions {
 			keyPrefix = Resources.StringTable.auj();
 			unit = Resources.StringTable.aNH();
 			description = Resources.StringTable.aNh();
-			labels2 = new System.Collections.Generic.Dictionary<string, string>
+			labels = new System.Collections.Generic.Dictionary<string, string>
 			{{Resources.StringTable.GetString61(), Resources.StringTable.eA()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()}};
 		}
 		/// <summary>

@@ -25,9 +25,9 @@ namespace EcuDefinitions
             keyPrefix = Resources.StringTable.atQ();
             unit = Resources.StringTable.aSt();
             description = Resources.StringTable.atq();
-            labels2 = new System.Collections.Generic.Dictionary<string, string>();
-            labels2.Add(Resources.StringTable.GetString61(), Resources.StringTable.atQ());
-            labels2.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
+            labels = new System.Collections.Generic.Dictionary<string, string>();
+            labels.Add(Resources.StringTable.GetString61(), Resources.StringTable.atQ());
+            labels.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
         }
 
         public override void Apply(Protocol.MessageBroker broker)

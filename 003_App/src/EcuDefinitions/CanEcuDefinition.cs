@@ -27,7 +27,7 @@ namespace EcuDefinitions
             this.keyPrefix = Resources.StringTable.aUG();
             this.unit = Resources.StringTable.atS();
             this.description = Resources.StringTable.arf();
-            labels2 = new Dictionary<String, String>() { 
+            labels = new Dictionary<String, String>() { 
                 { Resources.StringTable.GetString61(), Resources.StringTable.EX() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() },
             };

@@ -20,7 +20,7 @@ namespace EcuDefinitions
 		{
 			// Two label pairs are kept. The second pair reuses the same table entry as the route
 			// key used by most entries below, so the two must stay consistent if either changes.
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

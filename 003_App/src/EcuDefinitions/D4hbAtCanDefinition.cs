@@ -15,7 +15,7 @@ namespace EcuDefinitions
 		public D4hbAtCanDefinition()
 		{
 			// The first label pair uses the same table entry as keyPrefix. Change both together.
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

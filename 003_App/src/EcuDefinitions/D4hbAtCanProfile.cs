@@ -16,7 +16,7 @@ namespace EcuDefinitions {
 		public D4hbAtCanProfile() {
 			this.keyPrefix = StringTable.GetString4656();
 			this.description = StringTable.GetString3104();
-			labels2 = new Dictionary<string,string>
+			labels = new Dictionary<string,string>
 			{
 				{
 					StringTable.GetString61(),StringTable.GetString582()

@@ -26,7 +26,7 @@ namespace EcuDefinitions {
             this.description = StringTable.GetString3104();
             // The GetString62 label is GetString40, the same string used as the attribute key in
             // several entries below. Both are set here and in the other two profiles.
-            labels2 = new Dictionary<String, String>
+            labels = new Dictionary<String, String>
             {
                 {
                     StringTable.GetString61(),StringTable.GetString584()

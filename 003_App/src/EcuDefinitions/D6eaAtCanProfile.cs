@@ -18,7 +18,7 @@ namespace EcuDefinitions {
 			this.keyPrefix = StringTable.GetString4659();
 			this.unit = StringTable.GetString3533();
 			this.description = StringTable.GetString3104();
-			labels2 = new Dictionary<string,string>
+			labels = new Dictionary<string,string>
 			{
 				{
 					StringTable.GetString61(),StringTable.GetString4659()

@@ -14,7 +14,7 @@ namespace EcuDefinitions
 	public class D6eaCanEcuLoader : DataSourceBase
 	{
 		/// <summary>
-		/// The labels2 entry under GetString62 holds the same key, GetString40, that most entries
+		/// The labels entry under GetString62 holds the same key, GetString40, that most entries
 		/// below use in their Attributes. The same pair of keys appears in both dictionaries.
 		/// </summary>
 		public D6eaCanEcuLoader()
@@ -22,7 +22,7 @@ namespace EcuDefinitions
 			keyPrefix = StringTable.asT();
 			unit = StringTable.arf();
 			description = StringTable.adS();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{ StringTable.GetString61(), StringTable.EK() },
 				{ StringTable.GetString62(), StringTable.GetString40() }

@@ -21,7 +21,7 @@ namespace EcuDefinitions
             // The prefix and the two label pairs are set here, before any Apply call, so they are
             // in place when BuildValue runs.
             keyPrefix = ecuroidx.aVy();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
                           {
                               {ecuroidx.GetString61(),  ecuroidx.fo()},
                               {ecuroidx.GetString62(), ecuroidx.GetString40()}

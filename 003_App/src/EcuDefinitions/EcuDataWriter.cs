@@ -36,7 +36,7 @@ namespace EcuDefinitions
             // Two label pairs are set here. The keys GetString61 and GetString62 are also the only
             // keys that entry Attributes use below, together with GetString40, which appears here
             // as a value.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                      StringTable.GetString61(),

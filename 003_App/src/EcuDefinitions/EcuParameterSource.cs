@@ -15,7 +15,7 @@ namespace EcuDefinitions
 			keyPrefix = StringTable.aUh();
 			unit = StringTable.aNH();
 			description = StringTable.aNh();
-			labels2 = new Dictionary<string,string>{{ StringTable.ae(), StringTable.EZ() },{ StringTable.aF(), StringTable.U() }};
+			labels = new Dictionary<string,string>{{ StringTable.ae(), StringTable.EZ() },{ StringTable.aF(), StringTable.U() }};
 		}
 		public override void Apply(MessageBroker broker)
 		{

@@ -25,7 +25,7 @@ namespace EcuDefinitions
 			keyPrefix = StringTable.aUg();
 			unit = StringTable.aNH();
 			description = StringTable.aUH();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{StringTable.GetString61(), StringTable.EY()},
 				{StringTable.GetString62(), StringTable.GetString40()}

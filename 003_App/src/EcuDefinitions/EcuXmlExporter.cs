@@ -26,7 +26,7 @@ namespace EcuDefinitions
         public EcuXmlExporter()
         {
             keyPrefix = StringTable.GetString4873();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 {StringTable.GetString61(), StringTable.GetString480()},
                 {StringTable.GetString62(), StringTable.GetString40()}

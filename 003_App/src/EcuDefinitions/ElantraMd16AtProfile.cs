@@ -25,7 +25,7 @@ namespace EcuDefinitions
             keyPrefix = Resources.StringTable.GetString4739();
             unit = Resources.StringTable.GetString4667();
             description = Resources.StringTable.PooledString4123();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 {Resources.StringTable.GetString61(),Resources.StringTable.GetString4740()},
                 {Resources.StringTable.GetString62(),Resources.StringTable.GetString40()}

@@ -16,7 +16,7 @@ namespace EcuDefinitions
         {
             keyPrefix = Resources.StringTable.GetString4743();
             description = Resources.StringTable.GetString3156();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 {Resources.StringTable.GetString61(),Resources.StringTable.GetString552()},
                 {Resources.StringTable.GetString62(),Resources.StringTable.GetString40()}

@@ -18,7 +18,7 @@ namespace EcuDefinitions
             keyPrefix = Resources.StringTable.GetString4745();
             unit = Resources.StringTable.GetString4746();
             description = Resources.StringTable.PooledString4123();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 {Resources.StringTable.GetString61(),Resources.StringTable.GetString554()},
                 {Resources.StringTable.GetString62(),Resources.StringTable.GetString40()}

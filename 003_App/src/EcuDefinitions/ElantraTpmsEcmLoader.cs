@@ -16,7 +16,7 @@ namespace EcuDefinitions
 		{
 			keyPrefix = StringTable.aTD();
 			description = StringTable.adS();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{ StringTable.GetString61(), StringTable.EO() },
 				{ StringTable.GetString62(), StringTable.GetString40() }

@@ -28,7 +28,7 @@ namespace EcuDefinitions
         {
             this.keyPrefix = Resources.StringTable.aUB();
             this.unit = Resources.StringTable.aUb();
-            labels2 = new Dictionary<String, String>() { 
+            labels = new Dictionary<String, String>() { 
                 { Resources.StringTable.GetString61(), Resources.StringTable.Ev() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() },
             };

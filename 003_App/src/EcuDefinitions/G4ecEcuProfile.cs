@@ -23,9 +23,9 @@ namespace EcuDefinitions
         public G4ecEcuProfile()
         {
             keyPrefix = Resources.StringTable.atm();
-            labels2 = new System.Collections.Generic.Dictionary<string, string>();
-            labels2.Add(Resources.StringTable.GetString61(), Resources.StringTable.Es());
-            labels2.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
+            labels = new System.Collections.Generic.Dictionary<string, string>();
+            labels.Add(Resources.StringTable.GetString61(), Resources.StringTable.Es());
+            labels.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace EcuDefinitions
         {
             keyPrefix = StringTable.auX();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.fJ() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -28,7 +28,7 @@ namespace EcuDefinitions
             keyPrefix = StringTable.auv();
             unit = StringTable.aNH();
             description = StringTable.aNh();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.fK() },
                 { StringTable.GetString62(), StringTable.GetString40() }

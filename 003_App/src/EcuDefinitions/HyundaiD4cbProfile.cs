@@ -24,7 +24,7 @@ namespace EcuDefinitions {
         /// </summary>
         public HyundaiD4cbProfile() {
             this.keyPrefix = Resources.StringTable.arM();
-            this.labels2 = new System.Collections.Generic.Dictionary<string, string>() {
+            this.labels = new System.Collections.Generic.Dictionary<string, string>() {
                 {
                     Resources.StringTable.GetString61(),
                     Resources.StringTable.EG()

@@ -15,7 +15,7 @@ namespace EcuDefinitions {
         public HyundaiD4eaProfile() {
             this.keyPrefix = Resources.StringTable.arz();
             this.unit = Resources.StringTable.aSA();
-            this.labels2 = new System.Collections.Generic.Dictionary<string, string>() {
+            this.labels = new System.Collections.Generic.Dictionary<string, string>() {
                 {
                     Resources.StringTable.GetString61(),
                     Resources.StringTable.fC()

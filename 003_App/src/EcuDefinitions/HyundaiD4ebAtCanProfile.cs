@@ -23,7 +23,7 @@ namespace EcuDefinitions
         public HyundaiD4ebAtCanProfile() : base()
         {
             this.keyPrefix = StringTable.aSR();
-            this.labels2 = new Dictionary<String, String>()
+            this.labels = new Dictionary<String, String>()
             {
                 {StringTable.GetString61(), StringTable.fD()},
                 {StringTable.GetString62(), StringTable.GetString40()}

@@ -25,14 +25,14 @@ namespace EcuDefinitions
         private bool inited = false;
 
         /// <summary>
-        /// The key prefix, unit and labels2 are set here, before Apply runs, so that BuildValue
+        /// The key prefix, unit and labels are set here, before Apply runs, so that BuildValue
         /// sees them when it builds each reading.
         /// </summary>
         public HyundaiD4ebCanProfile() : base()
         {
             this.keyPrefix = StringTable.aSB();
             this.unit = StringTable.arf();
-            this.labels2 = new Dictionary<string, string>()
+            this.labels = new Dictionary<string, string>()
             {
                 {StringTable.GetString61(), StringTable.fE()},
                 {StringTable.GetString62(), StringTable.GetString40()}

@@ -18,9 +18,9 @@ namespace EcuDefinitions
             keyPrefix=StringTable.GetTpmsTitle();
             unit=StringTable.GetTpmsUnit();
             description=StringTable.GetTpmsDescription();
-            labels2=new Dictionary<string, string>();
-            labels2.Add(StringTable.GetString61(), StringTable.GetTpmsTitle());
-            labels2.Add(StringTable.GetString62(),StringTable.GetString40());
+            labels=new Dictionary<string, string>();
+            labels.Add(StringTable.GetString61(), StringTable.GetTpmsTitle());
+            labels.Add(StringTable.GetString62(),StringTable.GetString40());
         }
         /// <summary>
         /// Builds each row in the order GetRows returns it and registers every item that builds,
@@ -520,9 +520,9 @@ namespace EcuDefinitions
         public ElantraXdAtKwpProfile()
         {
             keyPrefix=StringTable.GetAtKwpTitle();
-            labels2=new Dictionary<string, string>();
-            labels2.Add(StringTable.GetString61(), StringTable.GetAtKwpLabel());
-            labels2.Add(StringTable.GetString62(),StringTable.GetString40());
+            labels=new Dictionary<string, string>();
+            labels.Add(StringTable.GetString61(), StringTable.GetAtKwpLabel());
+            labels.Add(StringTable.GetString62(),StringTable.GetString40());
         }
         /// <summary>
         /// Same once-only rule and row handling as the TPMS profile, with an adapter step in front.
@@ -645,9 +645,9 @@ namespace EcuDefinitions
         public ElantraXdEngKwpProfile()
         {
             keyPrefix=StringTable.GetEngKwpTitle();
-            labels2=new Dictionary<string, string>();
-            labels2.Add(StringTable.GetString61(), StringTable.GetEngKwpLabel());
-            labels2.Add(StringTable.GetString62(),StringTable.GetString40());
+            labels=new Dictionary<string, string>();
+            labels.Add(StringTable.GetString61(), StringTable.GetEngKwpLabel());
+            labels.Add(StringTable.GetString62(),StringTable.GetString40());
         }
         /// <summary>
         /// The row loop here never runs, so the adapter call is the only thing that changes the

@@ -22,7 +22,7 @@ namespace EcuDefinitions
         {
             this.keyPrefix = StringTable.atz();
             this.description = StringTable.arf();
-            this.labels2 = new Dictionary<string, string> {
+            this.labels = new Dictionary<string, string> {
                 {
                     StringTable.GetString61(),
                     StringTable.Et()},

@@ -30,7 +30,7 @@ namespace EcuDefinitions
             this.description = StringTable.atq();
             // Two label pairs are keyed by shared string-table keys. The automatic-transmission
             // profile uses the same two keys with a different value for the first one.
-            this.labels2 = new Dictionary<string, string> {
+            this.labels = new Dictionary<string, string> {
                 {
                     StringTable.GetString61(),
                     StringTable.Eu()},

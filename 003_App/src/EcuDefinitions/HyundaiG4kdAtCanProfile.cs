@@ -23,7 +23,7 @@ namespace EcuDefinitions {
 			keyPrefix = Resources.StringTable.auT ();
 			unit = Resources.StringTable.aSt ();
 			description = Resources.StringTable.aNh ();
-			labels2 = new Dictionary<string, string> () {
+			labels = new Dictionary<string, string> () {
 				{ Resources.StringTable.GetString61 (), Resources.StringTable.auT () },
 				{ Resources.StringTable.GetString62 (), Resources.StringTable.GetString40 ()}
 			};

@@ -18,7 +18,7 @@ namespace EcuDefinitions {
 			keyPrefix = Resources.StringTable.aut ();
 			unit = Resources.StringTable.aNH ();
 			description = Resources.StringTable.aNh ();
-			labels2 = new Dictionary<string, string> () {
+			labels = new Dictionary<string, string> () {
 				{ Resources.StringTable.GetString61 (), Resources.StringTable.eI() },
                 { Resources.StringTable.GetString62 (), Resources.StringTable.GetString40 ()}
 			};

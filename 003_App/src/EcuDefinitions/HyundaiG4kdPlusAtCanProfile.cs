@@ -18,7 +18,7 @@ namespace EcuDefinitions {
 		public HyundaiG4kdPlusAtCanProfile () {
 			keyPrefix = Resources.StringTable.auU ();
 			description = Resources.StringTable.adS ();
-			labels2 = new Dictionary<string, string> () {
+			labels = new Dictionary<string, string> () {
 				{ Resources.StringTable.GetString61 (), Resources.StringTable.eH() },
                 { Resources.StringTable.GetString62 (), Resources.StringTable.GetString40 ()}
 			};

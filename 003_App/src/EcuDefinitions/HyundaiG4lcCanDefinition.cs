@@ -27,11 +27,11 @@ namespace EcuDefinitions
             keyPrefix = "Hyundai_G4LC_CAN";
             unit = "Hyundai_G4LC_CAN";
             description = "HiTOBD2.0C#";
-            labels2 = new Dictionary<string, string>();
-            labels2.Add("Hersteller", "Hyundai");
+            labels = new Dictionary<string, string>();
+            labels.Add("Hersteller", "Hyundai");
             // Both label keys and values come from the shared string table, so they follow
             // whatever that table returns.
-            labels2.Add(StringTable.GetString62(), StringTable.GetString40());
+            labels.Add(StringTable.GetString62(), StringTable.GetString40());
         }
         public override void Apply(MessageBroker broker)
         {

@@ -24,9 +24,9 @@ namespace EcuDefinitions
             // Sets the same unit value as the G4LC definition.
             unit = "Hyundai_G4LC_CAN";
             description = "HiTOBD2.0C#";
-            labels2 = new Dictionary<string, string>();
-            labels2.Add("Hersteller", "Hyundai");
-            labels2.Add(StringTable.GetString62(), StringTable.GetString40());
+            labels = new Dictionary<string, string>();
+            labels.Add("Hersteller", "Hyundai");
+            labels.Add(StringTable.GetString62(), StringTable.GetString40());
         }
         public override void Apply(MessageBroker broker)
         {

@@ -17,7 +17,7 @@ namespace EcuDefinitions
             : base()
         {
             keyPrefix = StringTable.KeyPrefixText();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { StringTable.GetString61(), StringTable.LabelText1() },
                 { StringTable.GetString62(), StringTable.GetString40() }

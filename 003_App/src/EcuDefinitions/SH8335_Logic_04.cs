@@ -25,7 +25,7 @@ namespace EcuDefinitions
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(StringTable.GetString61(), StringTable.dz());
             dictionary.Add(StringTable.GetString62(), StringTable.GetString40());
-            base.labels2 = dictionary;
+            base.labels = dictionary;
         }
 
         public override void Apply(MessageBroker broker)
@@ -105,7 +105,7 @@ namespace EcuDefinitions
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(StringTable.GetString61(), StringTable.Ea());
             dictionary.Add(StringTable.GetString62(), StringTable.GetString40());
-            base.labels2 = dictionary;
+            base.labels = dictionary;
         }
 
         public override void Apply(MessageBroker broker)
@@ -180,7 +180,7 @@ namespace EcuDefinitions
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(StringTable.GetString61(), StringTable.Eb());
             dictionary.Add(StringTable.GetString62(), StringTable.GetString40());
-            base.labels2 = dictionary;
+            base.labels = dictionary;
         }
 
         public override void Apply(MessageBroker broker)

@@ -22,7 +22,7 @@ namespace EcuDefinitions
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(StringTable.GetString61(), StringTable.Ec());
             dictionary.Add(StringTable.GetString62(), StringTable.GetString40());
-            base.labels2 = dictionary;
+            base.labels = dictionary;
         }
 
         public override void Apply(MessageBroker broker)
@@ -105,7 +105,7 @@ namespace EcuDefinitions
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(StringTable.GetString61(), StringTable.EF());
             dictionary.Add(StringTable.GetString62(), StringTable.GetString40());
-            base.labels2 = dictionary;
+            base.labels = dictionary;
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace EcuDefinitions {
 		public SmartJbPanelDefinition() {
 			keyPrefix = Resources.StringTable.auL();
 			description = Resources.StringTable.adS();
-			labels2 = new System.Collections.Generic.Dictionary<string, string>
+			labels = new System.Collections.Generic.Dictionary<string, string>
 			{{Resources.StringTable.GetString61(), Resources.StringTable.eC()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()}};
 		}
 		public override void Apply(Protocol.MessageBroker broker) {

@@ -11,7 +11,7 @@ namespace EcuProfiles
         public BoschAbsProfile()
         {
             this.keyPrefix = Resources.StringTable.wi();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.LoadString1030() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

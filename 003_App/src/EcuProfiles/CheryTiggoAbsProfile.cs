@@ -12,7 +12,7 @@ namespace EcuProfiles
         {
             this.keyPrefix = Resources.StringTable.wX();
             this.unit = Resources.StringTable.wx();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.GetString248() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

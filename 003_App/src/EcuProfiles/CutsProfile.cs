@@ -11,7 +11,7 @@ namespace EcuProfiles
         public CutsProfile()
         {
             this.keyPrefix = Resources.StringTable.Wx();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.WY() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.Wy() }

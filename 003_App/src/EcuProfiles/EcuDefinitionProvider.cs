@@ -12,7 +12,7 @@ namespace EcuProfiles
     public class EcuDefinitionProvider : DataSourceBase
     {
         /// <summary>
-        /// The two keys in labels2 are the same keys that later appear in each entry's Attributes.
+        /// The two keys in labels are the same keys that later appear in each entry's Attributes.
         /// Changing one side without the other would leave routes pointing at a key that has no
         /// label.
         /// </summary>
@@ -24,8 +24,8 @@ namespace EcuProfiles
             Dictionary<string, string> tableMap = new Dictionary<string, string>();
             tableMap.Add(Resources.StringTable.GetString61(), Resources.StringTable.GetString339());
             tableMap.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
-            // labels2 is a fresh dictionary per instance, so instances never share label maps.
-            this.labels2 = tableMap;
+            // labels is a fresh dictionary per instance, so instances never share label maps.
+            this.labels = tableMap;
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace EcuProfiles {
 
 	    // The label map shares its two keys with the attribute keys used in BuildEntries, so route
 	    // names and labels use one set of identifiers.
-	    labels2 = new Dictionary<string, string>
+	    labels = new Dictionary<string, string>
     {
     { StringTable.GetString61(), StringTable.GetString345() },  { StringTable.GetString62(), StringTable.GetString40() }
     }; 

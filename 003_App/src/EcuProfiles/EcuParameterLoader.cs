@@ -19,7 +19,7 @@ namespace EcuProfiles {
     /// </summary>
     public EcuParameterLoader() {
       keyPrefix = StringTable.aAE();
-      labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString312() }, { StringTable.GetString62(), StringTable.GetString40() } }; 
+      labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString312() }, { StringTable.GetString62(), StringTable.GetString40() } }; 
    }
 
     /// <summary> 

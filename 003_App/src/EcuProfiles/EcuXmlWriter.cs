@@ -14,7 +14,7 @@ namespace EcuProfiles
         public EcuXmlWriter()
         {
             this.keyPrefix = StringTable.GetString2435();
-            this.labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString258() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString258() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

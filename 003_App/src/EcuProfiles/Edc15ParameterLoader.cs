@@ -20,7 +20,7 @@ namespace EcuProfiles
 			// The two attribute kinds used by the entries below. Each Attributes dictionary is
 			// keyed by one of these same two strings, so adding a new attribute kind to an entry
 			// means adding it here too.
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

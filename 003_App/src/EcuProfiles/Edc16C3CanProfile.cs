@@ -20,10 +20,10 @@ namespace EcuProfiles
 
 		public Edc16C3CanProfile()
 		{
-			// keyPrefix and labels2 are set here because the base class is expected to read them.
+			// keyPrefix and labels are set here because the base class is expected to read them.
 			// Both must be set before Apply runs.
 			this.keyPrefix = Resources.StringTable.aAR();
-			labels2 = new Dictionary<string,string>() { { Resources.StringTable.GetString61(),  Resources.StringTable.GetString320() }, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+			labels = new Dictionary<string,string>() { { Resources.StringTable.GetString61(),  Resources.StringTable.GetString320() }, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
 		}
 		/// <summary>
 		/// Builds a sensor for each entry, registers it with the broker, then adds one route per

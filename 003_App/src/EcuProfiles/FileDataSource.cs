@@ -47,7 +47,7 @@ namespace EcuProfiles
 
             // Until the profile is read, the file name serves as both name and title;
             // ApplyDocument later replaces both dictionaries.
-            labels2[StringTable.GetString61()] = titles[StringTable.GetString61()] = Path.GetFileName(i_source);
+            labels[StringTable.GetString61()] = titles[StringTable.GetString61()] = Path.GetFileName(i_source);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace EcuProfiles
             keyPrefix = i_document.Prefix;
             unit = i_document.Unit;
             description = i_document.Description;
-            labels2 = i_document.Labels;
+            labels = i_document.Labels;
             titles = i_document.Titles;
 
             // Load included files

@@ -19,13 +19,13 @@ namespace EcuProfiles
         private Boolean initialized = false;
         /// <summary>
         /// Sets the key prefix, unit and label pair that the base class reads when it builds each
-        /// sensor. Each key in labels2 must stay unique, or the dictionary initializer throws.
+        /// sensor. Each key in labels must stay unique, or the dictionary initializer throws.
         /// </summary>
         public PrimaryDocumentWriter()
         {
             keyPrefix = StringTable.GetString2391();
             unit = StringTable.GetString2392();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetString307() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetString307() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         
         public override void Apply(MessageBroker broker)

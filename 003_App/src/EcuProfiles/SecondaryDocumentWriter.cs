@@ -23,7 +23,7 @@ namespace EcuProfiles
         public SecondaryDocumentWriter()
         {
             keyPrefix = StringTable.GetString2401();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetString254() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetString254() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         public override void Apply(MessageBroker broker)
         {

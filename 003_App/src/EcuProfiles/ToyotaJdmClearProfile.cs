@@ -10,7 +10,7 @@ namespace EcuProfiles
         public ToyotaJdmClearProfile()
         {
             this.keyPrefix = Resources.StringTable.Wx();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.we() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.wF() }

@@ -18,7 +18,7 @@ namespace EcuProfiles2
         private bool applied;
 
         /// <summary>
-        /// keyPrefix and labels2 are fields of DataSourceBase. This constructor only fills them and
+        /// keyPrefix and labels are fields of DataSourceBase. This constructor only fills them and
         /// does no broker work.
         /// </summary>
         public ActiveTestWriter()
@@ -28,7 +28,7 @@ namespace EcuProfiles2
             // The collection initializer calls Add, so the constructor throws ArgumentException if
             // GetString61 and GetString62 ever return the same text. GetString62 and GetString40
             // are the same calls that the entries below use as link keys in their Attributes.
-            this.labels2 = new System.Collections.Generic.Dictionary<string, string>
+            this.labels = new System.Collections.Generic.Dictionary<string, string>
             {
                 { global::Resources.StringTable.GetString61(), global::Resources.StringTable.ActiveTestTitle() },
                 { global::Resources.StringTable.GetString62(), global::Resources.StringTable.GetString40() }

@@ -17,7 +17,7 @@ namespace EcuProfiles2
         public AurisEcuProfile()
         {
             keyPrefix = StringTable.Elf();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString1020() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString1020() }, { StringTable.GetString62(), StringTable.GetString40() } };
             unit = StringTable.ElG();
             description = StringTable.aUH();
         }
@@ -134,7 +134,7 @@ namespace EcuProfiles2
             results.Add(par);
             par = new PidEntry() { Key = StringTable.xT(), Mode = 0, Channel = 0, Source = StringTable.xt(), Index = 0, Length = 0, Priority = 2, Multiplier = StringTable.Xc(), Scale = 1, Bias = 0, BitOffset = -1, BitWidth = -1 };
             results.Add(par);
-            // Format is GetString40, the same string that labels2 maps GetString62 to in the
+            // Format is GetString40, the same string that labels maps GetString62 to in the
             // constructor.
             par = new PidEntry() { Key = StringTable.EMM(), Mode = 0, Channel = 0, Transform = StringTable.xT(), Variable = StringTable.xr(), Attributes = new Dictionary<string, string[]> { { StringTable.GetString62(), new string[] { StringTable.EMm(), StringTable.EMN(), null } } }, Index = 0, Length = 0, Priority = -1, Format = StringTable.GetString40(), Scale = 1, Bias = 0, BitOffset = -1, BitWidth = -1 };
             results.Add(par);

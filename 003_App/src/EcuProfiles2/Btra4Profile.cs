@@ -28,7 +28,7 @@ namespace EcuProfiles2
         public Btra4Profile()
         {
             this.keyPrefix = StringTable.GetString22022();
-            this.labels2 = new Dictionary<string, string> { 
+            this.labels = new Dictionary<string, string> { 
             {
               StringTable.GetString61(),
               StringTable.LoadString902()

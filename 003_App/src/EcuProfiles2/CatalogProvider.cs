@@ -10,7 +10,7 @@ namespace EcuProfiles2 {
         public CatalogProvider(){ 
             unit=StringTable.GetUnitText();
             keyPrefix=StringTable.GetKeyPrefixText();
-            labels2=new Dictionary<string,string>{{StringTable.GetString61(),StringTable.LoadString945()},{StringTable.GetString62(),StringTable.GetString40()}};
+            labels=new Dictionary<string,string>{{StringTable.GetString61(),StringTable.LoadString945()},{StringTable.GetString62(),StringTable.GetString40()}};
         }
         public override void Apply(MessageBroker broker) {
             // A second Apply is refused so the broker never gets duplicate sensors and routes.

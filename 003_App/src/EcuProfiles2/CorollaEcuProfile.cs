@@ -17,7 +17,7 @@ namespace EcuProfiles2
         public CorollaEcuProfile()
         {
             keyPrefix = StringTable.EMP();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString989() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString989() }, { StringTable.GetString62(), StringTable.GetString40() } };
             description = StringTable.adS();
         }
         public override void Apply(MessageBroker broker)

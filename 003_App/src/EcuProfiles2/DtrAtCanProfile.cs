@@ -23,7 +23,7 @@ namespace EcuProfiles2
         {
             keyPrefix = StringTable.EfI();
             description = StringTable.aNh();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString925() },
                 { StringTable.GetString62(), StringTable.GetString40() }

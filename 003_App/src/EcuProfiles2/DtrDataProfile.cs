@@ -35,7 +35,7 @@ namespace EcuProfiles2
             base.description = StringTable.aUH();
             // Two label pairs under fixed keys. The value under the second key is the same string
             // that later entries use as an attribute key, so the label lines up with those routes.
-            base.labels2 = new Dictionary<string, string>
+            base.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString928() },
                 { StringTable.GetString62(), StringTable.GetString40() }
@@ -196,7 +196,7 @@ namespace EcuProfiles2
                 BitWidth = -1
             });
             // This route fills only the first slot, which SetRoute receives as its fourth
-            // argument. Its key is the second labels2 key, not the attribute key used in the
+            // argument. Its key is the second labels key, not the attribute key used in the
             // previous entry.
             entries.Add(new PidEntry
             {

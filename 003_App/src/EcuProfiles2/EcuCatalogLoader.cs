@@ -30,7 +30,7 @@ namespace EcuProfiles2 {
             // The two keys here match the attribute keys used by the entries below: the scaled and
             // numeric values use the first, and the flags use the second. If the keys are renamed
             // in one place, they must be renamed in the other.
-            this.labels2 = new Dictionary<string, string> {
+            this.labels = new Dictionary<string, string> {
                 { StringTable.GetString61(), StringTable.LoadString913() },
                 { StringTable.GetString62(), StringTable.GetString40() }
             };

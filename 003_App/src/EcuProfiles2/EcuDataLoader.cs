@@ -17,7 +17,7 @@ namespace EcuProfiles2
         public EcuDataLoader()
         {
             keyPrefix = Resources.StringTable.GetKeyPrefix();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
       {
         {
           Resources.StringTable.GetString61(),

@@ -25,7 +25,7 @@ namespace EcuProfiles2
         private bool applied = false;
 
         /// <summary>
-        /// Sets only the inherited keyPrefix and labels2; the definitions are built when Apply
+        /// Sets only the inherited keyPrefix and labels; the definitions are built when Apply
         /// runs.
         /// </summary>
         public EcuDefinitionExporter() : base()
@@ -33,7 +33,7 @@ namespace EcuProfiles2
             this.keyPrefix = StringTable.EdS();
             // GetString62, one of the two keys here, is also one of the two route keys used in the
             // Attributes below.
-            this.labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString911() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.LoadString911() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         public override void Apply(MessageBroker broker)

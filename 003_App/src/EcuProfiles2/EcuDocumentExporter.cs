@@ -13,7 +13,7 @@ namespace EcuProfiles2 {
         /// <summary> Default constructor </summary>
         public EcuDocumentExporter() {
             this.keyPrefix = Resources.StringTable.CachedString21250();
-            this.labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString939() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString939() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         public override void Apply(MessageBroker broker) {

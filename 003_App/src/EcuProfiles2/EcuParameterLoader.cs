@@ -23,7 +23,7 @@ namespace EcuProfiles2
             // The collection initializer calls Add, so it throws if GetString61 and GetString62
             // ever return the same key. GetString62 is also the only attribute key used by every
             // computed entry below.
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { StringTable.GetString61(), StringTable.ProfileLabel() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -17,7 +17,7 @@ namespace EcuProfiles2
         private bool applied;
 
         /// <summary>
-        /// Sets the identity fields the base class exposes. The labels2 keys are the 32feet.NET
+        /// Sets the identity fields the base class exposes. The labels keys are the 32feet.NET
         /// attribute identifier names, mapped to this unit's values.
         /// </summary>
         public EcuParameterWriter()
@@ -26,7 +26,7 @@ namespace EcuProfiles2
             this.keyPrefix = "toyota_gt86";
             this.unit = "1.0.0.1";
             this.description = "1.0.0.1";
-            this.labels2 = new Dictionary<string, string>()
+            this.labels = new Dictionary<string, string>()
             {
                 { "InTheHand.Net.Bluetooth.AttributeIds.Name", "FA20AK" },
                 { "InTheHand.Net.Bluetooth.AttributeIds.Description", "UdsChecksum" }

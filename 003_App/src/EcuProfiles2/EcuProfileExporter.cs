@@ -20,7 +20,7 @@ namespace EcuProfiles2
     {
       keyPrefix   = StringTable.GetString23103();
       unit   = StringTable.GetString23104();
-      labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString999() }, { StringTable.GetString62(), StringTable.GetString40() } };
+      labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString999() }, { StringTable.GetString62(), StringTable.GetString40() } };
     }
 
     /// <summary>

@@ -23,14 +23,14 @@ namespace EcuProfiles2
         private bool applied = false;
 
         /// <summary>
-        /// Fills keyPrefix and labels2, which are inherited from Core.DataSourceBase. The second
-        /// labels2 entry uses GetString40 as its value, the same string every reading below uses as
+        /// Fills keyPrefix and labels, which are inherited from Core.DataSourceBase. The second
+        /// labels entry uses GetString40 as its value, the same string every reading below uses as
         /// its route key. The dictionary initializer throws if the two keys returned are equal.
         /// </summary>
         public EcuRecordLoader()
         {
             keyPrefix = Resources.StringTable.LoadString968();
-            labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString991() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.LoadString991() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EcuProfiles2
 		{
             keyPrefix = StringTable.dWs();
             description = StringTable.adS();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{
                     StringTable.GetString61(), StringTable.LoadString943()

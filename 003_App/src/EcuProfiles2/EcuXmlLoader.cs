@@ -13,7 +13,7 @@ namespace EcuProfiles2
 		public EcuXmlLoader()
 		{
 			keyPrefix = Resources.StringTable.GetKeyPrefix();
-			labels2 = new global::System.Collections.Generic.Dictionary<string, string>
+			labels = new global::System.Collections.Generic.Dictionary<string, string>
 			{
 				{
 					Resources.StringTable.GetString61(),

@@ -20,7 +20,7 @@ namespace EcuProfiles2
         {
             this.keyPrefix = StringTable.StringAt21842();
             this.description = StringTable.EngineDescription();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     StringTable.GetString61(),

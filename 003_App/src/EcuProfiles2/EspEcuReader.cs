@@ -24,7 +24,7 @@ namespace EcuProfiles2 {
       // Only the prefix and the first label value differ from TevesEcuReader; the second label
       // pair is the same in both.
       base.keyPrefix = StringTable.GetString21943();
-      base.labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString897() }, { StringTable.GetString62(), StringTable.GetString40() } };
+      base.labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString897() }, { StringTable.GetString62(), StringTable.GetString40() } };
     }
 
     /// <summary>

@@ -22,7 +22,7 @@ namespace EcuProfiles2
 		public FourWheelDriveEcu()
 		{
 			keyPrefix = StringTable.EcT();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

@@ -36,7 +36,7 @@ namespace EcuProfiles2
 
             // Two label entries. The second key is also used as an attribute key by some
             // parameters below.
-            labels2 = new Dictionary<String, String>
+            labels = new Dictionary<String, String>
             {
                 { StringTable.GetString61(), StringTable.LoadString958() },
                 { StringTable.GetString62(), StringTable.GetString40() },

@@ -27,7 +27,7 @@ namespace EcuProfiles2
             keyPrefix = StringTable.id_Suzuki_JDM_CAN_ECUTPMS();
             description = StringTable.Suzuki_JDM_ENG_TPMS_CAN_LinkECU();
 
-            labels2 = new Dictionary<String, String>
+            labels = new Dictionary<String, String>
             {
                 { StringTable.GetString61(), StringTable.LoadString961() },
                 { StringTable.GetString62(), StringTable.GetString40() },

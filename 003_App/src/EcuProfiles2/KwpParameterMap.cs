@@ -12,7 +12,7 @@ namespace EcuProfiles2
         public KwpParameterMap()
         {
             this.keyPrefix = Resources.StringTable.ECx();
-            this.labels2 = new System.Collections.Generic.Dictionary<string, string>()
+            this.labels = new System.Collections.Generic.Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.LoadString963() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

@@ -20,7 +20,7 @@ namespace EcuProfiles2
 			this.unit = StringTable.ExporterUnit();
 			// The collection initializer calls Dictionary.Add, so the constructor throws
 			// ArgumentException if GetString61 and GetString62 return the same key.
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

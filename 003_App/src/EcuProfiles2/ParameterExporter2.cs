@@ -19,7 +19,7 @@ namespace EcuProfiles2
       this.keyPrefix = StringAt21859 ();
       // These keys are also the attribute keys used in the parameter table, and each one maps to
       // its own label.
-      this.labels2 = new Dictionary<string, string>
+      this.labels = new Dictionary<string, string>
         {
           { GetString61 (), LoadString952 () },
           { GetString62 (), GetString40 () },

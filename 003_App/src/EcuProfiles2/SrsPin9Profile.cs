@@ -22,7 +22,7 @@ namespace EcuProfiles2
         public SrsPin9Profile() : base()
         {
             keyPrefix = StringTable.Efj();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString915() },
                 { StringTable.GetString62(), StringTable.GetString40() }

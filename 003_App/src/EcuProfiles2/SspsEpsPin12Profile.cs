@@ -22,7 +22,7 @@ namespace EcuProfiles2
         public SspsEpsPin12Profile() : base()
         {
             keyPrefix = StringTable.EfL();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString918() },
                 { StringTable.GetString62(), StringTable.GetString40() }

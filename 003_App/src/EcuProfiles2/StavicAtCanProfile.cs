@@ -18,9 +18,9 @@ namespace EcuProfiles2 {
             this.description = Resources.StringTable.aNh();
             // Both label keys are added with Add, so a duplicate key would throw
             // ArgumentException; the two keys must stay distinct.
-            this.labels2 = new Dictionary<string, string>();
-            this.labels2.Add(Resources.StringTable.GetString61(), Resources.StringTable.LoadString934());
-            this.labels2.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
+            this.labels = new Dictionary<string, string>();
+            this.labels.Add(Resources.StringTable.GetString61(), Resources.StringTable.LoadString934());
+            this.labels.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
         }
 
         /// <summary>

@@ -14,9 +14,9 @@ namespace EcuProfiles2 {
         public StavicD20DiProfile() {
             this.keyPrefix = Resources.StringTable.Efr();
             this.description = Resources.StringTable.aNh();
-            this.labels2 = new Dictionary<string, string>();
-            this.labels2.Add(Resources.StringTable.GetString61(), Resources.StringTable.LoadString936());
-            this.labels2.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
+            this.labels = new Dictionary<string, string>();
+            this.labels.Add(Resources.StringTable.GetString61(), Resources.StringTable.LoadString936());
+            this.labels.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
         }
 
         public override void Apply(MessageBroker broker) {

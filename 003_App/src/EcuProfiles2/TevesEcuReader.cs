@@ -21,7 +21,7 @@ namespace EcuProfiles2 {
 
     public TevesEcuReader() {
       base.keyPrefix = StringTable.GetString21965();
-      base.labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString900() }, { StringTable.GetString62(), StringTable.GetString40() } };
+      base.labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.LoadString900() }, { StringTable.GetString62(), StringTable.GetString40() } };
     }
 
     public override void Apply(MessageBroker broker) {

@@ -20,7 +20,7 @@ namespace EcuProfiles2
             this.keyPrefix = Resources.StringTable.LoadString22273();
             this.unit = Resources.StringTable.GetString3104();
             this.description = Resources.StringTable.GetString3104();
-            this.labels2 = new Dictionary<string, string> {
+            this.labels = new Dictionary<string, string> {
                 {
                     Resources.StringTable.GetString61(),
                     Resources.StringTable.LoadString975()

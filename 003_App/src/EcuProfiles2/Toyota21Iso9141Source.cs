@@ -23,7 +23,7 @@ namespace EcuProfiles2
         public Toyota21Iso9141Source()
         {
             keyPrefix = Resources.StringTable.GetIso9141KeyPrefix();
-            labels2 = new System.Collections.Generic.Dictionary<string, string>
+            labels = new System.Collections.Generic.Dictionary<string, string>
                 {
                     {Resources.StringTable.GetString61(), Resources.StringTable.LoadString982()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()}
                 };

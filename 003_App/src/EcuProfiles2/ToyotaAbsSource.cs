@@ -1,7 +1,7 @@
 namespace EcuProfiles2
 {
     /// <summary>
-    /// Profile for the ABS unit. Unlike the engine profiles, its description is set after labels2.
+    /// Profile for the ABS unit. Unlike the engine profiles, its description is set after labels.
     /// </summary>
     public class ToyotaAbsSource : global::Core.DataSourceBase
     {
@@ -23,7 +23,7 @@ namespace EcuProfiles2
         {
             keyPrefix = Resources.StringTable.GetAbsKeyPrefix();
             unit = Resources.StringTable.GetAbsUnit();
-            labels2 = new System.Collections.Generic.Dictionary<string, string>
+            labels = new System.Collections.Generic.Dictionary<string, string>
                 {
                     {Resources.StringTable.GetString61(), Resources.StringTable.LoadString984()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()}
                 };

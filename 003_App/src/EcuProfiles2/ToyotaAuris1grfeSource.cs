@@ -22,12 +22,12 @@ namespace EcuProfiles2
 
         public ToyotaAuris1grfeSource()
         {
-            // Unit and description both take the shared default text; labels2 pairs the label
+            // Unit and description both take the shared default text; labels pairs the label
             // table's first key with this unit's label.
             keyPrefix = Resources.StringTable.Get1grfeKeyPrefix();
             unit = Resources.StringTable.GetDefaultText();
             description = Resources.StringTable.GetDefaultText();
-            labels2 = new System.Collections.Generic.Dictionary<string, string>
+            labels = new System.Collections.Generic.Dictionary<string, string>
                 {
                     {Resources.StringTable.GetString61(), Resources.StringTable.Get1grfeLabel()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()}
                 };

@@ -25,7 +25,7 @@ namespace EcuProfiles2
             keyPrefix = Resources.StringTable.GetEmpsKeyPrefix();
             unit = Resources.StringTable.GetEmpsUnit();
             description = Resources.StringTable.GetDefaultText();
-            labels2 = new System.Collections.Generic.Dictionary<string, string>
+            labels = new System.Collections.Generic.Dictionary<string, string>
                 {
                     {Resources.StringTable.GetString61(), Resources.StringTable.LoadString1017()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()}
                 };

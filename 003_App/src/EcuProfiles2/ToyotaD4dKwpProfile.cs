@@ -27,7 +27,7 @@ namespace EcuProfiles2
             // The prefix and labels come from the string table, so this constructor holds no
             // literal text apart from the file-name constant.
             this.keyPrefix = Resources.StringTable.LoadString22242();
-            this.labels2 = new Dictionary<string, string> {
+            this.labels = new Dictionary<string, string> {
                 {
                     Resources.StringTable.GetString61(),
                     Resources.StringTable.LoadString1010()

@@ -18,7 +18,7 @@ namespace EcuProfiles2
         {
             keyPrefix = StringTable.EPL();
             unit = StringTable.EOI();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LoadString1002() },
                 { StringTable.GetString62(), StringTable.GetString40() }

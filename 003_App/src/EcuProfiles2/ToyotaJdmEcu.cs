@@ -17,7 +17,7 @@ namespace EcuProfiles2
         public ToyotaJdmEcu()
         {
             keyPrefix = StringTable.EPx();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
         {
             { StringTable.GetString61(), StringTable.LoadString1004() },
             { StringTable.GetString62(), StringTable.GetString40() }

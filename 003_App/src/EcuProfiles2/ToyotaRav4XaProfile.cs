@@ -22,7 +22,7 @@ namespace EcuProfiles2
             // The unit and description are both set from the same string table entry.
             this.unit = Resources.StringTable.GetString3104();
             this.description = Resources.StringTable.GetString3104();
-            this.labels2 = new Dictionary<string, string> {
+            this.labels = new Dictionary<string, string> {
                 {
                     Resources.StringTable.GetString61(),
                     Resources.StringTable.LoadString1013()

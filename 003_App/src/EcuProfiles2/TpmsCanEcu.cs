@@ -25,7 +25,7 @@ namespace EcuProfiles2
 		private bool applied;
 
 		/// <summary>
-		/// The fields set here come from DataSourceBase. labels2 pairs two fixed label keys with
+		/// The fields set here come from DataSourceBase. labels pairs two fixed label keys with
 		/// values for this unit.
 		/// </summary>
 		public TpmsCanEcu()
@@ -33,7 +33,7 @@ namespace EcuProfiles2
 			keyPrefix = StringTable.Eca();
 			unit = StringTable.EcB();
 			description = StringTable.BtB();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

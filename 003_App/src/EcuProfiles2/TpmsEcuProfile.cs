@@ -19,7 +19,7 @@ namespace EcuProfiles2
         public TpmsEcuProfile()
         {
             this.keyPrefix = StringTable.StringAt21843();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     StringTable.GetString61(),

@@ -29,7 +29,7 @@ namespace EcuProfiles2
     public Tronic5Profile()
     {
       this.keyPrefix = StringTable.GetString22031();
-      this.labels2 = new Dictionary<string, string>()
+      this.labels = new Dictionary<string, string>()
       {
         {
           StringTable.GetString61(),

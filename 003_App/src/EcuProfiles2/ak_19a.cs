@@ -23,7 +23,7 @@ namespace EcuProfiles2
 
             // Both profiles map the second label key to the same string. Only the value for the
             // first key differs between profiles.
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.LoadString921() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
@@ -191,7 +191,7 @@ namespace EcuProfiles2
             entry7.Index = 0;
             entry7.Length = 0;
             entry7.Priority = -1;
-            // Format takes the same string that labels2 uses as the value for the second label
+            // Format takes the same string that labels uses as the value for the second label
             // key.
             entry7.Format = Resources.StringTable.GetString40();
             entry7.Scale = 1;
@@ -271,7 +271,7 @@ namespace EcuProfiles2
             description = Resources.StringTable.aNh();
 
 
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.EDV() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
@@ -390,7 +390,7 @@ namespace EcuProfiles2
             // This profile sets no unit and no description. Only the key prefix and the labels are
             // assigned.
             keyPrefix = Resources.StringTable.EDw();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.LoadString923() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
@@ -459,7 +459,7 @@ namespace EcuProfiles2
             unit = Resources.StringTable.dtW();
 
 
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.LoadString908() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

@@ -33,7 +33,7 @@ namespace EcuProfiles2
         {
             keyPrefix = StringTable.dug();
             unit = StringTable.ahy();
-            labels2 = new System.Collections.Generic.Dictionary<String, String>()
+            labels = new System.Collections.Generic.Dictionary<String, String>()
             {
                 { StringTable.GetString61(), StringTable.duH() },
                 { StringTable.GetString62(), StringTable.GetString40() },

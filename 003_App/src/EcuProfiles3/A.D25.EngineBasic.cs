@@ -18,7 +18,7 @@ namespace EcuProfiles3
 			keyPrefix = StringTable.avk();
 			unit = StringTable.aoO();
 			description = StringTable.aNh();
-			labels2 = new Dictionary<string, string>()
+			labels = new Dictionary<string, string>()
 			{
 				{StringTable.GetString61(), StringTable.avk()},
 				{StringTable.GetString62(), StringTable.GetString40()}

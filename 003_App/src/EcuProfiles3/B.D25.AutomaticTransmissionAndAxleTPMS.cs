@@ -17,7 +17,7 @@ namespace EcuProfiles3
 		{
 			keyPrefix = StringTable.aWk();
 			description = StringTable.adS();
-			labels2 = new Dictionary<string, string>()
+			labels = new Dictionary<string, string>()
 			{
 				{
 					StringTable.GetString61(),

@@ -18,7 +18,7 @@ namespace EcuProfiles3
 			keyPrefix = StringTable.aWN();
 			unit = StringTable.aWn();
 			description = StringTable.aNh();
-			labels2 = new Dictionary<string, string>()
+			labels = new Dictionary<string, string>()
 			{
 				{
 					StringTable.GetString61(),

@@ -22,7 +22,7 @@ namespace EcuProfiles3
             keyPrefix = ecuroidx.ave();
             unit = ecuroidx.aSt();
             description = ecuroidx.aNh();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
                           {
                               {ecuroidx.GetString61(),  ecuroidx.ave()},
                               {ecuroidx.GetString62(), ecuroidx.GetString40()}

@@ -22,7 +22,7 @@ namespace EcuProfiles3
 		{
 			keyPrefix = StringTable.StringAt6197();
 			unit = StringTable.StringAt6198();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{StringTable.GetString61(), StringTable.StringAt6197()},
 				{StringTable.GetString62(), StringTable.GetString40()}

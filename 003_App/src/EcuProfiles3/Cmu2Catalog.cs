@@ -26,7 +26,7 @@ namespace EcuProfiles3
 		{
 			keyPrefix = StringTable.StringAt6220();
 			unit = StringTable.StringAt6221();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{StringTable.GetString61(), StringTable.StringAt6220()},
 				{StringTable.GetString62(), StringTable.GetString40()}

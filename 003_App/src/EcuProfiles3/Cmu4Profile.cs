@@ -28,11 +28,11 @@ namespace EcuProfiles3
         
         public Cmu4Profile()
         {
-            // The same string is the value under GetString61 in labels2 below. Change both
+            // The same string is the value under GetString61 in labels below. Change both
             // together or the prefix and the label will disagree.
             keyPrefix = StringTable.StringAt6290();
             unit = StringTable.StringAt6291();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
                 {
                     {StringTable.GetString61(), StringTable.StringAt6290()},
                     {StringTable.GetString62(), StringTable.GetString40()}

@@ -29,7 +29,7 @@ namespace EcuProfiles3
             // Also used as the label under GetString61 below. The two must change together.
             keyPrefix = StringTable.StringAt6325();
             unit = StringTable.StringAt6326();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
                 {
                     {StringTable.GetString61(), StringTable.StringAt6325()},
                     {StringTable.GetString62(), StringTable.GetString40()}

@@ -29,7 +29,7 @@ namespace EcuProfiles3
             // Repeated as the GetString61 label below. Keep the two in step.
             keyPrefix = StringTable.StringAt6360();
             unit = StringTable.StringAt6361();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
                 {
                     {StringTable.GetString61(), StringTable.StringAt6360()},
                     {StringTable.GetString62(), StringTable.GetString40()}

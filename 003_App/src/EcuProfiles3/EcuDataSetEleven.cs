@@ -26,12 +26,12 @@ namespace EcuProfiles3
 
 		public EcuDataSetEleven()
 		{
-			// This same string is the value of the first labels2 pair below, so the two must
+			// This same string is the value of the first labels pair below, so the two must
 			// change together.
 			keyPrefix = StringTable.StringAt6162();
 			unit = StringTable.StringAt6163();
 			// The second key here is also the route key used in each derived entry's Attributes.
-			labels2 = new System.Collections.Generic.Dictionary<string, string>
+			labels = new System.Collections.Generic.Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.StringAt6162() },
                 { StringTable.GetString62(), StringTable.GetString40() }
@@ -119,7 +119,7 @@ namespace EcuProfiles3
 			};
 			list.Add(item2);
 			// Every derived entry takes its Transform from the raw entry's key, has one route
-			// under the labels2 key and uses the same format string. Scale 1.0 with Bias 0.0
+			// under the labels key and uses the same format string. Scale 1.0 with Bias 0.0
 			// leaves a linearly scaled value such as 3.25 at 3.25. Only Key, Variable and the
 			// first two route strings vary between entries.
 			list.Add(new PidEntry

@@ -27,13 +27,13 @@ namespace EcuProfiles3
 
 		public EcuDataSetOne()
 		{
-			// The same string is used again below as the value of the first labels2 pair, so
+			// The same string is used again below as the value of the first labels pair, so
 			// change both together.
 			keyPrefix = StringTable.StringAt6081();
 			unit = StringTable.StringAt6082();
 			// The second key here is also the only route key used in the derived entries'
 			// Attributes.
-			labels2 = new System.Collections.Generic.Dictionary<string, string>
+			labels = new System.Collections.Generic.Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.StringAt6081() },
                 { StringTable.GetString62(), StringTable.GetString40() }
@@ -121,7 +121,7 @@ namespace EcuProfiles3
 			};
 			list.Add(item2);
 			// All derived entries share one shape: Transform names the raw entry's key, there is
-			// one route under the labels2 key, and the format string is the same. Scale 1.0 with
+			// one route under the labels key, and the format string is the same. Scale 1.0 with
 			// Bias 0.0 leaves a linearly scaled reading unchanged, so 3.25 stays 3.25. Only Key,
 			// Variable and the first two route strings differ from entry to entry.
 			list.Add(new PidEntry

@@ -26,13 +26,13 @@ namespace EcuProfiles3
 
 		public EcuDataSetTen()
 		{
-			// The first labels2 pair below repeats this string as its value, so keep the two in
+			// The first labels pair below repeats this string as its value, so keep the two in
 			// step.
 			keyPrefix = StringTable.StringAt6127();
 			unit = StringTable.StringAt6128();
 			// The second key here is the same key under which every derived entry sets its single
 			// route.
-			labels2 = new System.Collections.Generic.Dictionary<string, string>
+			labels = new System.Collections.Generic.Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.StringAt6127() },
                 { StringTable.GetString62(), StringTable.GetString40() }

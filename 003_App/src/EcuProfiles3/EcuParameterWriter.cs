@@ -28,7 +28,7 @@ namespace EcuProfiles3
         {
             keyPrefix = StringTable.awd();
 
-            labels2 = new Dictionary<string, string>() {
+            labels = new Dictionary<string, string>() {
                     {StringTable.GetString61(), StringTable.eo() },
                     {StringTable.GetString62(), StringTable.GetString40() },
             };

@@ -30,7 +30,7 @@ namespace EcuProfiles3
 
         public EcuTableWriter()
         {
-            // keyPrefix, unit and labels2 are not declared in this class, so they come from
+            // keyPrefix, unit and labels are not declared in this class, so they come from
             // DataSourceBase, and they are set here before any Apply. keyPrefix comes from azJ,
             // the same call that supplies the value stored under GetString61 below. Changing one
             // without the other leaves the two out of step.
@@ -41,7 +41,7 @@ namespace EcuProfiles3
             // must return different strings, or construction throws ArgumentException. GetString62
             // is also the only key used in every row's Attributes, and its value here,
             // GetString40, is the same call some rows use as Format.
-            this.labels2 = new Dictionary<String, String>
+            this.labels = new Dictionary<String, String>
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.azJ() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
@@ -146,7 +146,7 @@ namespace EcuProfiles3
             };
             entries.Add(entry);
             // This is the first value of the aDN group. Every value row has exactly one Attributes
-            // key, GetString62, which is the same key the constructor puts into labels2. That key
+            // key, GetString62, which is the same key the constructor puts into labels. That key
             // maps to a three-element array whose last element is null. The collection initializer
             // calls Add, so a second route with the same key in one row would throw
             // ArgumentException while the table is being built. Within aDN the Format changes from

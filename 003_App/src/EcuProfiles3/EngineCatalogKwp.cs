@@ -19,7 +19,7 @@ namespace EcuProfiles3
         public EngineCatalogKwp()
         {
             keyPrefix = ecuroidx.avc();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
                           {
                               {ecuroidx.GetString61(),  ecuroidx.fp()},
                               {ecuroidx.GetString62(), ecuroidx.GetString40()}

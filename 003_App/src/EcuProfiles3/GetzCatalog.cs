@@ -19,7 +19,7 @@ namespace EcuProfiles3
         public GetzCatalog()
         {
             keyPrefix = ecuroidx.avd();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
                           {
                               {ecuroidx.GetString61(),  ecuroidx.eM()},
                               {ecuroidx.GetString62(), ecuroidx.GetString40()}

@@ -14,7 +14,7 @@ namespace EcuProfiles3
 			keyPrefix = StringTable.aWt();
 			unit = StringTable.aWU();
 			description = StringTable.aUH();
-			labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.aWu() }, { StringTable.GetString62(), StringTable.GetString40() } };
+			labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.aWu() }, { StringTable.GetString62(), StringTable.GetString40() } };
 		}
 		private bool _bHasModuleLoaded = false;
 		public override void Apply(MessageBroker broker)

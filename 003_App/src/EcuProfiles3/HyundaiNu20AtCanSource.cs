@@ -20,7 +20,7 @@ namespace EcuProfiles3
             keyPrefix = StringTable.AtCanKeyPrefix();
             unit = StringTable.AtCanUnit();
             description = StringTable.AtCanDescription();
-            labels2 = new Dictionary<String, String> {{StringTable.GetString61(), StringTable.AtCanLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
+            labels = new Dictionary<String, String> {{StringTable.GetString61(), StringTable.AtCanLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
 
         }
         public override void Apply(MessageBroker broker)

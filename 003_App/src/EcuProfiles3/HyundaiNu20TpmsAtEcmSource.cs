@@ -19,7 +19,7 @@ namespace EcuProfiles3
         {
             keyPrefix = StringTable.TpmsAtEcmKeyPrefix();
             description = StringTable.EcuDescription();
-            labels2 = new Dictionary<String, String> {{StringTable.GetString61(), StringTable.TpmsAtEcmLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
+            labels = new Dictionary<String, String> {{StringTable.GetString61(), StringTable.TpmsAtEcmLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
         }
         public override void Apply(MessageBroker broker)
         {

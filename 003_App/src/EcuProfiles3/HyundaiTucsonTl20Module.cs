@@ -20,7 +20,7 @@ namespace EcuProfiles3
         {
             this.keyPrefix = StringTable.aZN();
             this.description = StringTable.adS();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.fy() },
                 { StringTable.GetString62(), StringTable.GetString40() }

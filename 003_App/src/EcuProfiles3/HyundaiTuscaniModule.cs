@@ -18,7 +18,7 @@ namespace EcuProfiles3
         public HyundaiTuscaniModule()
         {
             this.keyPrefix = StringTable.aZn();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.eX() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -20,7 +20,7 @@ namespace EcuProfiles3 {
             keyPrefix = StringTable.ayO();
             unit = StringTable.ayo();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.ft() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.ft() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         public override void Apply(MessageBroker broker) {
             // A profile can be applied only once; a second call throws before anything reaches the
@@ -370,7 +370,7 @@ namespace EcuProfiles3 {
         public TucsonTgdi4wdTpmsEcuProfile() {
             keyPrefix = StringTable.ayz();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.fu() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.fu() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         public override void Apply(MessageBroker broker) {
             if (applied) {

@@ -16,7 +16,7 @@ namespace EcuProfiles3 {
             keyPrefix = StringTable.aZB();
             unit = StringTable.ahy();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.fv() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.fv() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         /// <summary>
         /// Same one-time rule as the other profiles: the flag is set only after every entry has
@@ -205,7 +205,7 @@ namespace EcuProfiles3 {
         public TucsonTgdiAt4wdTpmsEcuProfile() {
             keyPrefix = StringTable.aZd();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.fw() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.fw() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         public override void Apply(MessageBroker broker) {
             if (applied) {

@@ -18,7 +18,7 @@ namespace EcuProfiles3
         public IMiEVModule()
         {
             this.keyPrefix = StringTable.aZz();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.ge() },
                 { StringTable.GetString62(), StringTable.GetString40() }

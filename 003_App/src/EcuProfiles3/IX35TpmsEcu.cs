@@ -13,7 +13,7 @@ namespace EcuProfiles3
 		{
 			keyPrefix = StringTable.awc();
 			description = StringTable.adS();
-			labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.en() }, { StringTable.GetString62(), StringTable.GetString40() } };
+			labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.en() }, { StringTable.GetString62(), StringTable.GetString40() } };
 		}
 		private bool _bHasModuleLoaded = false;
 		public override void Apply(MessageBroker broker)

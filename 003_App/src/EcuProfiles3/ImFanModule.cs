@@ -18,7 +18,7 @@ namespace EcuProfiles3
         public ImFanModule()
         {
             this.keyPrefix = StringTable.aZQ();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.aZq() },
                 { StringTable.GetString62(), StringTable.GetString40() }

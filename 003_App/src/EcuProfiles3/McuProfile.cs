@@ -31,7 +31,7 @@ namespace EcuProfiles3
             unit = x.GetEntry6582();
             // Two labels: the first repeats the key prefix and the second holds the default format
             // that most entries below also use.
-            labels2 = new Dictionary<string, string>(){
+            labels = new Dictionary<string, string>(){
 				{ x.GetString61(), x.GetEntry6581() }, 
 				{ x.GetString62(), x.GetString40() }};
 		}

@@ -29,7 +29,7 @@ namespace EcuProfiles3
 			           	Resources.StringTable.aNh();
 			// Label table handed to the base class; the second pair maps the GetString62 key to
 			// the same GetString40 value that several entries below use as their route key.
-			this.labels2 = 
+			this.labels = 
 			           	new Dictionary<String, String>()
 			           	{
 					{Resources.StringTable.GetString61(), Resources.StringTable.aXz()},

@@ -20,7 +20,7 @@ namespace EcuProfiles3
 			           	Resources.StringTable.auX();
 			this.description = 
 			           	Resources.StringTable.adS();
-			this.labels2 = 
+			this.labels = 
 			           	new Dictionary<String, String>()
 			           	{
 					{Resources.StringTable.GetString61(), Resources.StringTable.fr()},

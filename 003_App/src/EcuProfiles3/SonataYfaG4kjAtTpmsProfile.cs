@@ -21,7 +21,7 @@ namespace EcuProfiles3
 			           	Resources.StringTable.axj();
 			this.description = 
 			           	Resources.StringTable.adS();
-			this.labels2 = 
+			this.labels = 
 			           	new Dictionary<String, String>()
 			           	{
 					{Resources.StringTable.GetString61(), Resources.StringTable.fq()},

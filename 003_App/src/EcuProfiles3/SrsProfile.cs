@@ -19,7 +19,7 @@ namespace EcuProfiles3
 		{
 			this.keyPrefix = 
 			           	Resources.StringTable.axk();
-			this.labels2 = 
+			this.labels = 
 			           	new Dictionary<String, String>()
 			           	{
 					{Resources.StringTable.GetString61(), Resources.StringTable.es()},

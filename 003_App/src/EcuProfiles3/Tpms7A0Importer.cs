@@ -20,7 +20,7 @@ namespace EcuProfiles3
             this.keyPrefix = StringTable.axm();
             this.unit = StringTable.axN();
             this.description = StringTable.aUH();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     StringTable.GetString61(),

@@ -18,7 +18,7 @@ namespace EcuProfiles3
         public Tpms7A0OnlyImporter()
         {
             this.keyPrefix = StringTable.axm();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     StringTable.GetString61(),

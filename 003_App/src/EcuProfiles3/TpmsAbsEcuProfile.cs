@@ -33,7 +33,7 @@ namespace EcuProfiles3 {
             // The second label pair uses the same StringTable key as the attribute key that every
             // value entry below routes under. Changing one without the other leaves the routes and
             // this label out of step.
-            base.labels2 = new Dictionary<String, String>() {{ StringTable.GetString61(), StringTable.TpmsLabel() },
+            base.labels = new Dictionary<String, String>() {{ StringTable.GetString61(), StringTable.TpmsLabel() },
                                                              { StringTable.GetString62(), StringTable.GetString40() }};
         }
 

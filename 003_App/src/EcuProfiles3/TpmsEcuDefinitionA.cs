@@ -35,7 +35,7 @@ namespace EcuProfiles3
             this.description = StringTable.aUH();
             // Two fixed label pairs. The second uses the same GetString40 entry that the per-wheel
             // values use as their attribute key and plain format.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
                                {
                                    { StringTable.GetString61(), StringTable.axt() },
                                    { StringTable.GetString62(), StringTable.GetString40() }

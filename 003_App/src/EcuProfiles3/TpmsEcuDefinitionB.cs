@@ -28,7 +28,7 @@ namespace EcuProfiles3
             this.keyPrefix = StringTable.axW();
             this.unit = StringTable.aWU();
             this.description = StringTable.aUH();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
                                {
                                    { StringTable.GetString61(), StringTable.axW() },
                                    { StringTable.GetString62(), StringTable.GetString40() }

@@ -20,7 +20,7 @@ namespace EcuProfiles3 {
         /// </summary>
         public TucsonG4gcEcuProfile() : base() {
             base.keyPrefix = StringTable.TucsonKeyPrefix();
-            base.labels2 = new Dictionary<String, String>() {{ StringTable.GetString61(), StringTable.TucsonLabel() },
+            base.labels = new Dictionary<String, String>() {{ StringTable.GetString61(), StringTable.TucsonLabel() },
                                                              { StringTable.GetString62(), StringTable.GetString40() }};
         }
 

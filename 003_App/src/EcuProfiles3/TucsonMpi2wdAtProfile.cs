@@ -26,7 +26,7 @@ namespace EcuProfiles3
         {
             this.keyPrefix = StringTable.aZk();
             this.description = StringTable.adS();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
             {
                 StringTable.GetString61(),

@@ -21,7 +21,7 @@ namespace EcuProfiles3
             this.keyPrefix = StringTable.aZM();
             this.unit = StringTable.aSt();
             this.description = StringTable.aNh();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
             {
                 StringTable.GetString61(),

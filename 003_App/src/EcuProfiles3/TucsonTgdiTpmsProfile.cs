@@ -33,7 +33,7 @@ namespace EcuProfiles3
             // Two labels are keyed by the same StringTable entries that every profile here uses.
             // Only the first value differs between profiles, and the second is the same in all of
             // them.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
             {
                 StringTable.GetString61(),

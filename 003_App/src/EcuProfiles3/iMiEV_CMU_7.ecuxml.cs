@@ -20,7 +20,7 @@ namespace EcuProfiles3
             // together.
             keyPrefix = Resources.StringTable.StringAt6383();
             unit = Resources.StringTable.GetEntry6384();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.StringAt6383() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

@@ -20,7 +20,7 @@ namespace EcuProfiles3
             // without the other splits the set's name from its label.
             keyPrefix = Resources.StringTable.GetEntry6418();
             unit = Resources.StringTable.GetEntry6419();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.GetEntry6418() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

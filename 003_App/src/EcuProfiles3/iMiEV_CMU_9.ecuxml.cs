@@ -19,7 +19,7 @@ namespace EcuProfiles3
             // The key prefix is reused as the first label value; keep the two identical.
             keyPrefix = Resources.StringTable.GetEntry6453();
             unit = Resources.StringTable.GetEntry6454();
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.GetEntry6453() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

@@ -20,7 +20,7 @@ namespace EcuProfiles3
         public const string HeaterEcuFileName = "iMiEV_CompHTR.ecuxml";
         private bool applied;
         /// <summary>
-        /// The key prefix and unit are set for this controller. labels2 holds two entries whose
+        /// The key prefix and unit are set for this controller. labels holds two entries whose
         /// keys are taken from the table at run time. If two lookups returned the same key,
         /// Dictionary.Add would throw ArgumentException and the constructor would fail.
         /// </summary>
@@ -28,9 +28,9 @@ namespace EcuProfiles3
         {
             keyPrefix = StringTable.GetEntry6488();
             unit = StringTable.GetEntry6489();
-            labels2 = new Dictionary<string, string>();
-            labels2.Add(StringTable.GetString61(), StringTable.GetEntry6488());
-            labels2.Add(StringTable.GetString62(), StringTable.GetString40());
+            labels = new Dictionary<string, string>();
+            labels.Add(StringTable.GetString61(), StringTable.GetEntry6488());
+            labels.Add(StringTable.GetString62(), StringTable.GetString40());
         }
         public override void Apply(MessageBroker broker)
         {
@@ -580,9 +580,9 @@ namespace EcuProfiles3
         {
             keyPrefix = StringTable.GetEntry6537();
             unit = StringTable.GetEntry6538();
-            labels2 = new Dictionary<string, string>();
-            labels2.Add(StringTable.GetString61(), StringTable.GetEntry6537());
-            labels2.Add(StringTable.GetString62(), StringTable.GetString40());
+            labels = new Dictionary<string, string>();
+            labels.Add(StringTable.GetString61(), StringTable.GetEntry6537());
+            labels.Add(StringTable.GetString62(), StringTable.GetString40());
         }
         public override void Apply(MessageBroker broker)
         {

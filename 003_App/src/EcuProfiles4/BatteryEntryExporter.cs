@@ -28,7 +28,7 @@ namespace EcuProfiles4
             this.unit = StringTable.StringEntry5375();
             // The GetString62 key here is the same attribute key that CreateCell puts on every
             // cell, so this label set and the per-cell attributes share one key.
-            this.labels2 = new Dictionary<String, string>()
+            this.labels = new Dictionary<String, string>()
             {
                 { StringTable.GetString61(), StringTable.GetString8777() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -21,7 +21,7 @@ namespace EcuProfiles4
             keyPrefix = StringTable.EspFullName();
             unit = StringTable.EspUnit();
             description = StringTable.DefaultText();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.EspFullLabel() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.EspFullLabel() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace EcuProfiles4
             keyPrefix = StringTable.EspName();
             unit = StringTable.EspUnit();
             description = StringTable.DefaultText();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.EspLabel() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.EspLabel() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

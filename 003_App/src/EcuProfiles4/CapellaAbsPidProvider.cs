@@ -12,9 +12,9 @@ namespace EcuProfiles4 {
         public CapellaAbsPidProvider() {
             base.keyPrefix = global::Resources.StringTable.bAJ();
             base.unit = global::Resources.StringTable.bAj();
-            base.labels2 = new Dictionary<string, string>();
-            base.labels2[global::Resources.StringTable.GetString61()] = global::Resources.StringTable.bAK();
-            base.labels2[global::Resources.StringTable.GetString62()] = global::Resources.StringTable.GetString40();
+            base.labels = new Dictionary<string, string>();
+            base.labels[global::Resources.StringTable.GetString61()] = global::Resources.StringTable.bAK();
+            base.labels[global::Resources.StringTable.GetString62()] = global::Resources.StringTable.GetString40();
         }
 
         public override void Apply(global::Protocol.MessageBroker broker) {

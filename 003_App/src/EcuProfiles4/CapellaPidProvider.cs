@@ -13,9 +13,9 @@ namespace EcuProfiles4 {
         public CapellaPidProvider() {
             base.keyPrefix = global::Resources.StringTable.DZ();
             base.unit = global::Resources.StringTable.Bzt();
-            base.labels2 = new Dictionary<string, string>();
-            base.labels2[global::Resources.StringTable.GetString61()] = global::Resources.StringTable.dI();
-            base.labels2[global::Resources.StringTable.GetString62()] = global::Resources.StringTable.GetString40();
+            base.labels = new Dictionary<string, string>();
+            base.labels[global::Resources.StringTable.GetString61()] = global::Resources.StringTable.dI();
+            base.labels[global::Resources.StringTable.GetString62()] = global::Resources.StringTable.GetString40();
         }
 
         public override void Apply(global::Protocol.MessageBroker broker) {

@@ -24,15 +24,15 @@ namespace EcuProfiles4 {
         /// an instance registers nothing.
         /// </summary>
         public EcuCatalog() {
-            // The same bHB() string also appears as the labels2 value under GetString61 just
+            // The same bHB() string also appears as the labels value under GetString61 just
             // below.
             keyPrefix = StringTable.bHB();
             unit = StringTable.azj();
             // GetString62 is also the key of every Attributes dictionary in BuildParameterList, so
-            // labels2 and the per-entry routes share that key. GetString40 also appears as the
+            // labels and the per-entry routes share that key. GetString40 also appears as the
             // Format of several entries. The collection initializer uses Dictionary.Add, so it
             // throws ArgumentException if GetString61 and GetString62 ever return equal strings.
-            labels2 = new Dictionary<string, string>() {
+            labels = new Dictionary<string, string>() {
                 { StringTable.GetString61(), StringTable.bHB() },
                 { StringTable.GetString62(), StringTable.GetString40() },
             };
@@ -355,7 +355,7 @@ namespace EcuProfiles4 {
             m12.Index = 0;
             m12.Length = 0;
             m12.Priority = -1;
-            // GetString40 is also the second value in labels2 from the constructor.
+            // GetString40 is also the second value in labels from the constructor.
             m12.Format = StringTable.GetString40();
             m12.Scale = 1;
             m12.Bias = 0;

@@ -18,7 +18,7 @@ namespace EcuProfiles4 {
         
         public EcuParameterSource() {
             this.keyPrefix = Resources.StringTable.GetString8733();
-            this.labels2 = new System.Collections.Generic.Dictionary<string, string>() {
+            this.labels = new System.Collections.Generic.Dictionary<string, string>() {
                         {
                             Resources.StringTable.GetString61(),
                             Resources.StringTable.LoadString1040()},

@@ -36,7 +36,7 @@ namespace EcuProfiles4
 			// GetString61 and GetString62 ever return the same string. GetString62 is also one of
 			// the two attribute keys used in the table below, and its label here is GetString40,
 			// the other attribute key.
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 				{
 					{ StringTable.GetString61(), StringTable.GetString353() },
 					{ StringTable.GetString62(), StringTable.GetString40() }

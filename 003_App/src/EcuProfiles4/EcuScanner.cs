@@ -24,7 +24,7 @@ namespace EcuProfiles4
         public EcuScanner()
         {
             keyPrefix = StringTable.bgT();
-            labels2 = new Dictionary<string, string>() { 
+            labels = new Dictionary<string, string>() { 
             { StringTable.GetString61(), StringTable.gI() }
             , { StringTable.GetString62(), StringTable.GetString40() }
             };

@@ -8,7 +8,7 @@ namespace EcuProfiles4
         public EcuXmlExporter2()
         {
             this.keyPrefix = global::Resources.StringTable.GetHfmKey();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     global::Resources.StringTable.GetString61(),

@@ -13,7 +13,7 @@ namespace EcuProfiles4
 		public GazEcuDefinitions() : base()
 		{
 			base.keyPrefix = global::Resources.StringTable.bGD();
-			base.labels2 = new System.Collections.Generic.Dictionary<string, string>(){{ Resources.StringTable.GetString61(), Resources.StringTable.LoadString1042() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }};
+			base.labels = new System.Collections.Generic.Dictionary<string, string>(){{ Resources.StringTable.GetString61(), Resources.StringTable.LoadString1042() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }};
 		}
 		public override void Apply(global::Protocol.MessageBroker broker)
 		{

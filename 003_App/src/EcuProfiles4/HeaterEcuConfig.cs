@@ -31,7 +31,7 @@ namespace EcuProfiles4
             this.unit = StringTable.GetEntry6489();
             // The GetString62 label maps to GetString40. Most entries below key their attribute by
             // GetString62.
-            this.labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.bgD() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.bgD() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EcuProfiles4
       {
         keyPrefix = StringTable.GetSorentoName();
         description = StringTable.GetTpmsDescription();
-        labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetSorentoTitle() }, { StringTable.GetString62(), StringTable.GetString40() } };
+        labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetSorentoTitle() }, { StringTable.GetString62(), StringTable.GetString40() } };
       }
       /// <summary>
       /// Runs four start-up sources, then the value list, and refuses a second call.

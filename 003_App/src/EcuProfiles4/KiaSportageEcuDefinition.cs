@@ -22,7 +22,7 @@ namespace EcuProfiles4
             this.keyPrefix = StringTable.Bws();
             this.unit = StringTable.BwT();
             this.description = StringTable.aNh();
-            this.labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.eY() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.eY() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EcuProfiles4
             keyPrefix = StringTable.GetTpms7D6KeyPrefix();
             unit = StringTable.GetTpms7D6Unit();
             description = StringTable.GetTpms7D6Description();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.GetTpms7D6Label() }, 
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -20,7 +20,7 @@ namespace EcuProfiles4
             : base()
         {
             keyPrefix = StringTable.GetTpmsKwpKeyPrefix();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.GetTpmsKwpLabel() }, 
                 { StringTable.GetString62(), StringTable.GetString40() }

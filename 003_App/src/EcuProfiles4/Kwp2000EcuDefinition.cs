@@ -20,7 +20,7 @@ namespace EcuProfiles4
         public Kwp2000EcuDefinition()
         {
             this.keyPrefix = StringTable.Bwt();
-            this.labels2 = new Dictionary<string, string> { 
+            this.labels = new Dictionary<string, string> { 
                 { StringTable.GetString61(), StringTable.BwU() }, { StringTable.GetString62(), StringTable.GetString40() }
             };
         }

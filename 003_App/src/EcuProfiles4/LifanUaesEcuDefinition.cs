@@ -256,7 +256,7 @@ namespace EcuProfiles4
             this.unit = StringTable.adS();
             // unit and description both get adS, so the two show the same string.
             this.description = StringTable.adS();
-            this.labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString291() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString291() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         public const string LifanFileName = "Lifan_UAES_ME1788.ecuxml";

@@ -20,7 +20,7 @@ namespace EcuProfiles4
       this.keyPrefix = StringTable.BzI();
       this.unit = StringTable.aLV();
       this.description = StringTable.adS();
-      this.labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.Bzi() }, { StringTable.GetString62(), StringTable.GetString40() } };
+      this.labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.Bzi() }, { StringTable.GetString62(), StringTable.GetString40() } };
     }
 
     /// <summary>

@@ -19,7 +19,7 @@ namespace EcuProfiles4
       this.keyPrefix = StringTable.Bzn();
       this.unit = StringTable.ahy();
       this.description = StringTable.adS();
-      this.labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.BzO() }, { StringTable.GetString62(), StringTable.GetString40() } };
+      this.labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.BzO() }, { StringTable.GetString62(), StringTable.GetString40() } };
     }
 
     /// <summary>

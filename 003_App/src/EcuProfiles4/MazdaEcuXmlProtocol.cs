@@ -28,7 +28,7 @@ namespace EcuProfiles4
       this.keyPrefix = StringTable.BZi();
       this.unit = StringTable.adS();
       this.description = StringTable.adS();
-      this.labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.dH() }, { StringTable.GetString62(), StringTable.GetString40() } };
+      this.labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.dH() }, { StringTable.GetString62(), StringTable.GetString40() } };
     }
 
     public override void Apply(MessageBroker broker)

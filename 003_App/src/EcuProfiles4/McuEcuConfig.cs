@@ -27,7 +27,7 @@ namespace EcuProfiles4
             // keyPrefix and the GetString61 label both use bgG. Keep the two in step.
             this.keyPrefix = StringTable.bgG();
             this.unit = StringTable.GetEntry6582();
-            this.labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.bgG() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.bgG() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

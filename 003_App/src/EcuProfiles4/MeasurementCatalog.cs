@@ -12,7 +12,7 @@ namespace EcuProfiles4
         public MeasurementCatalog ()
         {
             keyPrefix = StringTable.BYk();
-            labels2 = new Dictionary<string, string> {
+            labels = new Dictionary<string, string> {
                 {
                     StringTable.GetString61(),
                     StringTable.GetString355()
@@ -60,7 +60,7 @@ namespace EcuProfiles4
             applied = true;
         }
         /// <summary>
-        /// Builds one route under the same key the constructor maps in labels2. The two labels fill
+        /// Builds one route under the same key the constructor maps in labels. The two labels fill
         /// slots 0 and 1, and slot 2 stays null. Apply passes slot 2 as the first route value, so
         /// that argument is always null for these entries.
         /// </summary>

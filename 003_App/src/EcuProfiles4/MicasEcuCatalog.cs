@@ -21,7 +21,7 @@ namespace EcuProfiles4
 		public MicasEcuCatalog()
 		{
 			keyPrefix = StringTable.bGE();
-			labels2 = new Dictionary<string, string>()
+			labels = new Dictionary<string, string>()
 			{
 				{
 					StringTable.GetString61(),

@@ -17,7 +17,7 @@ namespace EcuProfiles4
 		public MicasObd2Catalog()
 		{
 			keyPrefix = StringTable.bGL();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

@@ -17,7 +17,7 @@ namespace EcuProfiles4
 		public MinicabMiEvCatalog()
 		{
 			keyPrefix = StringTable.bGl();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

@@ -11,7 +11,7 @@ namespace EcuProfiles4 {
 		public Mitsubishi4D56AtV5A5aObd() {
 			keyPrefix  =  Resources.StringTable.GetString8843();
       description = Resources.StringTable.GetString7438();
-      labels2 = new Dictionary<string, string>() {
+      labels = new Dictionary<string, string>() {
         { Resources.StringTable.GetString61(), Resources.StringTable.GetString653() },
         { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
       };

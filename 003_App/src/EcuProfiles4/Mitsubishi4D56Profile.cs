@@ -20,7 +20,7 @@ namespace EcuProfiles4
 			this.keyPrefix = StringTable.bHN ();
 			this.unit = StringTable.BtB ();
 			this.description = StringTable.BtB ();
-			this.labels2 = new Dictionary<string, string> () {
+			this.labels = new Dictionary<string, string> () {
 				{ StringTable.GetString61 (), StringTable.Gv() },
 				{ StringTable.GetString62 (), StringTable.GetString40 () }
 			};

@@ -11,7 +11,7 @@ namespace EcuProfiles4 {
 		public Mitsubishi4N15AtV8AwgObd() {
 			keyPrefix  =  Resources.StringTable.GetString8846();
       description = Resources.StringTable.GetString7438();
-      labels2 = new Dictionary<string, string>() {
+      labels = new Dictionary<string, string>() {
         { Resources.StringTable.GetString61(), Resources.StringTable.GetString656() },
         { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
       };

@@ -12,7 +12,7 @@ namespace EcuProfiles4 {
 			keyPrefix  =  Resources.StringTable.GetString8853();
       unit = Resources.StringTable.GetString8854();
       description = Resources.StringTable.GetString7438();
-      labels2 = new Dictionary<string, string>() {
+      labels = new Dictionary<string, string>() {
         { Resources.StringTable.GetString61(), Resources.StringTable.GetString662() },
         { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
       };

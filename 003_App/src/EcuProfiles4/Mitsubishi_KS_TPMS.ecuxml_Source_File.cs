@@ -20,7 +20,7 @@ namespace EcuProfiles4
         private bool applied;
 
         /// <summary>
-        /// Fills the fields the base class reads. labels2 holds two label pairs and leaves the
+        /// Fills the fields the base class reads. labels holds two label pairs and leaves the
         /// unit-specific value under the first key.
         /// </summary>
         public KsTpmsProvider()
@@ -28,7 +28,7 @@ namespace EcuProfiles4
             this.keyPrefix = StringTable.GetString8876();
             this.unit = StringTable.GetString8877();
             this.description = StringTable.GetString7438();
-            this.labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString671() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString671() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace EcuProfiles4
             this.keyPrefix = StringTable.GetString8899();
             this.unit = StringTable.GetString8900();
             this.description = StringTable.GetString7438();
-            this.labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString8901() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString8901() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

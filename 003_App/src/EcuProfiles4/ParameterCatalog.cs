@@ -15,7 +15,7 @@ namespace EcuProfiles4 {
         /// </summary>
         public ParameterCatalog() {
             keyPrefix = Resources.StringTable.bBq();
-            labels2 = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.bBR() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { Resources.StringTable.GetString61(), Resources.StringTable.bBR() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
         /// <summary>
         /// Registers every reading built from CreateEntries(). A reading whose build returns null is logged by

@@ -18,7 +18,7 @@ namespace EcuProfiles4 {
 			description=StringTable.bEf();
 			// Label lookup keyed by the two attribute kinds that the entries below use as their
 			// Attributes keys.
-			labels2=new Dictionary<string,string>() {
+			labels=new Dictionary<string,string>() {
 				{StringTable.GetString57(),StringTable.Gl()},
 				{StringTable.GetString62(),StringTable.GetString40()},
 			};

@@ -30,7 +30,7 @@ namespace EcuProfiles4 {
 		/// Apply and even if Apply is never called.
 		/// </summary>
 		public ParameterExporter() {
-			// Assigned first and independently of labels2, so the order of these two statements
+			// Assigned first and independently of labels, so the order of these two statements
 			// does not matter to the shown code.
 			keyPrefix = StringTable.GetKeyPrefix();
 			// The collection initializer calls Add for each pair, so the two keys must differ or
@@ -38,7 +38,7 @@ namespace EcuProfiles4 {
 			// in the table below. GetString40 is used here as a value and below as an attribute
 			// key and as a Format, so changing the text behind either accessor affects all of
 			// those uses at once.
-			labels2 = new Dictionary<string, string> {
+			labels = new Dictionary<string, string> {
 				{StringTable.GetString61(), StringTable.GetString357()},
 				{StringTable.GetString62(), StringTable.GetString40()}
 			};

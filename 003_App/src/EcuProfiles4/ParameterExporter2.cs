@@ -24,7 +24,7 @@ namespace EcuProfiles4
             // The key prefix and the two label pairs are set here, before Apply, so they are in
             // place whenever a definition is built from this instance.
             this.keyPrefix = StringTable.SprinterKeyPrefix();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.LabelValue1() },
                 { StringTable.GetString62(), StringTable.GetString40() }

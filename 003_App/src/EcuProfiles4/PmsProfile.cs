@@ -22,7 +22,7 @@ namespace EcuProfiles4
         public PmsProfile() : base()
         {
             keyPrefix = StringTable.PmsName();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.PmsLabel() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.PmsLabel() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace EcuProfiles4 {
         public SeltosCvtTpmsProfile() {
             this.keyPrefix = StringTable.BwG();
             this.description = StringTable.Bwg();
-            this.labels2 = new Dictionary<String, String>() {
+            this.labels = new Dictionary<String, String>() {
                 { StringTable.ae(), StringTable.fm() },
                 { StringTable.aF(), StringTable.U() }
             };

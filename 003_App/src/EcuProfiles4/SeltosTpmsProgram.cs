@@ -23,7 +23,7 @@ namespace EcuProfiles4
         keyPrefix = StringTable.GetSeltosName();
         unit = StringTable.GetSeltosUnit();
         description = StringTable.GetTpmsDescription();
-        labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetSeltosName() }, { StringTable.GetString62(), StringTable.GetString40() } };
+        labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetSeltosName() }, { StringTable.GetString62(), StringTable.GetString40() } };
       }
       /// <summary>
       /// Registers every value from BuildPids with the broker; a second call throws before touching

@@ -26,7 +26,7 @@ namespace EcuProfiles4
             this.unit = StringTable.bAm();
             // Each key in this label map is one of the language keys also used in the channel
             // Attributes below, so labels and routes share the same language keys.
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GD() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GD() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         /// <summary>
         /// Builds every entry from Modules, registers the readings that could be built, and logs

@@ -16,7 +16,7 @@ namespace EcuProfiles4
       {
         keyPrefix = StringTable.GetSoulName();
         description = StringTable.GetSoulDescription();
-        labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetSoulTitle() }, { StringTable.GetString62(), StringTable.GetString40() } };
+        labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetSoulTitle() }, { StringTable.GetString62(), StringTable.GetString40() } };
       }
       /// <summary>
       /// Applies both start-up sources in order, then the value list; a second call throws.

@@ -14,7 +14,7 @@ namespace EcuProfiles4
       {
         keyPrefix = StringTable.GetSportageName();
         description = StringTable.GetSportageDescription();
-        labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetSportageTitle() }, { StringTable.GetString62(), StringTable.GetString40() } };
+        labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetSportageTitle() }, { StringTable.GetString62(), StringTable.GetString40() } };
       }
       /// <summary>
       /// Applies three model-specific start-up sources in order, then the value list; a second call

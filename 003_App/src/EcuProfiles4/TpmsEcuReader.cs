@@ -31,7 +31,7 @@ namespace EcuProfiles4
             // The key GetString62 is the same key used in every Attributes dictionary in
             // Parameters(). GetString40, its value here, is also the Format of several entries, so
             // changing either string affects both places.
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.BwS() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

@@ -13,7 +13,7 @@ namespace EcuProfiles4
 		public XmlEcuDefinitions() : base()
 		{
 			base.keyPrefix = global::Resources.StringTable.bGb();
-			base.labels2 = new System.Collections.Generic.Dictionary<string, string>(){{ Resources.StringTable.GetString61(), Resources.StringTable.LoadString1045() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }};
+			base.labels = new System.Collections.Generic.Dictionary<string, string>(){{ Resources.StringTable.GetString61(), Resources.StringTable.LoadString1045() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }};
 		}
 		/// <summary>
 		/// Apply is one-shot: a second call throws, so the adapter's records and the parameters are

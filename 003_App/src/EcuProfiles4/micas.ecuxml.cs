@@ -17,7 +17,7 @@ namespace EcuProfiles4{
 		/// so they exist before Apply runs.
 		/// </summary>
 		public EcuXmlExporter(){this.keyPrefix = StringTable.beJ();
-this.labels2 = new Dictionary<string,string>{{StringTable.GetString61(), StringTable.LoadString1037()}, {StringTable.GetString62(), StringTable.GetString40()}};}
+this.labels = new Dictionary<string,string>{{StringTable.GetString61(), StringTable.LoadString1037()}, {StringTable.GetString62(), StringTable.GetString40()}};}
 		/// <summary>
 		/// The applied flag is checked first, so a repeated call throws before anything is
 		/// registered a second time.

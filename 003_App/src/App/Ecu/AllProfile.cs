@@ -23,7 +23,7 @@ namespace App.Ecu
             // No unit is set here, unlike the other two profiles, and the first label is a
             // different entry from the key prefix.
             keyPrefix = x.GetEntry6661();
-			labels2 = new Dictionary<string, string>(){
+			labels = new Dictionary<string, string>(){
 				{ x.GetString61(), x.gG() }, 
 				{ x.GetString62(), x.GetString40() }};
 		}

@@ -25,7 +25,7 @@ namespace App.Ecu
 			keyPrefix=StringTable.BUK();
             unit=StringTable.ahy();
             description=StringTable.adS();
-		    labels2 = 
+		    labels = 
 		        new global::System.Collections.Generic.Dictionary<System.String, global::System.String>()
 		        {
                     {StringTable.GetString61(), StringTable.BUK()},

@@ -24,7 +24,7 @@ namespace App.Ecu
 		{
 			keyPrefix=StringTable.BUn();
             description=StringTable.adS();
-		    labels2 = 
+		    labels = 
 		        new global::System.Collections.Generic.Dictionary<System.String, global::System.String>()
 		        {
 		            {StringTable.GetString61(), StringTable.GetString304()},

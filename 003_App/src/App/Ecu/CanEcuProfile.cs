@@ -19,7 +19,7 @@ namespace App.Ecu {
             this.keyPrefix = Resources.StringTable.Bvk();
             this.unit = Resources.StringTable.aSt();
             this.description = Resources.StringTable.atq();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.BvL() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

@@ -23,7 +23,7 @@ namespace App.Ecu
             description = Resources.StringTable.PooledString4071();
             // Two label pairs for this profile. The second key is mapped to the same string that
             // later readings use as their route key.
-            labels2 = new Dictionary<string, string> { {Resources.StringTable.GetString61(), Resources.StringTable.GetString520()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()} };
+            labels = new Dictionary<string, string> { {Resources.StringTable.GetString61(), Resources.StringTable.GetString520()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()} };
         }
         public override void Apply(MessageBroker broker)
         {

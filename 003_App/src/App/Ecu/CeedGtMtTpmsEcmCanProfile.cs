@@ -15,7 +15,7 @@ namespace App.Ecu
         {
             keyPrefix = Resources.StringTable.GetString7620();
             description = Resources.StringTable.GetString3104();
-            labels2 = new Dictionary<string, string> { {Resources.StringTable.GetString61(), Resources.StringTable.GetString524()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()} };
+            labels = new Dictionary<string, string> { {Resources.StringTable.GetString61(), Resources.StringTable.GetString524()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()} };
         }
         public override void Apply(MessageBroker broker)
         {

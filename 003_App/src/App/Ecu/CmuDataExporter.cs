@@ -33,7 +33,7 @@ namespace App.Ecu
             // Two labels are set: one maps to this module's device string and the other to a fixed
             // string shared with the heater configuration, so both data sources carry the same
             // label keys.
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.Ecu_Dev_iMiEV_T_CMU() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.Ecu_Dev_iMiEV_T_CMU() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

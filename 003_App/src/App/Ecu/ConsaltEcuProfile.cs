@@ -20,7 +20,7 @@ namespace App.Ecu
 		{
 			this.keyPrefix = StringTable.Btn ();
 			this.description = StringTable.BtO ();
-			this.labels2 = new Dictionary <string, string> {{StringTable.GetString61 (), StringTable.LoadString726 ()}, {StringTable.GetString62 (), StringTable.GetString40 ()}};
+			this.labels = new Dictionary <string, string> {{StringTable.GetString61 (), StringTable.LoadString726 ()}, {StringTable.GetString62 (), StringTable.GetString40 ()}};
 		}
 
 		public override void Apply (MessageBroker broker)

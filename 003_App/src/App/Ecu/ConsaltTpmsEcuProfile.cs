@@ -20,7 +20,7 @@ namespace App.Ecu
 		{
 			this.keyPrefix = StringTable.Btp ();
 			this.description = StringTable.BtO ();
-			this.labels2 = new Dictionary <string, string> {{StringTable.GetString61 (), StringTable.LoadString724 ()}, {StringTable.GetString62 (), StringTable.GetString40 ()}};
+			this.labels = new Dictionary <string, string> {{StringTable.GetString61 (), StringTable.LoadString724 ()}, {StringTable.GetString62 (), StringTable.GetString40 ()}};
 		}
 
 		public override void Apply (MessageBroker broker)

@@ -16,7 +16,7 @@ namespace App.Ecu
         {
             keyPrefix = Resources.StringTable.GetString7624();
             unit = Resources.StringTable.GetString4576();
-            labels2 = new Dictionary<string, string> { {Resources.StringTable.GetString61(), Resources.StringTable.GetString530()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()} };
+            labels = new Dictionary<string, string> { {Resources.StringTable.GetString61(), Resources.StringTable.GetString530()}, {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()} };
         }
         public override void Apply(MessageBroker broker)
         {

@@ -26,7 +26,7 @@ namespace App.Ecu
         {
             this.keyPrefix = Resources.StringTable.D4cbKeyPrefix();
             this.unit = Resources.StringTable.D4cbUnit();
-            this.labels2 = new System.Collections.Generic.Dictionary<string, string>
+            this.labels = new System.Collections.Generic.Dictionary<string, string>
             {
                 {
                     Resources.StringTable.GetString61(),

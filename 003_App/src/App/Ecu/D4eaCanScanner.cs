@@ -23,7 +23,7 @@ namespace App.Ecu
             this.unit = Resources.StringTable.D4eaUnit();
             // Unlike the D4CB profile, this one also sets a description.
             this.description = Resources.StringTable.D4eaDescription();
-            this.labels2 = new System.Collections.Generic.Dictionary<string, string>
+            this.labels = new System.Collections.Generic.Dictionary<string, string>
             {
                 {
                     Resources.StringTable.GetString61(),

@@ -20,7 +20,7 @@ namespace App.Ecu {
 			base.unit = Resources.StringTable.StringAt6082();
 			// The second value of the first pair is the same string as keyPrefix, so changing one
 			// without the other makes them disagree.
-			base.labels2 = new Dictionary<string, string>() {
+			base.labels = new Dictionary<string, string>() {
 				{ Resources.StringTable.GetString61(), Resources.StringTable.BOj() },
 				{ Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }
 			};

@@ -20,7 +20,7 @@ namespace App.Ecu
         {
             keyPrefix = StringTable.CachedString7051();
             unit = StringTable.StringAt6256();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.CachedString7051() },
                 { StringTable.GetString62(), StringTable.GetString40() }
@@ -138,7 +138,7 @@ namespace App.Ecu
 
         /// <summary>
         /// Every value gets exactly one attribute, keyed by the same string the constructor maps in
-        /// labels2, with the two labels given here.
+        /// labels, with the two labels given here.
         /// </summary>
         private static PidEntry CreateValue(string key, string transform, string variable, string firstLabel, string secondLabel, string format)
         {

@@ -18,7 +18,7 @@ namespace App.Ecu
         {
             base.keyPrefix = Resources.StringTable.CachedString7161();
             base.unit = Resources.StringTable.StringAt6326();
-            base.labels2 = new Dictionary<string, string> { { Resources.StringTable.GetString61(), Resources.StringTable.CachedString7161() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            base.labels = new Dictionary<string, string> { { Resources.StringTable.GetString61(), Resources.StringTable.CachedString7161() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         /// <summary>

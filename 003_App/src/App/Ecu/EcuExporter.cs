@@ -16,13 +16,13 @@ namespace App.Ecu
 
         public EcuExporter()
         {
-            // The key prefix comes from the same string-table call as the first value in labels2,
+            // The key prefix comes from the same string-table call as the first value in labels,
             // so the two stay equal.
             this.keyPrefix = Resources.StringTable.CachedString7262();
             this.unit = Resources.StringTable.GetEntry6384();
             // A collection initializer calls Add, so two keys that resolve to the same string
             // throw ArgumentException here.
-            this.labels2 = new Dictionary<string, string> { { Resources.StringTable.GetString61(), Resources.StringTable.CachedString7262() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string> { { Resources.StringTable.GetString61(), Resources.StringTable.CachedString7262() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace App.Ecu
 			keyPrefix = StringTable.BUd();
 			unit = StringTable.BUE();
 			description = StringTable.BtB();
-			labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.gK() }, { StringTable.GetString62(), StringTable.GetString40() } };
+			labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.gK() }, { StringTable.GetString62(), StringTable.GetString40() } };
 		}
 
 		public override void Apply(MessageBroker broker)

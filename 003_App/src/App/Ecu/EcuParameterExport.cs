@@ -32,7 +32,7 @@ namespace App.Ecu
 
             // The first label's value is the same string assigned to keyPrefix above. The second
             // label key is the same key every attribute dictionary in getCommands uses.
-            labels2 = new Dictionary<string, string> { 
+            labels = new Dictionary<string, string> { 
                 { StringTable.GetString61(), StringTable.Text6996() },
                 { StringTable.GetString62(), StringTable.GetString40() }
             };

@@ -23,7 +23,7 @@ namespace App.Ecu
 			unit=StringTable.aNH();
 			description=StringTable.aNh();
 			// Two label pairs. The value of the first pair is the same string as keyPrefix.
-			labels2=new Dictionary<string, string>(){
+			labels=new Dictionary<string, string>(){
 				{StringTable.GetString61(),StringTable.Bvz()},{StringTable.GetString62(),StringTable.GetString40()},
 			};
 			}

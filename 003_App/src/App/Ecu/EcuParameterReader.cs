@@ -22,7 +22,7 @@ namespace App.Ecu
 			this.keyPrefix = Resources.StringTable.GetString7607();
 			// The two keys set here are the same keys used in the entries' Attributes dictionaries
 			// below.
-			this.labels2 = new Dictionary<string, string> { { Resources.StringTable.GetString61(), Resources.StringTable.GetString518() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
+			this.labels = new Dictionary<string, string> { { Resources.StringTable.GetString61(), Resources.StringTable.GetString518() }, { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() } };
 		}
 
 

@@ -26,7 +26,7 @@ namespace App.Ecu
 			unit = StringTable.StringAt6361();
 			// Both keys map to string-table values. GetString62 is also the only attribute key
 			// used by the entries below.
-			labels2 = new Dictionary<string, string> { 
+			labels = new Dictionary<string, string> { 
 			{ StringTable.GetString61(), StringTable.CachedString7216() },
 			{ StringTable.GetString62(), StringTable.GetString40() }
 			};

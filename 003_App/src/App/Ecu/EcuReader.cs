@@ -30,7 +30,7 @@ namespace App.Ecu
         {
             this.keyPrefix = Resources.StringTable.CachedString7106();
             this.unit = Resources.StringTable.StringAt6291();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {Resources.StringTable.GetString61(), Resources.StringTable.CachedString7106()},
                 {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()}

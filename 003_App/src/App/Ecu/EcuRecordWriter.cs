@@ -28,7 +28,7 @@ namespace App.Ecu
 		/// </summary>
 		public EcuRecordWriter()
 		{
-			// keyPrefix gets the same string that labels2 below uses as the value of its first
+			// keyPrefix gets the same string that labels below uses as the value of its first
 			// pair.
 			keyPrefix = StringTable.GetEntry6677();
 			unit = StringTable.StringEntry5375();
@@ -36,7 +36,7 @@ namespace App.Ecu
 			// returned equal strings, the constructor would throw ArgumentException. The value of
 			// the first pair is the same GetEntry6677 string assigned to keyPrefix. GetString62 is
 			// also the single key of every Attributes dictionary in the table.
-			labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetEntry6677() }, { StringTable.GetString62(), StringTable.GetString40() } };
+			labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.GetEntry6677() }, { StringTable.GetString62(), StringTable.GetString40() } };
 		}
 		/// <summary>
 		/// Applies the table to the broker once per instance; a second call throws. broker is

@@ -27,7 +27,7 @@ namespace App.Ecu {
 
 			this.keyPrefix = StringTable.Bom();
 			this.unit = StringTable.StringAt6128();
-			this.labels2 = new Dictionary<string, string>() {
+			this.labels = new Dictionary<string, string>() {
 				{  StringTable.GetString61() ,  StringTable.Bom()},
 				{  StringTable.GetString62() ,  StringTable.GetString40()}
 			};

@@ -17,7 +17,7 @@ namespace App.Ecu {
         public ExtendedEcuProfile() : base()
         {
             this.keyPrefix = Resources.StringTable.Bvn();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.Fj() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

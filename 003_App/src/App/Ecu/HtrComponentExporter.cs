@@ -30,7 +30,7 @@ namespace App.Ecu
             // prefix and unit, with the same two label keys.
             keyPrefix = StringTable.Ecu_Dev_iMiEV_CompHTR();
             unit = StringTable.GetEntry6489();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.Ecu_Dev_iMiEV_CompHTR() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.Ecu_Dev_iMiEV_CompHTR() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

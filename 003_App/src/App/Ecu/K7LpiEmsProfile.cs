@@ -29,7 +29,7 @@ namespace App.Ecu {
             // at the base-class value.
             this.keyPrefix = StringTable.BWx();
             this.description = StringTable.aNh();
-            this.labels2 = new Dictionary<String, String>() {
+            this.labels = new Dictionary<String, String>() {
                 { StringTable.ae(), StringTable.FX() },
                 { StringTable.aF(), StringTable.U() }
             };

@@ -28,7 +28,7 @@ namespace App.Ecu
             keyPrefix = StringTable.BvI();
             description = StringTable.Bvf();
             // Sets no unit, unlike the other two sources.
-            labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.FU() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.FU() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         public override void Apply(MessageBroker broker)

@@ -29,9 +29,9 @@ namespace App.Ecu
             keyPrefix = StringTable.Bvg();
             unit = StringTable.BvH();
             description = StringTable.Bvf();
-            // labels2 pairs the GetString62 key with the GetString40 value. The same two keys are
+            // labels pairs the GetString62 key with the GetString40 value. The same two keys are
             // used as route names in the Attributes of the entries below.
-            labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.Bvh() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.Bvh() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace App.Ecu
             item18.Channel = 0;
             item18.Transform = StringTable.aDN();
             item18.Variable = StringTable.aSl();
-            // This entry carries two routes, one under each labels2 key. Both get set, in
+            // This entry carries two routes, one under each labels key. Both get set, in
             // dictionary order.
             item18.Attributes = new Dictionary<string, string[]>
             {

@@ -28,7 +28,7 @@ namespace App.Ecu
             unit = StringTable.adS();
             // Unit and description take the same string.
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.Fh() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.Fh() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace App.Ecu
         {
             // These base-class fields are set here, before Apply can run.
             keyPrefix = StringTable.GetString7518();
-            labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString287() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString287() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         #endregion
 

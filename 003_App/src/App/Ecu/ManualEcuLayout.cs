@@ -31,7 +31,7 @@ namespace App.Ecu
             description=StringTable.adS();
 		    // Labels for this data source, keyed by label kind. The second key reuses the label
 		    // key that the entries' Attributes dictionaries route on.
-		    labels2 = 
+		    labels = 
 		        new global::System.Collections.Generic.Dictionary<System.String, global::System.String>()
 		        {
                     {StringTable.GetString61(), StringTable.BUi()},

@@ -17,7 +17,7 @@ namespace App.Ecu {
 keyPrefix =  StringTable.BTy();
 unit
  =  StringTable.GetEntry6582();
-labels2 =  new Dictionary<string,string>()
+labels =  new Dictionary<string,string>()
 { { StringTable.GetString61(),StringTable.BTy()},{ StringTable.GetString62(),StringTable.GetString40()}
 };
  }

@@ -17,7 +17,7 @@ namespace App.Ecu {
 keyPrefix =  StringTable.BTZ();
 unit
  =  StringTable.GetEntry6639();
-labels2 =  new Dictionary<string,string>()
+labels =  new Dictionary<string,string>()
 { { StringTable.GetString61(),StringTable.BTZ()},{ StringTable.GetString62(),StringTable.GetString40()}
 };
  }

@@ -26,7 +26,7 @@ namespace App.Ecu
             // Prefix and first label share the same entry, as in the other profiles.
             keyPrefix = x.GetEntry6638();
             unit = x.GetEntry6639();
-            labels2 = new Dictionary<string, string>(){
+            labels = new Dictionary<string, string>(){
 				{ x.GetString61(), x.GetEntry6638() }, 
 				{ x.GetString62(), x.GetString40() }};
 		}

@@ -27,7 +27,7 @@ namespace App.Ecu {
             this.keyPrefix = StringTable.BWZ();
             this.unit = StringTable.ahy();
             this.description = StringTable.adS();
-            this.labels2 = new Dictionary<String, String>() {
+            this.labels = new Dictionary<String, String>() {
                 { StringTable.ae(), StringTable.FZ() },
                 { StringTable.aF(), StringTable.U() }
             };

@@ -27,7 +27,7 @@ namespace App.Ecu {
             // Unit and description are set from the same table entry.
             this.unit = StringTable.adS();
             this.description = StringTable.adS();
-            this.labels2 = new Dictionary<String, String>() {
+            this.labels = new Dictionary<String, String>() {
                 { StringTable.ae(), StringTable.fA() },
                 { StringTable.aF(), StringTable.U() }
             };

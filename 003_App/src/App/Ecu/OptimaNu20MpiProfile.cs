@@ -25,7 +25,7 @@ namespace App.Ecu {
         public OptimaNu20MpiProfile() {
             this.keyPrefix = StringTable.Bwa();
             this.description = StringTable.adS();
-            this.labels2 = new Dictionary<String, String>() {
+            this.labels = new Dictionary<String, String>() {
                 { StringTable.ae(), StringTable.fB() },
                 { StringTable.aF(), StringTable.U() }
             };

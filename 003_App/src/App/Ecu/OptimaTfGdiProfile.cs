@@ -25,7 +25,7 @@ namespace App.Ecu {
         public OptimaTfGdiProfile() {
             this.keyPrefix = StringTable.Bwc();
             this.description = StringTable.adS();
-            this.labels2 = new Dictionary<String, String>() {
+            this.labels = new Dictionary<String, String>() {
                 { StringTable.ae(), StringTable.FY() },
                 { StringTable.aF(), StringTable.U() }
             };

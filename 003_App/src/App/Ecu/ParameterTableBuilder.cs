@@ -25,7 +25,7 @@ namespace App.Ecu
         {
             this.keyPrefix = Resources.StringTable.KeyPrefixText();
             this.unit = Resources.StringTable.GetEntry6538();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.KeyPrefixText() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

@@ -18,7 +18,7 @@ namespace App.Ecu {
         {
             this.keyPrefix = Resources.StringTable.Bvl();
             this.description = Resources.StringTable.BvM();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { Resources.StringTable.GetString61(), Resources.StringTable.Fi() },
                 { Resources.StringTable.GetString62(), Resources.StringTable.GetString40() }

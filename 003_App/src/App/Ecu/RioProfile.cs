@@ -25,7 +25,7 @@ namespace App.Ecu {
         public RioProfile() {
             // No description or unit is set, so both keep the base-class values.
             this.keyPrefix = StringTable.Bwd();
-            this.labels2 = new Dictionary<String, String>() {
+            this.labels = new Dictionary<String, String>() {
                 { StringTable.ae(), StringTable.Fk() },
                 { StringTable.aF(), StringTable.U() }
             };

@@ -27,7 +27,7 @@ namespace App.Ecu {
             this.keyPrefix = StringTable.BwE();
             this.unit = StringTable.aSt();
             this.description = StringTable.aNh();
-            this.labels2 = new Dictionary<String, String>() {
+            this.labels = new Dictionary<String, String>() {
                 { StringTable.ae(), StringTable.FM() },
                 { StringTable.aF(), StringTable.U() }
             };

@@ -25,7 +25,7 @@ namespace App.Ecu {
         public RioUbG4faProfile() {
             this.keyPrefix = StringTable.Bwe();
             this.description = StringTable.adS();
-            this.labels2 = new Dictionary<String, String>() {
+            this.labels = new Dictionary<String, String>() {
                 { StringTable.ae(), StringTable.FN() },
                 { StringTable.aF(), StringTable.U() }
             };

@@ -27,7 +27,7 @@ namespace App.Ecu {
             this.keyPrefix = StringTable.BwF();
             this.unit = StringTable.aoB();
             this.description = StringTable.aUH();
-            this.labels2 = new Dictionary<String, String>() {
+            this.labels = new Dictionary<String, String>() {
                 { StringTable.ae(), StringTable.BwF() },
                 { StringTable.aF(), StringTable.U() }
             };

@@ -29,7 +29,7 @@ namespace App.Ecu
 			this.description = StringTable.BtB ();
 			// Label map with two fixed keys; the second key is the same one most entries below use
 			// as their route attribute key.
-			this.labels2 = new Dictionary <string, string> {{StringTable.GetString61 (), StringTable.Btb ()}, {StringTable.GetString62 (), StringTable.GetString40 ()}};
+			this.labels = new Dictionary <string, string> {{StringTable.GetString61 (), StringTable.Btb ()}, {StringTable.GetString62 (), StringTable.GetString40 ()}};
 		}
 
 		/// <summary>

@@ -24,8 +24,8 @@ namespace App.Ecu
         private bool applied = false;
 
         /// <summary>
-        /// Fills the base-class fields keyPrefix, unit and labels2 before Apply can run. The same
-        /// StringTable value serves as the key prefix and as the value under the first labels2 key.
+        /// Fills the base-class fields keyPrefix, unit and labels before Apply can run. The same
+        /// StringTable value serves as the key prefix and as the value under the first labels key.
         /// </summary>
         public TableExporter()
         {
@@ -33,7 +33,7 @@ namespace App.Ecu
             this.unit = StringTable.GetEntry6419();
             // Two label pairs. The second key, GetString62, is the same key every child entry uses
             // in its Attributes, so the entry routes and these labels share one key.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.CachedString7317() },
                 { StringTable.GetString62(), StringTable.GetString40() }

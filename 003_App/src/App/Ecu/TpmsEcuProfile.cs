@@ -21,7 +21,7 @@ namespace App.Ecu
 			this.keyPrefix = StringTable.Btq ();
 			this.unit = StringTable.BtR ();
 			this.description = StringTable.BtB ();
-			this.labels2 = new Dictionary <string, string> {{StringTable.GetString61 (), StringTable.LoadString728 ()}, {StringTable.GetString62 (), StringTable.GetString40 ()}};
+			this.labels = new Dictionary <string, string> {{StringTable.GetString61 (), StringTable.LoadString728 ()}, {StringTable.GetString62 (), StringTable.GetString40 ()}};
 		}
 
 		public override void Apply (MessageBroker broker)

@@ -15,15 +15,15 @@ namespace App.Ecu2
         private bool applied;
 
         /// <summary>
-        /// The base class reads keyPrefix and labels2 when building values, so both are set here
+        /// The base class reads keyPrefix and labels when building values, so both are set here
         /// before Apply can run.
         /// </summary>
         public BoschMe73Plan()
         {
             this.keyPrefix = Resources.StringTable.acr();
-            // labels2 holds two label slots keyed by table strings; the same second slot is filled
+            // labels holds two label slots keyed by table strings; the same second slot is filled
             // in all three plans, and only the first differs per unit.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 [Resources.StringTable.GetString61()] = Resources.StringTable.GetString351(),
                 [Resources.StringTable.GetString62()] = Resources.StringTable.GetString40()

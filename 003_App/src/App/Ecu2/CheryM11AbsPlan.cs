@@ -20,7 +20,7 @@ namespace App.Ecu2
         {
             this.keyPrefix = Resources.StringTable.aDa();
             this.unit = Resources.StringTable.aDB();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 [Resources.StringTable.GetString61()] = Resources.StringTable.GetString260(),
                 [Resources.StringTable.GetString62()] = Resources.StringTable.GetString40()

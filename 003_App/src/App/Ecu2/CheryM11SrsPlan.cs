@@ -16,7 +16,7 @@ namespace App.Ecu2
         {
             this.keyPrefix = Resources.StringTable.aDI();
             this.unit = Resources.StringTable.aDi();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 [Resources.StringTable.GetString61()] = Resources.StringTable.GetString263(),
                 [Resources.StringTable.GetString62()] = Resources.StringTable.GetString40()

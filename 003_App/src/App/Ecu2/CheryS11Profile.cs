@@ -25,7 +25,7 @@ public class CheryS11Profile : DataSourceBase
         // The key prefix and the two label pairs are set here, before Apply can run, because they
         // are fields of the base class.
         keyPrefix = StringTable.GetCheryKeyPrefix();
-        labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString266() }, { StringTable.GetString62(), StringTable.GetString40() } };
+        labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetString266() }, { StringTable.GetString62(), StringTable.GetString40() } };
     }
     /// <summary>
     /// A profile may be applied only once. A second call throws, so no point gets registered with

@@ -24,7 +24,7 @@ public class ChevroletCaptivaProfile : DataSourceBase
 		keyPrefix = StringTable.GetCaptivaKeyPrefix();
 		unit = StringTable.GetCaptivaUnit();
 		description = StringTable.GetCaptivaDescription();
-		labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetCaptivaLabel() }, { StringTable.GetString62(), StringTable.GetString40() } };
+		labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.GetCaptivaLabel() }, { StringTable.GetString62(), StringTable.GetString40() } };
 	}
 
 	/// <summary>

@@ -28,7 +28,7 @@ namespace App.Ecu2
 			keyPrefix = StringTable.CitroenC4Me745Title();
 			// Label map with two keys. Only the value under GetString61 differs between the three
 			// profiles.
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 			    {StringTable.GetString61(), StringTable.GetString323()},
 				{StringTable.GetString62(), StringTable.GetString40()}

@@ -21,7 +21,7 @@ namespace App.Ecu2
 		public CitroenC5At6Profile()
 		{
 			keyPrefix = StringTable.CitroenC5At6Title();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 			    {StringTable.GetString61(), StringTable.GetString325()},
 				{StringTable.GetString62(), StringTable.GetString40()}

@@ -21,7 +21,7 @@ namespace App.Ecu2
 		public CitroenC5Me747Profile()
 		{
 			keyPrefix = StringTable.CitroenC5Me747Title();
-			labels2 = new Dictionary<string, string>
+			labels = new Dictionary<string, string>
 			{
 			    {StringTable.GetString61(), StringTable.GetString328()},
 				{StringTable.GetString62(), StringTable.GetString40()}

@@ -19,7 +19,7 @@ namespace App.Ecu2
         {
             keyPrefix = StringTable.aRZ();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string> {
+            labels = new Dictionary<string, string> {
                 {
                     StringTable.GetString61(),
                     StringTable.du()

@@ -18,7 +18,7 @@ namespace App.Ecu2
         {
             keyPrefix = StringTable.ara();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string> {
+            labels = new Dictionary<string, string> {
                 {
                     StringTable.GetString61(),
                     StringTable.dw()

@@ -25,7 +25,7 @@ namespace App.Ecu2
             keyPrefix = StringTable.aqx();
             unit = StringTable.aqY();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string> {
+            labels = new Dictionary<string, string> {
                 {
                     StringTable.GetString61(),
                     StringTable.Ed()

@@ -20,7 +20,7 @@ namespace App.Ecu2
             keyPrefix = StringTable.aRi();
             unit = StringTable.aRJ();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string> {
+            labels = new Dictionary<string, string> {
                 {
                     StringTable.GetString61(),
                     StringTable.aRi()

@@ -28,7 +28,7 @@ namespace App.Ecu2
         public CrossProfile()
 		{
 			this.keyPrefix = StringTable.aGa();
-            this.labels2 = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.GetString274()}
+            this.labels = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.GetString274()}
                                             , {StringTable.GetString62(), StringTable.GetString40()}
                                             };
         }

@@ -21,11 +21,11 @@ namespace App.Ecu2
 		
         public DcmCalibrationCatalog() : base() 
         {
-            // keyPrefix and labels2 are set here, after the base constructor has run, so they
+            // keyPrefix and labels are set here, after the base constructor has run, so they
             // override anything the base set.
             keyPrefix = StringTable.GetString3249();
 
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.GetString282() },
                 { StringTable.GetString62(), StringTable.GetString40() }

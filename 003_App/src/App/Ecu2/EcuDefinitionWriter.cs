@@ -25,7 +25,7 @@ namespace App.Ecu2 {
     public EcuDefinitionWriter() {
       // The key prefix and the label map are set up here in the constructor, before Apply can run.
       keyPrefix = StringTable.GetString2807();
-      labels2 = new Dictionary<String, String>() {
+      labels = new Dictionary<String, String>() {
         { StringTable.GetString61(), StringTable.GetString349() },
         { StringTable.GetString62(), StringTable.GetString40() }
       };

@@ -29,7 +29,7 @@ namespace App.Ecu2
 		public EcuLoader()
 		{
 			this.keyPrefix = StringTable.GetString2835();
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

@@ -26,7 +26,7 @@ namespace App.Ecu2
         {
             // Collection-initializer entries go through Dictionary.Add. If the two key strings
             // were equal, or either were null, the constructor would throw.
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
                       {
                           { Resources.StringTable.GetString61(), Resources.StringTable.GetString363() },
                           {Resources.StringTable.GetString62(), Resources.StringTable.GetString40()}

@@ -21,14 +21,14 @@ namespace App.Ecu2
 		private bool applied;
 
 		/// <summary>
-		/// keyPrefix and labels2 come from DataSourceBase. The string LoadString965 is used both as
+		/// keyPrefix and labels come from DataSourceBase. The string LoadString965 is used both as
 		/// the key prefix and as one label value, so changing one without the other makes them
 		/// differ.
 		/// </summary>
 		public EcuParameterExporter()
 		{
 			keyPrefix = StringTable.LoadString965();
-			labels2 = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.LoadString965()}, {StringTable.GetString62(), StringTable.GetString40()}};
+			labels = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.LoadString965()}, {StringTable.GetString62(), StringTable.GetString40()}};
 		}
 
 		/// <summary>

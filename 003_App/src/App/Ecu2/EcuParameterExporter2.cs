@@ -13,10 +13,10 @@ namespace App.Ecu2 {
     public const string EcuFileName = "EDC17C10_BR2_CAN.ecuxml";
     private bool applied = false;
     public EcuParameterExporter2() {
-      // keyPrefix and labels2 are set once in the constructor, before Apply can run. The
-      // GetString62 key used in labels2 is the same one used as an attribute key on many entries.
+      // keyPrefix and labels are set once in the constructor, before Apply can run. The
+      // GetString62 key used in labels is the same one used as an attribute key on many entries.
       this.keyPrefix = StringTable.aGz();
-      this.labels2 = new Dictionary<string, string> {
+      this.labels = new Dictionary<string, string> {
         {StringTable.GetString61(), StringTable.GetString330()},
         {StringTable.GetString62(), StringTable.GetString40()}
       };

@@ -20,7 +20,7 @@ namespace App.Ecu2
             keyPrefix = StringTable.GetString3462();
             unit = StringTable.GetString3463();
             description = StringTable.GetString3104();
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.GetString359() },
                 { StringTable.GetString62(), StringTable.GetString40() }

@@ -19,7 +19,7 @@ namespace App.Ecu2
 	    private bool isBuilt;
 
         /// <summary>
-        /// The labels2 map holds two pairs. Apply passes attribute keys that use the same two
+        /// The labels map holds two pairs. Apply passes attribute keys that use the same two
         /// strings as these label keys.
         /// </summary>
         public EcuProgrammer()
@@ -27,7 +27,7 @@ namespace App.Ecu2
             keyPrefix = StringTable.aPk();
             unit = StringTable.aPL();
             description = StringTable.aNh();
-            labels2 = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.aPl() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string> { { StringTable.GetString61(), StringTable.aPl() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
 
 		/// <summary>

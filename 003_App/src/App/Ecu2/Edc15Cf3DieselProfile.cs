@@ -21,7 +21,7 @@ namespace App.Ecu2
 		public Edc15Cf3DieselProfile()
 		{
 			this.keyPrefix = Resources.StringTable.aaW();
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{
 					Resources.StringTable.GetString61(),

@@ -21,7 +21,7 @@ namespace App.Ecu2
             this.description = global::Resources.StringTable.PooledString4071();
             // Two label pairs keyed by the same two keys used by the extended profile, so both
             // profiles present the same label slots with different values.
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     global::Resources.StringTable.GetString61(),

@@ -14,7 +14,7 @@ namespace App.Ecu2
         {
             this.keyPrefix = global::Resources.StringTable.PooledString4280();
             this.description = global::Resources.StringTable.GetString3104();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     global::Resources.StringTable.GetString61(),

@@ -19,7 +19,7 @@ namespace App.Ecu2
         {
             keyPrefix = StringTable.aLM();
             description = StringTable.adS();
-            labels2 = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.dD() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            labels = new Dictionary<string, string>() { { StringTable.GetString61(), StringTable.dD() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         /// <summary>
         /// Apply may succeed only once per instance; a second call throws instead of registering

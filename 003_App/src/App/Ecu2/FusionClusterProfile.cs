@@ -25,9 +25,9 @@ namespace App.Ecu2
             base.keyPrefix = StringTable.aNb();
             base.unit = StringTable.aLV();
             base.description = StringTable.adS();
-            base.labels2 = new Dictionary<string, string>();
-            base.labels2.Add(StringTable.GetString61(), StringTable.aNC());
-            base.labels2.Add(StringTable.GetString62(), StringTable.GetString40());
+            base.labels = new Dictionary<string, string>();
+            base.labels.Add(StringTable.GetString61(), StringTable.aNC());
+            base.labels.Add(StringTable.GetString62(), StringTable.GetString40());
         }
 
         /// <summary>

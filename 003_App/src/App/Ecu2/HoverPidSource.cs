@@ -97,7 +97,7 @@ namespace App.Ecu2
         public HoverPidSource()
         {
             this.keyPrefix = StringTable.aGd();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     StringTable.GetString61(),

@@ -14,7 +14,7 @@ namespace App.Ecu2 {
         public AccentHcr16Profile() {
             this.keyPrefix = StringTable.AccentHcr16Prefix();
             this.description = StringTable.ProfileDescription();
-            this.labels2 = new Dictionary<string, string>() { { StringTable.TitleKey(), StringTable.AccentHcr16Label() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string>() { { StringTable.TitleKey(), StringTable.AccentHcr16Label() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         public override void Apply(MessageBroker broker) {
             // A second Apply is refused because the shared sources and sensors would be added to

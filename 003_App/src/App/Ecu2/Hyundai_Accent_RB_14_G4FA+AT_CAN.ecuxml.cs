@@ -13,7 +13,7 @@ namespace App.Ecu2 {
         public AccentRb14AtProfile() {
             this.keyPrefix = StringTable.AccentRb14Prefix();
             this.description = StringTable.ProfileDescription();
-            this.labels2 = new Dictionary<string, string>() { { StringTable.TitleKey(), StringTable.AccentRb14Label() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string>() { { StringTable.TitleKey(), StringTable.AccentRb14Label() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         public override void Apply(MessageBroker broker) {
             // Refused on repeat so the broker never receives this profile's sources and sensors

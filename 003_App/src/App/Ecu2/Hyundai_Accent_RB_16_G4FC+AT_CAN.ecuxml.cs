@@ -13,7 +13,7 @@ namespace App.Ecu2 {
         public AccentRb16AtProfile() {
             this.keyPrefix = StringTable.AccentRb16Prefix();
             this.description = StringTable.ProfileDescription();
-            this.labels2 = new Dictionary<string, String>() { { StringTable.TitleKey(), StringTable.AccentRb16Label() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, String>() { { StringTable.TitleKey(), StringTable.AccentRb16Label() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         public override void Apply(MessageBroker broker) {
             // Guards against registering this profile's sources and sensors in the broker a second

@@ -13,7 +13,7 @@ namespace App.Ecu2 {
         public AvanteMd16GdiAtProfile() {
             this.keyPrefix = StringTable.AvanteMd16GdiPrefix();
             this.description = StringTable.ProfileDescription();
-            this.labels2 = new Dictionary<string, string>() { { StringTable.TitleKey(), StringTable.AvanteMd16GdiLabel() }, { StringTable.GetString62(), StringTable.GetString40() } };
+            this.labels = new Dictionary<string, string>() { { StringTable.TitleKey(), StringTable.AvanteMd16GdiLabel() }, { StringTable.GetString62(), StringTable.GetString40() } };
         }
         public override void Apply(MessageBroker broker) {
             // Applying again would duplicate three sources and all sensors in the broker.

@@ -30,7 +30,7 @@ namespace App.Ecu2
 		{
 			keyPrefix = StringTable.MondeoKeyPrefix();
 
-			labels2 = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.MondeoLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
+			labels = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.MondeoLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
 		}
 
 		#endregion

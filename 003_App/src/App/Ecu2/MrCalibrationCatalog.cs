@@ -26,7 +26,7 @@ namespace App.Ecu2
             // DcmCalibrationCatalog uses.
             keyPrefix = StringTable.GetString271();
 
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.GetString268() },
                 { StringTable.GetString62(), StringTable.GetString40() }

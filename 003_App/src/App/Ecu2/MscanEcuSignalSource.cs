@@ -23,7 +23,7 @@ namespace App.Ecu2
 			keyPrefix = StringTable.MscanKeyPrefix();
 			// Unlike the Mondeo source, this class sets a unit on the base class.
 			unit = StringTable.MscanUnit();
-			labels2 = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.MscanLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
+			labels = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.MscanLabel()}, {StringTable.GetString62(), StringTable.GetString40()}};
 		}
 
 		#endregion

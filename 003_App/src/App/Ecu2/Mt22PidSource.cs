@@ -903,7 +903,7 @@ namespace App.Ecu2
         public Mt22PidSource()
         {
             this.keyPrefix = StringTable.aGE();
-            this.labels2 = new Dictionary<string, string>
+            this.labels = new Dictionary<string, string>
             {
                 {
                     StringTable.GetString61(),

@@ -17,7 +17,7 @@ namespace App.Ecu2
 			this.keyPrefix = StringTable.anX();
 			this.unit = StringTable.anx();
 			this.description = StringTable.aNh();
-			this.labels2 = new Dictionary<string, string>
+			this.labels = new Dictionary<string, string>
 			{
 				{
 					StringTable.GetString61(),

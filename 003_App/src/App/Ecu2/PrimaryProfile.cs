@@ -27,7 +27,7 @@ namespace App.Ecu2
         public PrimaryProfile()
         {
             this.keyPrefix = StringTable.afo();
-            this.labels2 = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.GetString272()}
+            this.labels = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.GetString272()}
                                             , {StringTable.GetString62(), StringTable.GetString40()}
                                             };
         }

@@ -18,16 +18,16 @@ namespace App.Ecu2
 
         public RecordLoader() : base()
         {
-            // The key prefix, unit, description and labels2 are fixed text from the string table,
+            // The key prefix, unit, description and labels are fixed text from the string table,
             // so every instance carries the same values.
             this.keyPrefix = Resources.StringTable.aGU();
             this.unit = Resources.StringTable.adS();
             this.description = Resources.StringTable.aGu();
             // Dictionary.Add throws on a duplicate key, so the two label keys must stay distinct
             // or the constructor fails.
-            this.labels2 = new Dictionary<string, string>();
-            this.labels2.Add(Resources.StringTable.GetString61(), Resources.StringTable.GetString301());
-            this.labels2.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
+            this.labels = new Dictionary<string, string>();
+            this.labels.Add(Resources.StringTable.GetString61(), Resources.StringTable.GetString301());
+            this.labels.Add(Resources.StringTable.GetString62(), Resources.StringTable.GetString40());
         }
 
         public override void Apply(Protocol.MessageBroker broker)

@@ -25,7 +25,7 @@ namespace App.Ecu2
             description = StringTable.aNh();
             // The GetString62 key maps to GetString40, and GetString61 maps to the same string
             // used as keyPrefix. The entries' attribute dictionaries use these same two keys.
-            labels2 = new Dictionary<string, string>()
+            labels = new Dictionary<string, string>()
 			{
 				{ StringTable.GetString61(), StringTable.aNg() },
 				{ StringTable.GetString62(), StringTable.GetString40() }
@@ -954,7 +954,7 @@ namespace App.Ecu2
                 BitWidth = -1
             };
             entries.Add(entry);
-            // The format is GetString40, the same string the constructor maps to in labels2. It
+            // The format is GetString40, the same string the constructor maps to in labels. It
             // differs from the anK format used by the rest of this group.
             entry = new PidEntry
             {

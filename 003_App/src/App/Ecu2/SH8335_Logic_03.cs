@@ -28,7 +28,7 @@ namespace App.Ecu2
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(StringTable.GetString61(), StringTable.dx());
             dictionary.Add(StringTable.GetString62(), StringTable.GetString40());
-            base.labels2 = dictionary;
+            base.labels = dictionary;
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace App.Ecu2
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(StringTable.GetString61(), StringTable.dy());
             dictionary.Add(StringTable.GetString62(), StringTable.GetString40());
-            base.labels2 = dictionary;
+            base.labels = dictionary;
         }
 
         public override void Apply(MessageBroker broker)

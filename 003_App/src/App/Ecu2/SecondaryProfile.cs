@@ -28,7 +28,7 @@ namespace App.Ecu2
         public SecondaryProfile()
         {
             this.keyPrefix = StringTable.afY();
-            this.labels2 = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.GetString278()}
+            this.labels = new Dictionary<string, string>{{StringTable.GetString61(), StringTable.GetString278()}
                                             , {StringTable.GetString62(), StringTable.GetString40()}
                                             };
         }

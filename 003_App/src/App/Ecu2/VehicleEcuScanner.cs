@@ -19,7 +19,7 @@ namespace App.Ecu2
             keyPrefix = StringTable.GetKeyPrefix();
             // Two label pairs; the key of the second one is the same string used as the second
             // route key in the paired attribute maps below.
-            labels2 = new Dictionary<string, string>
+            labels = new Dictionary<string, string>
             {
                 { StringTable.GetString61(), StringTable.GetString296() },
                 { StringTable.GetString62(), StringTable.GetString40() }
