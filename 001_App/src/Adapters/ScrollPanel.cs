@@ -74,7 +74,7 @@ namespace Adapters {
 			verticalScroll = null;
 			this.HorizontalOffset = 0;
 			this.VerticalOffset = 0;
-			this.Content.AddClicked ( ( Object sender, SizeChangedEventArgs e ) => {
+			this.Content.AddSizeChanged ( ( Object sender, SizeChangedEventArgs e ) => {
 				horizontalScroll = null;
 				verticalScroll = null;
 				this.EnsureScrollers();

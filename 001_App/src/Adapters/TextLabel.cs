@@ -27,7 +27,7 @@ namespace Adapters
         {
             this.text = text;
             Style = Theme.CaptionStyle;
-            AddClicked(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
+            AddSizeChanged(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
         }
 
         public SizeMode2 SizeMode

@@ -53,7 +53,7 @@ namespace App.Carousel
             // UpdateSize.
             base.Suspended = false;
             Spacing = 0;
-            AddClicked(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
+            AddSizeChanged(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
         }
 
         private void OnSizeChanged(object sender, SizeChangedEventArgs e)

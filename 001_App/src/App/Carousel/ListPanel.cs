@@ -18,7 +18,7 @@ namespace App.Carousel
         public ListPanel()
         {
             VerticalScroll = true;
-            AddClicked(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
+            AddSizeChanged(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
         }
 
         private void OnSizeChanged(object sender, SizeChangedEventArgs e)

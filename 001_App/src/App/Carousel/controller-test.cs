@@ -453,7 +453,7 @@ namespace Adapters
     /// <summary>Constructor.</summary>
     public TextBlock()
     {
-      AddClicked(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
+      AddSizeChanged(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
       Style = Theme.MutedCaptionStyle;
     }
 

@@ -54,7 +54,7 @@ namespace App.Layout {
       }
     }
     public event System.EventHandler<SizeChangedEventArgs> LocationChanged;
-    public void AddClicked(System.EventHandler<SizeChangedEventArgs> handler) { SizeChanged += handler; }
+    public void AddSizeChanged(System.EventHandler<SizeChangedEventArgs> handler) { SizeChanged += handler; }
     public void AddClicked(System.EventHandler handler) { Clicked += handler; }
     public void RemoveClicked(System.EventHandler handler) { Clicked -= handler; }
     public System.Drawing.Size Size {
