@@ -64,14 +64,14 @@ namespace App.Carousel
         public override void AddChild(Widget child)
         {
             base.AddChild(child);
-            child.AddClicked(new EventHandler(OnChildChanged));
+            child.AddStateChanged(new EventHandler(OnChildChanged));
             Size();
         }
 
         public override void RemoveChild(Widget child)
         {
             base.RemoveChild(child);
-            child.RemoveClicked(new EventHandler(OnChildChanged));
+            child.RemoveStateChanged(new EventHandler(OnChildChanged));
             Size();
         }
 

@@ -19,7 +19,7 @@ namespace App.Layout {
     private const int StateHidden = 2;
     private System.Int32 state;
     public abstract void Render(IDrawingContext drawingContext);
-    public event System.EventHandler Clicked;
+    public event System.EventHandler StateChanged;
 
     protected readonly List<Widget> children = new List<Widget>();
     /// <summary>
@@ -35,8 +35,8 @@ namespace App.Layout {
     /// Handlers are copied to a local first, so one unsubscribing between the check and the call
     /// cannot cause a null call.
     /// </summary>
-    void RaiseClicked() {
-      var handler = Clicked;
+    void RaiseStateChanged() {
+      var handler = StateChanged;
       if (handler != null)
         handler(this, new System.EventArgs());
     }
@@ -55,8 +55,8 @@ namespace App.Layout {
     }
     public event System.EventHandler<SizeChangedEventArgs> LocationChanged;
     public void AddSizeChanged(System.EventHandler<SizeChangedEventArgs> handler) { SizeChanged += handler; }
-    public void AddClicked(System.EventHandler handler) { Clicked += handler; }
-    public void RemoveClicked(System.EventHandler handler) { Clicked -= handler; }
+    public void AddStateChanged(System.EventHandler handler) { StateChanged += handler; }
+    public void RemoveStateChanged(System.EventHandler handler) { StateChanged -= handler; }
     public System.Drawing.Size Size {
       get { return this.size; }
       set {
@@ -120,14 +120,14 @@ namespace App.Layout {
       set { State = value ? StateActive : StateInactive; }
     }
     /// <summary>
-    /// Every assignment raises Clicked, even when the value is unchanged. Setting IsActive does the
+    /// Every assignment raises StateChanged, even when the value is unchanged. Setting IsActive does the
     /// same.
     /// </summary>
     public System.Int32 State {
       get { return this.state; }
       set {
         state = value;
-        RaiseClicked();
+        RaiseStateChanged();
       }
     }
     public Widget this[System.Int32 index] {
