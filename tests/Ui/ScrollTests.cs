@@ -15,7 +15,7 @@ namespace Tests.Ui
         {
             Screen.Scale();
             ((Widget)content).Size = new Size(100, 300);
-            panel.Parent = content;
+            panel.ContentWidget = content;
         }
 
         [Fact]

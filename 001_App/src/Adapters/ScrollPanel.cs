@@ -61,7 +61,7 @@ namespace Adapters {
 			get { return content; }
 		}
 		[SpecialName]
-		public new Widget Parent { set {
+		public Widget ContentWidget { set {
 			// Swapping content detaches the old child and resets both scrollers and the offset.
 			// The size-change handler nulls and rebuilds the scrollers, so the range stays in step
 			// with the content size.

@@ -50,7 +50,7 @@ namespace App.Carousel
 
                 ((Widget) container).Size = new Size(((Widget) this).Size.Width, top);
 
-                Parent = container;
+                ContentWidget = container;
             }
         }
 
