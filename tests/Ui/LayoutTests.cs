@@ -65,11 +65,11 @@ namespace Tests.Ui
         [Fact]
         public void ListPanelStacksOneRowPerItem()
         {
-            var list = new ListPanel { Content = item => _ => Box(0, (int)item) };
+            var list = new ListPanel { RowFactory = item => _ => Box(0, (int)item) };
             ((Widget)list).Size = new Size(200, 100);
             list.Items = new BindingList<object> { 10, 20, 30 };
 
-            var rows = (Panel)((ScrollPanel)list).Content;
+            var rows = (Panel)list.Content;
             Assert.Equal(new[] { 0, 10, 30 }, rows.Elements.Select(r => r.Location.Y));
             Assert.Equal(new Size(200, 60), ((Widget)rows).Size);
         }

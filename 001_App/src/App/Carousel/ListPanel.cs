@@ -7,7 +7,7 @@ using App.Layout;
 namespace App.Carousel
 {
     /// <summary>
-    /// Scrolling list whose rows come from Content for each item, stacked top to bottom.
+    /// Scrolling list whose rows come from RowFactory for each item, stacked top to bottom.
     /// </summary>
     public class ListPanel : ScrollPanel
     {
@@ -41,7 +41,7 @@ namespace App.Carousel
 
                 foreach (object item in items)
                 {
-                    Widget child = Content.Invoke(item).Invoke(item);
+                    Widget child = RowFactory.Invoke(item).Invoke(item);
                     child.Location = new Point(0, top);
                     container.AddChild(child);
                     // Rows are stacked by their own heights with no gap between them.
@@ -54,6 +54,6 @@ namespace App.Carousel
             }
         }
 
-        public new Func<object, Func<object, Widget>> Content { get; set; }
+        public Func<object, Func<object, Widget>> RowFactory { get; set; }
     }
 }
