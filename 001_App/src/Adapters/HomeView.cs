@@ -37,7 +37,7 @@ namespace Adapters
             TextBlock m = new TextBlock();
             m.Style = Theme.CaptionStyle;
             m.Text = c;
-            m.Parent = o;
+            m.Child = o;
 
             return m;
         }

@@ -444,7 +444,7 @@ namespace Adapters
     /// <summary>The measured height of the text.</summary>
     private int textHeight;
     /// <summary>Widget placed below the text.</summary>
-    private Widget parent;
+    private Widget child;
 
     /// <summary>Style of the text.</summary>
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -472,15 +472,15 @@ namespace Adapters
     }
 
     /// <summary>Gets or sets the widget placed below the text.</summary>
-    public new Widget Parent
+    public Widget Child
     {
-      get { return parent; }
+      get { return child; }
       set
       {
         // Remeasuring runs only when a different widget is assigned.
-        if (parent != value)
+        if (child != value)
         {
-          parent = value;
+          child = value;
           UpdateHeight();
         }
       }
@@ -506,9 +506,9 @@ namespace Adapters
     {
       context.WithMotion(Style).SetTextBounds(text, Size.Width, textHeight);
       // The child is drawn in this block's coordinates, shifted by its own Location.
-      if (Parent != null)
+      if (Child != null)
       {
-        Parent.Render(context.MoveToPoint(Parent.Location));
+        Child.Render(context.MoveToPoint(Child.Location));
       }
     }
 
@@ -524,13 +524,13 @@ namespace Adapters
         // Height is text, 10 px of padding, then the child. With 42 px of text and a 30 px child,
         // the height is 82.
         int height = textHeight + 10;
-        if (Parent != null)
+        if (Child != null)
         {
-          Parent.OnLayoutX(Size.Width);
+          Child.OnLayoutX(Size.Width);
           // The child sits directly below the text at the current width, so it lies inside the 10
           // px padding area rather than after it.
-          Parent.Location = new Point(0, textHeight);
-          height += Parent.Size.Height;
+          Child.Location = new Point(0, textHeight);
+          height += Child.Size.Height;
         }
 
         Size = new Size(Size.Width, height);
