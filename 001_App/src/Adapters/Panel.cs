@@ -169,7 +169,7 @@ namespace Adapters
         /// <summary>
         /// Clears all children but leaves their Parent and RenderCallback set.
         /// </summary>
-        public new void Size()
+        public void Clear()
         {
             lock (syncRoot)
             {

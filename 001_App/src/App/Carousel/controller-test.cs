@@ -194,7 +194,7 @@ namespace App.Carousel
       track.Location = new Point(scrollOffset + dragOffset + trackLocation.X, trackLocation.Y);
 
       // Place the content of the current page
-      rightPanel.Size();
+      rightPanel.Clear();
       currentPage.Content.Location = new Point(0, 0);
       currentPage.Content.Size = ((Widget)rightPanel).Size;
       // scrollOffset holds half the finger travel, so doubling it moves the content at full finger
@@ -282,7 +282,7 @@ namespace App.Carousel
       // 100, 180 and 280, and contentWidth is 180.
       int acc = 0;
 
-      track.Size();
+      track.Clear();
       foreach (Page page in pages)
       {
         TextLabel label = CreateListNode(page, GetCurrentPage());
