@@ -26,7 +26,7 @@ namespace App.Carousel
             set
             {
                 columns = value;
-                Size();
+                Relayout();
             }
         }
 
@@ -36,7 +36,7 @@ namespace App.Carousel
             set
             {
                 vertical = value;
-                Size();
+                Relayout();
             }
         }
 
@@ -58,33 +58,33 @@ namespace App.Carousel
 
         private void OnSizeChanged(object sender, SizeChangedEventArgs e)
         {
-            Size();
+            Relayout();
         }
 
         public override void AddChild(Widget child)
         {
             base.AddChild(child);
             child.AddStateChanged(new EventHandler(OnChildChanged));
-            Size();
+            Relayout();
         }
 
         public override void RemoveChild(Widget child)
         {
             base.RemoveChild(child);
             child.RemoveStateChanged(new EventHandler(OnChildChanged));
-            Size();
+            Relayout();
         }
 
         private void OnChildChanged(object sender, EventArgs e)
         {
-            Size();
+            Relayout();
         }
 
         /// <summary>
         /// Each child is placed at its column offset; the line offset moves on only when the column
         /// wraps back to 0.
         /// </summary>
-        public new void Size()
+        public void Relayout()
         {
             if (layoutSuspended) return;
 
