@@ -34,7 +34,7 @@ namespace Tests.Ui
         [Fact]
         public void FlowPanelFillsItsColumnsAndWrapsToTheNextLine()
         {
-            var flow = new FlowPanel { Suspended = 2 };
+            var flow = new FlowPanel { Columns = 2 };
             ((Widget)flow).Size = new Size(300, 0);
             Widget a = Box(0, 40), b = Box(0, 30), c = Box(0, 20);
             flow.AddChild(a);

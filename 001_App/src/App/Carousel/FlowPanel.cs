@@ -20,7 +20,7 @@ namespace App.Carousel
         /// Setting the column count lays the panel out again at once; it must not be zero, or the
         /// modulo in layout fails.
         /// </summary>
-        public new int Suspended
+        public int Columns
         {
             get { return columns; }
             set
@@ -30,7 +30,7 @@ namespace App.Carousel
             }
         }
 
-        public new bool Location
+        public bool Vertical
         {
             get { return vertical; }
             set
@@ -115,7 +115,7 @@ namespace App.Carousel
                 child.Size = new Size((int) ItemLength(), child.Size.Height);
             }
 
-            if (Location)
+            if (Vertical)
             {
                 child.OnLayoutX((int) ItemLength());
             }
@@ -139,7 +139,7 @@ namespace App.Carousel
             }
             else
             {
-                if (Location)
+                if (Vertical)
                 {
                     if (contentSize.Height > ((Widget) this).Size.Height) Height = contentSize.Height;
                 }
@@ -179,7 +179,7 @@ namespace App.Carousel
         /// </summary>
         private double ItemLength()
         {
-            int length = Location ? Width : Height;
+            int length = Vertical ? Width : Height;
             return (double) length/(double) columns - Spacing*columns - Spacing;
         }
 
@@ -192,7 +192,7 @@ namespace App.Carousel
             // start at 0.
             if (column == 0)
             {
-                start = Location ? child.Location.X : child.Location.Y;
+                start = Vertical ? child.Location.X : child.Location.Y;
             }
 
             int gaps = Spacing*column;
@@ -205,7 +205,7 @@ namespace App.Carousel
             // Only when a line has just been filled is the offset moved on by the child's extent
             // plus spacing.
             if (column != 0) return lineOffset;
-            int extent = Location ? child.Size.Height : child.Size.Width;
+            int extent = Vertical ? child.Size.Height : child.Size.Width;
             return lineOffset + extent + Spacing;
         }
 
@@ -213,7 +213,7 @@ namespace App.Carousel
 
         private Point ToPoint(int offset, int lineOffset)
         {
-            return Location ? new Point(offset, lineOffset) : new Point(lineOffset, offset);
+            return Vertical ? new Point(offset, lineOffset) : new Point(lineOffset, offset);
         }
     }
 }
