@@ -140,7 +140,7 @@ namespace Adapters
             if (Changed != null) Changed.Invoke();
         }
 
-        public new virtual Widget Name(string name)
+        public virtual Widget FindChild(string name)
         {
             return Elements.FirstOrDefault(s => s.Name == name);
         }
