@@ -12,7 +12,7 @@ namespace Adapters
 
         public HomeView()
         {
-            ((Widget)this).Name = StringTable.GetString26();
+            this.Name = StringTable.GetString26();
 
             FlowPanel menu = new FlowPanel();
             menu.AddChild(this.CreateItem(StringTable.GetString27(), StringTable.GetString28()));

@@ -44,7 +44,7 @@ namespace App.Carousel
 
         public CarouselItem()
         {
-            Panel body = new Panel(); ((Widget)body).Size = new Size(380, 480); body.Location = new Point(0, 100); //отступ от края плитки
+            Panel body = new Panel(); body.Size = new Size(380, 480); body.Location = new Point(0, 100); //отступ от края плитки
             this.SetContent(body); //основная плитка
 
             this.AddChild(this.Content);
@@ -71,7 +71,7 @@ namespace App.Carousel
                    Size fitted;
                    // The caption is fitted once to the tile width and to the height above the
                    // body, which is 100 pixels; after that the result is cached.
-                   fontSize = context.FitText(this.text, new Size(((Widget)this).Width, ((Widget)this.Content).Location.Y), out fitted);
+                   fontSize = context.FitText(this.text, new Size(this.Width, this.Content.Location.Y), out fitted);
 
                    // Changing the text through Text does not reset this flag, so a new caption is
                    // not measured again.

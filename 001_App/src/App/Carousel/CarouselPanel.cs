@@ -223,8 +223,8 @@ namespace App.Carousel
             // The track sits 130 pixels down; AppendItem subtracts this offset from the panel
             // height to get the tile height.
             track.Location = new Point(0, 130);
-            ((Widget)track).Size = new Size(1800, 600);
-            ((Widget)track).Name = StringTable.GetString39();
+            track.Size = new Size(1800, 600);
+            track.Name = StringTable.GetString39();
             this.Track = track;
 
             this.AddChild(this.BackLayer);
@@ -247,16 +247,16 @@ namespace App.Carousel
         public void UpdateBehaviors()
         {
             EasedAnimation show = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSquare);
-            show.FromValue = -((Widget)this.Track).Size.Width;
+            show.FromValue = -this.Track.Size.Width;
             show.ToValue = this.Offset;
             show.ValueChanged = new Action<int>(OnShowAnimated);
-            ((Widget)this).Behavior = show;
+            this.Behavior = show;
 
             EasedAnimation hide = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic);
             hide.FromValue = this.Offset;
-            hide.ToValue = -((Widget)this.Track).Size.Width;
+            hide.ToValue = -this.Track.Size.Width;
             hide.ValueChanged = new Action<int>(OnHideAnimated);
-            ((Widget)this).FallbackBehavior = hide;
+            this.FallbackBehavior = hide;
         }
 
         private void OnScrollAnimated(int value)
@@ -402,7 +402,7 @@ namespace App.Carousel
 
             // A wide tile is twice the panel width, but tiles are still placed one itemWidth
             // apart, so the empty filler Panel added after it reserves the second slot.
-            ((Widget)item).Size = new Size(((Widget)this).Size.Width * (wide ? 2 : 1), ((Widget)this).Size.Height - ((Widget)this.Track).Location.Y);
+            item.Size = new Size(this.Size.Width * (wide ? 2 : 1), this.Size.Height - this.Track.Location.Y);
             item.Location = new Point(itemWidth * this.Track.ChildCount, 0);
 
             this.Track.AddChild(item);
@@ -453,16 +453,16 @@ namespace App.Carousel
         {
             // The middle layer moves in proportion to how far it can travel compared with the
             // track; the back layer moves in proportion to the span of item positions.
-            double midRatio = (double)(((Widget)this.MidLayer).Size.Width - ((Widget)this).Size.Width) / (double)(((Widget)this.Track).Size.Width - ((Widget)this).Size.Width);
-            double backRatio = (double)(((Widget)this.BackLayer).Size.Width - ((Widget)this).Size.Width) / (double)(itemWidth * (this.Track.ChildCount - 1));
+            double midRatio = (double)(this.MidLayer.Size.Width - this.Size.Width) / (double)(this.Track.Size.Width - this.Size.Width);
+            double backRatio = (double)(this.BackLayer.Size.Width - this.Size.Width) / (double)(itemWidth * (this.Track.ChildCount - 1));
 
             // With one item or fewer the back ratio divides by zero, and a back layer narrower
             // than the panel gives a negative ratio; both cases pin the back layer at 0.
             if (backRatio < 0 || double.IsNaN(backRatio) || double.IsInfinity(backRatio)) backRatio = 0;
 
-            ((Widget)this.BackLayer).Location = new Point((int)(-RawOffset * backRatio), 0);
-            ((Widget)this.MidLayer).Location = new Point((int)(-RawOffset * midRatio), ((Widget)this.MidLayer).Location.Y);
-            ((Widget)this.Track).Location = new Point(-RawOffset, ((Widget)this.Track).Location.Y);
+            this.BackLayer.Location = new Point((int)(-RawOffset * backRatio), 0);
+            this.MidLayer.Location = new Point((int)(-RawOffset * midRatio), this.MidLayer.Location.Y);
+            this.Track.Location = new Point(-RawOffset, this.Track.Location.Y);
         }
     }
 }

@@ -135,17 +135,17 @@ namespace App.Carousel
             // When not suspended the panel only grows along its flow direction and never shrinks.
             if (base.Suspended)
             {
-                ((Widget) this).Size = contentSize;
+                this.Size = contentSize;
             }
             else
             {
                 if (Vertical)
                 {
-                    if (contentSize.Height > ((Widget) this).Size.Height) Height = contentSize.Height;
+                    if (contentSize.Height > this.Size.Height) Height = contentSize.Height;
                 }
                 else
                 {
-                    if (contentSize.Width > ((Widget) this).Size.Width) Width = contentSize.Width;
+                    if (contentSize.Width > this.Size.Width) Width = contentSize.Width;
                 }
             }
         }

@@ -48,7 +48,7 @@ namespace App.Carousel
                     top += child.Size.Height;
                 }
 
-                ((Widget) container).Size = new Size(((Widget) this).Size.Width, top);
+                container.Size = new Size(this.Size.Width, top);
 
                 ContentWidget = container;
             }

@@ -120,10 +120,10 @@ namespace App.Carousel
     {
       // Add the page, then refresh.
       pages.Add(page);
-      ((Widget)rightPanel).Size = new Size(((Widget)this).Size.Width - rightPanelLocation.X, ((Widget)this).Size.Height - rightPanelLocation.Y);
+      rightPanel.Size = new Size(this.Size.Width - rightPanelLocation.X, this.Size.Height - rightPanelLocation.Y);
       // Content fills the area from rightPanelLocation to the strip's lower right corner, measured
       // when the page is added. A 480x800 strip gives 459x650.
-      page.Content.Size = ((Widget)rightPanel).Size;
+      page.Content.Size = rightPanel.Size;
       page.Content.Location = new Point(0, 0);
       Relayout();
 
@@ -196,7 +196,7 @@ namespace App.Carousel
       // Place the content of the current page
       rightPanel.Clear();
       currentPage.Content.Location = new Point(0, 0);
-      currentPage.Content.Size = ((Widget)rightPanel).Size;
+      currentPage.Content.Size = rightPanel.Size;
       // scrollOffset holds half the finger travel, so doubling it moves the content at full finger
       // speed.
       rightPanel.Location = new Point(rightPanelLocation.X + extraOffset + (scrollOffset * 2), rightPanelLocation.Y);
@@ -247,7 +247,7 @@ namespace App.Carousel
       slide.Position = 300;
       // Going forward, names start shifted right by the old name's width and slide left by exactly
       // that name. Going back, they start a full strip width to the left.
-      slide.FromValue = wrapped ? -((Widget)this).Size.Width : CalculateText(previousName).Width;
+      slide.FromValue = wrapped ? -this.Size.Width : CalculateText(previousName).Width;
       slide.ToValue = 0;
       slide.ValueChanged = SetDragOffset;
       animations[0] = slide;
@@ -256,13 +256,13 @@ namespace App.Carousel
       var panelSlide = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSoft);
       panelSlide.Position = 600;
       // Content enters from the right going forward, from the left going back.
-      panelSlide.FromValue = wrapped ? -((Widget)this).Size.Width : ((Widget)this).Size.Width;
+      panelSlide.FromValue = wrapped ? -this.Size.Width : this.Size.Width;
       panelSlide.ToValue = 0;
       panelSlide.ValueChanged = SetExtraOffset;
       animations[1] = panelSlide;
 
       // Animate the content of the current page in.
-      animations[2] = currentPage.AnimateTo(wrapped ? -((Widget)this).Size.Width : ((Widget)this).Size.Width);
+      animations[2] = currentPage.AnimateTo(wrapped ? -this.Size.Width : this.Size.Width);
 
       // Redraw when done
       var refresh = new TimedAnimation();
@@ -306,7 +306,7 @@ namespace App.Carousel
         acc += label.Size.Width + itemGap;
       }
 
-      ((Widget)track).Size = new Size(contentWidth, rowHeight);
+      track.Size = new Size(contentWidth, rowHeight);
     }
 
     /// <summary>Creates a label for a page name.</summary>

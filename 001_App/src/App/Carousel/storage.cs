@@ -34,12 +34,12 @@ namespace App.Carousel
       this.subtitleLabel = new TextLabel(subtitle) { Style = Theme.SpacedTitleStyle, Location = new Point(21, 30) };
 
       var childHolder = new Panel();
-      ((Widget)childHolder).Size = new Size(ScaledSize.Width, ScaledSize.Height - 150);
+      childHolder.Size = new Size(ScaledSize.Width, ScaledSize.Height - 150);
       childHolder.Location = new Point(0, 150);
       HeaderPanel = childHolder;
 
       var childHolder2 = new Panel();
-      ((Widget)childHolder2).Size = ScaledSize;
+      childHolder2.Size = ScaledSize;
       BodyPanel = childHolder2;
 
       Surface.AddOverlay(BodyPanel);
