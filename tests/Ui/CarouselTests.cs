@@ -1,6 +1,5 @@
 using System.Drawing;
 using App.Carousel;
-using App.Layout;
 using Xunit;
 
 namespace Tests.Ui
@@ -14,7 +13,7 @@ namespace Tests.Ui
         public void AFlickToTheLeftSelectsTheNextTileAndSnapsToIt()
         {
             var carousel = new CarouselPanel();
-            ((Widget)carousel).Size = new Size(480, 700);
+            carousel.Size = new Size(480, 700);
             CarouselItem a = new CarouselItem("A"), b = new CarouselItem("B"), c = new CarouselItem("C");
             carousel.AddItem(a);
             carousel.AddItem(b);

@@ -19,7 +19,7 @@ namespace Tests.Ui
         public void TappingAPageNameMakesThatPageCurrent()
         {
             var strip = new PageStrip("Title");
-            ((Widget)strip).Size = new Size(480, 800);
+            strip.Size = new Size(480, 800);
             var one = new Page { Name = "One", Content = new Panel() };
             var two = new Page { Name = "Two", Content = new Panel() };
             strip.AddPage(one);
@@ -35,7 +35,7 @@ namespace Tests.Ui
         public void FlowPanelFillsItsColumnsAndWrapsToTheNextLine()
         {
             var flow = new FlowPanel { Columns = 2 };
-            ((Widget)flow).Size = new Size(300, 0);
+            flow.Size = new Size(300, 0);
             Widget a = Box(0, 40), b = Box(0, 30), c = Box(0, 20);
             flow.AddChild(a);
             flow.AddChild(b);
@@ -66,12 +66,12 @@ namespace Tests.Ui
         public void ListPanelStacksOneRowPerItem()
         {
             var list = new ListPanel { RowFactory = item => _ => Box(0, (int)item) };
-            ((Widget)list).Size = new Size(200, 100);
+            list.Size = new Size(200, 100);
             list.Items = new BindingList<object> { 10, 20, 30 };
 
             var rows = (Panel)list.Content;
             Assert.Equal(new[] { 0, 10, 30 }, rows.Elements.Select(r => r.Location.Y));
-            Assert.Equal(new Size(200, 60), ((Widget)rows).Size);
+            Assert.Equal(new Size(200, 60), rows.Size);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Drawing;
 using Adapters;
-using App.Layout;
 using Xunit;
 
 namespace Tests.Ui
@@ -14,7 +13,7 @@ namespace Tests.Ui
         public ScrollTests()
         {
             Screen.Scale();
-            ((Widget)content).Size = new Size(100, 300);
+            content.Size = new Size(100, 300);
             panel.ContentWidget = content;
         }
 

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Adapters;
 using App.Carousel;
-using App.Layout;
 using Xunit;
 
 namespace Tests.Ui
@@ -25,7 +24,7 @@ namespace Tests.Ui
             // A label is measured when it is first drawn; the show animation brings it to its place.
             Assert.True(Screen.Wait(() => view.Title.TextSize.Width > 0 && view.Subtitle.TextSize.Width > 0
                 && view.Title.Location == new Point(21, 9) && view.Subtitle.Location == new Point(21, 30)));
-            Assert.Equal(view.Window.ClientSize.Height - 150, ((Widget)view.HeaderPanel).Size.Height);
+            Assert.Equal(view.Window.ClientSize.Height - 150, view.HeaderPanel.Size.Height);
 
             view.Close2();
             Assert.True(view.Title.Location.Y < 0);
