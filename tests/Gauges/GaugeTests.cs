@@ -67,9 +67,9 @@ namespace Tests.Gauges
             Assert.Equal(new[] { true, false }, switcher.Children.Select(w => w.IsActive));
             Assert.Equal(new[] { new Rectangle(0, 0, 80, 60), new Rectangle(0, 0, 80, 60) }, union.Children.Select(w => w.Bounds));
 
-            Assert.True(switcher.HitTest(new Point(10, 10)));
+            Assert.True(switcher.HandleTap(new Point(10, 10)));
             Assert.Equal(new[] { false, true }, switcher.Children.Select(w => w.IsActive));
-            switcher.HitTest(new Point(10, 10));
+            switcher.HandleTap(new Point(10, 10));
             Assert.True(switcher[0].IsActive);
         }
 
@@ -128,11 +128,11 @@ namespace Tests.Gauges
             var home = Read(xml, null, controller);
             home.Size = new Size(200, 100);
 
-            Assert.False(home.HitTest(new Point(50, 50)));
+            Assert.False(home.HandleTap(new Point(50, 50)));
             Assert.Null(ran);
-            Assert.True(home.HitTest(new Point(150, 50)));
+            Assert.True(home.HandleTap(new Point(150, 50)));
             Assert.Equal("b refresh", ran);
-            Assert.True(home.IsPointOver(new Point(50, 50)));
+            Assert.True(home.HandleLongPress(new Point(50, 50)));
             Assert.Equal("a hold", ran);
         }
     

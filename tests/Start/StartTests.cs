@@ -100,7 +100,7 @@ namespace Tests.Start
             var timer = Answer(DialogResult.Cancel, opened);
             try
             {
-                Assert.True(home.HitTest(new Point(50, 50)));
+                Assert.True(home.HandleTap(new Point(50, 50)));
             }
             finally { timer.Stop(); AppContext.Sensors.Broker.Shutdown(); }
             Assert.Contains(typeof(global::App.Dialogs.ProfileManagerDialog), opened);
@@ -116,7 +116,7 @@ namespace Tests.Start
             var timer = Answer(DialogResult.OK, opened);
             try
             {
-                Assert.True(home.HitTest(new Point(50, 50)));
+                Assert.True(home.HandleTap(new Point(50, 50)));
             }
             finally { timer.Stop(); AppContext.Sensors.Broker.Shutdown(); }
             Assert.Contains(typeof(global::App.Models.SettingsForm), opened);

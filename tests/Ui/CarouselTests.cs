@@ -21,7 +21,7 @@ namespace Tests.Ui
             CarouselItem selected = null;
             carousel.SelectionChanged += (panel, item) => selected = item;
 
-            Assert.True(carousel.HitTestScaled(new Point(300, 300), new Point(100, 300), 100, new Point(300, 300)));
+            Assert.True(carousel.HandleFlick(new Point(300, 300), new Point(100, 300), 100, new Point(300, 300)));
             Assert.Same(b, selected);
             Assert.True(Screen.Wait(() => carousel.Offset == carousel.ItemWidth && !carousel.Busy, 3000));
             Assert.Equal(new Point(-carousel.ItemWidth, 130), carousel.Track.Location);

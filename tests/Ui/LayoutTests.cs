@@ -27,7 +27,7 @@ namespace Tests.Ui
             var first = DpiHelper.Canvas.MoveTo(0, 0).WithMotion(strip.activeStyle).MeasureString("One").Width;
 
             // The names sit on the track at (21, 30), 20 apart.
-            Assert.True(strip.HitTest(new Point(21 + first + 20 + 2, 32)));
+            Assert.True(strip.HandleTap(new Point(21 + first + 20 + 2, 32)));
             Assert.Same(two, strip.GetCurrentPage());
         }
 

@@ -20,25 +20,25 @@ namespace Tests.Ui
         [Fact]
         public void DraggingMovesTheContentWithTheFinger()
         {
-            Assert.True(panel.HitTestRotated(new Point(50, 80), new Point(50, 30), false, new Point(50, 80)));
+            Assert.True(panel.HandleSlide(new Point(50, 80), new Point(50, 30), false, new Point(50, 80)));
             Assert.Equal(new Point(0, -50), content.Location);
             // A sideways drag is not claimed when only vertical scrolling is on.
-            Assert.False(panel.HitTestRotated(new Point(50, 80), new Point(0, 80), false, new Point(50, 80)));
+            Assert.False(panel.HandleSlide(new Point(50, 80), new Point(0, 80), false, new Point(50, 80)));
         }
 
         [Fact]
         public void ContentDraggedPastTheTopSpringsBack()
         {
-            panel.HitTestRotated(new Point(50, 30), new Point(50, 80), false, new Point(50, 30));
+            panel.HandleSlide(new Point(50, 30), new Point(50, 80), false, new Point(50, 30));
             Assert.Equal(50, content.Location.Y);
-            panel.HitTestRotated(new Point(50, 80), new Point(50, 80), true, new Point(50, 30));
+            panel.HandleSlide(new Point(50, 80), new Point(50, 80), true, new Point(50, 30));
             Assert.True(Screen.Wait(() => content.Location.Y == 0, 2000));
         }
 
         [Fact]
         public void AFlickScrollsOnUntilTheEnd()
         {
-            panel.HitTestScaled(new Point(50, 80), new Point(50, 30), 100, new Point(50, 80));
+            panel.HandleFlick(new Point(50, 80), new Point(50, 30), 100, new Point(50, 80));
             Assert.True(Screen.Wait(() => content.Location.Y == -200, 3000));
         }
     }

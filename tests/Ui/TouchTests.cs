@@ -32,10 +32,10 @@ namespace Tests.Ui
             window.Window.Show();
             Point? tapped = null, flickedFrom = null, flickedTo = null;
             var other = new CustomDrawElement { Location = new Point(120, 10), Size = new Size(100, 100) };
-            other.HitTester = p => { tapped = new Point(-1, -1); return true; };
+            other.TapHandler = p => { tapped = new Point(-1, -1); return true; };
             var target = new CustomDrawElement { Location = new Point(10, 10), Size = new Size(100, 100) };
-            target.HitTester = p => { tapped = p; return true; };
-            target.ClipTester = (from, to, ms, down) => { flickedFrom = from; flickedTo = to; return true; };
+            target.TapHandler = p => { tapped = p; return true; };
+            target.FlickHandler = (from, to, ms, down) => { flickedFrom = from; flickedTo = to; return true; };
             surface.AddOverlay(other);
             surface.AddOverlay(target);
 

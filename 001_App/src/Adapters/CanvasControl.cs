@@ -128,7 +128,7 @@ namespace Adapters
             {
                 // All points are converted to widget-local coordinates; the first widget that
                 // returns true stops the search.
-                if (widget.HitTestScaled(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), distance, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
+                if (widget.HandleFlick(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), distance, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
                 {
                     handled = true;
                     break;
@@ -144,7 +144,7 @@ namespace Adapters
             bool handled = false;
             foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(this.swipeDetector.DownPoint)))
             {
-                if (widget.HitTestRotated(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), horizontal, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
+                if (widget.HandleSlide(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), horizontal, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
                 {
                     handled = true;
                     break;
@@ -172,14 +172,13 @@ namespace Adapters
                 pressedWidget = GetItemSelector()(point);
         }
         /// <summary>
-        /// Only a pressed widget that can take focus triggers the frame flip.
+        /// A pressed widget that claims the release stops the gesture the release would raise.
         /// </summary>
         public void HandleRelease(Point from, Point to)
         {
             if (pressedWidget != null)
             {
-                bool canFocus = pressedWidget.CanFocus();
-                if (canFocus)
+                if (pressedWidget.HandleRelease())
                     this.swipeDetector.FrameFlipper();
             }
         }
@@ -353,7 +352,7 @@ namespace Adapters
             // Records how long the press lasted before it is dispatched.
             ScrollOffset = this.swipeDetector.ElapsedMs;
             foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
-                if (widget.IsPointOver(PointExtensions.SubtractPoint(point, widget.Location)))
+                if (widget.HandleLongPress(PointExtensions.SubtractPoint(point, widget.Location)))
                 {
                     handled = true;
                     break;
@@ -379,7 +378,7 @@ namespace Adapters
                 }
                 foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
                 {
-                    if (widget.HitTest(PointExtensions.SubtractPoint(point, widget.Location)))
+                    if (widget.HandleTap(PointExtensions.SubtractPoint(point, widget.Location)))
                     {
                         handled = true;
                         break;
@@ -398,7 +397,7 @@ namespace Adapters
             var handled = false;
             foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
             {
-                if (widget.ContainsPoint(PointExtensions.SubtractPoint(point, widget.Location)))
+                if (widget.HandleDoubleTap(PointExtensions.SubtractPoint(point, widget.Location)))
                 {
                     handled = true;
                     break;

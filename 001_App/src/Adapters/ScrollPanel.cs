@@ -203,7 +203,7 @@ namespace Adapters {
 				context.WithColor ( this.ScrollBarColor ).DrawRectangle ( new Rectangle ( thumbOffset, base.Size.Height - this.ScrollBarWidth, thumbWidth, this.ScrollBarWidth ) );
 			}
 		}
-		public override Boolean HitTestRotated ( Point start, Point current, Boolean released, Point origin ) {
+		public override Boolean HandleSlide ( Point start, Point current, Boolean released, Point origin ) {
 			// The gesture is treated as horizontal when X travel exceeds Y travel; an exact tie
 			// falls back to preferHorizontal, which is never set here, so ties count as vertical.
 			Int32 difference = Math.Abs ( current.X  - start.X ) - Math.Abs ( current.Y  - start.Y );
@@ -240,7 +240,7 @@ namespace Adapters {
 		/// A wheel or scale input ends any drag state and forwards the delta to the scrollers,
 		/// using the same axis rule as drag gestures.
 		/// </summary>
-		public override Boolean HitTestScaled ( Point start, Point current, Int32 delta, Point origin ) {
+		public override Boolean HandleFlick ( Point start, Point current, Int32 delta, Point origin ) {
 			this.EnsureScrollers();
 			dragging = false;
 			Int32 difference = Math.Abs ( current.X  - start.X ) - Math.Abs ( current.Y  - start.Y );

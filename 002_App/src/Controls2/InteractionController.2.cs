@@ -33,13 +33,13 @@ namespace Controls2
             var scope = new HandlerScope { owner = this, attributes = attributes, frl = element };
             if (attributes.ContainsKey(StringTable.dC()))
             {
-                element.HitTester = scope.HandleClick;
+                element.TapHandler = scope.HandleClick;
             }
             if (attributes.ContainsKey(StringTable.ResourceText23862()))
             {
-                element.ContainsTester = scope.HandleDoubleClick;
+                element.DoubleTapHandler = scope.HandleDoubleClick;
             }
-            element.PointTester = scope.HandleHold;
+            element.LongPressHandler = scope.HandleHold;
             if (attributes.ContainsKey(StringTable.LoadString288()))
             {
                 frg[ExtractUiId(attributes)] = scope;

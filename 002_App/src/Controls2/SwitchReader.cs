@@ -65,7 +65,7 @@ namespace Controls2
 				shown[ i ].IsActive = false;
 			}
 
-			panel.HitTester = point =>
+			panel.TapHandler = point =>
 			{
 				if ( shown.Count == 0 )
 				{

@@ -303,14 +303,14 @@ namespace App.Carousel
             Animator.StartThread(new Action(OnAnimationFinished));
         }
 
-        public override bool HitTestScaled(Point start, Point end, int velocity, Point origin)
+        public override bool HandleFlick(Point start, Point end, int velocity, Point origin)
         {
             if (CurrentCommand != null)
             {
                 CurrentCommand.Stop();
             }
 
-            if (!base.HitTestScaled(start, end, velocity, origin) && Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y)) //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
+            if (!base.HandleFlick(start, end, velocity, origin) && Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y)) //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
             {
                 // A faster flick gives a longer duration, proportional to velocity, but never less
                 // than MinSwipeDuration, e.g. 600*v/runner floored at 200.
@@ -329,24 +329,24 @@ namespace App.Carousel
             return true;
         }
 
-        public override bool HitTest(Point point)
+        public override bool HandleTap(Point point)
         {
             if (IsDragging)
             {
                 IsDragging = false;
                 SelectedIndex = SelectedIndex;
             }
-            return base.HitTest(point);
+            return base.HandleTap(point);
         }
 
-        public override bool HitTestRotated(Point start, Point end, bool value, Point origin)
+        public override bool HandleSlide(Point start, Point end, bool value, Point origin)
         {
             if (CurrentCommand != null)
             {
                 CurrentCommand.Stop();
             }
 
-            if (!base.HitTestRotated(start, end, value, origin))
+            if (!base.HandleSlide(start, end, value, origin))
             {
                 // A value of false means the drag is still in progress, and true means it has
                 // ended and should snap to the nearest item.

@@ -132,7 +132,7 @@ namespace App.Carousel
     }
 
     /// <summary>Pressed moved.</summary>
-    public override bool HitTestRotated(Point from, Point to, bool pressed, Point offset)
+    public override bool HandleSlide(Point from, Point to, bool pressed, Point offset)
     {
       // Reset the temporary offsets.
       dragOffset = 0;
@@ -149,11 +149,11 @@ namespace App.Carousel
         return true;
       }
 
-      return base.HitTestRotated(from, to, pressed, offset);
+      return base.HandleSlide(from, to, pressed, offset);
     }
 
     /// <summary>Flicked.</summary>
-    public override bool HitTestScaled(Point from, Point to, int typeId, Point offset)
+    public override bool HandleFlick(Point from, Point to, int typeId, Point offset)
     {
       // Have to animate out if the user registered a flick/swipe here.
       if (SwipeDetector.IsHorizontal(from, to))
@@ -184,7 +184,7 @@ namespace App.Carousel
       // Since we animate it anyway, lets snap
       if (scrollOffset != 0) AnimateSnapping();
 
-      return base.HitTestScaled(from, to, typeId, offset);
+      return base.HandleFlick(from, to, typeId, offset);
     }
 
     /// <summary>Draws the strip.</summary>
@@ -319,7 +319,7 @@ namespace App.Carousel
       // change when the current page changes.
       result.Size = CalculateText(page.Name);
       // Tapping a name selects its page and reports the tap handled.
-      result.HitTester = point => HandlePressed(page);
+      result.TapHandler = point => HandlePressed(page);
 
       return result;
     }

@@ -23,10 +23,10 @@ namespace App.Layout {
 
     protected readonly List<Widget> children = new List<Widget>();
     /// <summary>
-    /// When true, HitTester runs before the children and a hit there stops the search. When false,
+    /// When true, TapHandler runs before the children and a tap it handles stops the search. When false,
     /// it runs only if no child handled the point.
     /// </summary>
-    public bool hitTestFirst = false;
+    public bool tapHandlerFirst = false;
     public Widget() {
       Visible = true;
     }
@@ -90,13 +90,13 @@ namespace App.Layout {
     public IAnimation FallbackBehavior { get; set; }
     public System.Action RenderCallback { get; set; }
     public System.Boolean PassThrough { get; set; }
-    public System.Func<System.Drawing.Point, bool> HitTester { get; set; }
-    public System.Func<System.Drawing.Point, bool> ContainsTester { get; set; }
-    public System.Func<System.Drawing.Point, bool> PointTester { get; set; }
-    public System.Func<System.Drawing.Point, System.Drawing.Point, int, System.Drawing.Point, bool> ClipTester { get; set; }
-    public System.Func<System.Drawing.Point, System.Drawing.Point, bool, System.Drawing.Point, bool> ChildTester { get; set; }
-    public System.Func<System.Drawing.Point, Widget> ChildFinder { get; set; }
-    public System.Func<System.Boolean> EnabledTester { get; set; }
+    public System.Func<System.Drawing.Point, bool> TapHandler { get; set; }
+    public System.Func<System.Drawing.Point, bool> DoubleTapHandler { get; set; }
+    public System.Func<System.Drawing.Point, bool> LongPressHandler { get; set; }
+    public System.Func<System.Drawing.Point, System.Drawing.Point, int, System.Drawing.Point, bool> FlickHandler { get; set; }
+    public System.Func<System.Drawing.Point, System.Drawing.Point, bool, System.Drawing.Point, bool> SlideHandler { get; set; }
+    public System.Func<System.Drawing.Point, Widget> PressHandler { get; set; }
+    public System.Func<System.Boolean> ReleaseHandler { get; set; }
     public Widget Parent { get; set; }
     public virtual System.Boolean Visible {
       get { return this.visible; }
@@ -135,12 +135,12 @@ namespace App.Layout {
     }
     public virtual void ToggleHandlers(System.Boolean enabled) {
       if (enabled) {
-        ChildFinder = Press;
-        EnabledTester = Release;
+        PressHandler = Press;
+        ReleaseHandler = Release;
       }
       else {
-        // Disabling replaces only ChildFinder, so EnabledTester keeps its earlier value.
-        ChildFinder = o => null;
+        // Disabling replaces only PressHandler, so ReleaseHandler keeps its earlier value.
+        PressHandler = o => null;
       }
     }
 
@@ -184,71 +184,71 @@ namespace App.Layout {
       return point;
     }
 
-    public virtual System.Boolean HitTest(System.Drawing.Point point) {
+    public virtual System.Boolean HandleTap(System.Drawing.Point point) {
       if (!Visible) return false;
       var handled = false;
-      if (hitTestFirst && HitTester != null) {
-        handled = HitTester(ToLocal(point));
+      if (tapHandlerFirst && TapHandler != null) {
+        handled = TapHandler(ToLocal(point));
         if (handled) return handled;
       }
       // Each child gets the point in its own coordinates: the parent-local point minus the child's
       // Location.
-      handled = FindChild(ToLocal(point), o => o.HitTest(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
+      handled = FindChild(ToLocal(point), o => o.HandleTap(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
       // PassThrough makes this widget report a hit even when no child matched.
       handled |= PassThrough;
-      if (!handled && !hitTestFirst && HitTester != null)
-        handled = HitTester(ToLocal(point));
+      if (!handled && !tapHandlerFirst && TapHandler != null)
+        handled = TapHandler(ToLocal(point));
       return handled;
     }
 
-    public virtual System.Boolean ContainsPoint(System.Drawing.Point point) {
+    public virtual System.Boolean HandleDoubleTap(System.Drawing.Point point) {
       if (!Visible) return false;
-      var handled = FindChild(ToLocal(point), o => o.ContainsPoint(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
+      var handled = FindChild(ToLocal(point), o => o.HandleDoubleTap(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
       handled |= PassThrough;
-      if (!handled && ContainsTester != null)
-        handled = ContainsTester(ToLocal(point));
+      if (!handled && DoubleTapHandler != null)
+        handled = DoubleTapHandler(ToLocal(point));
       return handled;
     }
 
-    public virtual System.Boolean IsPointOver(System.Drawing.Point point) {
-      var handled = FindChild(ToLocal(point), o => o.IsPointOver(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
+    public virtual System.Boolean HandleLongPress(System.Drawing.Point point) {
+      var handled = FindChild(ToLocal(point), o => o.HandleLongPress(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
       handled |= PassThrough;
-      if (!handled && PointTester != null)
-        handled = PointTester(ToLocal(point));
+      if (!handled && LongPressHandler != null)
+        handled = LongPressHandler(ToLocal(point));
       return handled;
     }
 
-    public virtual System.Boolean HitTestScaled(System.Drawing.Point start, System.Drawing.Point end, System.Int32 scale, System.Drawing.Point pivot) {
-      var handled = FindChild(ToLocal(pivot), o => o.HitTestScaled(PointExtensions.SubtractPoint(ToLocal(start), ToLocal(o.Location)), PointExtensions.SubtractPoint(ToLocal(end), ToLocal(o.Location)), scale, PointExtensions.SubtractPoint(ToLocal(pivot), ToLocal(o.Location))));
+    public virtual System.Boolean HandleFlick(System.Drawing.Point start, System.Drawing.Point end, System.Int32 scale, System.Drawing.Point pivot) {
+      var handled = FindChild(ToLocal(pivot), o => o.HandleFlick(PointExtensions.SubtractPoint(ToLocal(start), ToLocal(o.Location)), PointExtensions.SubtractPoint(ToLocal(end), ToLocal(o.Location)), scale, PointExtensions.SubtractPoint(ToLocal(pivot), ToLocal(o.Location))));
       handled |= PassThrough;
-      if (!handled && ClipTester != null)
-        handled = ClipTester(ToLocal(start), ToLocal(end), scale, ToLocal(pivot));
+      if (!handled && FlickHandler != null)
+        handled = FlickHandler(ToLocal(start), ToLocal(end), scale, ToLocal(pivot));
       return handled;
     }
 
-    public virtual System.Boolean HitTestRotated(System.Drawing.Point start, System.Drawing.Point end, System.Boolean flag, System.Drawing.Point pivot) {
-      var handled = FindChild(ToLocal(pivot), o => o.HitTestRotated(PointExtensions.SubtractPoint(ToLocal(start), ToLocal(o.Location)), PointExtensions.SubtractPoint(ToLocal(end), ToLocal(o.Location)), flag, PointExtensions.SubtractPoint(ToLocal(pivot), ToLocal(o.Location))));
+    public virtual System.Boolean HandleSlide(System.Drawing.Point start, System.Drawing.Point end, System.Boolean flag, System.Drawing.Point pivot) {
+      var handled = FindChild(ToLocal(pivot), o => o.HandleSlide(PointExtensions.SubtractPoint(ToLocal(start), ToLocal(o.Location)), PointExtensions.SubtractPoint(ToLocal(end), ToLocal(o.Location)), flag, PointExtensions.SubtractPoint(ToLocal(pivot), ToLocal(o.Location))));
       handled |= PassThrough;
-      if (!handled && ChildTester != null)
-        handled = ChildTester(ToLocal(start), ToLocal(end), flag, ToLocal(pivot));
+      if (!handled && SlideHandler != null)
+        handled = SlideHandler(ToLocal(start), ToLocal(end), flag, ToLocal(pivot));
       return handled;
     }
 
     public virtual Widget FindAt(System.Drawing.Point point) {
       if (!Visible) return null;
       var found = FindChild(ToLocal(point), o => o.FindAt(PointExtensions.SubtractPoint(ToLocal(point), ToLocal(o.Location))));
-      if (found == null && ChildFinder != null)
-        found = ChildFinder(ToLocal(point));
-      // A PassThrough widget claims the point itself when nothing below or ChildFinder took it.
+      if (found == null && PressHandler != null)
+        found = PressHandler(ToLocal(point));
+      // A PassThrough widget claims the point itself when nothing below or PressHandler took it.
       if (PassThrough && found == null) found = this;
       return found;
     }
 
-    public virtual System.Boolean CanFocus() {
+    public virtual System.Boolean HandleRelease() {
       if (!Visible) return false;
-      // Without EnabledTester a widget never accepts focus.
-      if (EnabledTester != null)
-        return EnabledTester();
+      // Without ReleaseHandler a widget never claims the release.
+      if (ReleaseHandler != null)
+        return ReleaseHandler();
       else return false;
     }
     public virtual void OnLayoutX(System.Int32 value) { }
@@ -312,8 +312,8 @@ namespace App.Layout {
       return this;
     }
     /// <summary>
-    /// Clears the press transform. Returning false means a release never grants focus through
-    /// CanFocus.
+    /// Clears the press transform. Returning false leaves the release unclaimed, so the gesture it
+    /// ends is still raised.
     /// </summary>
     bool Release() {
       Transform = (Transform2D)null;
