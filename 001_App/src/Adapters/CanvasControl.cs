@@ -121,14 +121,14 @@ namespace Adapters
         /// Overlays are chosen by the original down point, not by from or to, so a drag stays with
         /// the widget where it began.
         /// </summary>
-        public void DispatchDrag(Point from, Point to, int distance)
+        public void DispatchDrag(Point from, Point to, int elapsedMs)
         {
             bool handled = false;
             foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(this.swipeDetector.DownPoint)))
             {
                 // All points are converted to widget-local coordinates; the first widget that
                 // returns true stops the search.
-                if (widget.HandleFlick(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), distance, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
+                if (widget.HandleFlick(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), elapsedMs, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
                 {
                     handled = true;
                     break;
@@ -137,14 +137,14 @@ namespace Adapters
             // The fallback handler runs only when no overlay handled the drag.
             if (!handled)
                 if (GetDragHandler() != null)
-                    GetDragHandler()(from, to, distance, this.swipeDetector.DownPoint);
+                    GetDragHandler()(from, to, elapsedMs, this.swipeDetector.DownPoint);
         }
-        public void DispatchMove(Point from, Point to, bool horizontal)
+        public void DispatchMove(Point from, Point to, bool released)
         {
             bool handled = false;
             foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(this.swipeDetector.DownPoint)))
             {
-                if (widget.HandleSlide(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), horizontal, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
+                if (widget.HandleSlide(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), released, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
                 {
                     handled = true;
                     break;
@@ -152,7 +152,7 @@ namespace Adapters
             }
             if (!handled)
                 if (this.GetMoveHandler() != null)
-                    this.GetMoveHandler()(from, to, horizontal, this.swipeDetector.DownPoint);
+                    this.GetMoveHandler()(from, to, released, this.swipeDetector.DownPoint);
         }
         private Widget pressedWidget;
         /// <summary>

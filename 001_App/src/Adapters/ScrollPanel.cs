@@ -237,21 +237,21 @@ namespace Adapters {
 			return false;
 		}
 		/// <summary>
-		/// A wheel or scale input ends any drag state and forwards the delta to the scrollers,
+		/// A flick ends any drag state and forwards the flick and its time to the scrollers,
 		/// using the same axis rule as drag gestures.
 		/// </summary>
-		public override Boolean HandleFlick ( Point start, Point current, Int32 delta, Point origin ) {
+		public override Boolean HandleFlick ( Point start, Point current, Int32 elapsedMs, Point origin ) {
 			this.EnsureScrollers();
 			dragging = false;
 			Int32 difference = Math.Abs ( current.X  - start.X ) - Math.Abs ( current.Y  - start.Y );
 			Boolean horizontal = difference == 0 ? preferHorizontal : difference > 0;
 			if ( ( !horizontal || this.HorizontalScroll ) && ( horizontal || this.VerticalScroll ) ) {
 				if ( horizontalScroll != null ) {
-					horizontalScroll.Configure ( start.X, current.X, delta );
+					horizontalScroll.Configure ( start.X, current.X, elapsedMs );
 					current.X = start.X;
 				}
 				if ( verticalScroll != null ) {
-					verticalScroll.Configure ( start.Y, current.Y, delta );
+					verticalScroll.Configure ( start.Y, current.Y, elapsedMs );
 					current.Y = start.Y;
 				}
 				return true;

@@ -161,7 +161,7 @@ namespace App.Carousel
                                  FromValue = RawOffset,
                                  ToValue = ItemIndex * itemWidth
                              };
-            // A swipe uses its velocity-based duration once; the flag is cleared afterwards so
+            // A swipe uses its flick-time-based duration once; the flag is cleared afterwards so
             // later snaps use Duration.
             x.Position = HasPendingSwipe ? SwipeDuration : Duration;
             x.ValueChanged = new Action<int>(OnScrollAnimated);
@@ -303,18 +303,18 @@ namespace App.Carousel
             Animator.StartThread(new Action(OnAnimationFinished));
         }
 
-        public override bool HandleFlick(Point start, Point end, int velocity, Point origin)
+        public override bool HandleFlick(Point start, Point end, int elapsedMs, Point origin)
         {
             if (CurrentCommand != null)
             {
                 CurrentCommand.Stop();
             }
 
-            if (!base.HandleFlick(start, end, velocity, origin) && Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y)) //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
+            if (!base.HandleFlick(start, end, elapsedMs, origin) && Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y)) //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
             {
-                // A faster flick gives a longer duration, proportional to velocity, but never less
-                // than MinSwipeDuration, e.g. 600*v/runner floored at 200.
-                SwipeDuration = Math.Max(MinSwipeDuration, Duration * velocity / SwipeSettings.Default.AnimationRunner); //расчитываем время анимации в зависимости от силы удара
+                // A slower flick gives a longer snap: Duration times the flick's time over the longest
+                // flick time, never less than MinSwipeDuration; e.g. 600*100/500 = 120 gives 200.
+                SwipeDuration = Math.Max(MinSwipeDuration, Duration * elapsedMs / SwipeSettings.Default.AnimationRunner); //расчитываем время анимации в зависимости от силы удара
                 HasPendingSwipe = true;
 
                 // Dragging left, a negative deltaX, moves to the next item; dragging right moves
@@ -339,19 +339,19 @@ namespace App.Carousel
             return base.HandleTap(point);
         }
 
-        public override bool HandleSlide(Point start, Point end, bool value, Point origin)
+        public override bool HandleSlide(Point start, Point end, bool released, Point origin)
         {
             if (CurrentCommand != null)
             {
                 CurrentCommand.Stop();
             }
 
-            if (!base.HandleSlide(start, end, value, origin))
+            if (!base.HandleSlide(start, end, released, origin))
             {
-                // A value of false means the drag is still in progress, and true means it has
-                // ended and should snap to the nearest item.
-                IsDragging = !value;
-                if (!value)
+                // released is false while the drag goes on, and true once it has ended and should
+                // snap to the nearest item.
+                IsDragging = !released;
+                if (!released)
                 {
                     this.Busy = true;
                     Settings.Busy = true;
@@ -369,7 +369,7 @@ namespace App.Carousel
                     this.Invalidate();
                 }
 
-                if (value)
+                if (released)
                 {
                     SelectedIndex = SelectedIndex;
                 }

@@ -131,16 +131,16 @@ namespace App.Carousel
       if (pages.Count == 1) currentPage = page;
     }
 
-    /// <summary>Pressed moved.</summary>
-    public override bool HandleSlide(Point from, Point to, bool pressed, Point offset)
+    /// <summary>Slid.</summary>
+    public override bool HandleSlide(Point from, Point to, bool released, Point offset)
     {
       // Reset the temporary offsets.
       dragOffset = 0;
       extraOffset = 0;
 
-      // A press while the strip is still offset springs it back to center. A horizontal move
+      // A release while the strip is still offset springs it back to center. A horizontal move
       // without that drags it.
-      if (pressed && scrollOffset != 0) AnimateSnapping();
+      if (released && scrollOffset != 0) AnimateSnapping();
       else if (SwipeDetector.IsHorizontal(from, to))
       {
         // Names follow the finger at half speed: a 40 px drag adds 20 to scrollOffset.
@@ -149,11 +149,11 @@ namespace App.Carousel
         return true;
       }
 
-      return base.HandleSlide(from, to, pressed, offset);
+      return base.HandleSlide(from, to, released, offset);
     }
 
     /// <summary>Flicked.</summary>
-    public override bool HandleFlick(Point from, Point to, int typeId, Point offset)
+    public override bool HandleFlick(Point from, Point to, int elapsedMs, Point offset)
     {
       // Have to animate out if the user registered a flick/swipe here.
       if (SwipeDetector.IsHorizontal(from, to))
@@ -184,7 +184,7 @@ namespace App.Carousel
       // Since we animate it anyway, lets snap
       if (scrollOffset != 0) AnimateSnapping();
 
-      return base.HandleFlick(from, to, typeId, offset);
+      return base.HandleFlick(from, to, elapsedMs, offset);
     }
 
     /// <summary>Draws the strip.</summary>

@@ -218,19 +218,19 @@ namespace App.Layout {
       return handled;
     }
 
-    public virtual System.Boolean HandleFlick(System.Drawing.Point start, System.Drawing.Point end, System.Int32 scale, System.Drawing.Point pivot) {
-      var handled = FindChild(ToLocal(pivot), o => o.HandleFlick(PointExtensions.SubtractPoint(ToLocal(start), ToLocal(o.Location)), PointExtensions.SubtractPoint(ToLocal(end), ToLocal(o.Location)), scale, PointExtensions.SubtractPoint(ToLocal(pivot), ToLocal(o.Location))));
+    public virtual System.Boolean HandleFlick(System.Drawing.Point start, System.Drawing.Point end, System.Int32 elapsedMs, System.Drawing.Point downPoint) {
+      var handled = FindChild(ToLocal(downPoint), o => o.HandleFlick(PointExtensions.SubtractPoint(ToLocal(start), ToLocal(o.Location)), PointExtensions.SubtractPoint(ToLocal(end), ToLocal(o.Location)), elapsedMs, PointExtensions.SubtractPoint(ToLocal(downPoint), ToLocal(o.Location))));
       handled |= PassThrough;
       if (!handled && FlickHandler != null)
-        handled = FlickHandler(ToLocal(start), ToLocal(end), scale, ToLocal(pivot));
+        handled = FlickHandler(ToLocal(start), ToLocal(end), elapsedMs, ToLocal(downPoint));
       return handled;
     }
 
-    public virtual System.Boolean HandleSlide(System.Drawing.Point start, System.Drawing.Point end, System.Boolean flag, System.Drawing.Point pivot) {
-      var handled = FindChild(ToLocal(pivot), o => o.HandleSlide(PointExtensions.SubtractPoint(ToLocal(start), ToLocal(o.Location)), PointExtensions.SubtractPoint(ToLocal(end), ToLocal(o.Location)), flag, PointExtensions.SubtractPoint(ToLocal(pivot), ToLocal(o.Location))));
+    public virtual System.Boolean HandleSlide(System.Drawing.Point start, System.Drawing.Point end, System.Boolean released, System.Drawing.Point downPoint) {
+      var handled = FindChild(ToLocal(downPoint), o => o.HandleSlide(PointExtensions.SubtractPoint(ToLocal(start), ToLocal(o.Location)), PointExtensions.SubtractPoint(ToLocal(end), ToLocal(o.Location)), released, PointExtensions.SubtractPoint(ToLocal(downPoint), ToLocal(o.Location))));
       handled |= PassThrough;
       if (!handled && SlideHandler != null)
-        handled = SlideHandler(ToLocal(start), ToLocal(end), flag, ToLocal(pivot));
+        handled = SlideHandler(ToLocal(start), ToLocal(end), released, ToLocal(downPoint));
       return handled;
     }
 
