@@ -27,11 +27,11 @@ namespace Adapters
         public int ScrollOffset = 0;
         private DragMode dragMode;
         private int dragStart;
-        private Func<Point, bool> mouseDownPredicate;
-        private Func<Point, bool> mouseMovePredicate;
-        private Func<Point, bool> mouseUpPredicate;
-        private Func<Point, Point, int, Point, bool> dragHandler;
-        private Func<Point, Point, bool, Point, bool> moveHandler;
+        private Func<Point, bool> tapHandler;
+        private Func<Point, bool> doubleTapHandler;
+        private Func<Point, bool> longPressHandler;
+        private Func<Point, Point, int, Point, bool> flickHandler;
+        private Func<Point, Point, bool, Point, bool> slideHandler;
         private Func<Point, Widget> itemSelector;
         private Func<Point, Point, bool> pointFilter;
         private Action refreshAction;
@@ -70,27 +70,23 @@ namespace Adapters
         /// </summary>
         public int DisposeBuffers() => dragStart;
         public void SetDragStart(int value) => dragStart = value;
-        public Func<Point, bool> GetMouseDownPredicate() => mouseDownPredicate;
-        /// <summary>
-        /// Sets the predicate that OnTapped calls, although it is named like the other handler
-        /// setters.
-        /// </summary>
-        public void SetDragHandler(Func<Point, bool> value) => mouseDownPredicate = value;
-        public Func<Point, bool> GetMouseMovePredicate() => mouseMovePredicate;
-        public void SetMouseMovePredicate(Func<Point, bool> value) => mouseMovePredicate = value;
-        public Func<Point, bool> GetMouseUpPredicate() => mouseUpPredicate;
-        public void SetMouseUpPredicate(Func<Point, bool> value) => mouseUpPredicate = value;
-        public Func<Point, Point, int, Point, bool> GetDragHandler() => dragHandler;
-        public void SetDragHandler(Func<Point, Point, int, Point, bool> value) => dragHandler = value;
-        public Func<Point, Point, bool, Point, bool> GetMoveHandler() => moveHandler;
-        public void SetDragHandler(Func<Point, Point, bool, Point, bool> value) => moveHandler = value;
+        public Func<Point, bool> GetTapHandler() => tapHandler;
+        public void SetTapHandler(Func<Point, bool> value) => tapHandler = value;
+        public Func<Point, bool> GetDoubleTapHandler() => doubleTapHandler;
+        public void SetDoubleTapHandler(Func<Point, bool> value) => doubleTapHandler = value;
+        public Func<Point, bool> GetLongPressHandler() => longPressHandler;
+        public void SetLongPressHandler(Func<Point, bool> value) => longPressHandler = value;
+        public Func<Point, Point, int, Point, bool> GetFlickHandler() => flickHandler;
+        public void SetFlickHandler(Func<Point, Point, int, Point, bool> value) => flickHandler = value;
+        public Func<Point, Point, bool, Point, bool> GetSlideHandler() => slideHandler;
+        public void SetSlideHandler(Func<Point, Point, bool, Point, bool> value) => slideHandler = value;
         public Func<Point, Widget> GetItemSelector() => itemSelector;
         /// <summary>
         /// Selects a widget by point when no overlay claims a press.
         /// </summary>
-        public void SetDragHandler(Func<Point, Widget> value) => itemSelector = value;
+        public void SetItemSelector(Func<Point, Widget> value) => itemSelector = value;
         public Func<Point, Point, bool> GetPointFilter() => pointFilter;
-        public void SetDragHandler(Func<Point, Point, bool> value) => pointFilter = value;
+        public void SetPointFilter(Func<Point, Point, bool> value) => pointFilter = value;
         private Color backgroundColor = Color.Black;
         public Action GetRefreshAction() => refreshAction;
         /// <summary>
@@ -136,8 +132,8 @@ namespace Adapters
             }
             // The fallback handler runs only when no overlay handled the drag.
             if (!handled)
-                if (GetDragHandler() != null)
-                    GetDragHandler()(from, to, elapsedMs, this.swipeDetector.DownPoint);
+                if (GetFlickHandler() != null)
+                    GetFlickHandler()(from, to, elapsedMs, this.swipeDetector.DownPoint);
         }
         public void DispatchMove(Point from, Point to, bool released)
         {
@@ -151,8 +147,8 @@ namespace Adapters
                 }
             }
             if (!handled)
-                if (this.GetMoveHandler() != null)
-                    this.GetMoveHandler()(from, to, released, this.swipeDetector.DownPoint);
+                if (this.GetSlideHandler() != null)
+                    this.GetSlideHandler()(from, to, released, this.swipeDetector.DownPoint);
         }
         private Widget pressedWidget;
         /// <summary>
@@ -358,8 +354,8 @@ namespace Adapters
                     break;
                 }
             if (!handled)
-                if (GetMouseUpPredicate() != null)
-                    GetMouseUpPredicate()(point);
+                if (GetLongPressHandler() != null)
+                    GetLongPressHandler()(point);
         }
         /// <summary>
         /// The work is marshalled to the UI thread with Invoke, which blocks until it finishes and
@@ -385,10 +381,10 @@ namespace Adapters
                     }
                 }
                 if (!handled)
-                    if (this.GetMouseDownPredicate() != null)
+                    if (this.GetTapHandler() != null)
                     {
                         // The predicate's result is stored but not used afterward.
-                        handled = this.GetMouseDownPredicate()(point);
+                        handled = this.GetTapHandler()(point);
                     }
             }));
         }
@@ -404,8 +400,8 @@ namespace Adapters
                 }
             }
             if (!handled)
-                if (GetMouseMovePredicate() != null)
-                    GetMouseMovePredicate()(point);
+                if (GetDoubleTapHandler() != null)
+                    GetDoubleTapHandler()(point);
         }
     }
 }
