@@ -26,7 +26,7 @@ namespace Adapters
         private bool isReady = false, isRendering = false;
         public int ScrollOffset = 0;
         private DragMode dragMode;
-        private int dragStart;
+        private int animationDuration;
         private Func<Point, bool> tapHandler;
         private Func<Point, bool> doubleTapHandler;
         private Func<Point, bool> longPressHandler;
@@ -37,9 +37,9 @@ namespace Adapters
         private Action refreshAction;
         public CanvasControl()
         {
-            // The same value, read back through DisposeBuffers, is given as Position to every show
-            // and hide animation.
-            this.SetDragStart(600);
+            // The same value, read back through GetAnimationDuration, is given as Position to every
+            // show and hide animation.
+            this.SetAnimationDuration(600);
             // Every gesture reaches the control through these callbacks, so they must be set
             // before any mouse event.
             swipeDetector.Tapped = this.OnTapped;
@@ -60,16 +60,10 @@ namespace Adapters
                 backgroundColor = value;
             }
         }
-        /// <summary>
-        /// Despite the name this only returns the drag mode; it touches no buffers.
-        /// </summary>
-        public DragMode EnsureBuffers() => dragMode;
+        public DragMode GetDragMode() => dragMode;
         public void SetDragMode(DragMode value) => dragMode = value;
-        /// <summary>
-        /// Despite the name this only returns the drag start value.
-        /// </summary>
-        public int DisposeBuffers() => dragStart;
-        public void SetDragStart(int value) => dragStart = value;
+        public int GetAnimationDuration() => animationDuration;
+        public void SetAnimationDuration(int value) => animationDuration = value;
         public Func<Point, bool> GetTapHandler() => tapHandler;
         public void SetTapHandler(Func<Point, bool> value) => tapHandler = value;
         public Func<Point, bool> GetDoubleTapHandler() => doubleTapHandler;
@@ -90,9 +84,9 @@ namespace Adapters
         private Color backgroundColor = Color.Black;
         public Action GetRefreshAction() => refreshAction;
         /// <summary>
-        /// Stores the action that CommitLayout runs after the hide animation; it does not draw.
+        /// Stores the action that CommitLayout runs after the hide animation.
         /// </summary>
-        public void Draw(Action value) => refreshAction = value;
+        public void SetRefreshAction(Action value) => refreshAction = value;
         /// <summary>
         /// Hooks the widget's render callback to this control so it can request frames itself.
         /// </summary>
@@ -187,24 +181,24 @@ namespace Adapters
             AnimationPlayer player = new AnimationPlayer();
             foreach (var widget in this.overlays.Where(item => item.Behavior != null))
             {
-                widget.Behavior.Position = this.DisposeBuffers();
+                widget.Behavior.Position = this.GetAnimationDuration();
                 player.Add(widget.Behavior);
             }
-            if (this.EnsureBuffers() != DragMode.Off)
+            if (this.GetDragMode() != DragMode.Off)
             {
                 AnimationPlayer target = player;
                 EasedAnimation slide = new EasedAnimation(EasedAnimation.EasingFunctions.Linear);
-                slide.Position = this.DisposeBuffers();
+                slide.Position = this.GetAnimationDuration();
                 // Vertical slides from -width to +width; horizontal from -width to -3×width.
-                slide.ToValue = this.EnsureBuffers() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
-                slide.FromValue = this.EnsureBuffers() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
+                slide.ToValue = this.GetDragMode() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
+                slide.FromValue = this.GetDragMode() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
                 slide.ValueChanged = ((int value) => this.SetClipLeftIn(value));
                 target.Add(slide);
             }
             {
                 AnimationPlayer target = player;
                 TimedAnimation timer = new TimedAnimation();
-                timer.Position = this.DisposeBuffers();
+                timer.Position = this.GetAnimationDuration();
                 timer.OnCompleted = () => this.RenderFrame();
                 target.Add(timer);
             }
@@ -219,23 +213,23 @@ namespace Adapters
             AnimationPlayer player = new AnimationPlayer();
             foreach (var widget in this.overlays.Where(item => item.FallbackBehavior != null))
             {
-                widget.FallbackBehavior.Position = this.DisposeBuffers();
+                widget.FallbackBehavior.Position = this.GetAnimationDuration();
                 player.Add(widget.FallbackBehavior);
             }
-            if (this.EnsureBuffers() != DragMode.Off)
+            if (this.GetDragMode() != DragMode.Off)
             {
                 AnimationPlayer target = player;
                 EasedAnimation slide = new EasedAnimation(EasedAnimation.EasingFunctions.Linear);
-                slide.Position = this.DisposeBuffers();
-                slide.FromValue = this.EnsureBuffers() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
-                slide.ToValue = this.EnsureBuffers() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
+                slide.Position = this.GetAnimationDuration();
+                slide.FromValue = this.GetDragMode() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
+                slide.ToValue = this.GetDragMode() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
                 slide.ValueChanged = ((int value) => this.SetClipLeftOut(value));
                 target.Add(slide);
             }
             {
                 AnimationPlayer target = player;
                 TimedAnimation timer = new TimedAnimation();
-                timer.Position = this.DisposeBuffers();
+                timer.Position = this.GetAnimationDuration();
                 timer.OnCompleted = () => this.RenderAfterHide();
                 target.Add(timer);
             }
@@ -273,7 +267,7 @@ namespace Adapters
                     });
                 }
                 catch (Exception) { }
-                if (this.EnsureBuffers() != DragMode.Off)
+                if (this.GetDragMode() != DragMode.Off)
                     if (this.clipLeft < backBuffer.Width && this.clipLeft > -backBuffer.Width * 3)
                         surface.DrawLabel(StringTable.GetString37(), RectangleScaleExtensions.ToDeviceRectangle(new Rectangle(this.clipLeft, 0, (backBuffer.Width + 1) * 3, backBuffer.Height + 1)));
             }
