@@ -24,7 +24,7 @@ namespace Adapters
         private readonly AnimationPlayer animationPlayer = new AnimationPlayer();
         private readonly SwipeDetector swipeDetector = new SwipeDetector();
         private bool isReady = false, isRendering = false;
-        public int ScrollOffset = 0;
+        public int PressDurationMs = 0;
         private DragMode dragMode;
         private int animationDuration;
         private Func<Point, bool> tapHandler;
@@ -45,9 +45,9 @@ namespace Adapters
             swipeDetector.Tapped = this.OnTapped;
             swipeDetector.DoubleTapped = this.OnDoubleTapped;
             swipeDetector.LongPressed = this.OnLongPressed;
-            swipeDetector.Flicked = this.DispatchDrag;
-            swipeDetector.Slid = this.DispatchMove;
-            swipeDetector.Pressed = this.HandleHit;
+            swipeDetector.Flicked = this.DispatchFlick;
+            swipeDetector.Slid = this.DispatchSlide;
+            swipeDetector.Pressed = this.HandlePress;
             swipeDetector.Dragged = this.HandleRelease;
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace Adapters
         /// Overlays are chosen by the original down point, not by from or to, so a drag stays with
         /// the widget where it began.
         /// </summary>
-        public void DispatchDrag(Point from, Point to, int elapsedMs)
+        public void DispatchFlick(Point from, Point to, int elapsedMs)
         {
             bool handled = false;
             foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(this.swipeDetector.DownPoint)))
@@ -129,7 +129,7 @@ namespace Adapters
                 if (GetFlickHandler() != null)
                     GetFlickHandler()(from, to, elapsedMs, this.swipeDetector.DownPoint);
         }
-        public void DispatchMove(Point from, Point to, bool released)
+        public void DispatchSlide(Point from, Point to, bool released)
         {
             bool handled = false;
             foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(this.swipeDetector.DownPoint)))
@@ -149,7 +149,7 @@ namespace Adapters
         /// Overlays get the first chance to claim the press; the item selector is asked only if
         /// none did.
         /// </summary>
-        public void HandleHit(Point point)
+        public void HandlePress(Point point)
         {
             pressedWidget = null;
             foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(point)))
@@ -340,7 +340,7 @@ namespace Adapters
         {
             var handled = false;
             // Records how long the press lasted before it is dispatched.
-            ScrollOffset = this.swipeDetector.ElapsedMs;
+            PressDurationMs = this.swipeDetector.ElapsedMs;
             foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
                 if (widget.HandleLongPress(PointExtensions.SubtractPoint(point, widget.Location)))
                 {
@@ -358,7 +358,7 @@ namespace Adapters
         private void OnTapped(Point point)
         {
             var handled = false;
-            ScrollOffset = this.swipeDetector.ElapsedMs;
+            PressDurationMs = this.swipeDetector.ElapsedMs;
             Invoke((Action)(() =>
             {
                 // In OnRelease mode feedback plays only when the earlier press found a widget.
