@@ -56,7 +56,7 @@ namespace Tests.Ui
             var swipe = new SwipeDetector();
             int longPresses = 0, drags = 0, others = 0;
             swipe.LongPressed = p => longPresses++;
-            swipe.Dragged = (from, to) => drags++;
+            swipe.Released = (from, to) => drags++;
             swipe.Tapped = p => others++;
             swipe.Flicked = (from, to, ms) => others++;
             swipe.Slid = (from, to, released) => others++;

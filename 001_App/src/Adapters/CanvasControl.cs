@@ -48,7 +48,7 @@ namespace Adapters
             swipeDetector.Flicked = this.DispatchFlick;
             swipeDetector.Slid = this.DispatchSlide;
             swipeDetector.Pressed = this.HandlePress;
-            swipeDetector.Dragged = this.HandleRelease;
+            swipeDetector.Released = this.HandleRelease;
         }
         /// <summary>
         /// Keeps a copy because RenderContent clears with backgroundColor, not base.BackColor.
@@ -169,7 +169,7 @@ namespace Adapters
             if (pressedWidget != null)
             {
                 if (pressedWidget.HandleRelease())
-                    this.swipeDetector.FrameFlipper();
+                    this.swipeDetector.SuppressRelease();
             }
         }
         /// <summary>

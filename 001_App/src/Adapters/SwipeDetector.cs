@@ -45,7 +45,7 @@ namespace Adapters
 		public Action<Point, Point, bool> Slid { get; set; }
 
 		public Action<Point> Pressed { get; set; }
-		public Action<Point, Point> Dragged { get; set; }
+		public Action<Point, Point> Released { get; set; }
 		private int pressTime, lastTapTime;
 		private Point lastTapPoint, downPoint;
 		private bool isTapCandidate, isHoldCandidate, isTracking;
@@ -97,8 +97,8 @@ namespace Adapters
 			isTracking = false;
 			ElapsedMs = Environment.TickCount - pressTime;
 			isHoldCandidate = false;
-			// Dragged is raised on every release, even one that is suppressed below.
-			RaiseDragged(downPoint, point);
+			// Released is raised on every release, even one that is suppressed below.
+			RaiseReleased(downPoint, point);
 			if (suppressNextRelease)
 			{
 				suppressNextRelease = false;
@@ -168,11 +168,11 @@ namespace Adapters
 			if (Pressed != null) Pressed(point);
 		}
 
-		private void RaiseDragged(Point from, Point to)
+		private void RaiseReleased(Point from, Point to)
 		{
-			if (Dragged != null) Dragged(from, to);
+			if (Released != null) Released(from, to);
 		}
-		public void FrameFlipper()
+		public void SuppressRelease()
 		{
 			suppressNextRelease = true;
 		}
