@@ -104,7 +104,7 @@ namespace Adapters
 				suppressNextRelease = false;
 				return;
 			}
-			// Checked in order: tap, long press, flick within AnimationRunner ms, else a final
+			// Checked in order: tap, long press, flick within FlickMaxMs, else a final
 			// slide.
 			if (isTapCandidate && PointExtensions.IsWithinDistance(downPoint, point, settings.TapRadius) && ElapsedMs <= settings.LongPressMs)
 			{
@@ -116,7 +116,7 @@ namespace Adapters
 				RaiseLongPressed();
 				return;
 			}
-			if (ElapsedMs <= settings.AnimationRunner)
+			if (ElapsedMs <= settings.FlickMaxMs)
 			{
 				RaiseFlicked(downPoint, point, ElapsedMs);
 				return;

@@ -12,7 +12,7 @@ namespace Adapters
         public int TapRadius;
         public int MoveTolerance;
         public int DoubleTapWindowMs;
-        public int AnimationRunner;
+        public int FlickMaxMs;
         private static SwipeSettings instance;
 
         public static SwipeSettings Default
@@ -25,7 +25,7 @@ namespace Adapters
                     TapRadius = 18,
                     MoveTolerance = 5,
                     DoubleTapWindowMs = 700,
-                    AnimationRunner = 500
+                    FlickMaxMs = 500
                 });
             }
         }

@@ -314,7 +314,7 @@ namespace App.Carousel
             {
                 // A slower flick gives a longer snap: Duration times the flick's time over the longest
                 // flick time, never less than MinSwipeDuration; e.g. 600*100/500 = 120 gives 200.
-                SwipeDuration = Math.Max(MinSwipeDuration, Duration * elapsedMs / SwipeSettings.Default.AnimationRunner); //расчитываем время анимации в зависимости от силы удара
+                SwipeDuration = Math.Max(MinSwipeDuration, Duration * elapsedMs / SwipeSettings.Default.FlickMaxMs); //расчитываем время анимации в зависимости от силы удара
                 HasPendingSwipe = true;
 
                 // Dragging left, a negative deltaX, moves to the next item; dragging right moves
