@@ -282,8 +282,8 @@ namespace Adapters {
 					} ) );
 					// The scroll range runs from -(content - viewport) up to 0, and becomes empty
 					// when the content fits.
-					position.Tempo = -Math.Max ( 0, content.Size.Width  - base.Size.Width );
-					position.Balance = 0;
+					position.MinValue = -Math.Max ( 0, content.Size.Width  - base.Size.Width );
+					position.MaxValue = 0;
 					position.ClampToRange = horizontalInertia;
 					panel.horizontalScroll = position;
 				}
@@ -293,8 +293,8 @@ namespace Adapters {
 						this.VerticalOffset = value;
 						Invalidate();
 					} ) );
-					position.Tempo = -Math.Max ( 0, content.Size.Height  - base.Size.Height );
-					position.Balance = 0;
+					position.MinValue = -Math.Max ( 0, content.Size.Height  - base.Size.Height );
+					position.MaxValue = 0;
 					position.ClampToRange = verticalInertia;
 					panel.verticalScroll = position;
 				}

@@ -7,7 +7,7 @@ namespace Adapters
 	#region Définition
 
 	/// <summary>
-	/// Holds a scroll value between Tempo and Balance, animates flicks and bounces back when the
+	/// Holds a scroll value between MinValue and MaxValue, animates flicks and bounces back when the
 	/// value lies outside those bounds.
 	/// </summary>
 	public class ScrollPosition : ISession, IDisposable
@@ -23,9 +23,9 @@ namespace Adapters
 
 		public bool ClampToRange = false;
 
-		public int Volume { get; set; }
-		public int Balance { get; set; }
-		public int Tempo { get; set; }
+		public int Value { get; set; }
+		public int MaxValue { get; set; }
+		public int MinValue { get; set; }
 		/// <summary>
 		/// Moves the value by the drag delta to-from; with bounce set, an out-of-range value then
 		/// animates back.
@@ -33,7 +33,7 @@ namespace Adapters
 		public void Configure(int from, int to, bool bounce)
 		{
 			StopCurrent();
-			SetValue(Volume + to - from);
+			SetValue(Value + to - from);
 			if (bounce)
 			{
 				BounceBack();
@@ -57,9 +57,9 @@ namespace Adapters
 				double speed = (to - from) / (double) durationMs;
 				Run(new KineticScroller
 				{
-					OriginPosition = Volume,
-					MinBound = Tempo,
-					MaxBound = Balance,
+					OriginPosition = Value,
+					MinBound = MinValue,
+					MaxBound = MaxValue,
 					Velocity = speed,
 					Mode = KineticScroller.ScrollMode.Free,
 					Acceleration = 7.5e-5d,
@@ -86,11 +86,11 @@ namespace Adapters
 			{
 				// Clamping applies only when ClampToRange is set; otherwise values outside the
 				// bounds are kept and later bounced.
-				if (value < Tempo) value = Tempo;
-				if (value > Balance) value = Balance;
+				if (value < MinValue) value = MinValue;
+				if (value > MaxValue) value = MaxValue;
 			}
-			Volume = value;
-			onChanged(Volume);
+			Value = value;
+			onChanged(Value);
 		}
 
 		/// <summary>
@@ -111,9 +111,9 @@ namespace Adapters
 
 		private bool BounceBack()
 		{
-			if (Volume < Tempo)
+			if (Value < MinValue)
 			{
-				EasedAnimation bounce = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic) { FromValue = Volume, ToValue = Tempo };
+				EasedAnimation bounce = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic) { FromValue = Value, ToValue = MinValue };
 				// Position 250 becomes the end time in milliseconds when the eased animation
 				// starts.
 				bounce.Position = 250;
@@ -121,9 +121,9 @@ namespace Adapters
 				Run(bounce);
 				return true;
 			}
-			if (Volume > Balance)
+			if (Value > MaxValue)
 			{
-				EasedAnimation bounce = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic) { FromValue = Volume, ToValue = Balance };
+				EasedAnimation bounce = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic) { FromValue = Value, ToValue = MaxValue };
 				bounce.Position = 250;
 				bounce.ValueChanged = OnReachedMax;
 				Run(bounce);
