@@ -7,8 +7,8 @@ namespace Adapters
     /// </summary>
     public interface ISession : IDisposable
     {
-        void Configure(int from, int to, bool release);
-        void Configure(int from, int to, int durationMs);
-        void Flush();
+        void Drag(int from, int to, bool release);
+        void Flick(int from, int to, int durationMs);
+        void Stop();
     }
 }

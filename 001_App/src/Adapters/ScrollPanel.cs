@@ -209,27 +209,27 @@ namespace Adapters {
 			Int32 difference = Math.Abs ( current.X  - start.X ) - Math.Abs ( current.Y  - start.Y );
 			Boolean horizontal = difference == 0 ? preferHorizontal : difference > 0;
 			dragging = !released;
-			// A vertical gesture cancels any horizontal scroll in progress by configuring it with
+			// A vertical gesture cancels any horizontal scroll in progress by dragging it with
 			// a zero-length move, and the same happens to vertical scrolling on a horizontal
 			// gesture.
 			if ( horizontalScroll != null && this.HorizontalScroll && !horizontal ) {
-				horizontalScroll.Configure ( 0, 0, released );
+				horizontalScroll.Drag ( 0, 0, released );
 			}
 			if ( verticalScroll != null && this.VerticalScroll & horizontal ) {
-				verticalScroll.Configure ( 0, 0, released );
+				verticalScroll.Drag ( 0, 0, released );
 			}
 			// The gesture is claimed only if its axis is enabled; otherwise false is returned so
 			// another widget can handle it.
 			if ( ( !horizontal || this.HorizontalScroll ) && ( horizontal || this.VerticalScroll ) ) {
 				this.EnsureScrollers();
 				if ( horizontalScroll != null ) {
-					horizontalScroll.Configure ( start.X, current.X, released );
+					horizontalScroll.Drag ( start.X, current.X, released );
 					// current is a by-value copy, so resetting it has no effect outside this
 					// method.
 					current.X = start.X;
 				}
 				if ( verticalScroll != null ) {
-					verticalScroll.Configure ( start.Y, current.Y, released );
+					verticalScroll.Drag ( start.Y, current.Y, released );
 					current.Y = start.Y;
 				}
 				return true;
@@ -247,11 +247,11 @@ namespace Adapters {
 			Boolean horizontal = difference == 0 ? preferHorizontal : difference > 0;
 			if ( ( !horizontal || this.HorizontalScroll ) && ( horizontal || this.VerticalScroll ) ) {
 				if ( horizontalScroll != null ) {
-					horizontalScroll.Configure ( start.X, current.X, elapsedMs );
+					horizontalScroll.Flick ( start.X, current.X, elapsedMs );
 					current.X = start.X;
 				}
 				if ( verticalScroll != null ) {
-					verticalScroll.Configure ( start.Y, current.Y, elapsedMs );
+					verticalScroll.Flick ( start.Y, current.Y, elapsedMs );
 					current.Y = start.Y;
 				}
 				return true;
@@ -263,10 +263,10 @@ namespace Adapters {
 		/// </summary>
 		public override Widget FindAt ( Point point ) {
 			if ( horizontalScroll != null && this.HorizontalScroll ) {
-				horizontalScroll.Flush();
+				horizontalScroll.Stop();
 			}
 			if ( verticalScroll != null && this.VerticalScroll ) {
-				verticalScroll.Flush();
+				verticalScroll.Stop();
 			}
 			return base.FindAt(point);
 		}

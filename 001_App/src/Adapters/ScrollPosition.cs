@@ -30,7 +30,7 @@ namespace Adapters
 		/// Moves the value by the drag delta to-from; with bounce set, an out-of-range value then
 		/// animates back.
 		/// </summary>
-		public void Configure(int from, int to, bool bounce)
+		public void Drag(int from, int to, bool bounce)
 		{
 			StopCurrent();
 			SetValue(Value + to - from);
@@ -40,12 +40,12 @@ namespace Adapters
 			}
 		}
 
-		public void Flush()
+		public void Stop()
 		{
 			StopCurrent();
 		}
 
-		public void Configure(int from, int to, int durationMs)
+		public void Flick(int from, int to, int durationMs)
 		{
 			// Duration is halved on a tablet and divided by three on other non-desktop devices,
 			// which raises the computed speed.
