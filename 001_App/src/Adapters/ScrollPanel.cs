@@ -119,7 +119,6 @@ namespace Adapters {
 		public static Boolean DefaultShowShadow = true;
 		public static Color DefaultScrollBarColor = Color.White;
 		public override void Render ( IDrawingContext context ) {
-			var target = context;
 			if ( snapshot == null ) {
 				snapshot = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), NumericExtensions.ToLogicalPixels ( base.Size.Height ) - 1 );
 			}
@@ -162,11 +161,11 @@ namespace Adapters {
 					// The top band starts shifted up by the part of shadowHeight not yet covered
 					// by scrolling. At offset -5 with height 15 it starts 10 units up, so the
 					// shadow grows in over the first shadowHeight units of scroll.
-					Int32 topOffset = -target.ComputeBearing ( Math.Max ( shadowHeight + this.VerticalOffset, 0 ) );
+					Int32 topOffset = -context.ComputeBearing ( Math.Max ( shadowHeight + this.VerticalOffset, 0 ) );
 					for ( Int32 layer = 0; layer  < shadowLayers; layer ++ ) {
 						// Opacity falls by 1/(layers+2) per band. With 3 layers this gives 0.95,
 						// 0.75 and 0.55 from the edge inwards.
-						RectangleExtensions.DrawWithOpacity ( context.Canvas, topShadow, new Rectangle ( target.ComputeCount ( 0 ), target.ComputeLength ( 0 ) + topOffset, topShadow.Width, topShadow.Height / shadowLayers ), new Rectangle ( 0, topOffset, topShadow.Width, topShadow.Height / shadowLayers ), 0.95f - 1f / ( shadowLayers + 2 ) * layer );
+						RectangleExtensions.DrawWithOpacity ( context.Canvas, topShadow, new Rectangle ( context.ComputeCount ( 0 ), context.ComputeLength ( 0 ) + topOffset, topShadow.Width, topShadow.Height / shadowLayers ), new Rectangle ( 0, topOffset, topShadow.Width, topShadow.Height / shadowLayers ), 0.95f - 1f / ( shadowLayers + 2 ) * layer );
 						topOffset += topShadow.Height / shadowLayers;
 					}
 				}
@@ -175,7 +174,7 @@ namespace Adapters {
 					for ( Int32 layer = 0; layer  < shadowLayers; layer ++ ) {
 						// Bottom bands rise in opacity, (layer+2)/(layers+2), giving 0.4, 0.6 and
 						// 0.8 for 3 layers, darkest at the edge.
-						RectangleExtensions.DrawWithOpacity ( context.Canvas, bottomShadow, new Rectangle ( target.ComputeCount ( 0 ), target.ComputeLength ( base.Size.Height - shadowHeight ) + bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), new Rectangle ( 0, bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), 1f / ( shadowLayers + 2 ) * ( layer + 2 ) );
+						RectangleExtensions.DrawWithOpacity ( context.Canvas, bottomShadow, new Rectangle ( context.ComputeCount ( 0 ), context.ComputeLength ( base.Size.Height - shadowHeight ) + bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), new Rectangle ( 0, bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), 1f / ( shadowLayers + 2 ) * ( layer + 2 ) );
 						bottomOffset += bottomShadow.Height / shadowLayers;
 					}
 				}
@@ -275,7 +274,6 @@ namespace Adapters {
 			// height. Until then they stay null and gestures move nothing.
 			if ( base.Size.Height  > 0 && content.Size.Height  > 0 ) {
 				if ( this.HorizontalScroll && horizontalScroll == null ) {
-					var panel = this;
 					var position = new ScrollPosition ( new Action < Int32 > ( value => {
 						this.HorizontalOffset = value;
 						Invalidate();
@@ -285,10 +283,9 @@ namespace Adapters {
 					position.MinValue = -Math.Max ( 0, content.Size.Width  - base.Size.Width );
 					position.MaxValue = 0;
 					position.ClampToRange = horizontalInertia;
-					panel.horizontalScroll = position;
+					horizontalScroll = position;
 				}
 				if ( this.VerticalScroll && verticalScroll == null ) {
-					var panel = this;
 					var position = new ScrollPosition ( new Action < Int32 > ( value => {
 						this.VerticalOffset = value;
 						Invalidate();
@@ -296,7 +293,7 @@ namespace Adapters {
 					position.MinValue = -Math.Max ( 0, content.Size.Height  - base.Size.Height );
 					position.MaxValue = 0;
 					position.ClampToRange = verticalInertia;
-					panel.verticalScroll = position;
+					verticalScroll = position;
 				}
 			}
 		}
