@@ -186,21 +186,19 @@ namespace Adapters
             }
             if (this.GetDragMode() != DragMode.Off)
             {
-                AnimationPlayer target = player;
                 EasedAnimation slide = new EasedAnimation(EasedAnimation.EasingFunctions.Linear);
                 slide.Position = this.GetAnimationDuration();
                 // Vertical slides from -width to +width; horizontal from -width to -3×width.
                 slide.ToValue = this.GetDragMode() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
                 slide.FromValue = this.GetDragMode() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
                 slide.ValueChanged = ((int value) => this.SetClipLeftIn(value));
-                target.Add(slide);
+                player.Add(slide);
             }
             {
-                AnimationPlayer target = player;
                 TimedAnimation timer = new TimedAnimation();
                 timer.Position = this.GetAnimationDuration();
                 timer.OnCompleted = () => this.RenderFrame();
-                target.Add(timer);
+                player.Add(timer);
             }
             player.Start();
         }
@@ -218,20 +216,18 @@ namespace Adapters
             }
             if (this.GetDragMode() != DragMode.Off)
             {
-                AnimationPlayer target = player;
                 EasedAnimation slide = new EasedAnimation(EasedAnimation.EasingFunctions.Linear);
                 slide.Position = this.GetAnimationDuration();
                 slide.FromValue = this.GetDragMode() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
                 slide.ToValue = this.GetDragMode() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
                 slide.ValueChanged = ((int value) => this.SetClipLeftOut(value));
-                target.Add(slide);
+                player.Add(slide);
             }
             {
-                AnimationPlayer target = player;
                 TimedAnimation timer = new TimedAnimation();
                 timer.Position = this.GetAnimationDuration();
                 timer.OnCompleted = () => this.RenderAfterHide();
-                target.Add(timer);
+                player.Add(timer);
             }
             player.RunLoop();
             // Resetting the clip to int.MaxValue hides the slide image, and clearing isReady makes

@@ -202,18 +202,14 @@ namespace Adapters
         /// </summary>
         public IDrawingContext ScaleX(int dx)
         {
-            var loc = Style;
-
-            loc.SetX(loc.GetX() + dx);
+            Style.SetX(Style.GetX() + dx);
 
             return this;
         }
 
         public IDrawingContext ScaleY(int dy)
         {
-            var loc = Style;
-
-            loc.SetY(loc.GetY() + dy);
+            Style.SetY(Style.GetY() + dy);
 
             return this;
         }
@@ -223,10 +219,8 @@ namespace Adapters
         /// </summary>
         public IDrawingContext LineTo(int dx, int dy)
         {
-            var loc = Style;
-
-            loc.SetX(loc.GetX() + dx);
-            loc.SetY(loc.GetY() + dy);
+            Style.SetX(Style.GetX() + dx);
+            Style.SetY(Style.GetY() + dy);
 
             return this;
         }
@@ -646,10 +640,9 @@ namespace Adapters
             // mapping to (40,5) give origin (50,5) and width 160.
             var nw = PointExtensions.AddOffsetPoint(PointExtensions2.ToLogicalPoint(origin), GetOrigin());
             var toX = this.GetWidth() - (nw.X - GetOrigin().X);
-            var g = Canvas;
             // The child shares the Graphics and image but has its own style and area, so its
             // drawing does not grow this canvas's area.
-            var subg = ImageCanvas.Create(g, image, nw.X, nw.Y, toX);
+            var subg = ImageCanvas.Create(Canvas, image, nw.X, nw.Y, toX);
             // Without tp the child keeps the identity transform from its constructor.
             if (tp != null) subg.transformPoints = tp;
             return subg;

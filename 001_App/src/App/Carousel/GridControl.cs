@@ -66,14 +66,13 @@ namespace App.Carousel
 			{
 				slots.Remove(current);
 			}
-			List<LayoutSlot> target = slots;
 			LayoutSlot value = new LayoutSlot();
 			value.SetSlotIndex(y);
 			value.SetLeft(x);
 			value.SetTop(sizey);
 			value.SetOrder(sizex);
 			value.SetElement(color);
-			target.Add(value);
+			slots.Add(value);
 			base.AddChild(color);
 			Relayout();
 		}

@@ -303,8 +303,7 @@ namespace App.Layout {
     Widget Press(Point point) {
       // Scales to 0.9 around the centre as press feedback. For a 100x40 widget the centre is
       // (50,20), and integer division truncates odd sizes.
-      var pressedTransform = new Transform2D { ScaleX = 0.9f, ScaleY = 0.9f, Translation = new Point(Size.Width / 2, Size.Height / 2) };
-      Transform = pressedTransform;
+      Transform = new Transform2D { ScaleX = 0.9f, ScaleY = 0.9f, Translation = new Point(Size.Width / 2, Size.Height / 2) };
       if (Settings.Feedback == Settings.FeedbackMode.OnPress)
         DpiHelper.GetLocalizer().StartDefault();
       Invalidate();
