@@ -384,7 +384,7 @@ namespace Adapters
             // Resources come from the assembly that called DrawText. Wrapping this call in another
             // method of this assembly would change where the bitmap is looked up.
             return DrawImage(
-                (Image)ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly()),
+                ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly()),
                 x,
                 y);
         }
@@ -394,7 +394,7 @@ namespace Adapters
             // The bitmap is requested already scaled to the pixel size, then drawn unscaled at the
             // converted position.
             Canvas.DrawImage(
-                   (Image)ResourceCache.GetInstance().GetScaledBitmap(
+                   ResourceCache.GetInstance().GetScaledBitmap(
                    ImageName,
                    NumericExtensions.ToLogicalPixels(w),
                    NumericExtensions.ToLogicalPixels(h),
@@ -417,7 +417,7 @@ namespace Adapters
         public IDrawingContext DrawTextRegion(string ImageName, Rectangle imgPos, Rectangle srcPos)
         {
             return DrawImageRegion(
-                (Image)ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly()),
+                ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly()),
                 imgPos,
                 srcPos
                 );

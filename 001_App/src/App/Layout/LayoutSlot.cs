@@ -24,7 +24,7 @@ namespace App.Layout
             Adapters.ImageCanvas layout = Adapters.ImageCanvas.Create(DpiHelper.MeasureGraphics, DpiHelper.DummyImage, GetElement().Location.X, GetElement().Location.Y, GetElement().Size.Width);
             // The element is rendered into the layout before it is read back, so the location and
             // size below reflect what was actually drawn.
-            GetElement().Render((IDrawingContext)layout);
+            GetElement().Render(layout);
             // The element takes its position and size from the layout, so any location or size set
             // by hand is overwritten on every call.
             GetElement().Location = layout.GetOrigin();

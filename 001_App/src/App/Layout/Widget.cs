@@ -315,7 +315,7 @@ namespace App.Layout {
     /// ends is still raised.
     /// </summary>
     bool Release() {
-      Transform = (Transform2D)null;
+      Transform = null;
       Invalidate();
       return false;
     }
