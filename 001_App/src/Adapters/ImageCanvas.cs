@@ -61,7 +61,7 @@ namespace Adapters
         public void SetOrigin(Point value)
         {
             origin = value;
-            // Only the location moves; the extent keeps its size. ComputeCount and ComputeLength
+            // Only the location moves; the extent keeps its size. ToPixelX and ToPixelY
             // then offset by the new origin.
             boundary = new Rectangle(value.X, value.Y, boundary.Width, boundary.Height);
         }
@@ -230,12 +230,12 @@ namespace Adapters
             // A zero pen width skips the line, but the cursor still moves to the end point and the
             // area still grows.
             if (Style.GetPen().Width > 0)
-                Canvas.DrawLine(Style.GetPen(), ComputeCount(x1), ComputeLength(y1), ComputeCount(x2), ComputeLength(y2));
+                Canvas.DrawLine(Style.GetPen(), ToPixelX(x1), ToPixelY(y1), ToPixelX(x2), ToPixelY(y2));
 
             MoveTo(x2, y2);
             // MoveTo has already grown the area to this point through the callback. Repeating it
             // changes nothing because the extent only grows.
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
 
             return this;
         }
@@ -247,25 +247,25 @@ namespace Adapters
 
         public IDrawingContext DrawRectangle(int x1, int y1, int x2, int y2)
         {
-            // Corners are ordered so the top-left is (x1, y1). ComputeAdvance also takes the
+            // Corners are ordered so the top-left is (x1, y1). ToPixelWidth also takes the
             // absolute size.
             if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
 
             if (Style.GetPen().Width > 0)
-                Canvas.DrawRectangle(Style.GetPen(), ComputeCount(x1), ComputeLength(y1), ComputeAdvance(x2 - x1), ComputeBearing(y2 - y1));
+                Canvas.DrawRectangle(Style.GetPen(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1));
 
             // Only the bottom-right corner is recorded. A top-left above or left of the boundary
             // origin does not move it.
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
             return this;
         }
 
         public IDrawingContext FillRectangle(Rectangle r)
         {
             if (Style.GetPen().Width > 0)
-                Canvas.DrawRectangle(Style.GetPen(), ComputeCount(r.X), ComputeLength(r.Y), ComputeAdvance(r.Width), ComputeBearing(r.Height));
-            ApplyExtendRect(ComputeCount(r.Right), ComputeLength(r.Bottom));
+                Canvas.DrawRectangle(Style.GetPen(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
+            ApplyExtendRect(ToPixelX(r.Right), ToPixelY(r.Bottom));
             return this;
         }
 
@@ -275,9 +275,9 @@ namespace Adapters
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
 
             // Fills the box with the brush rather than outlining it.
-            Canvas.FillRectangle(Style.GetBrush(), ComputeCount(x1), ComputeLength(y1), ComputeAdvance(x2 - x1), ComputeBearing(y2 - y1));
+            Canvas.FillRectangle(Style.GetBrush(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1));
 
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
             return this;
         }
 
@@ -291,8 +291,8 @@ namespace Adapters
 
         public IDrawingContext DrawRectangle(Rectangle r)
         {
-            Canvas.FillRectangle(Style.GetBrush(), ComputeCount(r.X), ComputeLength(r.Y), ComputeAdvance(r.Width), ComputeBearing(r.Height));
-            ApplyExtendRect(ComputeCount(r.Right), ComputeLength(r.Bottom));
+            Canvas.FillRectangle(Style.GetBrush(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
+            ApplyExtendRect(ToPixelX(r.Right), ToPixelY(r.Bottom));
             return this;
         }
 
@@ -302,8 +302,8 @@ namespace Adapters
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
 
             if (Style.GetPen().Width > 0)
-                Canvas.DrawEllipse(Style.GetPen(), ComputeCount(x1), ComputeLength(y1), ComputeAdvance(x2 - x1), ComputeBearing(y2 - y1));
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
+                Canvas.DrawEllipse(Style.GetPen(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1));
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
             return this;
         }
 
@@ -319,16 +319,16 @@ namespace Adapters
 
 
             if (Style.GetPen().Width > 0)
-                Canvas.DrawArc(Style.GetPen(), ComputeCount(x1), ComputeLength(y1), ComputeAdvance(x2 - x1), ComputeBearing(y2 - y1), startAngle, sweepAngle);
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
+                Canvas.DrawArc(Style.GetPen(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1), startAngle, sweepAngle);
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
             return this;
         }
 
         public IDrawingContext FillEllipse(Rectangle r)
         {
             if (Style.GetPen().Width > 0)
-                Canvas.DrawEllipse(Style.GetPen(), ComputeCount(r.X), ComputeLength(r.Y), ComputeAdvance(r.Width), ComputeBearing(r.Height));
-            ApplyExtendRect(ComputeCount(r.Right), ComputeLength(r.Bottom));
+                Canvas.DrawEllipse(Style.GetPen(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
+            ApplyExtendRect(ToPixelX(r.Right), ToPixelY(r.Bottom));
             return this;
         }
 
@@ -338,15 +338,15 @@ namespace Adapters
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
 
             // Fills the ellipse with the brush.
-            Canvas.FillEllipse(Style.GetBrush(), ComputeCount(x1), ComputeLength(y1), ComputeAdvance(x2 - x1), ComputeBearing(y2 - y1));
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
+            Canvas.FillEllipse(Style.GetBrush(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1));
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
             return this;
         }
 
         public IDrawingContext DrawEllipse(Rectangle r)
         {
-            Canvas.FillEllipse(Style.GetBrush(), ComputeCount(r.X), ComputeLength(r.Y), ComputeAdvance(r.Width), ComputeBearing(r.Height));
-            ApplyExtendRect(ComputeCount(r.Right), ComputeLength(r.Bottom));
+            Canvas.FillEllipse(Style.GetBrush(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
+            ApplyExtendRect(ToPixelX(r.Right), ToPixelY(r.Bottom));
             return this;
         }
 
@@ -369,7 +369,7 @@ namespace Adapters
         public IDrawingContext DrawImageRegion(System.Drawing.Image img, Rectangle imgPos, Rectangle srcPos)
         {
             // Only the destination is converted; srcPos stays in source-image pixels.
-            var rPos = InflateRect(imgPos);
+            var rPos = ToPixelRect(imgPos);
             Canvas.DrawImage(img, rPos, srcPos, GraphicsUnit.Pixel);
             // The cursor X moves to the right edge in units. Through the callback this grows the
             // area at the current cursor Y, which does not change.
@@ -399,12 +399,12 @@ namespace Adapters
                    NumericExtensions.ToLogicalPixels(w),
                    NumericExtensions.ToLogicalPixels(h),
                    Assembly.GetCallingAssembly()),
-                   ComputeCount(x),
-                   ComputeLength(y)
+                   ToPixelX(x),
+                   ToPixelY(y)
                    );
 
             Style.SetX(x + w);
-            ApplyExtendRect(ComputeCount(x + w), ComputeLength(y + h));
+            ApplyExtendRect(ToPixelX(x + w), ToPixelY(y + h));
 
             return this;
         }
@@ -456,7 +456,7 @@ namespace Adapters
 
         public IDrawingContext DrawSymbol(CaptureSession pi, Rectangle r)
         {
-            var rPos = InflateRect(r);
+            var rPos = ToPixelRect(r);
             // A null session draws nothing, but the cursor and area still advance as if it had.
             if (pi != null) RectangleExtensions.DrawSourceImage(Canvas, pi, rPos);
             Style.SetX(r.Right);
@@ -466,7 +466,7 @@ namespace Adapters
 
         public IDrawingContext DrawSymbolRegion(CaptureSession img, Rectangle imgPos, Rectangle srcPos)
         {
-            var rPos = InflateRect(imgPos);
+            var rPos = ToPixelRect(imgPos);
             if (img != null) RectangleExtensions.DrawSourceImage(Canvas, img, rPos, srcPos);
             Style.SetX(imgPos.Right);
             ApplyExtendRect(0, rPos.Bottom);
@@ -518,7 +518,7 @@ namespace Adapters
         public IDrawingContext SetFontFamily(string s)
         {
             // Draws s at the cursor without moving it or growing the area.
-            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ComputeCount(Style.GetX()), ComputeLength(Style.GetY()));
+            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ToPixelX(Style.GetX()), ToPixelY(Style.GetY()));
             return this;
         }
 
@@ -594,9 +594,9 @@ namespace Adapters
         {
             // Draws in a box at the cursor so the text wraps at w. The cursor does not move, but
             // the area grows to the box's bottom-right.
-            var area = new RectangleF(ComputeCount(Style.GetX()), ComputeLength(Style.GetY()), ComputeAdvance(w), ComputeBearing(h));
+            var area = new RectangleF(ToPixelX(Style.GetX()), ToPixelY(Style.GetY()), ToPixelWidth(w), ToPixelHeight(h));
             Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), area);
-            ApplyExtendRect(ComputeCount(Style.GetX() + w), ComputeLength(Style.GetY() + h));
+            ApplyExtendRect(ToPixelX(Style.GetX() + w), ToPixelY(Style.GetY() + h));
             return this;
         }
 
@@ -606,11 +606,11 @@ namespace Adapters
             // Centres the text within w: w = 100 and a text width of 60 give an offset of 20.
             // Wider text gives a negative offset and starts left of the cursor.
             var offsetX = (w - NumericExtensions.ToDevicePixels((int)size.Width)) / 2;
-            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ComputeCount(Style.GetX() + offsetX), ComputeLength(Style.GetY()));
+            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ToPixelX(Style.GetX() + offsetX), ToPixelY(Style.GetY()));
             // The cursor advances by the full w whatever the text width. The area height adds the
             // measured text height in pixels.
             Style.SetX(Style.GetX() + w);
-            ApplyExtendRect(ComputeCount(Style.GetX()), ComputeLength(Style.GetY()) + (int)size.Height);
+            ApplyExtendRect(ToPixelX(Style.GetX()), ToPixelY(Style.GetY()) + (int)size.Height);
 
             return this;
         }
@@ -621,9 +621,9 @@ namespace Adapters
             var offsetX = (w - NumericExtensions.ToDevicePixels((int)size.Width)) / 2;
             // Centres the same way vertically within h.
             var offsetY = (h - NumericExtensions.ToDevicePixels((int)size.Height)) / 2;
-            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ComputeCount(Style.GetX() + offsetX), ComputeLength(Style.GetY() + offsetY));
+            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ToPixelX(Style.GetX() + offsetX), ToPixelY(Style.GetY() + offsetY));
             Style.SetX(Style.GetX() + w);
-            ApplyExtendRect(ComputeCount(Style.GetX()), ComputeLength(Style.GetY()) + (int)size.Height);
+            ApplyExtendRect(ToPixelX(Style.GetX()), ToPixelY(Style.GetY()) + (int)size.Height);
 
             return this;
         }
@@ -667,17 +667,17 @@ namespace Adapters
                 Canvas.TranslateTransform(oldorigin.X, oldorigin.Y);
                 if (transformPoints != null)
                 {
-                    Canvas.TranslateTransform(this.ComputeAdvance(transformPoints.Translation.X), this.ComputeBearing(transformPoints.Translation.Y));
+                    Canvas.TranslateTransform(this.ToPixelWidth(transformPoints.Translation.X), this.ToPixelHeight(transformPoints.Translation.Y));
                     // Scales about the translation point. A zero factor becomes 0.001 so the
                     // matrix stays invertible.
                     Canvas.ScaleTransform(transformPoints.ScaleX == 0 ? 0.001f : transformPoints.ScaleX,
                                             transformPoints.ScaleY == 0 ? 0.001f : transformPoints.ScaleY);
-                    Canvas.TranslateTransform(-this.ComputeAdvance(transformPoints.Translation.X), -this.ComputeBearing(transformPoints.Translation.Y));
+                    Canvas.TranslateTransform(-this.ToPixelWidth(transformPoints.Translation.X), -this.ToPixelHeight(transformPoints.Translation.Y));
 
                     // Then rotates by Offset degrees about Origin.
-                    Canvas.TranslateTransform(this.ComputeAdvance(transformPoints.Origin.X), this.ComputeBearing(transformPoints.Origin.Y));
+                    Canvas.TranslateTransform(this.ToPixelWidth(transformPoints.Origin.X), this.ToPixelHeight(transformPoints.Origin.Y));
                     Canvas.RotateTransform(transformPoints.Offset);
-                    Canvas.TranslateTransform(-this.ComputeAdvance(transformPoints.Origin.X), -this.ComputeBearing(transformPoints.Origin.Y));
+                    Canvas.TranslateTransform(-this.ToPixelWidth(transformPoints.Origin.X), -this.ToPixelHeight(transformPoints.Origin.Y));
 
                 }
                 onscope(this);
@@ -695,7 +695,7 @@ namespace Adapters
         public BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap canver)
         {
             var newGraprhics = System.Drawing.Graphics.FromImage(canver);
-            var b = InflateRect(bound);
+            var b = ToPixelRect(bound);
             // Copies region b of the canvas image to the top-left of canver. The new Graphics is
             // handed to the painter together with the region and the canvas Graphics.
             newGraprhics.DrawImage(image, 0, 0, b, GraphicsUnit.Pixel);
@@ -706,7 +706,7 @@ namespace Adapters
         public BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap canver)
         {
             var newGraprhics = System.Drawing.Graphics.FromImage(canver);
-            var b = InflateRect(bound);
+            var b = ToPixelRect(bound);
             // Flushes pending drawing on the canvas so the copy taken from the image includes
             // drawing already issued.
             Canvas.Flush();
@@ -715,42 +715,42 @@ namespace Adapters
             return new BufferedImagePainter(canver, newGraprhics, b, Canvas);
         }
 
-        public int ComputeAdvance(int x)
+        public int ToPixelWidth(int x)
         {
             // Sizes use the absolute value, so a negative width or height draws as positive.
             return NumericExtensions.ToLogicalPixels(System.Math.Abs(x));
         }
 
-        public int ComputeBearing(int y)
+        public int ToPixelHeight(int y)
         {
             return NumericExtensions.ToLogicalPixels(System.Math.Abs(y));
         }
 
-        public int ComputeCount(int orgX)
+        public int ToPixelX(int orgX)
         {
             // Positions are offset by the boundary's top-left, which SetOrigin keeps at the
             // origin.
             return boundary.Left + NumericExtensions.ToLogicalPixels(orgX);
         }
 
-        public int ComputeLength(int orgY)
+        public int ToPixelY(int orgY)
         {
             return boundary.Top + NumericExtensions.ToLogicalPixels(orgY);
         }
-        public System.Drawing.Rectangle InflateRect(System.Drawing.Rectangle r)
+        public System.Drawing.Rectangle ToPixelRect(System.Drawing.Rectangle r)
         {
             return new Rectangle(
-                ComputeCount(r.X),
-            ComputeLength(r.Y),
-            ComputeAdvance(r.Width),
-            ComputeBearing(r.Height)
+                ToPixelX(r.X),
+            ToPixelY(r.Y),
+            ToPixelWidth(r.Width),
+            ToPixelHeight(r.Height)
                 );
         }
         public void Resize(int dx, int dy)
         {
             // Translates the shared Graphics by a converted position that includes the origin.
             // This adds to any earlier transform and is not undone here.
-            Canvas.TranslateTransform(ComputeCount(dx), ComputeLength(dy));
+            Canvas.TranslateTransform(ToPixelX(dx), ToPixelY(dy));
         }
         public void SetScale(float rototales)
         {
@@ -785,7 +785,7 @@ namespace Adapters
         {
             // Called by the style on every cursor change. Converts the cursor from units so the
             // area covers it.
-            ApplyExtendRect(ComputeCount(fx), ComputeLength(fy));
+            ApplyExtendRect(ToPixelX(fx), ToPixelY(fy));
         }
 
         public void Reset()
@@ -795,9 +795,9 @@ namespace Adapters
         #region InterfaceImplement
 
         /// <summary>
-        /// Applies the same conversion as ComputeCount and ComputeLength to a single point.
+        /// Applies the same conversion as ToPixelX and ToPixelY to a single point.
         /// </summary>
-        Point FromPos(Point p) => new Point(ComputeCount(p.X), ComputeLength(p.Y));
+        Point FromPos(Point p) => new Point(ToPixelX(p.X), ToPixelY(p.Y));
         #endregion
     }
 }

@@ -126,7 +126,7 @@ namespace Adapters {
 			// content has moved since the drag began. snapshotX and snapshotY stay frozen during a
 			// drag.
 			if ( UseSnapshot && dragging && snapshot != null ) {
-				context.Canvas.DrawImage ( snapshot, context.ComputeCount ( this.HorizontalOffset - snapshotX ), context.ComputeLength ( this.VerticalOffset - snapshotY ) );
+				context.Canvas.DrawImage ( snapshot, context.ToPixelX ( this.HorizontalOffset - snapshotX ), context.ToPixelY ( this.VerticalOffset - snapshotY ) );
 			}
 			else {
 				// Content and scroll bars are rendered into the snapshot bitmap, so it holds the
@@ -134,8 +134,8 @@ namespace Adapters {
 				using ( var surface = context.DrawBitmap ( new Rectangle ( 0, 0, base.Size.Width, base.Size.Height ), snapshot ) ) {
 					if ( this.ShadowEnabled ) {
 						if ( topShadow == null ) {
-							topShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), context.ComputeBearing ( shadowHeight ) );
-							bottomShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), context.ComputeBearing ( shadowHeight + 1 ) );
+							topShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), context.ToPixelHeight ( shadowHeight ) );
+							bottomShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), context.ToPixelHeight ( shadowHeight + 1 ) );
 						}
 						// A negative vertical offset means content has scrolled up past the top
 						// edge, so the top shadow is drawn.
@@ -161,11 +161,11 @@ namespace Adapters {
 					// The top band starts shifted up by the part of shadowHeight not yet covered
 					// by scrolling. At offset -5 with height 15 it starts 10 units up, so the
 					// shadow grows in over the first shadowHeight units of scroll.
-					Int32 topOffset = -context.ComputeBearing ( Math.Max ( shadowHeight + this.VerticalOffset, 0 ) );
+					Int32 topOffset = -context.ToPixelHeight ( Math.Max ( shadowHeight + this.VerticalOffset, 0 ) );
 					for ( Int32 layer = 0; layer  < shadowLayers; layer ++ ) {
 						// Opacity falls by 1/(layers+2) per band. With 3 layers this gives 0.95,
 						// 0.75 and 0.55 from the edge inwards.
-						RectangleExtensions.DrawWithOpacity ( context.Canvas, topShadow, new Rectangle ( context.ComputeCount ( 0 ), context.ComputeLength ( 0 ) + topOffset, topShadow.Width, topShadow.Height / shadowLayers ), new Rectangle ( 0, topOffset, topShadow.Width, topShadow.Height / shadowLayers ), 0.95f - 1f / ( shadowLayers + 2 ) * layer );
+						RectangleExtensions.DrawWithOpacity ( context.Canvas, topShadow, new Rectangle ( context.ToPixelX ( 0 ), context.ToPixelY ( 0 ) + topOffset, topShadow.Width, topShadow.Height / shadowLayers ), new Rectangle ( 0, topOffset, topShadow.Width, topShadow.Height / shadowLayers ), 0.95f - 1f / ( shadowLayers + 2 ) * layer );
 						topOffset += topShadow.Height / shadowLayers;
 					}
 				}
@@ -174,7 +174,7 @@ namespace Adapters {
 					for ( Int32 layer = 0; layer  < shadowLayers; layer ++ ) {
 						// Bottom bands rise in opacity, (layer+2)/(layers+2), giving 0.4, 0.6 and
 						// 0.8 for 3 layers, darkest at the edge.
-						RectangleExtensions.DrawWithOpacity ( context.Canvas, bottomShadow, new Rectangle ( context.ComputeCount ( 0 ), context.ComputeLength ( base.Size.Height - shadowHeight ) + bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), new Rectangle ( 0, bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), 1f / ( shadowLayers + 2 ) * ( layer + 2 ) );
+						RectangleExtensions.DrawWithOpacity ( context.Canvas, bottomShadow, new Rectangle ( context.ToPixelX ( 0 ), context.ToPixelY ( base.Size.Height - shadowHeight ) + bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), new Rectangle ( 0, bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), 1f / ( shadowLayers + 2 ) * ( layer + 2 ) );
 						bottomOffset += bottomShadow.Height / shadowLayers;
 					}
 				}

@@ -41,8 +41,8 @@ namespace App.Layout
         void Apply(Action<IDrawingContext> onscope);
         BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap canver);
         BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap canver);
-        int ComputeBearing(int y);
-        int ComputeCount(int orgX);
-        int ComputeLength(int orgY);
+        int ToPixelHeight(int y);
+        int ToPixelX(int orgX);
+        int ToPixelY(int orgY);
     }
 }
