@@ -24,7 +24,7 @@ namespace Tests.Ui
             var two = new Page { Name = "Two", Content = new Panel() };
             strip.AddPage(one);
             strip.AddPage(two);
-            var first = DpiHelper.Canvas.MoveTo(0, 0).WithMotion(strip.activeStyle).MeasureString("One").Width;
+            var first = DpiHelper.Canvas.MoveTo(0, 0).WithStyle(strip.activeStyle).MeasureString("One").Width;
 
             // The names sit on the track at (21, 30), 20 apart.
             Assert.True(strip.HandleTap(new Point(21 + first + 20 + 2, 32)));

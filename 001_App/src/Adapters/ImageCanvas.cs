@@ -142,14 +142,13 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext WithOpacity(int fmt)
+        public IDrawingContext WithFontSize(int size)
         {
-            // The value is stored as the style's font size.
-            Style.FontSize = fmt;
+            Style.FontSize = size;
             return this;
         }
 
-        public IDrawingContext WithText(string font)
+        public IDrawingContext WithFont(string font)
         {
             Style.SetFontName(font);
             return this;
@@ -168,9 +167,9 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext WithMotion(TextStyle editFont)
+        public IDrawingContext WithStyle(TextStyle style)
         {
-            editFont.ApplyTo(this);
+            style.ApplyTo(this);
             return this;
         }
 

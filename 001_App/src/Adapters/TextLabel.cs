@@ -90,7 +90,7 @@ namespace Adapters
                 needsMeasure = false;
             }
 
-            context.WithMotion(Style);
+            context.WithStyle(Style);
 
             switch (SizeMode)
             {
@@ -127,7 +127,7 @@ namespace Adapters
 
         protected virtual void MeasureText(IDrawingContext context, string value)
         {
-            TextSize = context.WithMotion(Style).MeasureString(value);
+            TextSize = context.WithStyle(Style).MeasureString(value);
             switch (SizeMode)
             {
                 case SizeMode2.None:
@@ -142,7 +142,7 @@ namespace Adapters
                 case SizeMode2.Wrap:
                     // Wrapped height depends on the current width, so width must be set before
                     // this runs.
-                    height = context.WithMotion(Style).MeasureText(value, Size.Width);
+                    height = context.WithStyle(Style).MeasureText(value, Size.Width);
                     base.Size = new Size(Size.Width, height);
                     break;
             }

@@ -46,8 +46,8 @@ namespace Adapters
         /// </summary>
         public void ApplyTo(IDrawingContext context)
         {
-            context.WithText(FontFamily);
-            context.WithOpacity(Size);
+            context.WithFont(FontFamily);
+            context.WithFontSize(Size);
             context.WithColor(TextColor);
             context.WithBold(Bold);
         }

@@ -62,7 +62,7 @@ namespace App.Carousel
         {
             // The text style must be applied before measuring, because FitText measures with the
             // current context settings.
-            context.WithMotion(this.GetMetrics());
+            context.WithStyle(this.GetMetrics());
 
             if (this.MeasureOnDraw)
             {
@@ -85,7 +85,7 @@ namespace App.Carousel
             }
 
 
-            context.WithOpacity(this.fontSize).SetFontFamily(this.text).MoveTo(0, 0); 
+            context.WithFontSize(this.fontSize).SetFontFamily(this.text).MoveTo(0, 0); 
 
             base.Render(context);
         }

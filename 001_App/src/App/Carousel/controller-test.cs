@@ -217,7 +217,7 @@ namespace App.Carousel
     {
       foreach (Page page in pages)
       {
-        context.WithMotion(inactiveStyle).SetFontFamily(page.Name).ScaleX(itemGap);
+        context.WithStyle(inactiveStyle).SetFontFamily(page.Name).ScaleX(itemGap);
       }
     }
 
@@ -327,7 +327,7 @@ namespace App.Carousel
     /// <summary>Get the size of the text.</summary>
     private Size CalculateText(string text)
     {
-      return DpiHelper.Canvas.MoveTo(0, 0).WithMotion(activeStyle).MeasureString(text);
+      return DpiHelper.Canvas.MoveTo(0, 0).WithStyle(activeStyle).MeasureString(text);
     }
 
     /// <summary>Handles a pressing of a page name.</summary>
@@ -504,7 +504,7 @@ namespace Adapters
     /// <summary>Draws the text and the widget below it.</summary>
     public override void Render(IDrawingContext context)
     {
-      context.WithMotion(Style).SetTextBounds(text, Size.Width, textHeight);
+      context.WithStyle(Style).SetTextBounds(text, Size.Width, textHeight);
       // The child is drawn in this block's coordinates, shifted by its own Location.
       if (Child != null)
       {
@@ -520,7 +520,7 @@ namespace Adapters
       if (!Size.IsEmpty && Size.Width > 0) canMeasure = text != null; else canMeasure = false;
       if (canMeasure)
       {
-        textHeight = DpiHelper.Canvas.WithMotion(Style).MeasureText(text, Size.Width);
+        textHeight = DpiHelper.Canvas.WithStyle(Style).MeasureText(text, Size.Width);
         // Height is text, 10 px of padding, then the child. With 42 px of text and a 30 px child,
         // the height is 82.
         int height = textHeight + 10;

@@ -15,10 +15,10 @@ namespace App.Layout
         Rectangle ClipBounds { get; }
         IDrawingContext WithColor(Color c);
         IDrawingContext WithThickness(int w);
-        IDrawingContext WithOpacity(int fmt);
-        IDrawingContext WithText(string font);
+        IDrawingContext WithFontSize(int size);
+        IDrawingContext WithFont(string font);
         IDrawingContext WithBold(bool f);
-        IDrawingContext WithMotion(TextStyle editFont);
+        IDrawingContext WithStyle(TextStyle style);
         IDrawingContext MoveTo(int w, int h);
         IDrawingContext ShiftX(int w);
         IDrawingContext ShiftY(int h);
