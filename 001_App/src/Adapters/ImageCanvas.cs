@@ -514,7 +514,7 @@ namespace Adapters
             throw new NotSupportedException();
         }
 
-        public IDrawingContext SetFontFamily(string s)
+        public IDrawingContext DrawString(string s)
         {
             // Draws s at the cursor without moving it or growing the area.
             Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ToPixelX(Style.GetX()), ToPixelY(Style.GetY()));
@@ -531,11 +531,11 @@ namespace Adapters
             throw new NotSupportedException();
         }
 
-        public IDrawingContext SetTextColor(string s, int w)
+        public IDrawingContext DrawString(string s, int w)
         {
             // The box height is the wrapped text height for width w, so the box fits the measured
             // text.
-            return SetTextBounds(s, w, MeasureText(s, w));
+            return DrawString(s, w, MeasureText(s, w));
         }
 
         public int MeasureText(string s, int w)
@@ -589,7 +589,7 @@ namespace Adapters
 
         }
 
-        public IDrawingContext SetTextBounds(string s, int w, int h)
+        public IDrawingContext DrawString(string s, int w, int h)
         {
             // Draws in a box at the cursor so the text wraps at w. The cursor does not move, but
             // the area grows to the box's bottom-right.
@@ -599,7 +599,7 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext SetTextSpacing(string s, int w)
+        public IDrawingContext DrawCenteredString(string s, int w)
         {
             SizeF size = Canvas.MeasureString(s, Style.CreateFont());
             // Centres the text within w: w = 100 and a text width of 60 give an offset of 20.
@@ -614,7 +614,7 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext SetTextPadding(string s, int w, int h)
+        public IDrawingContext DrawCenteredString(string s, int w, int h)
         {
             SizeF size = Canvas.MeasureString(s, Style.CreateFont());
             var offsetX = (w - NumericExtensions.ToDevicePixels((int)size.Width)) / 2;

@@ -97,10 +97,10 @@ namespace Adapters
                 case SizeMode2.None:
                 case SizeMode2.Natural:
                 case SizeMode2.Height:
-                    context.SetFontFamily(current);
+                    context.DrawString(current);
                     break;
                 case SizeMode2.Wrap:
-                    context.SetTextBounds(current, Size.Width, Size.Height);
+                    context.DrawString(current, Size.Width, Size.Height);
                     break;
             }
         }

@@ -85,7 +85,7 @@ namespace App.Carousel
             }
 
 
-            context.WithFontSize(this.fontSize).SetFontFamily(this.text).MoveTo(0, 0); 
+            context.WithFontSize(this.fontSize).DrawString(this.text).MoveTo(0, 0); 
 
             base.Render(context);
         }

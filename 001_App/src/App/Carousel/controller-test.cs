@@ -217,7 +217,7 @@ namespace App.Carousel
     {
       foreach (Page page in pages)
       {
-        context.WithStyle(inactiveStyle).SetFontFamily(page.Name).ScaleX(itemGap);
+        context.WithStyle(inactiveStyle).DrawString(page.Name).ScaleX(itemGap);
       }
     }
 
@@ -504,7 +504,7 @@ namespace Adapters
     /// <summary>Draws the text and the widget below it.</summary>
     public override void Render(IDrawingContext context)
     {
-      context.WithStyle(Style).SetTextBounds(text, Size.Width, textHeight);
+      context.WithStyle(Style).DrawString(text, Size.Width, textHeight);
       // The child is drawn in this block's coordinates, shifted by its own Location.
       if (Child != null)
       {

@@ -31,11 +31,11 @@ namespace App.Layout
         IDrawingContext DrawSymbol(CaptureSession pi, int x, int y, int w, int h);
         IDrawingContext DrawSymbol(CaptureSession pi, Rectangle r);
         IDrawingContext DrawLabel(string ImageName, Rectangle r);
-        IDrawingContext SetFontFamily(string s);
+        IDrawingContext DrawString(string s);
         int MeasureText(string s, int w);
         Size MeasureString(string s);
         int FitText(string s, Size areaSize, out Size stringSize);
-        IDrawingContext SetTextBounds(string s, int w, int h);
+        IDrawingContext DrawString(string s, int w, int h);
         IDrawingContext MoveToPoint(Point origin, Transform2D tp);
         IDrawingContext MoveToPoint(Point origin);
         void Apply(Action<IDrawingContext> onscope);
