@@ -177,36 +177,36 @@ namespace Adapters
         /// Each setter fires the position callback, so the area grows once for the new X with the
         /// old Y and once for the final point.
         /// </summary>
-        public IDrawingContext MoveTo(int w, int h)
+        public IDrawingContext MoveTo(int x, int y)
         {
-            Style.SetX(w);
-            Style.SetY(h);
+            Style.SetX(x);
+            Style.SetY(y);
             return this;
         }
 
-        public IDrawingContext ShiftX(int w)
+        public IDrawingContext MoveToX(int x)
         {
-            Style.SetX(w);
+            Style.SetX(x);
             return this;
         }
 
-        public IDrawingContext ShiftY(int h)
+        public IDrawingContext MoveToY(int y)
         {
-            Style.SetY(h);
+            Style.SetY(y);
             return this;
         }
 
         /// <summary>
-        /// Unlike ShiftX, this adds to the current cursor X.
+        /// Unlike MoveToX, this adds to the current cursor X.
         /// </summary>
-        public IDrawingContext ScaleX(int dx)
+        public IDrawingContext MoveByX(int dx)
         {
             Style.SetX(Style.GetX() + dx);
 
             return this;
         }
 
-        public IDrawingContext ScaleY(int dy)
+        public IDrawingContext MoveByY(int dy)
         {
             Style.SetY(Style.GetY() + dy);
 
@@ -216,7 +216,7 @@ namespace Adapters
         /// <summary>
         /// Moves the cursor by a relative offset only; nothing is drawn.
         /// </summary>
-        public IDrawingContext LineTo(int dx, int dy)
+        public IDrawingContext MoveBy(int dx, int dy)
         {
             Style.SetX(Style.GetX() + dx);
             Style.SetY(Style.GetY() + dy);
@@ -224,7 +224,7 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext FillRectangle(int x1, int y1, int x2, int y2)
+        public IDrawingContext DrawLine(int x1, int y1, int x2, int y2)
         {
             // A zero pen width skips the line, but the cursor still moves to the end point and the
             // area still grows.
@@ -239,9 +239,9 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawPoint(int x2, int y2)
+        public IDrawingContext LineTo(int x2, int y2)
         {
-            return FillRectangle(Style.GetX(), Style.GetY(), x2, y2);
+            return DrawLine(Style.GetX(), Style.GetY(), x2, y2);
         }
 
         public IDrawingContext DrawRectangle(int x1, int y1, int x2, int y2)

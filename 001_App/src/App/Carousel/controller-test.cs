@@ -217,7 +217,7 @@ namespace App.Carousel
     {
       foreach (Page page in pages)
       {
-        context.WithStyle(inactiveStyle).DrawString(page.Name).ScaleX(itemGap);
+        context.WithStyle(inactiveStyle).DrawString(page.Name).MoveByX(itemGap);
       }
     }
 

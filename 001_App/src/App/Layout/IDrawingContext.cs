@@ -19,12 +19,12 @@ namespace App.Layout
         IDrawingContext WithFont(string font);
         IDrawingContext WithBold(bool f);
         IDrawingContext WithStyle(TextStyle style);
-        IDrawingContext MoveTo(int w, int h);
-        IDrawingContext ShiftX(int w);
-        IDrawingContext ShiftY(int h);
-        IDrawingContext ScaleX(int dx);
-        IDrawingContext FillRectangle(int x1, int y1, int x2, int y2);
-        IDrawingContext DrawPoint(int x2, int y2);
+        IDrawingContext MoveTo(int x, int y);
+        IDrawingContext MoveToX(int x);
+        IDrawingContext MoveToY(int y);
+        IDrawingContext MoveByX(int dx);
+        IDrawingContext DrawLine(int x1, int y1, int x2, int y2);
+        IDrawingContext LineTo(int x2, int y2);
         IDrawingContext DrawEllipse(int x1, int y1, int x2, int y2);
         IDrawingContext DrawRectangle(Rectangle r);
         IDrawingContext DrawArc(int x1, int y1, int x2, int y2);

@@ -253,7 +253,7 @@ namespace App.Layout
             {
                 // The title is shifted up by 90 first, and the subtitle lands 20 below the context
                 // height.
-                return (context, title, subtitle) => context.WithStyle(HugeHeadingStyle).WithBold(false).ShiftX(0).ShiftY(-90).DrawString(title).ShiftX(0).ShiftY(context.Height).WithStyle(HeadingStyle).DrawString(subtitle).ShiftY(context.Height + 20);
+                return (context, title, subtitle) => context.WithStyle(HugeHeadingStyle).WithBold(false).MoveToX(0).MoveToY(-90).DrawString(title).MoveToX(0).MoveToY(context.Height).WithStyle(HeadingStyle).DrawString(subtitle).MoveToY(context.Height + 20);
             }
         }
 
