@@ -260,7 +260,7 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext FillRectangle(Rectangle r)
+        public IDrawingContext DrawRectangle(Rectangle r)
         {
             if (Style.GetPen().Width > 0)
                 Canvas.DrawRectangle(Style.GetPen(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
@@ -268,19 +268,19 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawEllipse(int x1, int y1, int x2, int y2)
+        public IDrawingContext FillRectangle(int x1, int y1, int x2, int y2)
         {
             if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
 
-            // Fills the box with the brush rather than outlining it.
+            // Fills the box with the brush.
             Canvas.FillRectangle(Style.GetBrush(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1));
 
             ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
             return this;
         }
 
-        public IDrawingContext DrawPolygon(Point[] ps)
+        public IDrawingContext FillPolygon(Point[] ps)
         {
             // Points go through the origin offset and unit conversion, but neither the cursor nor
             // the drawn area changes.
@@ -288,14 +288,14 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawRectangle(Rectangle r)
+        public IDrawingContext FillRectangle(Rectangle r)
         {
             Canvas.FillRectangle(Style.GetBrush(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
             ApplyExtendRect(ToPixelX(r.Right), ToPixelY(r.Bottom));
             return this;
         }
 
-        public IDrawingContext FillEllipse(int x1, int y1, int x2, int y2)
+        public IDrawingContext DrawEllipse(int x1, int y1, int x2, int y2)
         {
             if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
@@ -306,7 +306,7 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawPie(int x1, int y1, int x2, int y2, float startAngle, float sweepAngle)
+        public IDrawingContext DrawArc(int x1, int y1, int x2, int y2, float startAngle, float sweepAngle)
         {
             if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
@@ -323,7 +323,7 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext FillEllipse(Rectangle r)
+        public IDrawingContext DrawEllipse(Rectangle r)
         {
             if (Style.GetPen().Width > 0)
                 Canvas.DrawEllipse(Style.GetPen(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
@@ -331,7 +331,7 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawArc(int x1, int y1, int x2, int y2)
+        public IDrawingContext FillEllipse(int x1, int y1, int x2, int y2)
         {
             if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
@@ -342,7 +342,7 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawEllipse(Rectangle r)
+        public IDrawingContext FillEllipse(Rectangle r)
         {
             Canvas.FillEllipse(Style.GetBrush(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
             ApplyExtendRect(ToPixelX(r.Right), ToPixelY(r.Bottom));

@@ -193,13 +193,13 @@ namespace Adapters {
 				thumbHeight = Math.Max ( base.Size.Height * base.Size.Height /this.Content.Size.Height, 20 );
 				thumbOffset = base.Size.Height * -this.VerticalOffset /this.Content.Size.Height;
 			}
-			context.WithColor ( this.ScrollBarColor ).DrawRectangle ( new Rectangle ( base.Size.Width - this.ScrollBarWidth, thumbOffset, this.ScrollBarWidth, thumbHeight ) );
+			context.WithColor ( this.ScrollBarColor ).FillRectangle ( new Rectangle ( base.Size.Width - this.ScrollBarWidth, thumbOffset, this.ScrollBarWidth, thumbHeight ) );
 			if ( this.HorizontalScroll ) {
 				if ( this.Content.Size.Width != 0 ) {
 					thumbWidth = Math.Max ( base.Size.Width * base.Size.Width /this.Content.Size.Width, 20 );
 					thumbOffset = base.Size.Width * -this.HorizontalOffset /this.Content.Size.Width;
 				}
-				context.WithColor ( this.ScrollBarColor ).DrawRectangle ( new Rectangle ( thumbOffset, base.Size.Height - this.ScrollBarWidth, thumbWidth, this.ScrollBarWidth ) );
+				context.WithColor ( this.ScrollBarColor ).FillRectangle ( new Rectangle ( thumbOffset, base.Size.Height - this.ScrollBarWidth, thumbWidth, this.ScrollBarWidth ) );
 			}
 		}
 		public override Boolean HandleSlide ( Point start, Point current, Boolean released, Point origin ) {

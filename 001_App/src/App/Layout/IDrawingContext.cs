@@ -25,9 +25,9 @@ namespace App.Layout
         IDrawingContext MoveByX(int dx);
         IDrawingContext DrawLine(int x1, int y1, int x2, int y2);
         IDrawingContext LineTo(int x2, int y2);
-        IDrawingContext DrawEllipse(int x1, int y1, int x2, int y2);
-        IDrawingContext DrawRectangle(Rectangle r);
-        IDrawingContext DrawArc(int x1, int y1, int x2, int y2);
+        IDrawingContext FillRectangle(int x1, int y1, int x2, int y2);
+        IDrawingContext FillRectangle(Rectangle r);
+        IDrawingContext FillEllipse(int x1, int y1, int x2, int y2);
         IDrawingContext DrawSymbol(CaptureSession pi, int x, int y, int w, int h);
         IDrawingContext DrawSymbol(CaptureSession pi, Rectangle r);
         IDrawingContext DrawLabel(string ImageName, Rectangle r);

@@ -62,20 +62,20 @@ namespace App.Layout
 
             System.Int32 innerBottom = bounds.Bottom - System.Math.Max(bottomLeft, bottomRight);
 
-            // The order is top-left, bottom-left, top-right, bottom-right. The arcs are passed as
-            // two corner points rather than as a rectangle and angles.
-            context.DrawArc(bounds.X, bounds.Y, innerLeft + topLeft, innerTop + topLeft);
-            context.DrawArc(bounds.X, bounds.Bottom, innerLeft + bottomLeft, innerBottom - bottomLeft);
-            context.DrawArc(innerRight - topRight, bounds.Y, bounds.Right, innerTop + topRight);
-            context.DrawArc(bounds.Right, bounds.Bottom, innerRight - bottomRight, innerBottom - bottomRight);
+            // The order is top-left, bottom-left, top-right, bottom-right. Each corner is a filled
+            // ellipse given by two opposite corner points.
+            context.FillEllipse(bounds.X, bounds.Y, innerLeft + topLeft, innerTop + topLeft);
+            context.FillEllipse(bounds.X, bounds.Bottom, innerLeft + bottomLeft, innerBottom - bottomLeft);
+            context.FillEllipse(innerRight - topRight, bounds.Y, bounds.Right, innerTop + topRight);
+            context.FillEllipse(bounds.Right, bounds.Bottom, innerRight - bottomRight, innerBottom - bottomRight);
 
             // The inner area comes first, then the four edge strips. Each strip overlaps the inner
             // area by one pixel so no seam is left.
-            context.DrawEllipse(innerLeft, innerTop, innerRight, innerBottom);
-            context.DrawEllipse(innerLeft, bounds.Y, innerRight, innerTop + 1);
-            context.DrawEllipse(bounds.X, innerTop, innerLeft + 1, innerBottom);
-            context.DrawEllipse(innerLeft, innerBottom - 1, innerRight, bounds.Bottom);
-            context.DrawEllipse(innerRight - 1, innerTop, bounds.Right, innerBottom);
+            context.FillRectangle(innerLeft, innerTop, innerRight, innerBottom);
+            context.FillRectangle(innerLeft, bounds.Y, innerRight, innerTop + 1);
+            context.FillRectangle(bounds.X, innerTop, innerLeft + 1, innerBottom);
+            context.FillRectangle(innerLeft, innerBottom - 1, innerRight, bounds.Bottom);
+            context.FillRectangle(innerRight - 1, innerTop, bounds.Right, innerBottom);
 
             return context;
         }
