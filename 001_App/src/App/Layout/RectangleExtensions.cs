@@ -6,7 +6,7 @@ namespace App.Layout
     using Adapters;
 
     /// <summary>
-    /// Extension helpers for copying and moving rectangles, drawing rounded borders and drawing
+    /// Extension helpers for copying and moving rectangles, filling rounded rectangles and drawing
     /// images onto a Graphics.
     /// </summary>
     public static class RectangleExtensions
@@ -35,16 +35,16 @@ namespace App.Layout
             return new Rectangle(rectangle.Left + dx, rectangle.Top + dy, rectangle.Width, rectangle.Height);
         }
 
-        public static IDrawingContext DrawBorder(
+        public static IDrawingContext FillRoundedRectangle(
             this IDrawingContext context,
             Rectangle bounds,
             int radius)
         {
             // The same radius is applied to all four corners.
-            return DrawBorderWithCorners(context, bounds, radius, radius, radius, radius);
+            return FillRoundedRectangle(context, bounds, radius, radius, radius, radius);
         }
 
-        public static IDrawingContext DrawBorderWithCorners(
+        public static IDrawingContext FillRoundedRectangle(
             this IDrawingContext context,
             Rectangle bounds,
             int topLeft,
