@@ -265,7 +265,7 @@ namespace Adapters
                 catch (Exception) { }
                 if (this.GetDragMode() != DragMode.Off)
                     if (this.clipLeft < backBuffer.Width && this.clipLeft > -backBuffer.Width * 3)
-                        surface.DrawLabel(StringTable.GetString37(), RectangleScaleExtensions.ToDeviceRectangle(new Rectangle(this.clipLeft, 0, (backBuffer.Width + 1) * 3, backBuffer.Height + 1)));
+                        surface.DrawLabel(StringTable.GetString37(), RectangleScaleExtensions.ToUnitRectangle(new Rectangle(this.clipLeft, 0, (backBuffer.Width + 1) * 3, backBuffer.Height + 1)));
             }
             else
             {
@@ -281,7 +281,7 @@ namespace Adapters
                 point.X = bufferWidth - point.X - 1;
             if (Settings.IsMirroredY)
                 point.Y = bufferHeight - point.Y - 1;
-            this.swipeDetector.Press(PointExtensions2.ToDevicePoint(point));
+            this.swipeDetector.Press(PointExtensions2.ToUnitPoint(point));
             // In OnPress mode feedback plays on every press, even when no widget is hit.
             if (Settings.Feedback == Settings.FeedbackMode.OnPress)
                 DpiHelper.GetLocalizer().StartDefault();
@@ -294,7 +294,7 @@ namespace Adapters
                 point.X = bufferWidth - point.X - 1;
             if (Settings.IsMirroredY)
                 point.Y = bufferHeight - point.Y - 1;
-            this.swipeDetector.Move(PointExtensions2.ToDevicePoint(point));
+            this.swipeDetector.Move(PointExtensions2.ToUnitPoint(point));
             base.OnMouseMove(e);
         }
         protected override void OnMouseUp(MouseEventArgs e)
@@ -304,7 +304,7 @@ namespace Adapters
                 point.X = bufferWidth - point.X - 1;
             if (Settings.IsMirroredY)
                 point.Y = bufferHeight - point.Y - 1;
-            this.swipeDetector.Release(PointExtensions2.ToDevicePoint(point));
+            this.swipeDetector.Release(PointExtensions2.ToUnitPoint(point));
             base.OnMouseUp(e);
         }
         /// <summary>

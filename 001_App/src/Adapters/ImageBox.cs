@@ -23,7 +23,7 @@ namespace Adapters
             // With no image the size stays at the default and Render draws nothing.
             if (image != null)
             {
-                imageSize = new Size(NumericExtensions.ToDevicePixels(image.ImageSize.Width), NumericExtensions.ToDevicePixels(image.ImageSize.Height));
+                imageSize = new Size(NumericExtensions.ToUnits(image.ImageSize.Width), NumericExtensions.ToUnits(image.ImageSize.Height));
                 Size = imageSize;
             }
         }

@@ -83,12 +83,12 @@ namespace Adapters
                 // there and narrows. With a conversion factor of 1, origin (-20, 5) and width 100
                 // give (20, 0, 80, height). A positive origin clips from 0, and the height is
                 // never reduced.
-                var left = Math.Max(0, -NumericExtensions.ToDevicePixels(GetOrigin().X));
+                var left = Math.Max(0, -NumericExtensions.ToUnits(GetOrigin().X));
                 return new Rectangle(
                     left,
-                    Math.Max(0, -NumericExtensions.ToDevicePixels(GetOrigin().Y)),
-                    NumericExtensions.ToDevicePixels(GetWidth()) - left,
-                    NumericExtensions.ToDevicePixels(GetHeight()));
+                    Math.Max(0, -NumericExtensions.ToUnits(GetOrigin().Y)),
+                    NumericExtensions.ToUnits(GetWidth()) - left,
+                    NumericExtensions.ToUnits(GetHeight()));
             }
         }
 
@@ -395,8 +395,8 @@ namespace Adapters
             Canvas.DrawImage(
                    ResourceCache.GetInstance().GetScaledBitmap(
                    ImageName,
-                   NumericExtensions.ToLogicalPixels(w),
-                   NumericExtensions.ToLogicalPixels(h),
+                   NumericExtensions.ToPixels(w),
+                   NumericExtensions.ToPixels(h),
                    Assembly.GetCallingAssembly()),
                    ToPixelX(x),
                    ToPixelY(y)
@@ -540,9 +540,8 @@ namespace Adapters
 
         public int MeasureText(string s, int w)
         {
-            // The text wraps at width w in pixels, and the resulting height comes back in device
-            // units.
-            return NumericExtensions.ToDevicePixels(TextMeasurer.MeasureTextSize(Canvas, Style.CreateFont(), s, NumericExtensions.ToLogicalPixels(w)).Height);
+            // The text wraps at width w converted to pixels, and the height comes back in units.
+            return NumericExtensions.ToUnits(TextMeasurer.MeasureTextSize(Canvas, Style.CreateFont(), s, NumericExtensions.ToPixels(w)).Height);
 
         }
 
@@ -550,14 +549,14 @@ namespace Adapters
         {
             var size = Canvas.MeasureString(s, Style.CreateFont());
             // The float size is truncated before conversion, so 12.9 pixels counts as 12.
-            return new Size(NumericExtensions.ToDevicePixels((int)size.Width), NumericExtensions.ToDevicePixels((int)size.Height));
+            return new Size(NumericExtensions.ToUnits((int)size.Width), NumericExtensions.ToUnits((int)size.Height));
         }
         Size MeasureString(string s, int size)
         {
             // Uses the same family and style as the current font, only at the given size.
             var font = ResourceCache.GetInstance().GetFont(Style.CreateFont().Name, Style.CreateFont().Style, size);
             var sizeF = Canvas.MeasureString(s, font);
-            return new Size(NumericExtensions.ToDevicePixels((int)sizeF.Width), NumericExtensions.ToDevicePixels((int)sizeF.Height));
+            return new Size(NumericExtensions.ToUnits((int)sizeF.Width), NumericExtensions.ToUnits((int)sizeF.Height));
         }
         public int FitText(string s, Size areaSize, out Size stringSize)
         {
@@ -604,7 +603,7 @@ namespace Adapters
             SizeF size = Canvas.MeasureString(s, Style.CreateFont());
             // Centres the text within w: w = 100 and a text width of 60 give an offset of 20.
             // Wider text gives a negative offset and starts left of the cursor.
-            var offsetX = (w - NumericExtensions.ToDevicePixels((int)size.Width)) / 2;
+            var offsetX = (w - NumericExtensions.ToUnits((int)size.Width)) / 2;
             Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ToPixelX(Style.GetX() + offsetX), ToPixelY(Style.GetY()));
             // The cursor advances by the full w whatever the text width. The area height adds the
             // measured text height in pixels.
@@ -617,9 +616,9 @@ namespace Adapters
         public IDrawingContext DrawCenteredString(string s, int w, int h)
         {
             SizeF size = Canvas.MeasureString(s, Style.CreateFont());
-            var offsetX = (w - NumericExtensions.ToDevicePixels((int)size.Width)) / 2;
+            var offsetX = (w - NumericExtensions.ToUnits((int)size.Width)) / 2;
             // Centres the same way vertically within h.
-            var offsetY = (h - NumericExtensions.ToDevicePixels((int)size.Height)) / 2;
+            var offsetY = (h - NumericExtensions.ToUnits((int)size.Height)) / 2;
             Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ToPixelX(Style.GetX() + offsetX), ToPixelY(Style.GetY() + offsetY));
             Style.SetX(Style.GetX() + w);
             ApplyExtendRect(ToPixelX(Style.GetX()), ToPixelY(Style.GetY()) + (int)size.Height);
@@ -637,7 +636,7 @@ namespace Adapters
             // The child starts at the point converted to pixels plus this origin, and takes the
             // width left up to this canvas's right edge. Width 200, origin (10,0) and a point
             // mapping to (40,5) give origin (50,5) and width 160.
-            var nw = PointExtensions.AddOffsetPoint(PointExtensions2.ToLogicalPoint(origin), GetOrigin());
+            var nw = PointExtensions.AddOffsetPoint(PointExtensions2.ToPixelPoint(origin), GetOrigin());
             var toX = this.GetWidth() - (nw.X - GetOrigin().X);
             // The child shares the Graphics and image but has its own style and area, so its
             // drawing does not grow this canvas's area.
@@ -717,24 +716,24 @@ namespace Adapters
         public int ToPixelWidth(int x)
         {
             // Sizes use the absolute value, so a negative width or height draws as positive.
-            return NumericExtensions.ToLogicalPixels(System.Math.Abs(x));
+            return NumericExtensions.ToPixels(System.Math.Abs(x));
         }
 
         public int ToPixelHeight(int y)
         {
-            return NumericExtensions.ToLogicalPixels(System.Math.Abs(y));
+            return NumericExtensions.ToPixels(System.Math.Abs(y));
         }
 
         public int ToPixelX(int orgX)
         {
             // Positions are offset by the boundary's top-left, which SetOrigin keeps at the
             // origin.
-            return boundary.Left + NumericExtensions.ToLogicalPixels(orgX);
+            return boundary.Left + NumericExtensions.ToPixels(orgX);
         }
 
         public int ToPixelY(int orgY)
         {
-            return boundary.Top + NumericExtensions.ToLogicalPixels(orgY);
+            return boundary.Top + NumericExtensions.ToPixels(orgY);
         }
         public System.Drawing.Rectangle ToPixelRect(System.Drawing.Rectangle r)
         {

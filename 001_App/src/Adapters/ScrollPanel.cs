@@ -120,7 +120,7 @@ namespace Adapters {
 		public static Color DefaultScrollBarColor = Color.White;
 		public override void Render ( IDrawingContext context ) {
 			if ( snapshot == null ) {
-				snapshot = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), NumericExtensions.ToLogicalPixels ( base.Size.Height ) - 1 );
+				snapshot = new Bitmap ( NumericExtensions.ToPixels ( base.Size.Width ), NumericExtensions.ToPixels ( base.Size.Height ) - 1 );
 			}
 			// While dragging with snapshots on, the cached bitmap is drawn shifted by how far the
 			// content has moved since the drag began. snapshotX and snapshotY stay frozen during a
@@ -134,8 +134,8 @@ namespace Adapters {
 				using ( var surface = context.DrawBitmap ( new Rectangle ( 0, 0, base.Size.Width, base.Size.Height ), snapshot ) ) {
 					if ( this.ShadowEnabled ) {
 						if ( topShadow == null ) {
-							topShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), context.ToPixelHeight ( shadowHeight ) );
-							bottomShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), context.ToPixelHeight ( shadowHeight + 1 ) );
+							topShadow = new Bitmap ( NumericExtensions.ToPixels ( base.Size.Width ), context.ToPixelHeight ( shadowHeight ) );
+							bottomShadow = new Bitmap ( NumericExtensions.ToPixels ( base.Size.Width ), context.ToPixelHeight ( shadowHeight + 1 ) );
 						}
 						// A negative vertical offset means content has scrolled up past the top
 						// edge, so the top shadow is drawn.

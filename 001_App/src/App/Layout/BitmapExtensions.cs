@@ -6,12 +6,11 @@ namespace App.Layout
     public static class BitmapExtensions
     {
         /// <summary>
-        /// The new size comes from ToLogicalPixels even though the name says device. The caller
-        /// owns both the returned Bitmap and the input.
+        /// The caller owns both the returned Bitmap and the input.
         /// </summary>
-        public static Bitmap ScaleToDevice(this Bitmap bitmap)
+        public static Bitmap ScaleToPixels(this Bitmap bitmap)
         {
-            Bitmap scaled = new Bitmap(NumericExtensions.ToLogicalPixels(bitmap.Width), NumericExtensions.ToLogicalPixels(bitmap.Height));
+            Bitmap scaled = new Bitmap(NumericExtensions.ToPixels(bitmap.Width), NumericExtensions.ToPixels(bitmap.Height));
 
             using (Graphics graphics = Graphics.FromImage(scaled))
             {

@@ -4,18 +4,18 @@ namespace App.Layout
     using System.Drawing.Imaging;
 
     /// <summary>
-    /// Converts a point's coordinates between logical pixels and device pixels.
+    /// Converts a point's coordinates between units and pixels.
     /// </summary>
     public static class PointExtensions2
     {
-        public static Point ToDevicePoint(this Point point)
+        public static Point ToUnitPoint(this Point point)
         {
-            return new Point(NumericExtensions.ToDevicePixels(point.X), NumericExtensions.ToDevicePixels(point.Y));
+            return new Point(NumericExtensions.ToUnits(point.X), NumericExtensions.ToUnits(point.Y));
         }
 
-        public static Point ToLogicalPoint(this Point point)
+        public static Point ToPixelPoint(this Point point)
         {
-            return new Point(NumericExtensions.ToLogicalPixels(point.X), NumericExtensions.ToLogicalPixels(point.Y));
+            return new Point(NumericExtensions.ToPixels(point.X), NumericExtensions.ToPixels(point.Y));
         }
     }
 }

@@ -9,14 +9,14 @@ namespace App.Layout
     /// </summary>
     public static class RectangleScaleExtensions
     {
-        public static Rectangle ToDeviceRectangle(this Rectangle rectangle)
+        public static Rectangle ToUnitRectangle(this Rectangle rectangle)
         {
-            return new Rectangle(NumericExtensions.ToDevicePixels(rectangle.X), NumericExtensions.ToDevicePixels(rectangle.Y), NumericExtensions.ToDevicePixels(rectangle.Width), NumericExtensions.ToDevicePixels(rectangle.Height));
+            return new Rectangle(NumericExtensions.ToUnits(rectangle.X), NumericExtensions.ToUnits(rectangle.Y), NumericExtensions.ToUnits(rectangle.Width), NumericExtensions.ToUnits(rectangle.Height));
         }
 
-        public static Rectangle ToLogicalRectangle(this Rectangle rectangle)
+        public static Rectangle ToPixelRectangle(this Rectangle rectangle)
         {
-            return new Rectangle(NumericExtensions.ToLogicalPixels(rectangle.X), NumericExtensions.ToLogicalPixels(rectangle.Y), NumericExtensions.ToLogicalPixels(rectangle.Width), NumericExtensions.ToLogicalPixels(rectangle.Height));
+            return new Rectangle(NumericExtensions.ToPixels(rectangle.X), NumericExtensions.ToPixels(rectangle.Y), NumericExtensions.ToPixels(rectangle.Width), NumericExtensions.ToPixels(rectangle.Height));
         }
     }
 }

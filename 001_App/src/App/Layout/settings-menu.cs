@@ -53,7 +53,7 @@ namespace App.Layout
     /// <summary>Gets the size of this form.</summary>
     public Size ScaledSize
     {
-      get { return new Size(NumericExtensions.ToDevicePixels(window.ClientSize.Width), NumericExtensions.ToDevicePixels(window.ClientSize.Height)); }
+      get { return new Size(NumericExtensions.ToUnits(window.ClientSize.Width), NumericExtensions.ToUnits(window.ClientSize.Height)); }
     }
 
     /// <summary>Gets or sets the background color of this window.</summary>
