@@ -53,8 +53,8 @@ namespace Adapters
         /// <summary>
         /// These return the cursor X and Y from the style.
         /// </summary>
-        public int OriginY => Style.GetX();
-        public int Angle => Style.GetY();
+        public int CursorX => Style.GetX();
+        public int CursorY => Style.GetY();
 
         public Point GetOrigin() => origin;
 
@@ -744,16 +744,16 @@ namespace Adapters
             ToPixelHeight(r.Height)
                 );
         }
-        public void Resize(int dx, int dy)
+        public void Translate(int dx, int dy)
         {
             // Translates the shared Graphics by a converted position that includes the origin.
             // This adds to any earlier transform and is not undone here.
             Canvas.TranslateTransform(ToPixelX(dx), ToPixelY(dy));
         }
-        public void SetScale(float rototales)
+        public void Rotate(float degrees)
         {
             // The angle is in degrees and adds to the current rotation.
-            Canvas.RotateTransform(rototales);
+            Canvas.RotateTransform(degrees);
         }
         static void Exchange(ref int a, ref int b)
         {
