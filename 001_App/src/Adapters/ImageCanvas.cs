@@ -672,9 +672,9 @@ namespace Adapters
                                             transformPoints.ScaleY == 0 ? 0.001f : transformPoints.ScaleY);
                     Canvas.TranslateTransform(-this.ToPixelWidth(transformPoints.Translation.X), -this.ToPixelHeight(transformPoints.Translation.Y));
 
-                    // Then rotates by Offset degrees about Origin.
+                    // Then rotates by Rotation degrees about Origin.
                     Canvas.TranslateTransform(this.ToPixelWidth(transformPoints.Origin.X), this.ToPixelHeight(transformPoints.Origin.Y));
-                    Canvas.RotateTransform(transformPoints.Offset);
+                    Canvas.RotateTransform(transformPoints.Rotation);
                     Canvas.TranslateTransform(-this.ToPixelWidth(transformPoints.Origin.X), -this.ToPixelHeight(transformPoints.Origin.Y));
 
                 }

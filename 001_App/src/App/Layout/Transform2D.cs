@@ -3,7 +3,7 @@ namespace App.Layout
 {
     public class Transform2D
     {
-        public float Offset = 0f;
+        public float Rotation = 0f;
         public Point Origin = Point.Empty;
         public float ScaleX = 1f;
         public float ScaleY = 1f;
@@ -25,7 +25,7 @@ namespace App.Layout
         }
         public Transform2D Combine(Transform2D other)
         {
-            // Scales and opacity multiply, for example 2 × 0.5 = 1. Offset, Origin and Label stay
+            // Scales and opacity multiply, for example 2 × 0.5 = 1. Rotation, Origin and Label stay
             // at their defaults.
             Transform2D result = new Transform2D();
             result.ScaleX = ScaleX * other.ScaleX;
