@@ -265,7 +265,7 @@ namespace Adapters
                 catch (Exception) { }
                 if (this.GetDragMode() != DragMode.Off)
                     if (this.clipLeft < backBuffer.Width && this.clipLeft > -backBuffer.Width * 3)
-                        surface.DrawLabel(StringTable.GetString37(), RectangleScaleExtensions.ToUnitRectangle(new Rectangle(this.clipLeft, 0, (backBuffer.Width + 1) * 3, backBuffer.Height + 1)));
+                        surface.DrawImageResource(StringTable.GetString37(), RectangleScaleExtensions.ToUnitRectangle(new Rectangle(this.clipLeft, 0, (backBuffer.Width + 1) * 3, backBuffer.Height + 1)));
             }
             else
             {

@@ -47,7 +47,7 @@ namespace Adapters
                 target = new Rectangle((Size.Width - size.Width) / 2, (Size.Height - size.Height) / 2, size.Width, size.Height);
             }
 
-            context.DrawSymbol(image, target);
+            context.DrawImage(image, target);
         }
     }
 }

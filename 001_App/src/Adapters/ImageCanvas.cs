@@ -378,17 +378,17 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawText(string ImageName, int x, int y)
+        public IDrawingContext DrawBitmapResource(string ImageName, int x, int y)
         {
-            // Resources come from the assembly that called DrawText. Wrapping this call in another
-            // method of this assembly would change where the bitmap is looked up.
+            // Resources come from the assembly that called DrawBitmapResource. Wrapping this call in
+            // another method of this assembly would change where the bitmap is looked up.
             return DrawImage(
                 ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly()),
                 x,
                 y);
         }
 
-        public IDrawingContext DrawText(string ImageName, int x, int y, int w, int h)
+        public IDrawingContext DrawBitmapResource(string ImageName, int x, int y, int w, int h)
         {
             // The bitmap is requested already scaled to the pixel size, then drawn unscaled at the
             // converted position.
@@ -408,12 +408,12 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawText(string ImageName, Rectangle r)
+        public IDrawingContext DrawBitmapResource(string ImageName, Rectangle r)
         {
-            return DrawText(ImageName, r.X, r.Y, r.Width, r.Height);
+            return DrawBitmapResource(ImageName, r.X, r.Y, r.Width, r.Height);
         }
 
-        public IDrawingContext DrawTextRegion(string ImageName, Rectangle imgPos, Rectangle srcPos)
+        public IDrawingContext DrawBitmapResourceRegion(string ImageName, Rectangle imgPos, Rectangle srcPos)
         {
             return DrawImageRegion(
                 ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly()),
@@ -443,17 +443,17 @@ namespace Adapters
             throw new NotSupportedException();
         }
 
-        public IDrawingContext DrawSymbol(CaptureSession pi, int x, int y)
+        public IDrawingContext DrawImage(CaptureSession pi, int x, int y)
         {
             throw new NotSupportedException();
         }
 
-        public IDrawingContext DrawSymbol(CaptureSession pi, int x, int y, int w, int h)
+        public IDrawingContext DrawImage(CaptureSession pi, int x, int y, int w, int h)
         {
-            return this.DrawSymbol(pi, new Rectangle(x, y, w, h));
+            return this.DrawImage(pi, new Rectangle(x, y, w, h));
         }
 
-        public IDrawingContext DrawSymbol(CaptureSession pi, Rectangle r)
+        public IDrawingContext DrawImage(CaptureSession pi, Rectangle r)
         {
             var rPos = ToPixelRect(r);
             // A null session draws nothing, but the cursor and area still advance as if it had.
@@ -463,7 +463,7 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawSymbolRegion(CaptureSession img, Rectangle imgPos, Rectangle srcPos)
+        public IDrawingContext DrawImageRegion(CaptureSession img, Rectangle imgPos, Rectangle srcPos)
         {
             var rPos = ToPixelRect(imgPos);
             if (img != null) RectangleExtensions.DrawSourceImage(Canvas, img, rPos, srcPos);
@@ -472,24 +472,24 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawLabel(string ImageName, int x, int y)
+        public IDrawingContext DrawImageResource(string ImageName, int x, int y)
         {
             throw new NotSupportedException();
         }
 
-        public IDrawingContext DrawLabel(string ImageName, int x, int y, int w, int h)
+        public IDrawingContext DrawImageResource(string ImageName, int x, int y, int w, int h)
         {
             throw new NotSupportedException();
         }
 
-        public IDrawingContext DrawLabel(string ImageName, Rectangle r)
+        public IDrawingContext DrawImageResource(string ImageName, Rectangle r)
         {
-            // Unlike the DrawText overloads, this looks in this assembly's resources, not the
-            // caller's.
-            return DrawSymbol(ResourceCache.GetInstance().LoadResource(ImageName, Assembly.GetExecutingAssembly()), r);
+            // Unlike the DrawBitmapResource overloads, this looks in this assembly's resources, not
+            // the caller's.
+            return DrawImage(ResourceCache.GetInstance().LoadResource(ImageName, Assembly.GetExecutingAssembly()), r);
         }
 
-        public IDrawingContext DrawLabelRegion(string ImageName, Rectangle imgPos, Rectangle srcPos)
+        public IDrawingContext DrawImageResourceRegion(string ImageName, Rectangle imgPos, Rectangle srcPos)
         {
             throw new NotSupportedException();
         }

@@ -181,7 +181,7 @@ namespace Adapters {
 			}
 		}
 		public void PaintScrollBars ( IDrawingContext context ) {
-			context.DrawLabel ( Resources.StringTable.GetString25(), new Rectangle ( base.Size.Width - this.ScrollBarWidth, 0, this.ScrollBarWidth, base.Size.Height ) );
+			context.DrawImageResource ( Resources.StringTable.GetString25(), new Rectangle ( base.Size.Width - this.ScrollBarWidth, 0, this.ScrollBarWidth, base.Size.Height ) );
 			Int32 thumbHeight = 0;
 			Int32 thumbWidth = 0;
 			Int32 thumbOffset = 0;

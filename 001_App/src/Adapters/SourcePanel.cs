@@ -20,7 +20,7 @@ namespace Adapters {
 			set { source = value; }
 		}
 		public override void Render ( IDrawingContext context ) {
-			context.DrawSymbol ( source, 0, 0, Size.Width, Size.Height );
+			context.DrawImage ( source, 0, 0, Size.Width, Size.Height );
 		}
 	}
 }

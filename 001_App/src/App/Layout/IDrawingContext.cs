@@ -28,9 +28,9 @@ namespace App.Layout
         IDrawingContext FillRectangle(int x1, int y1, int x2, int y2);
         IDrawingContext FillRectangle(Rectangle r);
         IDrawingContext FillEllipse(int x1, int y1, int x2, int y2);
-        IDrawingContext DrawSymbol(CaptureSession pi, int x, int y, int w, int h);
-        IDrawingContext DrawSymbol(CaptureSession pi, Rectangle r);
-        IDrawingContext DrawLabel(string ImageName, Rectangle r);
+        IDrawingContext DrawImage(CaptureSession pi, int x, int y, int w, int h);
+        IDrawingContext DrawImage(CaptureSession pi, Rectangle r);
+        IDrawingContext DrawImageResource(string ImageName, Rectangle r);
         IDrawingContext DrawString(string s);
         int MeasureText(string s, int w);
         Size MeasureString(string s);
