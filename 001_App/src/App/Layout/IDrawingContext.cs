@@ -5,8 +5,7 @@ using Adapters;
 namespace App.Layout
 {
     /// <summary>
-    /// Drawing surface in layout units; ImageCanvas draws it onto GDI+. The member names do not
-    /// always match what they draw: see ImageCanvas.
+    /// Drawing surface in layout units; ImageCanvas draws it onto GDI+.
     /// </summary>
     public interface IDrawingContext
     {

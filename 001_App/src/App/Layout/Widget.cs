@@ -23,8 +23,8 @@ namespace App.Layout {
 
     protected readonly List<Widget> children = new List<Widget>();
     /// <summary>
-    /// When true, TapHandler runs before the children and a tap it handles stops the search. When false,
-    /// it runs only if no child handled the point.
+    /// When true, TapHandler runs before the children and a tap it handles stops the search. When
+    /// false, it runs only if no child handled the point.
     /// </summary>
     public bool tapHandlerFirst = false;
     public Widget() {
@@ -120,8 +120,8 @@ namespace App.Layout {
       set { State = value ? StateActive : StateInactive; }
     }
     /// <summary>
-    /// Every assignment raises StateChanged, even when the value is unchanged. Setting IsActive does the
-    /// same.
+    /// Every assignment raises StateChanged, even when the value is unchanged. Setting IsActive does
+    /// the same.
     /// </summary>
     public System.Int32 State {
       get { return this.state; }
