@@ -40,40 +40,40 @@ namespace App.Carousel
 			this.rowTracks = value;
 		}
 
-		public Widget GetElement(int num, int y2)
+		public Widget GetElement(int row, int column)
 		{
-			LayoutSlot c = slots.FirstOrDefault(o => o.GetLeft() == num && o.GetSlotIndex() == y2);
-			return c == null ? null : c.GetElement();
+			LayoutSlot slot = slots.FirstOrDefault(o => o.GetRow() == row && o.GetColumn() == column);
+			return slot == null ? null : slot.GetElement();
 		}
 
-		public void SetElement(int x2, int y2, Widget color)
+		public void SetElement(int row, int column, Widget element)
 		{
-			this.PlaceUnitElement(x2, y2, color);
+			this.PlaceUnitElement(row, column, element);
 		}
 
-		public Point LocateElement(Widget c)
+		public Point LocateElement(Widget element)
 		{
-			LayoutSlot c2 = slots.FirstOrDefault(o => o.GetElement() == c);
+			LayoutSlot slot = slots.FirstOrDefault(o => o.GetElement() == element);
 			// Returns Point.Empty when the element is absent, which matches an element found at
 			// 0,0.
-			return c2 != null ? new Point(c2.GetSlotIndex(), c2.GetLeft()) : Point.Empty;
+			return slot != null ? new Point(slot.GetColumn(), slot.GetRow()) : Point.Empty;
 		}
 
-		public void PlaceElement(int x, int y, int sizex, int sizey, Widget color)
+		public void PlaceElement(int row, int column, int rowSpan, int columnSpan, Widget element)
 		{
 			// Any slot already at this cell is dropped, so each cell keeps at most one slot.
-			foreach (LayoutSlot current in slots.Where(o => o.GetLeft() == x && o.GetSlotIndex() == y).ToList())
+			foreach (LayoutSlot current in slots.Where(o => o.GetRow() == row && o.GetColumn() == column).ToList())
 			{
 				slots.Remove(current);
 			}
-			LayoutSlot value = new LayoutSlot();
-			value.SetSlotIndex(y);
-			value.SetLeft(x);
-			value.SetTop(sizey);
-			value.SetOrder(sizex);
-			value.SetElement(color);
-			slots.Add(value);
-			base.AddChild(color);
+			LayoutSlot slot = new LayoutSlot();
+			slot.SetColumn(column);
+			slot.SetRow(row);
+			slot.SetColumnSpan(columnSpan);
+			slot.SetRowSpan(rowSpan);
+			slot.SetElement(element);
+			slots.Add(slot);
+			base.AddChild(element);
 			Relayout();
 		}
 
@@ -86,15 +86,15 @@ namespace App.Carousel
 				int nextPos = 0;
 				for (var j = 0; j < GetRowTracks().Count(); j++)
 				{
-					// SlotIndex is matched against the column index and Left against the row
-					// index. A slot whose values lie beyond the track counts is never positioned.
-					foreach (LayoutSlot current in slots.Where(o => o.GetSlotIndex() == i && o.GetLeft() == j).ToList())
+					// A slot whose row or column lies beyond the track counts is never
+					// positioned.
+					foreach (LayoutSlot current in slots.Where(o => o.GetColumn() == i && o.GetRow() == j).ToList())
 					{
 						current.GetElement().Location = new Point(basePos, nextPos);
 						// Size is the sum of the spanned track amounts, and Take stops at the last
 						// track. With columns 100 and 50, a span of 3 starting at column 1 gives a
 						// width of 50.
-						current.GetElement().Size = new Size(GetColumnTracks().Skip(i).Take(current.GetTop()).Sum(o => o.GetAmount()), GetRowTracks().Skip(j).Take(current.GetOrder()).Sum(o => o.GetAmount()));
+						current.GetElement().Size = new Size(GetColumnTracks().Skip(i).Take(current.GetColumnSpan()).Sum(o => o.GetAmount()), GetRowTracks().Skip(j).Take(current.GetRowSpan()).Sum(o => o.GetAmount()));
 					}
 					nextPos += this.GetRowTracks()[j].GetAmount();
 				}
@@ -102,9 +102,9 @@ namespace App.Carousel
 			}
 		}
 
-		public void PlaceUnitElement(int x2, int y2, Widget color)
+		public void PlaceUnitElement(int row, int column, Widget element)
 		{
-			this.PlaceElement(x2, y2, 1, 1, color);
+			this.PlaceElement(row, column, 1, 1, element);
 		}
 	}
 }

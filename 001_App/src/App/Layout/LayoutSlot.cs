@@ -53,52 +53,52 @@ namespace App.Layout
             element = value;
         }
 
-        private int slotIndex;
+        private int column;
 
-        public int GetSlotIndex()
+        public int GetColumn()
         {
-            return slotIndex;
+            return column;
         }
 
-        public void SetSlotIndex(int value)
+        public void SetColumn(int value)
         {
-            slotIndex = value;
+            column = value;
         }
 
-        private int left;
+        private int row;
 
-        public int GetLeft()
+        public int GetRow()
         {
-            return left;
+            return row;
         }
 
-        public void SetLeft(int value)
+        public void SetRow(int value)
         {
-            left = value;
+            row = value;
         }
 
-        private int top;
+        private int columnSpan;
 
-        public int GetTop()
+        public int GetColumnSpan()
         {
-            return top;
+            return columnSpan;
         }
 
-        public void SetTop(int value)
+        public void SetColumnSpan(int value)
         {
-            top = value;
+            columnSpan = value;
         }
 
-        private int order;
+        private int rowSpan;
 
-        public int GetOrder()
+        public int GetRowSpan()
         {
-            return order;
+            return rowSpan;
         }
 
-        public void SetOrder(int value)
+        public void SetRowSpan(int value)
         {
-            order = value;
+            rowSpan = value;
         }
 
         #endregion
