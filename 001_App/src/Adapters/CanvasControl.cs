@@ -284,7 +284,7 @@ namespace Adapters
             this.swipeDetector.Press(PointExtensions2.ToUnitPoint(point));
             // In OnPress mode feedback plays on every press, even when no widget is hit.
             if (Settings.Feedback == Settings.FeedbackMode.OnPress)
-                DpiHelper.GetLocalizer().StartDefault();
+                DpiHelper.GetScheduler().StartDefault();
             base.OnMouseDown(e);
         }
         protected override void OnMouseMove(MouseEventArgs e)
@@ -360,7 +360,7 @@ namespace Adapters
                 // In OnRelease mode feedback plays only when the earlier press found a widget.
                 if (pressedWidget != null && Settings.Feedback == Settings.FeedbackMode.OnRelease)
                 {
-                    DpiHelper.GetLocalizer().StartDefault();
+                    DpiHelper.GetScheduler().StartDefault();
                 }
                 foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
                 {

@@ -110,7 +110,7 @@ namespace App.Layout
     private static Graphics measureGraphics;
 
     /// <summary>Shared scheduler.</summary>
-    private static CaptureScheduler localizer;
+    private static CaptureScheduler scheduler;
 
     /// <summary>Smoothing enabled.</summary>
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -230,14 +230,14 @@ namespace App.Layout
     }
 
     /// <summary>Gets the shared scheduler.</summary>
-    public static CaptureScheduler GetLocalizer()
+    public static CaptureScheduler GetScheduler()
     {
-      if (localizer == null)
+      if (scheduler == null)
       {
-        localizer = new CaptureScheduler();
+        scheduler = new CaptureScheduler();
       }
 
-      return localizer;
+      return scheduler;
     }
 
     /// <summary>Gets the image behind the measuring graphics.</summary>

@@ -305,7 +305,7 @@ namespace App.Layout {
       // (50,20), and integer division truncates odd sizes.
       Transform = new Transform2D { ScaleX = 0.9f, ScaleY = 0.9f, Translation = new Point(Size.Width / 2, Size.Height / 2) };
       if (Settings.Feedback == Settings.FeedbackMode.OnPress)
-        DpiHelper.GetLocalizer().StartDefault();
+        DpiHelper.GetScheduler().StartDefault();
       Invalidate();
       // Returning this makes FindAt report the pressed widget as the target.
       return this;
