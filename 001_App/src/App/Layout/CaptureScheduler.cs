@@ -48,7 +48,7 @@ namespace App.Layout
         }
         public void StartDefault()
         {
-            this.StartWorker(Settings.CaptureDelay);
+            this.StartWorker(Settings.FeedbackMs);
         }
         private sealed class ThreadWorker
         {

@@ -56,7 +56,7 @@ namespace App.Layout
     public static FeedbackMode Feedback = FeedbackMode.Off;
 
     /// <summary>Length of the touch feedback in milliseconds.</summary>
-    public static int CaptureDelay = 50;
+    public static int FeedbackMs = 50;
 
     /// <summary>True if the display shows the picture mirrored left to right.</summary>
     public static bool IsMirroredX;
