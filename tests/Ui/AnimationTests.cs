@@ -8,7 +8,7 @@ namespace Tests.Ui
     public class AnimationTests
     {
         static EasedAnimation Move(int to, int ms, System.Action<int> changed) =>
-            new EasedAnimation(EasedAnimation.EasingFunctions.EaseOutCubic) { FromValue = 0, ToValue = to, Position = ms, ValueChanged = changed };
+            new EasedAnimation(EasedAnimation.EasingFunctions.EaseOutCubic) { FromValue = 0, ToValue = to, Duration = ms, ValueChanged = changed };
 
         [Fact]
         public void EasedAnimationReachesItsEndValue()

@@ -37,7 +37,7 @@ namespace Adapters
         private Action refreshAction;
         public CanvasControl()
         {
-            // The same value, read back through GetAnimationDuration, is given as Position to every
+            // The same value, read back through GetAnimationDuration, is given as Duration to every
             // show and hide animation.
             this.SetAnimationDuration(600);
             // Every gesture reaches the control through these callbacks, so they must be set
@@ -181,13 +181,13 @@ namespace Adapters
             AnimationPlayer player = new AnimationPlayer();
             foreach (var widget in this.overlays.Where(item => item.Behavior != null))
             {
-                widget.Behavior.Position = this.GetAnimationDuration();
+                widget.Behavior.Duration = this.GetAnimationDuration();
                 player.Add(widget.Behavior);
             }
             if (this.GetDragMode() != DragMode.Off)
             {
                 EasedAnimation slide = new EasedAnimation(EasedAnimation.EasingFunctions.Linear);
-                slide.Position = this.GetAnimationDuration();
+                slide.Duration = this.GetAnimationDuration();
                 // Vertical slides from -width to +width; horizontal from -width to -3×width.
                 slide.ToValue = this.GetDragMode() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
                 slide.FromValue = this.GetDragMode() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
@@ -196,7 +196,7 @@ namespace Adapters
             }
             {
                 TimedAnimation timer = new TimedAnimation();
-                timer.Position = this.GetAnimationDuration();
+                timer.Duration = this.GetAnimationDuration();
                 timer.OnCompleted = () => this.RenderFrame();
                 player.Add(timer);
             }
@@ -211,13 +211,13 @@ namespace Adapters
             AnimationPlayer player = new AnimationPlayer();
             foreach (var widget in this.overlays.Where(item => item.FallbackBehavior != null))
             {
-                widget.FallbackBehavior.Position = this.GetAnimationDuration();
+                widget.FallbackBehavior.Duration = this.GetAnimationDuration();
                 player.Add(widget.FallbackBehavior);
             }
             if (this.GetDragMode() != DragMode.Off)
             {
                 EasedAnimation slide = new EasedAnimation(EasedAnimation.EasingFunctions.Linear);
-                slide.Position = this.GetAnimationDuration();
+                slide.Duration = this.GetAnimationDuration();
                 slide.FromValue = this.GetDragMode() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
                 slide.ToValue = this.GetDragMode() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
                 slide.ValueChanged = ((int value) => this.SetClipLeftOut(value));
@@ -225,7 +225,7 @@ namespace Adapters
             }
             {
                 TimedAnimation timer = new TimedAnimation();
-                timer.Position = this.GetAnimationDuration();
+                timer.Duration = this.GetAnimationDuration();
                 timer.OnCompleted = () => this.RenderAfterHide();
                 player.Add(timer);
             }

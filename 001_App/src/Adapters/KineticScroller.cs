@@ -23,7 +23,7 @@ namespace Adapters
         private int startTime;
         private bool running;
 
-        public int Position { get; set; }
+        public int Duration { get; set; }
 
         public void Start()
         {

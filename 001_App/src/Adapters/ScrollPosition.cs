@@ -114,9 +114,9 @@ namespace Adapters
 			if (Value < MinValue)
 			{
 				EasedAnimation bounce = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic) { FromValue = Value, ToValue = MinValue };
-				// Position 250 becomes the end time in milliseconds when the eased animation
+				// Duration 250 becomes the end time in milliseconds when the eased animation
 				// starts.
-				bounce.Position = 250;
+				bounce.Duration = 250;
 				bounce.ValueChanged = OnReachedMin;
 				Run(bounce);
 				return true;
@@ -124,7 +124,7 @@ namespace Adapters
 			if (Value > MaxValue)
 			{
 				EasedAnimation bounce = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic) { FromValue = Value, ToValue = MaxValue };
-				bounce.Position = 250;
+				bounce.Duration = 250;
 				bounce.ValueChanged = OnReachedMax;
 				Run(bounce);
 				return true;

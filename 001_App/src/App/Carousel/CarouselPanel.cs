@@ -163,7 +163,7 @@ namespace App.Carousel
                              };
             // A swipe uses its flick-time-based duration once; the flag is cleared afterwards so
             // later snaps use Duration.
-            x.Position = HasPendingSwipe ? SwipeDuration : Duration;
+            x.Duration = HasPendingSwipe ? SwipeDuration : Duration;
             x.ValueChanged = new Action<int>(OnScrollAnimated);
 
             this.RunAnimation(x);

@@ -11,18 +11,18 @@ namespace App.Carousel
 	{
 		private readonly Func<IAnimation> source;
 
-		public int Position
+		public int Duration
 		{
 			get
 			{
 				// Like the other members, this getter guards against a null animation.
 				IAnimation animation = source();
-				return animation != null ? animation.Position : 0;
+				return animation != null ? animation.Duration : 0;
 			}
 			set
 			{
 				IAnimation animation = source();
-				if (animation != null) animation.Position = value;
+				if (animation != null) animation.Duration = value;
 			}
 		}
 

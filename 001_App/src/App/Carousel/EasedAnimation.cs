@@ -32,7 +32,7 @@ namespace App.Carousel
 			public static Func<double, double> Linear = t => t;
 		}
 
-		public int Position { get; set; }
+		public int Duration { get; set; }
 
 		public Func<double, double> Easing { get; set; }
 
@@ -42,9 +42,8 @@ namespace App.Carousel
 
 		public void Start()
 		{
-			// An unset end time falls back to Position, so Position acts as the duration in
-			// milliseconds.
-			if (EndTimeMs == 0) EndTimeMs = Position;
+			// An unset end time falls back to Duration, in milliseconds.
+			if (EndTimeMs == 0) EndTimeMs = Duration;
 			running = true;
 			progress = 0;
 			startTime = Environment.TickCount;

@@ -5,26 +5,26 @@ using Adapters;
 namespace App.Carousel
 {
     /// <summary>
-    /// Runs several animations as one; setting Position pushes the same value to every member.
+    /// Runs several animations as one; setting Duration pushes the same value to every member.
     /// </summary>
     public class AnimationGroup : List<IAnimation>, IAnimation
     {
         #region Définition
 
-        private int position;
+        private int duration;
         private bool stopped;
 
         public AnimationGroup(IEnumerable<IAnimation> animations) : base(animations) { }
 
         #endregion
 
-        public int Position
+        public int Duration
         {
-            get { return position; }
+            get { return duration; }
             set
             {
-                position = value;
-                ForEach(ApplyPosition);
+                duration = value;
+                ForEach(ApplyDuration);
             }
         }
 
@@ -48,9 +48,9 @@ namespace App.Carousel
             stopped = true;
         }
 
-        private void ApplyPosition(IAnimation animation)
+        private void ApplyDuration(IAnimation animation)
         {
-            animation.Position = position;
+            animation.Duration = duration;
         }
     }
 
@@ -83,8 +83,8 @@ namespace App.Carousel
             int elapsed = Environment.TickCount - startTime;
             if (elapsed >= CompleteAfterMs) OnCompleted();
             // Keeps running while elapsed is within LoopAfterMs, or while LoopAfterMs is zero and
-            // elapsed is under Position.
-            running = !(LoopAfterMs != 0 || elapsed >= Position) || !(elapsed > LoopAfterMs);
+            // elapsed is under Duration.
+            running = !(LoopAfterMs != 0 || elapsed >= Duration) || !(elapsed > LoopAfterMs);
             return running;
         }
 
@@ -95,7 +95,7 @@ namespace App.Carousel
 
         public Action OnCompleted { get; set; }
 
-        public int Position { get; set; }
+        public int Duration { get; set; }
 
         public int CompleteAfterMs { get; set; }
 

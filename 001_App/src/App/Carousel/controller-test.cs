@@ -225,7 +225,7 @@ namespace App.Carousel
     private void AnimateSnapping()
     {
       var animation = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSquare);
-      animation.Position = 200;
+      animation.Duration = 200;
       animation.FromValue = scrollOffset;
       animation.ToValue = 0;
       // Each step writes scrollOffset and invalidates until it reaches 0.
@@ -244,7 +244,7 @@ namespace App.Carousel
 
       // Sliding window
       var slide = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSquare);
-      slide.Position = 300;
+      slide.Duration = 300;
       // Going forward, names start shifted right by the old name's width and slide left by exactly
       // that name. Going back, they start a full strip width to the left.
       slide.FromValue = wrapped ? -this.Size.Width : CalculateText(previousName).Width;
@@ -254,7 +254,7 @@ namespace App.Carousel
 
       // Slide the content panel in
       var panelSlide = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSoft);
-      panelSlide.Position = 600;
+      panelSlide.Duration = 600;
       // Content enters from the right going forward, from the left going back.
       panelSlide.FromValue = wrapped ? -this.Size.Width : this.Size.Width;
       panelSlide.ToValue = 0;
@@ -266,7 +266,7 @@ namespace App.Carousel
 
       // Redraw when done
       var refresh = new TimedAnimation();
-      refresh.Position = 600;
+      refresh.Duration = 600;
       refresh.OnCompleted = Invalidate;
       animations[3] = refresh;
 
@@ -419,7 +419,7 @@ namespace App.Layout
         // Each child starts a quarter of the offset away and eases back, with integer division: an
         // offset of 240 starts it 60 px right, and -240 starts it 60 px left.
         var animation = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSquare) { FromValue = child.Location.X + (offset / 4), ToValue = child.Location.X };
-        animation.Position = 600;
+        animation.Duration = 600;
         animation.ValueChanged = value => child.Location = new Point(value, child.Location.Y);
         return animation;
       }));
