@@ -15,7 +15,7 @@ namespace App.Carousel
     {
         #region Внутренние Поля
 
-        protected IAnimation CurrentCommand;
+        protected IAnimation CurrentAnimation;
 
         protected int RawOffset;
         protected bool IsDragging;
@@ -44,12 +44,12 @@ namespace App.Carousel
             protected set { busy = value; }
         }
 
-        private bool suspended;
+        private bool edgeDamping;
 
         public bool EdgeDamping
         {
-            get { return suspended; }
-            set { suspended = value; }
+            get { return edgeDamping; }
+            set { edgeDamping = value; }
         }
 
         public int ItemWidth
@@ -156,17 +156,17 @@ namespace App.Carousel
                 ? (Func<double, double>) EasedAnimation.EasingFunctions.SqrtSineNormalized
                 : EasedAnimation.EasingFunctions.EaseInOutSquare;
 
-            EasedAnimation x = new EasedAnimation(easing)
+            EasedAnimation snap = new EasedAnimation(easing)
                              {
                                  FromValue = RawOffset,
                                  ToValue = ItemIndex * itemWidth
                              };
             // A swipe uses its flick-time-based duration once; the flag is cleared afterwards so
             // later snaps use Duration.
-            x.Duration = HasPendingSwipe ? SwipeDuration : Duration;
-            x.ValueChanged = new Action<int>(OnScrollAnimated);
+            snap.Duration = HasPendingSwipe ? SwipeDuration : Duration;
+            snap.ValueChanged = new Action<int>(OnScrollAnimated);
 
-            this.RunAnimation(x);
+            this.RunAnimation(snap);
 
             HasPendingSwipe = false;
 
@@ -289,25 +289,25 @@ namespace App.Carousel
 
         private void RunAnimation(IAnimation value)
         {
-            if (CurrentCommand != null)
+            if (CurrentAnimation != null)
             {
                 // Only one animation runs at a time; any earlier one is stopped and the player is
                 // cleared before the new one starts.
-                CurrentCommand.Stop();
+                CurrentAnimation.Stop();
             }
 
-            CurrentCommand = value;
+            CurrentAnimation = value;
             Animator.Shutdown();
             Animator.Clear();
-            Animator.Add(CurrentCommand);
+            Animator.Add(CurrentAnimation);
             Animator.StartThread(new Action(OnAnimationFinished));
         }
 
         public override bool HandleFlick(Point start, Point end, int elapsedMs, Point origin)
         {
-            if (CurrentCommand != null)
+            if (CurrentAnimation != null)
             {
-                CurrentCommand.Stop();
+                CurrentAnimation.Stop();
             }
 
             if (!base.HandleFlick(start, end, elapsedMs, origin) && Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y)) //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
@@ -341,9 +341,9 @@ namespace App.Carousel
 
         public override bool HandleSlide(Point start, Point end, bool released, Point origin)
         {
-            if (CurrentCommand != null)
+            if (CurrentAnimation != null)
             {
-                CurrentCommand.Stop();
+                CurrentAnimation.Stop();
             }
 
             if (!base.HandleSlide(start, end, released, origin))
