@@ -47,7 +47,7 @@ namespace Tests.Ui
             Assert.Null(tapped);
             Assert.Equal(new Point(10, 40), flickedFrom);
             Assert.Equal(new Point(100, 40), flickedTo);
-            window.Close2();
+            window.Close();
         }
 
         [Fact]

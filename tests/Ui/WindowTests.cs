@@ -26,7 +26,7 @@ namespace Tests.Ui
                 && view.Title.Location == new Point(21, 9) && view.Subtitle.Location == new Point(21, 30)));
             Assert.Equal(view.Window.ClientSize.Height - 150, view.HeaderPanel.Size.Height);
 
-            view.Close2();
+            view.Close();
             Assert.True(view.Title.Location.Y < 0);
             Assert.True(view.Window.IsDisposed || !view.Window.Visible);
         }

@@ -18,10 +18,10 @@ namespace Adapters
 		/// The surface commits its layout before the base reset runs, so the base works with the
 		/// surface's settled layout.
 		/// </summary>
-		public override void Close2()
+		public override void Close()
 		{
 			Surface.CommitLayout();
-			base.Close2();
+			base.Close();
 		}
 
 		protected override void OpenChild(AppWindow source)

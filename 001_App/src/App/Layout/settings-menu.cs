@@ -91,7 +91,7 @@ namespace App.Layout
     }
 
     /// <summary>Closes the window.</summary>
-    public virtual void Close2()
+    public virtual void Close()
     {
       Window.Close();
     }
