@@ -45,7 +45,7 @@ namespace Adapters
         /// <summary>
         /// Drops the bitmap without disposing it, so calls that read the bitmap after this fail.
         /// </summary>
-        public uint Refresh()
+        public uint Release()
         {
             this.bitmap = null;
             return 0;

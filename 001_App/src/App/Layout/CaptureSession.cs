@@ -61,12 +61,12 @@ namespace App.Layout
             }
         }
         /// <summary>
-        /// Only refreshes the store; with BitmapFrame this drops its bitmap reference, so later
+        /// Only releases the store; with BitmapFrame this drops its bitmap reference, so later
         /// draws through it will fail.
         /// </summary>
         public void Dispose()
         {
-            this.Source.Refresh();
+            this.Source.Release();
         }
     }
 }

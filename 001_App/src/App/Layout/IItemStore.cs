@@ -12,7 +12,7 @@ namespace App.Layout
         uint GetItemSize(out Size size);
         uint GetItemInfo(out DeviceMetrics info);
         uint DrawItem(IntPtr hdc, ref Rectangle source, IntPtr clip);
-        uint Refresh();
+        uint Release();
     }
 
     /// <summary>
