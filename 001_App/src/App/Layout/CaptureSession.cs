@@ -34,7 +34,7 @@ namespace App.Layout
         /// Keeps the source size but moves it to location; any exception is reported as status 1,
         /// matching the uint status style of the store.
         /// </summary>
-        public uint CaptureAt(IntPtr target, Point location, Rectangle area)
+        public uint DrawAt(IntPtr target, Point location, Rectangle area)
         {
             try
             {
@@ -48,7 +48,7 @@ namespace App.Layout
                 return 1;
             }
         }
-        public uint CaptureRegion(IntPtr target, Rectangle region, Rectangle area)
+        public uint DrawRegion(IntPtr target, Rectangle region, Rectangle area)
         {
             try
             {
