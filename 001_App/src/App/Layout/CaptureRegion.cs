@@ -76,34 +76,33 @@ namespace App.Layout
             this.GetWidth().SetScaledValue(bounds.Width);
             this.GetHeight().SetScaledValue(bounds.Height);
         }
-        public Dimension2 GetPositionSize()
+        public Dimension2 GetLeft()
         {
             return this.GetPosition().GetX();
         }
-        public void SetPositionSize(Dimension2 value)
+        public void SetLeft(Dimension2 value)
         {
             this.GetPosition().SetX(value);
         }
-        public Dimension2 GetTrailingSize()
+        public Dimension2 GetTop()
         {
             return this.GetPosition().GetY();
         }
-        public void SetTrailingSize(Dimension2 value)
+        public void SetTop(Dimension2 value)
         {
             this.GetPosition().SetY(value);
         }
         /// <summary>
-        /// Adds the Y part of the position to the height, despite the name; for Y 10 and height 40
-        /// this returns 50.
+        /// Adds the Y part of the position to the height; for Y 10 and height 40 this returns 50.
         /// </summary>
-        public Dimension2 GetCombinedWidth()
+        public Dimension2 GetBottom()
         {
             return this.GetPosition().GetY() + this.GetHeight();
         }
         /// <summary>
         /// Adds the X part of the position to the width; for X 5 and width 30 this returns 35.
         /// </summary>
-        public Dimension2 GetCombinedHeight()
+        public Dimension2 GetRight()
         {
             return this.GetPosition().GetX() + this.GetWidth();
         }
