@@ -32,9 +32,9 @@ namespace Adapters
 			return widget;
 		}
 
-		public static Widget BounceHorizontalEased(Widget widget, bool forward)
+		public static Widget BounceVerticalEased(Widget widget, bool forward)
 		{
-			// Despite its name this animates the Y coordinate, through BounceVertical.
+			// Animates the Y coordinate, through BounceVertical with the easings BounceHorizontal uses.
 			return BounceVertical(widget, forward, EasedAnimation.EasingFunctions.SqrtSineNormalized, EasedAnimation.EasingFunctions.EaseInCubic);
 		}
 
@@ -62,9 +62,9 @@ namespace Adapters
 			return BounceHorizontal(widget, forward);
 		}
 
-		public static Widget BounceHorizontalEasedFluent(this Widget widget, bool forward)
+		public static Widget BounceVerticalEasedFluent(this Widget widget, bool forward)
 		{
-			return BounceHorizontalEased(widget, forward);
+			return BounceVerticalEased(widget, forward);
 		}
 		#endregion
 	}

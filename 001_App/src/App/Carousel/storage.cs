@@ -44,8 +44,8 @@ namespace App.Carousel
 
       Surface.AddOverlay(BodyPanel);
       Surface.AddOverlay(HeaderPanel);
-      Surface.AddOverlay(ScrollAnimations.BounceHorizontalEasedFluent(titleLabel, true));
-      Surface.AddOverlay(ScrollAnimations.BounceHorizontalEasedFluent(subtitleLabel, true));
+      Surface.AddOverlay(ScrollAnimations.BounceVerticalEasedFluent(titleLabel, true));
+      Surface.AddOverlay(ScrollAnimations.BounceVerticalEasedFluent(subtitleLabel, true));
     }
 
     #region props
