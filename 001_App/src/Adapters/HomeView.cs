@@ -24,22 +24,22 @@ namespace Adapters
             this.AddChild(menu);
         }
 
-        private TextBlock CreateItem(string c, string g)
+        private TextBlock CreateItem(string title, string subtitle)
         {
-            TextLabel o = new TextLabel(g);
-            o.Style = Theme.MutedCaptionStyle;
-            o.SizeMode = TextLabel.SizeMode2.Natural;
+            TextLabel label = new TextLabel(subtitle);
+            label.Style = Theme.MutedCaptionStyle;
+            label.SizeMode = TextLabel.SizeMode2.Natural;
 
             // Each subtitle label is also registered in the view's Items, in addition to being the
             // content of its menu entry.
-            this.Items.Add(o);
+            this.Items.Add(label);
 
-            TextBlock m = new TextBlock();
-            m.Style = Theme.CaptionStyle;
-            m.Text = c;
-            m.Child = o;
+            TextBlock item = new TextBlock();
+            item.Style = Theme.CaptionStyle;
+            item.Text = title;
+            item.Child = label;
 
-            return m;
+            return item;
         }
     }
 }
