@@ -210,8 +210,7 @@ namespace App.Layout
         {
             get
             {
-                // Size 8 is given as a literal and does not follow TinySize if that changes.
-                var style = new TextStyle(CaptionFont, 8, WhiteColor);
+                var style = new TextStyle(CaptionFont, TinySize, WhiteColor);
                 style.Padding = new Spacing(0, 20, 0);
                 return style;
             }
@@ -221,8 +220,7 @@ namespace App.Layout
         {
             get
             {
-                // Size 25 is given as a literal and does not follow HugeSize if that changes.
-                var style = new TextStyle(BodyFont, 25, WhiteColor);
+                var style = new TextStyle(BodyFont, HugeSize, WhiteColor);
                 style.Padding = new Spacing(0, 20, 0);
                 return style;
             }
