@@ -68,11 +68,11 @@ namespace Adapters
 
         /// <summary>
         /// These are the drawn extent converted back to units. SetOrigin keeps boundary.Y equal to
-        /// origin.Y, so Height equals the boundary height. OriginX is the width left to the right
-        /// of the origin.
+        /// origin.Y, so Height equals the boundary height. RemainingWidth is the width left to the
+        /// right of the origin.
         /// </summary>
         public int Width => DpiHelper.ToUnits(boundary.Width);
-        public int OriginX => DpiHelper.ToUnits(GetWidth() - origin.X);
+        public int RemainingWidth => DpiHelper.ToUnits(GetWidth() - origin.X);
         public int Height => DpiHelper.ToUnits(boundary.Bottom - origin.Y);
 
         public Rectangle ClipBounds
