@@ -22,7 +22,7 @@ namespace App.Layout
         public void ApplyMode(CaptureMode mode)
         {
             FrameParams frame = new FrameParams();
-            frame.Total = (uint)mode;
+            frame.Mode = (uint)mode;
             for (int index = 0; index < count; index++)
             {
                 frame.Index = (uint)index;
@@ -86,7 +86,7 @@ namespace App.Layout
         private class FrameParams
         {
             public uint Index;
-            public uint Total;
+            public uint Mode;
             public int OriginX;
             public int OriginY;
             public int Width;
