@@ -116,13 +116,13 @@ namespace Adapters
         }
 
         /// <summary>
-        /// Only the width comes from r; the height stays the image height set by the constructor.
+        /// Only the width is given; the height stays the image height set by the constructor.
         /// </summary>
-        public static ImageCanvas Create(Graphics g, Image img, int x, int y, int r)
+        public static ImageCanvas Create(Graphics g, Image img, int x, int y, int width)
         {
             var ret = new ImageCanvas(g, img);
 
-            ret.SetWidth(r);
+            ret.SetWidth(width);
             ret.SetOrigin(new Point(x, y));
 
             return ret;
@@ -690,27 +690,27 @@ namespace Adapters
             }
         }
 
-        public BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap canver)
+        public BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap bitmap)
         {
-            var newGraprhics = System.Drawing.Graphics.FromImage(canver);
+            var bitmapGraphics = System.Drawing.Graphics.FromImage(bitmap);
             var b = ToPixelRect(bound);
-            // Copies region b of the canvas image to the top-left of canver. The new Graphics is
+            // Copies region b of the canvas image to the top-left of bitmap. The new Graphics is
             // handed to the painter together with the region and the canvas Graphics.
-            newGraprhics.DrawImage(image, 0, 0, b, GraphicsUnit.Pixel);
-            DpiHelper.ApplyQuality(newGraprhics);
-            return new BufferedImagePainter(canver, newGraprhics, b, Canvas);
+            bitmapGraphics.DrawImage(image, 0, 0, b, GraphicsUnit.Pixel);
+            DpiHelper.ApplyQuality(bitmapGraphics);
+            return new BufferedImagePainter(bitmap, bitmapGraphics, b, Canvas);
         }
 
-        public BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap canver)
+        public BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap bitmap)
         {
-            var newGraprhics = System.Drawing.Graphics.FromImage(canver);
+            var bitmapGraphics = System.Drawing.Graphics.FromImage(bitmap);
             var b = ToPixelRect(bound);
             // Flushes pending drawing on the canvas so the copy taken from the image includes
             // drawing already issued.
             Canvas.Flush();
-            newGraprhics.DrawImage(image, 0, 0, b, GraphicsUnit.Pixel);
-            DpiHelper.ApplyQuality(newGraprhics);
-            return new BufferedImagePainter(canver, newGraprhics, b, Canvas);
+            bitmapGraphics.DrawImage(image, 0, 0, b, GraphicsUnit.Pixel);
+            DpiHelper.ApplyQuality(bitmapGraphics);
+            return new BufferedImagePainter(bitmap, bitmapGraphics, b, Canvas);
         }
 
         public int ToPixelWidth(int x)

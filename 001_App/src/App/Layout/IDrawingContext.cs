@@ -38,8 +38,8 @@ namespace App.Layout
         IDrawingContext MoveToPoint(Point origin, Transform2D tp);
         IDrawingContext MoveToPoint(Point origin);
         void Apply(Action<IDrawingContext> onscope);
-        BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap canver);
-        BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap canver);
+        BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap bitmap);
+        BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap bitmap);
         int ToPixelHeight(int y);
         int ToPixelX(int orgX);
         int ToPixelY(int orgY);
