@@ -701,7 +701,7 @@ namespace Adapters
             return new BufferedImagePainter(bitmap, bitmapGraphics, b, Canvas);
         }
 
-        public BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap bitmap)
+        public BufferedImagePainter DrawBitmapFlushed(Rectangle bound, Bitmap bitmap)
         {
             var bitmapGraphics = System.Drawing.Graphics.FromImage(bitmap);
             var b = ToPixelRect(bound);

@@ -140,14 +140,14 @@ namespace Adapters {
 						// A negative vertical offset means content has scrolled up past the top
 						// edge, so the top shadow is drawn.
 						if ( this.VerticalOffset < 0 ) {
-							context.DrawBitmapScaled ( new Rectangle ( 0, 0, base.Size.Width, shadowHeight ), topShadow ).Dispose();
+							context.DrawBitmapFlushed ( new Rectangle ( 0, 0, base.Size.Width, shadowHeight ), topShadow ).Dispose();
 						}
 						// The bottom shadow shows while the content's top offset is above its
 						// lowest allowed value, min(0, viewport height - content height). For
 						// example, content 500 tall in a viewport 200 tall gives a limit of -300,
 						// so the shadow shows until the offset reaches -300.
 						if ( this.VerticalOffset > Math.Min ( 0, -this.Content.Size.Height + base.Size.Height ) ) {
-							context.DrawBitmapScaled ( new Rectangle ( 0, base.Size.Height - shadowHeight, base.Size.Width, shadowHeight + 1 ), bottomShadow ).Dispose();
+							context.DrawBitmapFlushed ( new Rectangle ( 0, base.Size.Height - shadowHeight, base.Size.Width, shadowHeight + 1 ), bottomShadow ).Dispose();
 						}
 					}
 					surface.Context.MoveToPoint ( new Point ( this.HorizontalOffset, this.VerticalOffset ), content.Transform ).Apply ( this.Content.Render );

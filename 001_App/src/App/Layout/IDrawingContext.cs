@@ -39,7 +39,7 @@ namespace App.Layout
         IDrawingContext MoveToPoint(Point origin);
         void Apply(Action<IDrawingContext> onscope);
         BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap bitmap);
-        BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap bitmap);
+        BufferedImagePainter DrawBitmapFlushed(Rectangle bound, Bitmap bitmap);
         int ToPixelHeight(int y);
         int ToPixelX(int orgX);
         int ToPixelY(int orgY);
