@@ -31,10 +31,10 @@ namespace Adapters
             Canvas = g;
             image = img;
 
-            // The style reports every cursor change to LastPos, so setting X or Y alone grows the
-            // drawn area. The style constructor sets no position, so the callback does not run
+            // The style reports every cursor change to OnCursorMoved, so setting X or Y alone grows
+            // the drawn area. The style constructor sets no position, so the callback does not run
             // before boundary is assigned below.
-            Style = new DrawStyle(LastPos);
+            Style = new DrawStyle(OnCursorMoved);
 
             boundary = new Rectangle();
 
@@ -779,7 +779,7 @@ namespace Adapters
                 System.Math.Max(boundary.Width, dx),
                 System.Math.Max(boundary.Height, dy));
         }
-        void LastPos(int fx, int fy)
+        void OnCursorMoved(int fx, int fy)
         {
             // Called by the style on every cursor change. Converts the cursor from units so the
             // area covers it.
