@@ -11,16 +11,16 @@ namespace App.Carousel
     {
         #region Поля
 
-        private TextStyle metrics;
+        private TextStyle style;
 
-        public TextStyle GetMetrics()
+        public TextStyle GetStyle()
         {
-            return metrics;
+            return style;
         }
 
-        public void SetMetrics(TextStyle value)
+        public void SetStyle(TextStyle value)
         {
-            metrics = value;
+            style = value;
         }
 
         private Panel content;
@@ -49,7 +49,7 @@ namespace App.Carousel
 
             this.AddChild(this.Content);
             
-            this.SetMetrics(Theme.HeadingStyle);
+            this.SetStyle(Theme.HeadingStyle);
         }
         
         public CarouselItem(string value):this()
@@ -62,7 +62,7 @@ namespace App.Carousel
         {
             // The text style must be applied before measuring, because FitText measures with the
             // current context settings.
-            context.WithStyle(this.GetMetrics());
+            context.WithStyle(this.GetStyle());
 
             if (this.MeasureOnDraw)
             {
@@ -81,7 +81,7 @@ namespace App.Carousel
             else
             {
                 // When MeasureOnDraw is off, the style's own size is used every frame.
-                fontSize = this.GetMetrics().Size;
+                fontSize = this.GetStyle().Size;
             }
 
 
