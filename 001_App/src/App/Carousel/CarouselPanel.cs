@@ -312,8 +312,8 @@ namespace App.Carousel
 
             if (!base.HandleFlick(start, end, elapsedMs, origin) && Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y)) //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
             {
-                // A slower flick gives a longer snap: Duration times the flick's time over the longest
-                // flick time, never less than MinSwipeDuration; e.g. 600*100/500 = 120 gives 200.
+                // A slower flick gives a longer snap: Duration times the flick's time over the
+                // longest flick time, never less than MinSwipeDuration; 600*100/500 = 120 gives 200.
                 SwipeDuration = Math.Max(MinSwipeDuration, Duration * elapsedMs / SwipeSettings.Default.FlickMaxMs); //расчитываем время анимации в зависимости от силы удара
                 HasPendingSwipe = true;
 
