@@ -17,16 +17,16 @@ namespace Adapters
 
         public event Action Changed;
 
-        public bool Suspended { get; set; }
+        public bool AutoSize { get; set; }
 
         private readonly object syncRoot = new object();
 
         /// <summary>
-        /// Starts suspended, so added children grow the panel until a subclass turns that off.
+        /// Starts with AutoSize on, so added children grow the panel until a subclass turns it off.
         /// </summary>
         public Panel()
         {
-            Suspended = true;
+            AutoSize = true;
             // Deferred so the group is built from the children present when it is first used, not
             // at construction.
             Behavior = new DeferredAnimation(CreateBehavior);
@@ -65,9 +65,9 @@ namespace Adapters
 
             child.Parent = this;
 
-            // While suspended the panel only grows to fit the child's right and bottom edges,
+            // With AutoSize on the panel only grows to fit the child's right and bottom edges,
             // never shrinks.
-            if (Suspended)
+            if (AutoSize)
                 base.Size = new Size(Math.Max(child.Bounds.Right, base.Size.Width), Math.Max(child.Bounds.Bottom, base.Size.Height));
             child.RenderCallback = Invalidate;
             if (Changed != null) Changed.Invoke();
@@ -132,7 +132,7 @@ namespace Adapters
 
             child.Parent = this;
 
-            // Grows to fit the child even when not suspended.
+            // Grows to fit the child even when AutoSize is off.
             base.Size = new Size(Math.Max(child.Bounds.Right, base.Size.Width), Math.Max(child.Bounds.Bottom, base.Size.Height));
 
             child.RenderCallback = Invalidate;

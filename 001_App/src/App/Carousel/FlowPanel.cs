@@ -51,7 +51,7 @@ namespace App.Carousel
             this.vertical = vertical;
             // Turns off the base panel's grow-on-add so this panel sizes itself through
             // UpdateSize.
-            base.Suspended = false;
+            base.AutoSize = false;
             Spacing = 0;
             AddSizeChanged(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
         }
@@ -132,8 +132,8 @@ namespace App.Carousel
 
             Size contentSize = MeasureContent();
 
-            // When not suspended the panel only grows along its flow direction and never shrinks.
-            if (base.Suspended)
+            // With AutoSize off the panel only grows along its flow direction and never shrinks.
+            if (base.AutoSize)
             {
                 this.Size = contentSize;
             }
