@@ -33,14 +33,14 @@ namespace App.Carousel
       this.titleLabel = new TextLabel(title) { Style = Theme.SpacedCaptionStyle, Location = new Point(21, 9) };
       this.subtitleLabel = new TextLabel(subtitle) { Style = Theme.SpacedTitleStyle, Location = new Point(21, 30) };
 
-      var childHolder = new Panel();
-      childHolder.Size = new Size(ScaledSize.Width, ScaledSize.Height - 150);
-      childHolder.Location = new Point(0, 150);
-      HeaderPanel = childHolder;
+      var header = new Panel();
+      header.Size = new Size(ScaledSize.Width, ScaledSize.Height - 150);
+      header.Location = new Point(0, 150);
+      HeaderPanel = header;
 
-      var childHolder2 = new Panel();
-      childHolder2.Size = ScaledSize;
-      BodyPanel = childHolder2;
+      var body = new Panel();
+      body.Size = ScaledSize;
+      BodyPanel = body;
 
       Surface.AddOverlay(BodyPanel);
       Surface.AddOverlay(HeaderPanel);
