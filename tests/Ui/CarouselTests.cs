@@ -1,6 +1,5 @@
 using System.Drawing;
 using App.Carousel;
-using App.Layout;
 using Xunit;
 
 namespace Tests.Ui
@@ -14,7 +13,7 @@ namespace Tests.Ui
         public void AFlickToTheLeftSelectsTheNextTileAndSnapsToIt()
         {
             var carousel = new CarouselPanel();
-            ((Widget)carousel).Size = new Size(480, 700);
+            carousel.Size = new Size(480, 700);
             CarouselItem a = new CarouselItem("A"), b = new CarouselItem("B"), c = new CarouselItem("C");
             carousel.AddItem(a);
             carousel.AddItem(b);
@@ -22,7 +21,7 @@ namespace Tests.Ui
             CarouselItem selected = null;
             carousel.SelectionChanged += (panel, item) => selected = item;
 
-            Assert.True(carousel.HitTestScaled(new Point(300, 300), new Point(100, 300), 100, new Point(300, 300)));
+            Assert.True(carousel.HandleFlick(new Point(300, 300), new Point(100, 300), 100, new Point(300, 300)));
             Assert.Same(b, selected);
             Assert.True(Screen.Wait(() => carousel.Offset == carousel.ItemWidth && !carousel.Busy, 3000));
             Assert.Equal(new Point(-carousel.ItemWidth, 130), carousel.Track.Location);

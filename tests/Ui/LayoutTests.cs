@@ -19,23 +19,23 @@ namespace Tests.Ui
         public void TappingAPageNameMakesThatPageCurrent()
         {
             var strip = new PageStrip("Title");
-            ((Widget)strip).Size = new Size(480, 800);
+            strip.Size = new Size(480, 800);
             var one = new Page { Name = "One", Content = new Panel() };
             var two = new Page { Name = "Two", Content = new Panel() };
             strip.AddPage(one);
             strip.AddPage(two);
-            var first = DpiHelper.Canvas.MoveTo(0, 0).WithMotion(strip.activeStyle).MeasureString("One").Width;
+            var first = DpiHelper.Canvas.MoveTo(0, 0).WithStyle(strip.activeStyle).MeasureString("One").Width;
 
             // The names sit on the track at (21, 30), 20 apart.
-            Assert.True(strip.HitTest(new Point(21 + first + 20 + 2, 32)));
+            Assert.True(strip.HandleTap(new Point(21 + first + 20 + 2, 32)));
             Assert.Same(two, strip.GetCurrentPage());
         }
 
         [Fact]
         public void FlowPanelFillsItsColumnsAndWrapsToTheNextLine()
         {
-            var flow = new FlowPanel { Suspended = 2 };
-            ((Widget)flow).Size = new Size(300, 0);
+            var flow = new FlowPanel { Columns = 2 };
+            flow.Size = new Size(300, 0);
             Widget a = Box(0, 40), b = Box(0, 30), c = Box(0, 20);
             flow.AddChild(a);
             flow.AddChild(b);
@@ -65,13 +65,13 @@ namespace Tests.Ui
         [Fact]
         public void ListPanelStacksOneRowPerItem()
         {
-            var list = new ListPanel { Content = item => _ => Box(0, (int)item) };
-            ((Widget)list).Size = new Size(200, 100);
+            var list = new ListPanel { RowFactory = item => _ => Box(0, (int)item) };
+            list.Size = new Size(200, 100);
             list.Items = new BindingList<object> { 10, 20, 30 };
 
-            var rows = (Panel)((ScrollPanel)list).Content;
+            var rows = (Panel)list.Content;
             Assert.Equal(new[] { 0, 10, 30 }, rows.Elements.Select(r => r.Location.Y));
-            Assert.Equal(new Size(200, 60), ((Widget)rows).Size);
+            Assert.Equal(new Size(200, 60), rows.Size);
         }
     }
 }

@@ -24,31 +24,31 @@ namespace Adapters
         private readonly AnimationPlayer animationPlayer = new AnimationPlayer();
         private readonly SwipeDetector swipeDetector = new SwipeDetector();
         private bool isReady = false, isRendering = false;
-        public int ScrollOffset = 0;
+        public int PressDurationMs = 0;
         private DragMode dragMode;
-        private int dragStart;
-        private Func<Point, bool> mouseDownPredicate;
-        private Func<Point, bool> mouseMovePredicate;
-        private Func<Point, bool> mouseUpPredicate;
-        private Func<Point, Point, int, Point, bool> dragHandler;
-        private Func<Point, Point, bool, Point, bool> moveHandler;
+        private int animationDuration;
+        private Func<Point, bool> tapHandler;
+        private Func<Point, bool> doubleTapHandler;
+        private Func<Point, bool> longPressHandler;
+        private Func<Point, Point, int, Point, bool> flickHandler;
+        private Func<Point, Point, bool, Point, bool> slideHandler;
         private Func<Point, Widget> itemSelector;
         private Func<Point, Point, bool> pointFilter;
         private Action refreshAction;
         public CanvasControl()
         {
-            // The same value, read back through DisposeBuffers, is given as Position to every show
-            // and hide animation.
-            this.SetDragStart(600);
+            // The same value, read back through GetAnimationDuration, is given as Duration to every
+            // show and hide animation.
+            this.SetAnimationDuration(600);
             // Every gesture reaches the control through these callbacks, so they must be set
             // before any mouse event.
             swipeDetector.Tapped = this.OnTapped;
             swipeDetector.DoubleTapped = this.OnDoubleTapped;
             swipeDetector.LongPressed = this.OnLongPressed;
-            swipeDetector.Flicked = this.DispatchDrag;
-            swipeDetector.Slid = this.DispatchMove;
-            swipeDetector.Pressed = this.HandleHit;
-            swipeDetector.Dragged = this.HandleRelease;
+            swipeDetector.Flicked = this.DispatchFlick;
+            swipeDetector.Slid = this.DispatchSlide;
+            swipeDetector.Pressed = this.HandlePress;
+            swipeDetector.Released = this.HandleRelease;
         }
         /// <summary>
         /// Keeps a copy because RenderContent clears with backgroundColor, not base.BackColor.
@@ -60,43 +60,33 @@ namespace Adapters
                 backgroundColor = value;
             }
         }
-        /// <summary>
-        /// Despite the name this only returns the drag mode; it touches no buffers.
-        /// </summary>
-        public DragMode EnsureBuffers() => dragMode;
+        public DragMode GetDragMode() => dragMode;
         public void SetDragMode(DragMode value) => dragMode = value;
-        /// <summary>
-        /// Despite the name this only returns the drag start value.
-        /// </summary>
-        public int DisposeBuffers() => dragStart;
-        public void SetDragStart(int value) => dragStart = value;
-        public Func<Point, bool> GetMouseDownPredicate() => mouseDownPredicate;
-        /// <summary>
-        /// Sets the predicate that OnTapped calls, although it is named like the other handler
-        /// setters.
-        /// </summary>
-        public void SetDragHandler(Func<Point, bool> value) => mouseDownPredicate = value;
-        public Func<Point, bool> GetMouseMovePredicate() => mouseMovePredicate;
-        public void SetMouseMovePredicate(Func<Point, bool> value) => mouseMovePredicate = value;
-        public Func<Point, bool> GetMouseUpPredicate() => mouseUpPredicate;
-        public void SetMouseUpPredicate(Func<Point, bool> value) => mouseUpPredicate = value;
-        public Func<Point, Point, int, Point, bool> GetDragHandler() => dragHandler;
-        public void SetDragHandler(Func<Point, Point, int, Point, bool> value) => dragHandler = value;
-        public Func<Point, Point, bool, Point, bool> GetMoveHandler() => moveHandler;
-        public void SetDragHandler(Func<Point, Point, bool, Point, bool> value) => moveHandler = value;
+        public int GetAnimationDuration() => animationDuration;
+        public void SetAnimationDuration(int value) => animationDuration = value;
+        public Func<Point, bool> GetTapHandler() => tapHandler;
+        public void SetTapHandler(Func<Point, bool> value) => tapHandler = value;
+        public Func<Point, bool> GetDoubleTapHandler() => doubleTapHandler;
+        public void SetDoubleTapHandler(Func<Point, bool> value) => doubleTapHandler = value;
+        public Func<Point, bool> GetLongPressHandler() => longPressHandler;
+        public void SetLongPressHandler(Func<Point, bool> value) => longPressHandler = value;
+        public Func<Point, Point, int, Point, bool> GetFlickHandler() => flickHandler;
+        public void SetFlickHandler(Func<Point, Point, int, Point, bool> value) => flickHandler = value;
+        public Func<Point, Point, bool, Point, bool> GetSlideHandler() => slideHandler;
+        public void SetSlideHandler(Func<Point, Point, bool, Point, bool> value) => slideHandler = value;
         public Func<Point, Widget> GetItemSelector() => itemSelector;
         /// <summary>
         /// Selects a widget by point when no overlay claims a press.
         /// </summary>
-        public void SetDragHandler(Func<Point, Widget> value) => itemSelector = value;
+        public void SetItemSelector(Func<Point, Widget> value) => itemSelector = value;
         public Func<Point, Point, bool> GetPointFilter() => pointFilter;
-        public void SetDragHandler(Func<Point, Point, bool> value) => pointFilter = value;
+        public void SetPointFilter(Func<Point, Point, bool> value) => pointFilter = value;
         private Color backgroundColor = Color.Black;
         public Action GetRefreshAction() => refreshAction;
         /// <summary>
-        /// Stores the action that CommitLayout runs after the hide animation; it does not draw.
+        /// Stores the action that CommitLayout runs after the hide animation.
         /// </summary>
-        public void Draw(Action value) => refreshAction = value;
+        public void SetRefreshAction(Action value) => refreshAction = value;
         /// <summary>
         /// Hooks the widget's render callback to this control so it can request frames itself.
         /// </summary>
@@ -121,14 +111,14 @@ namespace Adapters
         /// Overlays are chosen by the original down point, not by from or to, so a drag stays with
         /// the widget where it began.
         /// </summary>
-        public void DispatchDrag(Point from, Point to, int distance)
+        public void DispatchFlick(Point from, Point to, int elapsedMs)
         {
             bool handled = false;
             foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(this.swipeDetector.DownPoint)))
             {
                 // All points are converted to widget-local coordinates; the first widget that
                 // returns true stops the search.
-                if (widget.HitTestScaled(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), distance, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
+                if (widget.HandleFlick(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), elapsedMs, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
                 {
                     handled = true;
                     break;
@@ -136,30 +126,30 @@ namespace Adapters
             }
             // The fallback handler runs only when no overlay handled the drag.
             if (!handled)
-                if (GetDragHandler() != null)
-                    GetDragHandler()(from, to, distance, this.swipeDetector.DownPoint);
+                if (GetFlickHandler() != null)
+                    GetFlickHandler()(from, to, elapsedMs, this.swipeDetector.DownPoint);
         }
-        public void DispatchMove(Point from, Point to, bool horizontal)
+        public void DispatchSlide(Point from, Point to, bool released)
         {
             bool handled = false;
             foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(this.swipeDetector.DownPoint)))
             {
-                if (widget.HitTestRotated(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), horizontal, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
+                if (widget.HandleSlide(PointExtensions.SubtractPoint(from, widget.Location), PointExtensions.SubtractPoint(to, widget.Location), released, PointExtensions.SubtractPoint(this.swipeDetector.DownPoint, widget.Location)))
                 {
                     handled = true;
                     break;
                 }
             }
             if (!handled)
-                if (this.GetMoveHandler() != null)
-                    this.GetMoveHandler()(from, to, horizontal, this.swipeDetector.DownPoint);
+                if (this.GetSlideHandler() != null)
+                    this.GetSlideHandler()(from, to, released, this.swipeDetector.DownPoint);
         }
         private Widget pressedWidget;
         /// <summary>
         /// Overlays get the first chance to claim the press; the item selector is asked only if
         /// none did.
         /// </summary>
-        public void HandleHit(Point point)
+        public void HandlePress(Point point)
         {
             pressedWidget = null;
             foreach (Widget widget in this.overlays.Where(item => item.Bounds.Contains(point)))
@@ -172,15 +162,14 @@ namespace Adapters
                 pressedWidget = GetItemSelector()(point);
         }
         /// <summary>
-        /// Only a pressed widget that can take focus triggers the frame flip.
+        /// A pressed widget that claims the release stops the gesture the release would raise.
         /// </summary>
         public void HandleRelease(Point from, Point to)
         {
             if (pressedWidget != null)
             {
-                bool canFocus = pressedWidget.CanFocus();
-                if (canFocus)
-                    this.swipeDetector.FrameFlipper();
+                if (pressedWidget.HandleRelease())
+                    this.swipeDetector.SuppressRelease();
             }
         }
         /// <summary>
@@ -192,26 +181,24 @@ namespace Adapters
             AnimationPlayer player = new AnimationPlayer();
             foreach (var widget in this.overlays.Where(item => item.Behavior != null))
             {
-                widget.Behavior.Position = this.DisposeBuffers();
+                widget.Behavior.Duration = this.GetAnimationDuration();
                 player.Add(widget.Behavior);
             }
-            if (this.EnsureBuffers() != DragMode.Off)
+            if (this.GetDragMode() != DragMode.Off)
             {
-                AnimationPlayer target = player;
                 EasedAnimation slide = new EasedAnimation(EasedAnimation.EasingFunctions.Linear);
-                slide.Position = this.DisposeBuffers();
+                slide.Duration = this.GetAnimationDuration();
                 // Vertical slides from -width to +width; horizontal from -width to -3×width.
-                slide.ToValue = this.EnsureBuffers() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
-                slide.FromValue = this.EnsureBuffers() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
+                slide.ToValue = this.GetDragMode() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
+                slide.FromValue = this.GetDragMode() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
                 slide.ValueChanged = ((int value) => this.SetClipLeftIn(value));
-                target.Add(slide);
+                player.Add(slide);
             }
             {
-                AnimationPlayer target = player;
                 TimedAnimation timer = new TimedAnimation();
-                timer.Position = this.DisposeBuffers();
+                timer.Duration = this.GetAnimationDuration();
                 timer.OnCompleted = () => this.RenderFrame();
-                target.Add(timer);
+                player.Add(timer);
             }
             player.Start();
         }
@@ -224,25 +211,23 @@ namespace Adapters
             AnimationPlayer player = new AnimationPlayer();
             foreach (var widget in this.overlays.Where(item => item.FallbackBehavior != null))
             {
-                widget.FallbackBehavior.Position = this.DisposeBuffers();
+                widget.FallbackBehavior.Duration = this.GetAnimationDuration();
                 player.Add(widget.FallbackBehavior);
             }
-            if (this.EnsureBuffers() != DragMode.Off)
+            if (this.GetDragMode() != DragMode.Off)
             {
-                AnimationPlayer target = player;
                 EasedAnimation slide = new EasedAnimation(EasedAnimation.EasingFunctions.Linear);
-                slide.Position = this.DisposeBuffers();
-                slide.FromValue = this.EnsureBuffers() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
-                slide.ToValue = this.EnsureBuffers() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
+                slide.Duration = this.GetAnimationDuration();
+                slide.FromValue = this.GetDragMode() == DragMode.Vertical ? backBuffer.Width : -backBuffer.Width * 3;
+                slide.ToValue = this.GetDragMode() == DragMode.Vertical ? -backBuffer.Width : -backBuffer.Width;
                 slide.ValueChanged = ((int value) => this.SetClipLeftOut(value));
-                target.Add(slide);
+                player.Add(slide);
             }
             {
-                AnimationPlayer target = player;
                 TimedAnimation timer = new TimedAnimation();
-                timer.Position = this.DisposeBuffers();
+                timer.Duration = this.GetAnimationDuration();
                 timer.OnCompleted = () => this.RenderAfterHide();
-                target.Add(timer);
+                player.Add(timer);
             }
             player.RunLoop();
             // Resetting the clip to int.MaxValue hides the slide image, and clearing isReady makes
@@ -278,9 +263,9 @@ namespace Adapters
                     });
                 }
                 catch (Exception) { }
-                if (this.EnsureBuffers() != DragMode.Off)
+                if (this.GetDragMode() != DragMode.Off)
                     if (this.clipLeft < backBuffer.Width && this.clipLeft > -backBuffer.Width * 3)
-                        surface.DrawLabel(StringTable.GetString37(), RectangleScaleExtensions.ToDeviceRectangle(new Rectangle(this.clipLeft, 0, (backBuffer.Width + 1) * 3, backBuffer.Height + 1)));
+                        surface.DrawImageResource(StringTable.GetString37(), RectangleScaleExtensions.ToUnitRectangle(new Rectangle(this.clipLeft, 0, (backBuffer.Width + 1) * 3, backBuffer.Height + 1)));
             }
             else
             {
@@ -296,10 +281,10 @@ namespace Adapters
                 point.X = bufferWidth - point.X - 1;
             if (Settings.IsMirroredY)
                 point.Y = bufferHeight - point.Y - 1;
-            this.swipeDetector.Press(PointExtensions2.ToDevicePoint(point));
+            this.swipeDetector.Press(PointExtensions2.ToUnitPoint(point));
             // In OnPress mode feedback plays on every press, even when no widget is hit.
             if (Settings.Feedback == Settings.FeedbackMode.OnPress)
-                DpiHelper.GetLocalizer().StartDefault();
+                DpiHelper.GetScheduler().StartDefault();
             base.OnMouseDown(e);
         }
         protected override void OnMouseMove(MouseEventArgs e)
@@ -309,7 +294,7 @@ namespace Adapters
                 point.X = bufferWidth - point.X - 1;
             if (Settings.IsMirroredY)
                 point.Y = bufferHeight - point.Y - 1;
-            this.swipeDetector.Move(PointExtensions2.ToDevicePoint(point));
+            this.swipeDetector.Move(PointExtensions2.ToUnitPoint(point));
             base.OnMouseMove(e);
         }
         protected override void OnMouseUp(MouseEventArgs e)
@@ -319,7 +304,7 @@ namespace Adapters
                 point.X = bufferWidth - point.X - 1;
             if (Settings.IsMirroredY)
                 point.Y = bufferHeight - point.Y - 1;
-            this.swipeDetector.Release(PointExtensions2.ToDevicePoint(point));
+            this.swipeDetector.Release(PointExtensions2.ToUnitPoint(point));
             base.OnMouseUp(e);
         }
         /// <summary>
@@ -351,16 +336,16 @@ namespace Adapters
         {
             var handled = false;
             // Records how long the press lasted before it is dispatched.
-            ScrollOffset = this.swipeDetector.ElapsedMs;
+            PressDurationMs = this.swipeDetector.ElapsedMs;
             foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
-                if (widget.IsPointOver(PointExtensions.SubtractPoint(point, widget.Location)))
+                if (widget.HandleLongPress(PointExtensions.SubtractPoint(point, widget.Location)))
                 {
                     handled = true;
                     break;
                 }
             if (!handled)
-                if (GetMouseUpPredicate() != null)
-                    GetMouseUpPredicate()(point);
+                if (GetLongPressHandler() != null)
+                    GetLongPressHandler()(point);
         }
         /// <summary>
         /// The work is marshalled to the UI thread with Invoke, which blocks until it finishes and
@@ -369,27 +354,27 @@ namespace Adapters
         private void OnTapped(Point point)
         {
             var handled = false;
-            ScrollOffset = this.swipeDetector.ElapsedMs;
+            PressDurationMs = this.swipeDetector.ElapsedMs;
             Invoke((Action)(() =>
             {
                 // In OnRelease mode feedback plays only when the earlier press found a widget.
                 if (pressedWidget != null && Settings.Feedback == Settings.FeedbackMode.OnRelease)
                 {
-                    DpiHelper.GetLocalizer().StartDefault();
+                    DpiHelper.GetScheduler().StartDefault();
                 }
                 foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
                 {
-                    if (widget.HitTest(PointExtensions.SubtractPoint(point, widget.Location)))
+                    if (widget.HandleTap(PointExtensions.SubtractPoint(point, widget.Location)))
                     {
                         handled = true;
                         break;
                     }
                 }
                 if (!handled)
-                    if (this.GetMouseDownPredicate() != null)
+                    if (this.GetTapHandler() != null)
                     {
                         // The predicate's result is stored but not used afterward.
-                        handled = this.GetMouseDownPredicate()(point);
+                        handled = this.GetTapHandler()(point);
                     }
             }));
         }
@@ -398,15 +383,15 @@ namespace Adapters
             var handled = false;
             foreach (var widget in this.overlays.Where(item => item.Bounds.Contains(point)).ToArray())
             {
-                if (widget.ContainsPoint(PointExtensions.SubtractPoint(point, widget.Location)))
+                if (widget.HandleDoubleTap(PointExtensions.SubtractPoint(point, widget.Location)))
                 {
                     handled = true;
                     break;
                 }
             }
             if (!handled)
-                if (GetMouseMovePredicate() != null)
-                    GetMouseMovePredicate()(point);
+                if (GetDoubleTapHandler() != null)
+                    GetDoubleTapHandler()(point);
         }
     }
 }

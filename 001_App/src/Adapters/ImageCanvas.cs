@@ -31,10 +31,10 @@ namespace Adapters
             Canvas = g;
             image = img;
 
-            // The style reports every cursor change to LastPos, so setting X or Y alone grows the
-            // drawn area. The style constructor sets no position, so the callback does not run
+            // The style reports every cursor change to OnCursorMoved, so setting X or Y alone grows
+            // the drawn area. The style constructor sets no position, so the callback does not run
             // before boundary is assigned below.
-            Style = new DrawStyle(LastPos);
+            Style = new DrawStyle(OnCursorMoved);
 
             boundary = new Rectangle();
 
@@ -53,26 +53,26 @@ namespace Adapters
         /// <summary>
         /// These return the cursor X and Y from the style.
         /// </summary>
-        public int OriginY => Style.GetX();
-        public int Angle => Style.GetY();
+        public int CursorX => Style.GetX();
+        public int CursorY => Style.GetY();
 
         public Point GetOrigin() => origin;
 
         public void SetOrigin(Point value)
         {
             origin = value;
-            // Only the location moves; the extent keeps its size. ComputeCount and ComputeLength
+            // Only the location moves; the extent keeps its size. ToPixelX and ToPixelY
             // then offset by the new origin.
             boundary = new Rectangle(value.X, value.Y, boundary.Width, boundary.Height);
         }
 
         /// <summary>
         /// These are the drawn extent converted back to units. SetOrigin keeps boundary.Y equal to
-        /// origin.Y, so Height equals the boundary height. OriginX is the width left to the right
-        /// of the origin.
+        /// origin.Y, so Height equals the boundary height. RemainingWidth is the width left to the
+        /// right of the origin.
         /// </summary>
         public int Width => DpiHelper.ToUnits(boundary.Width);
-        public int OriginX => DpiHelper.ToUnits(GetWidth() - origin.X);
+        public int RemainingWidth => DpiHelper.ToUnits(GetWidth() - origin.X);
         public int Height => DpiHelper.ToUnits(boundary.Bottom - origin.Y);
 
         public Rectangle ClipBounds
@@ -83,12 +83,12 @@ namespace Adapters
                 // there and narrows. With a conversion factor of 1, origin (-20, 5) and width 100
                 // give (20, 0, 80, height). A positive origin clips from 0, and the height is
                 // never reduced.
-                var left = Math.Max(0, -NumericExtensions.ToDevicePixels(GetOrigin().X));
+                var left = Math.Max(0, -NumericExtensions.ToUnits(GetOrigin().X));
                 return new Rectangle(
                     left,
-                    Math.Max(0, -NumericExtensions.ToDevicePixels(GetOrigin().Y)),
-                    NumericExtensions.ToDevicePixels(GetWidth()) - left,
-                    NumericExtensions.ToDevicePixels(GetHeight()));
+                    Math.Max(0, -NumericExtensions.ToUnits(GetOrigin().Y)),
+                    NumericExtensions.ToUnits(GetWidth()) - left,
+                    NumericExtensions.ToUnits(GetHeight()));
             }
         }
 
@@ -116,13 +116,13 @@ namespace Adapters
         }
 
         /// <summary>
-        /// Only the width comes from r; the height stays the image height set by the constructor.
+        /// Only the width is given; the height stays the image height set by the constructor.
         /// </summary>
-        public static ImageCanvas Create(Graphics g, Image img, int x, int y, int r)
+        public static ImageCanvas Create(Graphics g, Image img, int x, int y, int width)
         {
             var ret = new ImageCanvas(g, img);
 
-            ret.SetWidth(r);
+            ret.SetWidth(width);
             ret.SetOrigin(new Point(x, y));
 
             return ret;
@@ -142,14 +142,13 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext WithOpacity(int fmt)
+        public IDrawingContext WithFontSize(int size)
         {
-            // The value is stored as the style's font size.
-            Style.FontSize = fmt;
+            Style.FontSize = size;
             return this;
         }
 
-        public IDrawingContext WithText(string font)
+        public IDrawingContext WithFont(string font)
         {
             Style.SetFontName(font);
             return this;
@@ -168,9 +167,9 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext WithMotion(TextStyle editFont)
+        public IDrawingContext WithStyle(TextStyle style)
         {
-            editFont.ApplyTo(this);
+            style.ApplyTo(this);
             return this;
         }
 
@@ -178,42 +177,38 @@ namespace Adapters
         /// Each setter fires the position callback, so the area grows once for the new X with the
         /// old Y and once for the final point.
         /// </summary>
-        public IDrawingContext MoveTo(int w, int h)
+        public IDrawingContext MoveTo(int x, int y)
         {
-            Style.SetX(w);
-            Style.SetY(h);
+            Style.SetX(x);
+            Style.SetY(y);
             return this;
         }
 
-        public IDrawingContext ShiftX(int w)
+        public IDrawingContext MoveToX(int x)
         {
-            Style.SetX(w);
+            Style.SetX(x);
             return this;
         }
 
-        public IDrawingContext ShiftY(int h)
+        public IDrawingContext MoveToY(int y)
         {
-            Style.SetY(h);
+            Style.SetY(y);
             return this;
         }
 
         /// <summary>
-        /// Unlike ShiftX, this adds to the current cursor X.
+        /// Unlike MoveToX, this adds to the current cursor X.
         /// </summary>
-        public IDrawingContext ScaleX(int dx)
+        public IDrawingContext MoveByX(int dx)
         {
-            var loc = Style;
-
-            loc.SetX(loc.GetX() + dx);
+            Style.SetX(Style.GetX() + dx);
 
             return this;
         }
 
-        public IDrawingContext ScaleY(int dy)
+        public IDrawingContext MoveByY(int dy)
         {
-            var loc = Style;
-
-            loc.SetY(loc.GetY() + dy);
+            Style.SetY(Style.GetY() + dy);
 
             return this;
         }
@@ -221,57 +216,82 @@ namespace Adapters
         /// <summary>
         /// Moves the cursor by a relative offset only; nothing is drawn.
         /// </summary>
-        public IDrawingContext LineTo(int dx, int dy)
+        public IDrawingContext MoveBy(int dx, int dy)
         {
-            var loc = Style;
-
-            loc.SetX(loc.GetX() + dx);
-            loc.SetY(loc.GetY() + dy);
+            Style.SetX(Style.GetX() + dx);
+            Style.SetY(Style.GetY() + dy);
 
             return this;
         }
 
-        public IDrawingContext FillRectangle(int x1, int y1, int x2, int y2)
+        public IDrawingContext DrawLine(int x1, int y1, int x2, int y2)
         {
             // A zero pen width skips the line, but the cursor still moves to the end point and the
             // area still grows.
             if (Style.GetPen().Width > 0)
-                Canvas.DrawLine(Style.GetPen(), ComputeCount(x1), ComputeLength(y1), ComputeCount(x2), ComputeLength(y2));
+                Canvas.DrawLine(Style.GetPen(), ToPixelX(x1), ToPixelY(y1), ToPixelX(x2), ToPixelY(y2));
 
             MoveTo(x2, y2);
             // MoveTo has already grown the area to this point through the callback. Repeating it
             // changes nothing because the extent only grows.
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
 
             return this;
         }
 
-        public IDrawingContext DrawPoint(int x2, int y2)
+        public IDrawingContext LineTo(int x2, int y2)
         {
-            return FillRectangle(Style.GetX(), Style.GetY(), x2, y2);
+            return DrawLine(Style.GetX(), Style.GetY(), x2, y2);
         }
 
         public IDrawingContext DrawRectangle(int x1, int y1, int x2, int y2)
         {
-            // Corners are ordered so the top-left is (x1, y1). ComputeAdvance also takes the
+            // Corners are ordered so the top-left is (x1, y1). ToPixelWidth also takes the
             // absolute size.
             if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
 
             if (Style.GetPen().Width > 0)
-                Canvas.DrawRectangle(Style.GetPen(), ComputeCount(x1), ComputeLength(y1), ComputeAdvance(x2 - x1), ComputeBearing(y2 - y1));
+                Canvas.DrawRectangle(Style.GetPen(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1));
 
             // Only the bottom-right corner is recorded. A top-left above or left of the boundary
             // origin does not move it.
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
+            return this;
+        }
+
+        public IDrawingContext DrawRectangle(Rectangle r)
+        {
+            if (Style.GetPen().Width > 0)
+                Canvas.DrawRectangle(Style.GetPen(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
+            ApplyExtendRect(ToPixelX(r.Right), ToPixelY(r.Bottom));
+            return this;
+        }
+
+        public IDrawingContext FillRectangle(int x1, int y1, int x2, int y2)
+        {
+            if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
+            if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
+
+            // Fills the box with the brush.
+            Canvas.FillRectangle(Style.GetBrush(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1));
+
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
+            return this;
+        }
+
+        public IDrawingContext FillPolygon(Point[] ps)
+        {
+            // Points go through the origin offset and unit conversion, but neither the cursor nor
+            // the drawn area changes.
+            Canvas.FillPolygon(Style.GetBrush(), ps.Select(p => FromPos(p)).ToArray());
             return this;
         }
 
         public IDrawingContext FillRectangle(Rectangle r)
         {
-            if (Style.GetPen().Width > 0)
-                Canvas.DrawRectangle(Style.GetPen(), ComputeCount(r.X), ComputeLength(r.Y), ComputeAdvance(r.Width), ComputeBearing(r.Height));
-            ApplyExtendRect(ComputeCount(r.Right), ComputeLength(r.Bottom));
+            Canvas.FillRectangle(Style.GetBrush(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
+            ApplyExtendRect(ToPixelX(r.Right), ToPixelY(r.Bottom));
             return this;
         }
 
@@ -280,40 +300,13 @@ namespace Adapters
             if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
 
-            // Fills the box with the brush rather than outlining it.
-            Canvas.FillRectangle(Style.GetBrush(), ComputeCount(x1), ComputeLength(y1), ComputeAdvance(x2 - x1), ComputeBearing(y2 - y1));
-
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
-            return this;
-        }
-
-        public IDrawingContext DrawPolygon(Point[] ps)
-        {
-            // Points go through the origin offset and unit conversion, but neither the cursor nor
-            // the drawn area changes.
-            Canvas.FillPolygon(Style.GetBrush(), ps.Select(p => FromPos(p)).ToArray());
-            return this;
-        }
-
-        public IDrawingContext DrawRectangle(Rectangle r)
-        {
-            Canvas.FillRectangle(Style.GetBrush(), ComputeCount(r.X), ComputeLength(r.Y), ComputeAdvance(r.Width), ComputeBearing(r.Height));
-            ApplyExtendRect(ComputeCount(r.Right), ComputeLength(r.Bottom));
-            return this;
-        }
-
-        public IDrawingContext FillEllipse(int x1, int y1, int x2, int y2)
-        {
-            if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
-            if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
-
             if (Style.GetPen().Width > 0)
-                Canvas.DrawEllipse(Style.GetPen(), ComputeCount(x1), ComputeLength(y1), ComputeAdvance(x2 - x1), ComputeBearing(y2 - y1));
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
+                Canvas.DrawEllipse(Style.GetPen(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1));
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
             return this;
         }
 
-        public IDrawingContext DrawPie(int x1, int y1, int x2, int y2, float startAngle, float sweepAngle)
+        public IDrawingContext DrawArc(int x1, int y1, int x2, int y2, float startAngle, float sweepAngle)
         {
             if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
             if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
@@ -325,34 +318,34 @@ namespace Adapters
 
 
             if (Style.GetPen().Width > 0)
-                Canvas.DrawArc(Style.GetPen(), ComputeCount(x1), ComputeLength(y1), ComputeAdvance(x2 - x1), ComputeBearing(y2 - y1), startAngle, sweepAngle);
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
-            return this;
-        }
-
-        public IDrawingContext FillEllipse(Rectangle r)
-        {
-            if (Style.GetPen().Width > 0)
-                Canvas.DrawEllipse(Style.GetPen(), ComputeCount(r.X), ComputeLength(r.Y), ComputeAdvance(r.Width), ComputeBearing(r.Height));
-            ApplyExtendRect(ComputeCount(r.Right), ComputeLength(r.Bottom));
-            return this;
-        }
-
-        public IDrawingContext DrawArc(int x1, int y1, int x2, int y2)
-        {
-            if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
-            if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
-
-            // Fills the ellipse with the brush.
-            Canvas.FillEllipse(Style.GetBrush(), ComputeCount(x1), ComputeLength(y1), ComputeAdvance(x2 - x1), ComputeBearing(y2 - y1));
-            ApplyExtendRect(ComputeCount(x2), ComputeLength(y2));
+                Canvas.DrawArc(Style.GetPen(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1), startAngle, sweepAngle);
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
             return this;
         }
 
         public IDrawingContext DrawEllipse(Rectangle r)
         {
-            Canvas.FillEllipse(Style.GetBrush(), ComputeCount(r.X), ComputeLength(r.Y), ComputeAdvance(r.Width), ComputeBearing(r.Height));
-            ApplyExtendRect(ComputeCount(r.Right), ComputeLength(r.Bottom));
+            if (Style.GetPen().Width > 0)
+                Canvas.DrawEllipse(Style.GetPen(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
+            ApplyExtendRect(ToPixelX(r.Right), ToPixelY(r.Bottom));
+            return this;
+        }
+
+        public IDrawingContext FillEllipse(int x1, int y1, int x2, int y2)
+        {
+            if (x1 > x2) { int tmp = x1; x1 = x2; x2 = tmp; }
+            if (y1 > y2) { int tmp = y1; y1 = y2; y2 = tmp; }
+
+            // Fills the ellipse with the brush.
+            Canvas.FillEllipse(Style.GetBrush(), ToPixelX(x1), ToPixelY(y1), ToPixelWidth(x2 - x1), ToPixelHeight(y2 - y1));
+            ApplyExtendRect(ToPixelX(x2), ToPixelY(y2));
+            return this;
+        }
+
+        public IDrawingContext FillEllipse(Rectangle r)
+        {
+            Canvas.FillEllipse(Style.GetBrush(), ToPixelX(r.X), ToPixelY(r.Y), ToPixelWidth(r.Width), ToPixelHeight(r.Height));
+            ApplyExtendRect(ToPixelX(r.Right), ToPixelY(r.Bottom));
             return this;
         }
 
@@ -375,7 +368,7 @@ namespace Adapters
         public IDrawingContext DrawImageRegion(System.Drawing.Image img, Rectangle imgPos, Rectangle srcPos)
         {
             // Only the destination is converted; srcPos stays in source-image pixels.
-            var rPos = InflateRect(imgPos);
+            var rPos = ToPixelRect(imgPos);
             Canvas.DrawImage(img, rPos, srcPos, GraphicsUnit.Pixel);
             // The cursor X moves to the right edge in units. Through the callback this grows the
             // area at the current cursor Y, which does not change.
@@ -385,45 +378,45 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawText(string ImageName, int x, int y)
+        public IDrawingContext DrawBitmapResource(string ImageName, int x, int y)
         {
-            // Resources come from the assembly that called DrawText. Wrapping this call in another
-            // method of this assembly would change where the bitmap is looked up.
+            // Resources come from the assembly that called DrawBitmapResource. Wrapping this call in
+            // another method of this assembly would change where the bitmap is looked up.
             return DrawImage(
-                (Image)ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly()),
+                ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly()),
                 x,
                 y);
         }
 
-        public IDrawingContext DrawText(string ImageName, int x, int y, int w, int h)
+        public IDrawingContext DrawBitmapResource(string ImageName, int x, int y, int w, int h)
         {
             // The bitmap is requested already scaled to the pixel size, then drawn unscaled at the
             // converted position.
             Canvas.DrawImage(
-                   (Image)ResourceCache.GetInstance().GetScaledBitmap(
+                   ResourceCache.GetInstance().GetScaledBitmap(
                    ImageName,
-                   NumericExtensions.ToLogicalPixels(w),
-                   NumericExtensions.ToLogicalPixels(h),
+                   NumericExtensions.ToPixels(w),
+                   NumericExtensions.ToPixels(h),
                    Assembly.GetCallingAssembly()),
-                   ComputeCount(x),
-                   ComputeLength(y)
+                   ToPixelX(x),
+                   ToPixelY(y)
                    );
 
             Style.SetX(x + w);
-            ApplyExtendRect(ComputeCount(x + w), ComputeLength(y + h));
+            ApplyExtendRect(ToPixelX(x + w), ToPixelY(y + h));
 
             return this;
         }
 
-        public IDrawingContext DrawText(string ImageName, Rectangle r)
+        public IDrawingContext DrawBitmapResource(string ImageName, Rectangle r)
         {
-            return DrawText(ImageName, r.X, r.Y, r.Width, r.Height);
+            return DrawBitmapResource(ImageName, r.X, r.Y, r.Width, r.Height);
         }
 
-        public IDrawingContext DrawTextRegion(string ImageName, Rectangle imgPos, Rectangle srcPos)
+        public IDrawingContext DrawBitmapResourceRegion(string ImageName, Rectangle imgPos, Rectangle srcPos)
         {
             return DrawImageRegion(
-                (Image)ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly()),
+                ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly()),
                 imgPos,
                 srcPos
                 );
@@ -450,19 +443,19 @@ namespace Adapters
             throw new NotSupportedException();
         }
 
-        public IDrawingContext DrawSymbol(CaptureSession pi, int x, int y)
+        public IDrawingContext DrawImage(CaptureSession pi, int x, int y)
         {
             throw new NotSupportedException();
         }
 
-        public IDrawingContext DrawSymbol(CaptureSession pi, int x, int y, int w, int h)
+        public IDrawingContext DrawImage(CaptureSession pi, int x, int y, int w, int h)
         {
-            return this.DrawSymbol(pi, new Rectangle(x, y, w, h));
+            return this.DrawImage(pi, new Rectangle(x, y, w, h));
         }
 
-        public IDrawingContext DrawSymbol(CaptureSession pi, Rectangle r)
+        public IDrawingContext DrawImage(CaptureSession pi, Rectangle r)
         {
-            var rPos = InflateRect(r);
+            var rPos = ToPixelRect(r);
             // A null session draws nothing, but the cursor and area still advance as if it had.
             if (pi != null) RectangleExtensions.DrawSourceImage(Canvas, pi, rPos);
             Style.SetX(r.Right);
@@ -470,33 +463,33 @@ namespace Adapters
             return this;
         }
 
-        public IDrawingContext DrawSymbolRegion(CaptureSession img, Rectangle imgPos, Rectangle srcPos)
+        public IDrawingContext DrawImageRegion(CaptureSession img, Rectangle imgPos, Rectangle srcPos)
         {
-            var rPos = InflateRect(imgPos);
+            var rPos = ToPixelRect(imgPos);
             if (img != null) RectangleExtensions.DrawSourceImage(Canvas, img, rPos, srcPos);
             Style.SetX(imgPos.Right);
             ApplyExtendRect(0, rPos.Bottom);
             return this;
         }
 
-        public IDrawingContext DrawLabel(string ImageName, int x, int y)
+        public IDrawingContext DrawImageResource(string ImageName, int x, int y)
         {
             throw new NotSupportedException();
         }
 
-        public IDrawingContext DrawLabel(string ImageName, int x, int y, int w, int h)
+        public IDrawingContext DrawImageResource(string ImageName, int x, int y, int w, int h)
         {
             throw new NotSupportedException();
         }
 
-        public IDrawingContext DrawLabel(string ImageName, Rectangle r)
+        public IDrawingContext DrawImageResource(string ImageName, Rectangle r)
         {
-            // Unlike the DrawText overloads, this looks in this assembly's resources, not the
-            // caller's.
-            return DrawSymbol(ResourceCache.GetInstance().LoadResource(ImageName, Assembly.GetExecutingAssembly()), r);
+            // Unlike the DrawBitmapResource overloads, this looks in this assembly's resources, not
+            // the caller's.
+            return DrawImage(ResourceCache.GetInstance().LoadResource(ImageName, Assembly.GetExecutingAssembly()), r);
         }
 
-        public IDrawingContext DrawLabelRegion(string ImageName, Rectangle imgPos, Rectangle srcPos)
+        public IDrawingContext DrawImageResourceRegion(string ImageName, Rectangle imgPos, Rectangle srcPos)
         {
             throw new NotSupportedException();
         }
@@ -521,10 +514,10 @@ namespace Adapters
             throw new NotSupportedException();
         }
 
-        public IDrawingContext SetFontFamily(string s)
+        public IDrawingContext DrawString(string s)
         {
             // Draws s at the cursor without moving it or growing the area.
-            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ComputeCount(Style.GetX()), ComputeLength(Style.GetY()));
+            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ToPixelX(Style.GetX()), ToPixelY(Style.GetY()));
             return this;
         }
 
@@ -538,18 +531,17 @@ namespace Adapters
             throw new NotSupportedException();
         }
 
-        public IDrawingContext SetTextColor(string s, int w)
+        public IDrawingContext DrawString(string s, int w)
         {
             // The box height is the wrapped text height for width w, so the box fits the measured
             // text.
-            return SetTextBounds(s, w, MeasureText(s, w));
+            return DrawString(s, w, MeasureText(s, w));
         }
 
         public int MeasureText(string s, int w)
         {
-            // The text wraps at width w in pixels, and the resulting height comes back in device
-            // units.
-            return NumericExtensions.ToDevicePixels(TextMeasurer.MeasureTextSize(Canvas, Style.CreateFont(), s, NumericExtensions.ToLogicalPixels(w)).Height);
+            // The text wraps at width w converted to pixels, and the height comes back in units.
+            return NumericExtensions.ToUnits(TextMeasurer.MeasureTextSize(Canvas, Style.CreateFont(), s, NumericExtensions.ToPixels(w)).Height);
 
         }
 
@@ -557,14 +549,14 @@ namespace Adapters
         {
             var size = Canvas.MeasureString(s, Style.CreateFont());
             // The float size is truncated before conversion, so 12.9 pixels counts as 12.
-            return new Size(NumericExtensions.ToDevicePixels((int)size.Width), NumericExtensions.ToDevicePixels((int)size.Height));
+            return new Size(NumericExtensions.ToUnits((int)size.Width), NumericExtensions.ToUnits((int)size.Height));
         }
         Size MeasureString(string s, int size)
         {
             // Uses the same family and style as the current font, only at the given size.
             var font = ResourceCache.GetInstance().GetFont(Style.CreateFont().Name, Style.CreateFont().Style, size);
             var sizeF = Canvas.MeasureString(s, font);
-            return new Size(NumericExtensions.ToDevicePixels((int)sizeF.Width), NumericExtensions.ToDevicePixels((int)sizeF.Height));
+            return new Size(NumericExtensions.ToUnits((int)sizeF.Width), NumericExtensions.ToUnits((int)sizeF.Height));
         }
         public int FitText(string s, Size areaSize, out Size stringSize)
         {
@@ -596,40 +588,40 @@ namespace Adapters
 
         }
 
-        public IDrawingContext SetTextBounds(string s, int w, int h)
+        public IDrawingContext DrawString(string s, int w, int h)
         {
             // Draws in a box at the cursor so the text wraps at w. The cursor does not move, but
             // the area grows to the box's bottom-right.
-            var area = new RectangleF(ComputeCount(Style.GetX()), ComputeLength(Style.GetY()), ComputeAdvance(w), ComputeBearing(h));
+            var area = new RectangleF(ToPixelX(Style.GetX()), ToPixelY(Style.GetY()), ToPixelWidth(w), ToPixelHeight(h));
             Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), area);
-            ApplyExtendRect(ComputeCount(Style.GetX() + w), ComputeLength(Style.GetY() + h));
+            ApplyExtendRect(ToPixelX(Style.GetX() + w), ToPixelY(Style.GetY() + h));
             return this;
         }
 
-        public IDrawingContext SetTextSpacing(string s, int w)
+        public IDrawingContext DrawCenteredString(string s, int w)
         {
             SizeF size = Canvas.MeasureString(s, Style.CreateFont());
             // Centres the text within w: w = 100 and a text width of 60 give an offset of 20.
             // Wider text gives a negative offset and starts left of the cursor.
-            var offsetX = (w - NumericExtensions.ToDevicePixels((int)size.Width)) / 2;
-            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ComputeCount(Style.GetX() + offsetX), ComputeLength(Style.GetY()));
+            var offsetX = (w - NumericExtensions.ToUnits((int)size.Width)) / 2;
+            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ToPixelX(Style.GetX() + offsetX), ToPixelY(Style.GetY()));
             // The cursor advances by the full w whatever the text width. The area height adds the
             // measured text height in pixels.
             Style.SetX(Style.GetX() + w);
-            ApplyExtendRect(ComputeCount(Style.GetX()), ComputeLength(Style.GetY()) + (int)size.Height);
+            ApplyExtendRect(ToPixelX(Style.GetX()), ToPixelY(Style.GetY()) + (int)size.Height);
 
             return this;
         }
 
-        public IDrawingContext SetTextPadding(string s, int w, int h)
+        public IDrawingContext DrawCenteredString(string s, int w, int h)
         {
             SizeF size = Canvas.MeasureString(s, Style.CreateFont());
-            var offsetX = (w - NumericExtensions.ToDevicePixels((int)size.Width)) / 2;
+            var offsetX = (w - NumericExtensions.ToUnits((int)size.Width)) / 2;
             // Centres the same way vertically within h.
-            var offsetY = (h - NumericExtensions.ToDevicePixels((int)size.Height)) / 2;
-            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ComputeCount(Style.GetX() + offsetX), ComputeLength(Style.GetY() + offsetY));
+            var offsetY = (h - NumericExtensions.ToUnits((int)size.Height)) / 2;
+            Canvas.DrawString(s, Style.CreateFont(), Style.GetBrush(), ToPixelX(Style.GetX() + offsetX), ToPixelY(Style.GetY() + offsetY));
             Style.SetX(Style.GetX() + w);
-            ApplyExtendRect(ComputeCount(Style.GetX()), ComputeLength(Style.GetY()) + (int)size.Height);
+            ApplyExtendRect(ToPixelX(Style.GetX()), ToPixelY(Style.GetY()) + (int)size.Height);
 
             return this;
         }
@@ -644,12 +636,11 @@ namespace Adapters
             // The child starts at the point converted to pixels plus this origin, and takes the
             // width left up to this canvas's right edge. Width 200, origin (10,0) and a point
             // mapping to (40,5) give origin (50,5) and width 160.
-            var nw = PointExtensions.AddOffsetPoint(PointExtensions2.ToLogicalPoint(origin), GetOrigin());
+            var nw = PointExtensions.AddOffsetPoint(PointExtensions2.ToPixelPoint(origin), GetOrigin());
             var toX = this.GetWidth() - (nw.X - GetOrigin().X);
-            var g = Canvas;
             // The child shares the Graphics and image but has its own style and area, so its
             // drawing does not grow this canvas's area.
-            var subg = ImageCanvas.Create(g, image, nw.X, nw.Y, toX);
+            var subg = ImageCanvas.Create(Canvas, image, nw.X, nw.Y, toX);
             // Without tp the child keeps the identity transform from its constructor.
             if (tp != null) subg.transformPoints = tp;
             return subg;
@@ -674,17 +665,17 @@ namespace Adapters
                 Canvas.TranslateTransform(oldorigin.X, oldorigin.Y);
                 if (transformPoints != null)
                 {
-                    Canvas.TranslateTransform(this.ComputeAdvance(transformPoints.Translation.X), this.ComputeBearing(transformPoints.Translation.Y));
+                    Canvas.TranslateTransform(this.ToPixelWidth(transformPoints.Translation.X), this.ToPixelHeight(transformPoints.Translation.Y));
                     // Scales about the translation point. A zero factor becomes 0.001 so the
                     // matrix stays invertible.
                     Canvas.ScaleTransform(transformPoints.ScaleX == 0 ? 0.001f : transformPoints.ScaleX,
                                             transformPoints.ScaleY == 0 ? 0.001f : transformPoints.ScaleY);
-                    Canvas.TranslateTransform(-this.ComputeAdvance(transformPoints.Translation.X), -this.ComputeBearing(transformPoints.Translation.Y));
+                    Canvas.TranslateTransform(-this.ToPixelWidth(transformPoints.Translation.X), -this.ToPixelHeight(transformPoints.Translation.Y));
 
-                    // Then rotates by Offset degrees about Origin.
-                    Canvas.TranslateTransform(this.ComputeAdvance(transformPoints.Origin.X), this.ComputeBearing(transformPoints.Origin.Y));
-                    Canvas.RotateTransform(transformPoints.Offset);
-                    Canvas.TranslateTransform(-this.ComputeAdvance(transformPoints.Origin.X), -this.ComputeBearing(transformPoints.Origin.Y));
+                    // Then rotates by Rotation degrees about Origin.
+                    Canvas.TranslateTransform(this.ToPixelWidth(transformPoints.Origin.X), this.ToPixelHeight(transformPoints.Origin.Y));
+                    Canvas.RotateTransform(transformPoints.Rotation);
+                    Canvas.TranslateTransform(-this.ToPixelWidth(transformPoints.Origin.X), -this.ToPixelHeight(transformPoints.Origin.Y));
 
                 }
                 onscope(this);
@@ -699,70 +690,70 @@ namespace Adapters
             }
         }
 
-        public BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap canver)
+        public BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap bitmap)
         {
-            var newGraprhics = System.Drawing.Graphics.FromImage(canver);
-            var b = InflateRect(bound);
-            // Copies region b of the canvas image to the top-left of canver. The new Graphics is
+            var bitmapGraphics = System.Drawing.Graphics.FromImage(bitmap);
+            var b = ToPixelRect(bound);
+            // Copies region b of the canvas image to the top-left of bitmap. The new Graphics is
             // handed to the painter together with the region and the canvas Graphics.
-            newGraprhics.DrawImage(image, 0, 0, b, GraphicsUnit.Pixel);
-            DpiHelper.ApplyQuality(newGraprhics);
-            return new BufferedImagePainter(canver, newGraprhics, b, Canvas);
+            bitmapGraphics.DrawImage(image, 0, 0, b, GraphicsUnit.Pixel);
+            DpiHelper.ApplyQuality(bitmapGraphics);
+            return new BufferedImagePainter(bitmap, bitmapGraphics, b, Canvas);
         }
 
-        public BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap canver)
+        public BufferedImagePainter DrawBitmapFlushed(Rectangle bound, Bitmap bitmap)
         {
-            var newGraprhics = System.Drawing.Graphics.FromImage(canver);
-            var b = InflateRect(bound);
+            var bitmapGraphics = System.Drawing.Graphics.FromImage(bitmap);
+            var b = ToPixelRect(bound);
             // Flushes pending drawing on the canvas so the copy taken from the image includes
             // drawing already issued.
             Canvas.Flush();
-            newGraprhics.DrawImage(image, 0, 0, b, GraphicsUnit.Pixel);
-            DpiHelper.ApplyQuality(newGraprhics);
-            return new BufferedImagePainter(canver, newGraprhics, b, Canvas);
+            bitmapGraphics.DrawImage(image, 0, 0, b, GraphicsUnit.Pixel);
+            DpiHelper.ApplyQuality(bitmapGraphics);
+            return new BufferedImagePainter(bitmap, bitmapGraphics, b, Canvas);
         }
 
-        public int ComputeAdvance(int x)
+        public int ToPixelWidth(int x)
         {
             // Sizes use the absolute value, so a negative width or height draws as positive.
-            return NumericExtensions.ToLogicalPixels(System.Math.Abs(x));
+            return NumericExtensions.ToPixels(System.Math.Abs(x));
         }
 
-        public int ComputeBearing(int y)
+        public int ToPixelHeight(int y)
         {
-            return NumericExtensions.ToLogicalPixels(System.Math.Abs(y));
+            return NumericExtensions.ToPixels(System.Math.Abs(y));
         }
 
-        public int ComputeCount(int orgX)
+        public int ToPixelX(int orgX)
         {
             // Positions are offset by the boundary's top-left, which SetOrigin keeps at the
             // origin.
-            return boundary.Left + NumericExtensions.ToLogicalPixels(orgX);
+            return boundary.Left + NumericExtensions.ToPixels(orgX);
         }
 
-        public int ComputeLength(int orgY)
+        public int ToPixelY(int orgY)
         {
-            return boundary.Top + NumericExtensions.ToLogicalPixels(orgY);
+            return boundary.Top + NumericExtensions.ToPixels(orgY);
         }
-        public System.Drawing.Rectangle InflateRect(System.Drawing.Rectangle r)
+        public System.Drawing.Rectangle ToPixelRect(System.Drawing.Rectangle r)
         {
             return new Rectangle(
-                ComputeCount(r.X),
-            ComputeLength(r.Y),
-            ComputeAdvance(r.Width),
-            ComputeBearing(r.Height)
+                ToPixelX(r.X),
+            ToPixelY(r.Y),
+            ToPixelWidth(r.Width),
+            ToPixelHeight(r.Height)
                 );
         }
-        public void Resize(int dx, int dy)
+        public void Translate(int dx, int dy)
         {
             // Translates the shared Graphics by a converted position that includes the origin.
             // This adds to any earlier transform and is not undone here.
-            Canvas.TranslateTransform(ComputeCount(dx), ComputeLength(dy));
+            Canvas.TranslateTransform(ToPixelX(dx), ToPixelY(dy));
         }
-        public void SetScale(float rototales)
+        public void Rotate(float degrees)
         {
             // The angle is in degrees and adds to the current rotation.
-            Canvas.RotateTransform(rototales);
+            Canvas.RotateTransform(degrees);
         }
         static void Exchange(ref int a, ref int b)
         {
@@ -788,11 +779,11 @@ namespace Adapters
                 System.Math.Max(boundary.Width, dx),
                 System.Math.Max(boundary.Height, dy));
         }
-        void LastPos(int fx, int fy)
+        void OnCursorMoved(int fx, int fy)
         {
             // Called by the style on every cursor change. Converts the cursor from units so the
             // area covers it.
-            ApplyExtendRect(ComputeCount(fx), ComputeLength(fy));
+            ApplyExtendRect(ToPixelX(fx), ToPixelY(fy));
         }
 
         public void Reset()
@@ -802,9 +793,9 @@ namespace Adapters
         #region InterfaceImplement
 
         /// <summary>
-        /// Applies the same conversion as ComputeCount and ComputeLength to a single point.
+        /// Applies the same conversion as ToPixelX and ToPixelY to a single point.
         /// </summary>
-        Point FromPos(Point p) => new Point(ComputeCount(p.X), ComputeLength(p.Y));
+        Point FromPos(Point p) => new Point(ToPixelX(p.X), ToPixelY(p.Y));
         #endregion
     }
 }

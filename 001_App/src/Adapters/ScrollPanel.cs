@@ -61,7 +61,7 @@ namespace Adapters {
 			get { return content; }
 		}
 		[SpecialName]
-		public new Widget Parent { set {
+		public Widget ContentWidget { set {
 			// Swapping content detaches the old child and resets both scrollers and the offset.
 			// The size-change handler nulls and rebuilds the scrollers, so the range stays in step
 			// with the content size.
@@ -74,7 +74,7 @@ namespace Adapters {
 			verticalScroll = null;
 			this.HorizontalOffset = 0;
 			this.VerticalOffset = 0;
-			this.Content.AddClicked ( ( Object sender, SizeChangedEventArgs e ) => {
+			this.Content.AddSizeChanged ( ( Object sender, SizeChangedEventArgs e ) => {
 				horizontalScroll = null;
 				verticalScroll = null;
 				this.EnsureScrollers();
@@ -119,15 +119,14 @@ namespace Adapters {
 		public static Boolean DefaultShowShadow = true;
 		public static Color DefaultScrollBarColor = Color.White;
 		public override void Render ( IDrawingContext context ) {
-			var target = context;
 			if ( snapshot == null ) {
-				snapshot = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), NumericExtensions.ToLogicalPixels ( base.Size.Height ) - 1 );
+				snapshot = new Bitmap ( NumericExtensions.ToPixels ( base.Size.Width ), NumericExtensions.ToPixels ( base.Size.Height ) - 1 );
 			}
 			// While dragging with snapshots on, the cached bitmap is drawn shifted by how far the
 			// content has moved since the drag began. snapshotX and snapshotY stay frozen during a
 			// drag.
 			if ( UseSnapshot && dragging && snapshot != null ) {
-				context.Canvas.DrawImage ( snapshot, context.ComputeCount ( this.HorizontalOffset - snapshotX ), context.ComputeLength ( this.VerticalOffset - snapshotY ) );
+				context.Canvas.DrawImage ( snapshot, context.ToPixelX ( this.HorizontalOffset - snapshotX ), context.ToPixelY ( this.VerticalOffset - snapshotY ) );
 			}
 			else {
 				// Content and scroll bars are rendered into the snapshot bitmap, so it holds the
@@ -135,20 +134,20 @@ namespace Adapters {
 				using ( var surface = context.DrawBitmap ( new Rectangle ( 0, 0, base.Size.Width, base.Size.Height ), snapshot ) ) {
 					if ( this.ShadowEnabled ) {
 						if ( topShadow == null ) {
-							topShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), context.ComputeBearing ( shadowHeight ) );
-							bottomShadow = new Bitmap ( NumericExtensions.ToLogicalPixels ( base.Size.Width ), context.ComputeBearing ( shadowHeight + 1 ) );
+							topShadow = new Bitmap ( NumericExtensions.ToPixels ( base.Size.Width ), context.ToPixelHeight ( shadowHeight ) );
+							bottomShadow = new Bitmap ( NumericExtensions.ToPixels ( base.Size.Width ), context.ToPixelHeight ( shadowHeight + 1 ) );
 						}
 						// A negative vertical offset means content has scrolled up past the top
 						// edge, so the top shadow is drawn.
 						if ( this.VerticalOffset < 0 ) {
-							context.DrawBitmapScaled ( new Rectangle ( 0, 0, base.Size.Width, shadowHeight ), topShadow ).Dispose();
+							context.DrawBitmapFlushed ( new Rectangle ( 0, 0, base.Size.Width, shadowHeight ), topShadow ).Dispose();
 						}
 						// The bottom shadow shows while the content's top offset is above its
 						// lowest allowed value, min(0, viewport height - content height). For
 						// example, content 500 tall in a viewport 200 tall gives a limit of -300,
 						// so the shadow shows until the offset reaches -300.
 						if ( this.VerticalOffset > Math.Min ( 0, -this.Content.Size.Height + base.Size.Height ) ) {
-							context.DrawBitmapScaled ( new Rectangle ( 0, base.Size.Height - shadowHeight, base.Size.Width, shadowHeight + 1 ), bottomShadow ).Dispose();
+							context.DrawBitmapFlushed ( new Rectangle ( 0, base.Size.Height - shadowHeight, base.Size.Width, shadowHeight + 1 ), bottomShadow ).Dispose();
 						}
 					}
 					surface.Context.MoveToPoint ( new Point ( this.HorizontalOffset, this.VerticalOffset ), content.Transform ).Apply ( this.Content.Render );
@@ -162,11 +161,11 @@ namespace Adapters {
 					// The top band starts shifted up by the part of shadowHeight not yet covered
 					// by scrolling. At offset -5 with height 15 it starts 10 units up, so the
 					// shadow grows in over the first shadowHeight units of scroll.
-					Int32 topOffset = -target.ComputeBearing ( Math.Max ( shadowHeight + this.VerticalOffset, 0 ) );
+					Int32 topOffset = -context.ToPixelHeight ( Math.Max ( shadowHeight + this.VerticalOffset, 0 ) );
 					for ( Int32 layer = 0; layer  < shadowLayers; layer ++ ) {
 						// Opacity falls by 1/(layers+2) per band. With 3 layers this gives 0.95,
 						// 0.75 and 0.55 from the edge inwards.
-						RectangleExtensions.DrawWithOpacity ( context.Canvas, topShadow, new Rectangle ( target.ComputeCount ( 0 ), target.ComputeLength ( 0 ) + topOffset, topShadow.Width, topShadow.Height / shadowLayers ), new Rectangle ( 0, topOffset, topShadow.Width, topShadow.Height / shadowLayers ), 0.95f - 1f / ( shadowLayers + 2 ) * layer );
+						RectangleExtensions.DrawWithOpacity ( context.Canvas, topShadow, new Rectangle ( context.ToPixelX ( 0 ), context.ToPixelY ( 0 ) + topOffset, topShadow.Width, topShadow.Height / shadowLayers ), new Rectangle ( 0, topOffset, topShadow.Width, topShadow.Height / shadowLayers ), 0.95f - 1f / ( shadowLayers + 2 ) * layer );
 						topOffset += topShadow.Height / shadowLayers;
 					}
 				}
@@ -175,14 +174,14 @@ namespace Adapters {
 					for ( Int32 layer = 0; layer  < shadowLayers; layer ++ ) {
 						// Bottom bands rise in opacity, (layer+2)/(layers+2), giving 0.4, 0.6 and
 						// 0.8 for 3 layers, darkest at the edge.
-						RectangleExtensions.DrawWithOpacity ( context.Canvas, bottomShadow, new Rectangle ( target.ComputeCount ( 0 ), target.ComputeLength ( base.Size.Height - shadowHeight ) + bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), new Rectangle ( 0, bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), 1f / ( shadowLayers + 2 ) * ( layer + 2 ) );
+						RectangleExtensions.DrawWithOpacity ( context.Canvas, bottomShadow, new Rectangle ( context.ToPixelX ( 0 ), context.ToPixelY ( base.Size.Height - shadowHeight ) + bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), new Rectangle ( 0, bottomOffset, bottomShadow.Width, bottomShadow.Height / shadowLayers ), 1f / ( shadowLayers + 2 ) * ( layer + 2 ) );
 						bottomOffset += bottomShadow.Height / shadowLayers;
 					}
 				}
 			}
 		}
 		public void PaintScrollBars ( IDrawingContext context ) {
-			context.DrawLabel ( Resources.StringTable.GetString25(), new Rectangle ( base.Size.Width - this.ScrollBarWidth, 0, this.ScrollBarWidth, base.Size.Height ) );
+			context.DrawImageResource ( Resources.StringTable.GetString25(), new Rectangle ( base.Size.Width - this.ScrollBarWidth, 0, this.ScrollBarWidth, base.Size.Height ) );
 			Int32 thumbHeight = 0;
 			Int32 thumbWidth = 0;
 			Int32 thumbOffset = 0;
@@ -194,42 +193,42 @@ namespace Adapters {
 				thumbHeight = Math.Max ( base.Size.Height * base.Size.Height /this.Content.Size.Height, 20 );
 				thumbOffset = base.Size.Height * -this.VerticalOffset /this.Content.Size.Height;
 			}
-			context.WithColor ( this.ScrollBarColor ).DrawRectangle ( new Rectangle ( base.Size.Width - this.ScrollBarWidth, thumbOffset, this.ScrollBarWidth, thumbHeight ) );
+			context.WithColor ( this.ScrollBarColor ).FillRectangle ( new Rectangle ( base.Size.Width - this.ScrollBarWidth, thumbOffset, this.ScrollBarWidth, thumbHeight ) );
 			if ( this.HorizontalScroll ) {
 				if ( this.Content.Size.Width != 0 ) {
 					thumbWidth = Math.Max ( base.Size.Width * base.Size.Width /this.Content.Size.Width, 20 );
 					thumbOffset = base.Size.Width * -this.HorizontalOffset /this.Content.Size.Width;
 				}
-				context.WithColor ( this.ScrollBarColor ).DrawRectangle ( new Rectangle ( thumbOffset, base.Size.Height - this.ScrollBarWidth, thumbWidth, this.ScrollBarWidth ) );
+				context.WithColor ( this.ScrollBarColor ).FillRectangle ( new Rectangle ( thumbOffset, base.Size.Height - this.ScrollBarWidth, thumbWidth, this.ScrollBarWidth ) );
 			}
 		}
-		public override Boolean HitTestRotated ( Point start, Point current, Boolean released, Point origin ) {
+		public override Boolean HandleSlide ( Point start, Point current, Boolean released, Point origin ) {
 			// The gesture is treated as horizontal when X travel exceeds Y travel; an exact tie
 			// falls back to preferHorizontal, which is never set here, so ties count as vertical.
 			Int32 difference = Math.Abs ( current.X  - start.X ) - Math.Abs ( current.Y  - start.Y );
 			Boolean horizontal = difference == 0 ? preferHorizontal : difference > 0;
 			dragging = !released;
-			// A vertical gesture cancels any horizontal scroll in progress by configuring it with
+			// A vertical gesture cancels any horizontal scroll in progress by dragging it with
 			// a zero-length move, and the same happens to vertical scrolling on a horizontal
 			// gesture.
 			if ( horizontalScroll != null && this.HorizontalScroll && !horizontal ) {
-				horizontalScroll.Configure ( 0, 0, released );
+				horizontalScroll.Drag ( 0, 0, released );
 			}
 			if ( verticalScroll != null && this.VerticalScroll & horizontal ) {
-				verticalScroll.Configure ( 0, 0, released );
+				verticalScroll.Drag ( 0, 0, released );
 			}
 			// The gesture is claimed only if its axis is enabled; otherwise false is returned so
 			// another widget can handle it.
 			if ( ( !horizontal || this.HorizontalScroll ) && ( horizontal || this.VerticalScroll ) ) {
 				this.EnsureScrollers();
 				if ( horizontalScroll != null ) {
-					horizontalScroll.Configure ( start.X, current.X, released );
+					horizontalScroll.Drag ( start.X, current.X, released );
 					// current is a by-value copy, so resetting it has no effect outside this
 					// method.
 					current.X = start.X;
 				}
 				if ( verticalScroll != null ) {
-					verticalScroll.Configure ( start.Y, current.Y, released );
+					verticalScroll.Drag ( start.Y, current.Y, released );
 					current.Y = start.Y;
 				}
 				return true;
@@ -237,21 +236,21 @@ namespace Adapters {
 			return false;
 		}
 		/// <summary>
-		/// A wheel or scale input ends any drag state and forwards the delta to the scrollers,
+		/// A flick ends any drag state and forwards the flick and its time to the scrollers,
 		/// using the same axis rule as drag gestures.
 		/// </summary>
-		public override Boolean HitTestScaled ( Point start, Point current, Int32 delta, Point origin ) {
+		public override Boolean HandleFlick ( Point start, Point current, Int32 elapsedMs, Point origin ) {
 			this.EnsureScrollers();
 			dragging = false;
 			Int32 difference = Math.Abs ( current.X  - start.X ) - Math.Abs ( current.Y  - start.Y );
 			Boolean horizontal = difference == 0 ? preferHorizontal : difference > 0;
 			if ( ( !horizontal || this.HorizontalScroll ) && ( horizontal || this.VerticalScroll ) ) {
 				if ( horizontalScroll != null ) {
-					horizontalScroll.Configure ( start.X, current.X, delta );
+					horizontalScroll.Flick ( start.X, current.X, elapsedMs );
 					current.X = start.X;
 				}
 				if ( verticalScroll != null ) {
-					verticalScroll.Configure ( start.Y, current.Y, delta );
+					verticalScroll.Flick ( start.Y, current.Y, elapsedMs );
 					current.Y = start.Y;
 				}
 				return true;
@@ -263,10 +262,10 @@ namespace Adapters {
 		/// </summary>
 		public override Widget FindAt ( Point point ) {
 			if ( horizontalScroll != null && this.HorizontalScroll ) {
-				horizontalScroll.Flush();
+				horizontalScroll.Stop();
 			}
 			if ( verticalScroll != null && this.VerticalScroll ) {
-				verticalScroll.Flush();
+				verticalScroll.Stop();
 			}
 			return base.FindAt(point);
 		}
@@ -275,28 +274,26 @@ namespace Adapters {
 			// height. Until then they stay null and gestures move nothing.
 			if ( base.Size.Height  > 0 && content.Size.Height  > 0 ) {
 				if ( this.HorizontalScroll && horizontalScroll == null ) {
-					var panel = this;
 					var position = new ScrollPosition ( new Action < Int32 > ( value => {
 						this.HorizontalOffset = value;
 						Invalidate();
 					} ) );
 					// The scroll range runs from -(content - viewport) up to 0, and becomes empty
 					// when the content fits.
-					position.Tempo = -Math.Max ( 0, content.Size.Width  - base.Size.Width );
-					position.Balance = 0;
+					position.MinValue = -Math.Max ( 0, content.Size.Width  - base.Size.Width );
+					position.MaxValue = 0;
 					position.ClampToRange = horizontalInertia;
-					panel.horizontalScroll = position;
+					horizontalScroll = position;
 				}
 				if ( this.VerticalScroll && verticalScroll == null ) {
-					var panel = this;
 					var position = new ScrollPosition ( new Action < Int32 > ( value => {
 						this.VerticalOffset = value;
 						Invalidate();
 					} ) );
-					position.Tempo = -Math.Max ( 0, content.Size.Height  - base.Size.Height );
-					position.Balance = 0;
+					position.MinValue = -Math.Max ( 0, content.Size.Height  - base.Size.Height );
+					position.MaxValue = 0;
 					position.ClampToRange = verticalInertia;
-					panel.verticalScroll = position;
+					verticalScroll = position;
 				}
 			}
 		}

@@ -27,7 +27,7 @@ namespace Adapters
         {
             this.text = text;
             Style = Theme.CaptionStyle;
-            AddClicked(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
+            AddSizeChanged(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
         }
 
         public SizeMode2 SizeMode
@@ -90,17 +90,17 @@ namespace Adapters
                 needsMeasure = false;
             }
 
-            context.WithMotion(Style);
+            context.WithStyle(Style);
 
             switch (SizeMode)
             {
                 case SizeMode2.None:
                 case SizeMode2.Natural:
                 case SizeMode2.Height:
-                    context.SetFontFamily(current);
+                    context.DrawString(current);
                     break;
                 case SizeMode2.Wrap:
-                    context.SetTextBounds(current, Size.Width, Size.Height);
+                    context.DrawString(current, Size.Width, Size.Height);
                     break;
             }
         }
@@ -127,7 +127,7 @@ namespace Adapters
 
         protected virtual void MeasureText(IDrawingContext context, string value)
         {
-            TextSize = context.WithMotion(Style).MeasureString(value);
+            TextSize = context.WithStyle(Style).MeasureString(value);
             switch (SizeMode)
             {
                 case SizeMode2.None:
@@ -142,7 +142,7 @@ namespace Adapters
                 case SizeMode2.Wrap:
                     // Wrapped height depends on the current width, so width must be set before
                     // this runs.
-                    height = context.WithMotion(Style).MeasureText(value, Size.Width);
+                    height = context.WithStyle(Style).MeasureText(value, Size.Width);
                     base.Size = new Size(Size.Width, height);
                     break;
             }

@@ -11,16 +11,16 @@ namespace App.Carousel
     {
         #region Поля
 
-        private TextStyle metrics;
+        private TextStyle style;
 
-        public TextStyle GetMetrics()
+        public TextStyle GetStyle()
         {
-            return metrics;
+            return style;
         }
 
-        public void SetMetrics(TextStyle value)
+        public void SetStyle(TextStyle value)
         {
-            metrics = value;
+            style = value;
         }
 
         private Panel content;
@@ -44,12 +44,12 @@ namespace App.Carousel
 
         public CarouselItem()
         {
-            Panel body = new Panel(); ((Widget)body).Size = new Size(380, 480); body.Location = new Point(0, 100); //отступ от края плитки
+            Panel body = new Panel(); body.Size = new Size(380, 480); body.Location = new Point(0, 100); //отступ от края плитки
             this.SetContent(body); //основная плитка
 
             this.AddChild(this.Content);
             
-            this.SetMetrics(Theme.HeadingStyle);
+            this.SetStyle(Theme.HeadingStyle);
         }
         
         public CarouselItem(string value):this()
@@ -62,7 +62,7 @@ namespace App.Carousel
         {
             // The text style must be applied before measuring, because FitText measures with the
             // current context settings.
-            context.WithMotion(this.GetMetrics());
+            context.WithStyle(this.GetStyle());
 
             if (this.MeasureOnDraw)
             {
@@ -71,7 +71,7 @@ namespace App.Carousel
                    Size fitted;
                    // The caption is fitted once to the tile width and to the height above the
                    // body, which is 100 pixels; after that the result is cached.
-                   fontSize = context.FitText(this.text, new Size(((Widget)this).Width, ((Widget)this.Content).Location.Y), out fitted);
+                   fontSize = context.FitText(this.text, new Size(this.Width, this.Content.Location.Y), out fitted);
 
                    // Changing the text through Text does not reset this flag, so a new caption is
                    // not measured again.
@@ -81,11 +81,11 @@ namespace App.Carousel
             else
             {
                 // When MeasureOnDraw is off, the style's own size is used every frame.
-                fontSize = this.GetMetrics().Size;
+                fontSize = this.GetStyle().Size;
             }
 
 
-            context.WithOpacity(this.fontSize).SetFontFamily(this.text).MoveTo(0, 0); 
+            context.WithFontSize(this.fontSize).DrawString(this.text).MoveTo(0, 0); 
 
             base.Render(context);
         }

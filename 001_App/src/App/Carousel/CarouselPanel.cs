@@ -15,7 +15,7 @@ namespace App.Carousel
     {
         #region Внутренние Поля
 
-        protected IAnimation CurrentCommand;
+        protected IAnimation CurrentAnimation;
 
         protected int RawOffset;
         protected bool IsDragging;
@@ -44,12 +44,12 @@ namespace App.Carousel
             protected set { busy = value; }
         }
 
-        private bool suspended;
+        private bool edgeDamping;
 
         public bool EdgeDamping
         {
-            get { return suspended; }
-            set { suspended = value; }
+            get { return edgeDamping; }
+            set { edgeDamping = value; }
         }
 
         public int ItemWidth
@@ -156,17 +156,17 @@ namespace App.Carousel
                 ? (Func<double, double>) EasedAnimation.EasingFunctions.SqrtSineNormalized
                 : EasedAnimation.EasingFunctions.EaseInOutSquare;
 
-            EasedAnimation x = new EasedAnimation(easing)
+            EasedAnimation snap = new EasedAnimation(easing)
                              {
                                  FromValue = RawOffset,
                                  ToValue = ItemIndex * itemWidth
                              };
-            // A swipe uses its velocity-based duration once; the flag is cleared afterwards so
+            // A swipe uses its flick-time-based duration once; the flag is cleared afterwards so
             // later snaps use Duration.
-            x.Position = HasPendingSwipe ? SwipeDuration : Duration;
-            x.ValueChanged = new Action<int>(OnScrollAnimated);
+            snap.Duration = HasPendingSwipe ? SwipeDuration : Duration;
+            snap.ValueChanged = new Action<int>(OnScrollAnimated);
 
-            this.RunAnimation(x);
+            this.RunAnimation(snap);
 
             HasPendingSwipe = false;
 
@@ -223,8 +223,8 @@ namespace App.Carousel
             // The track sits 130 pixels down; AppendItem subtracts this offset from the panel
             // height to get the tile height.
             track.Location = new Point(0, 130);
-            ((Widget)track).Size = new Size(1800, 600);
-            ((Widget)track).Name = StringTable.GetString39();
+            track.Size = new Size(1800, 600);
+            track.Name = StringTable.GetString39();
             this.Track = track;
 
             this.AddChild(this.BackLayer);
@@ -247,16 +247,16 @@ namespace App.Carousel
         public void UpdateBehaviors()
         {
             EasedAnimation show = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSquare);
-            show.FromValue = -((Widget)this.Track).Size.Width;
+            show.FromValue = -this.Track.Size.Width;
             show.ToValue = this.Offset;
             show.ValueChanged = new Action<int>(OnShowAnimated);
-            ((Widget)this).Behavior = show;
+            this.Behavior = show;
 
             EasedAnimation hide = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInCubic);
             hide.FromValue = this.Offset;
-            hide.ToValue = -((Widget)this.Track).Size.Width;
+            hide.ToValue = -this.Track.Size.Width;
             hide.ValueChanged = new Action<int>(OnHideAnimated);
-            ((Widget)this).FallbackBehavior = hide;
+            this.FallbackBehavior = hide;
         }
 
         private void OnScrollAnimated(int value)
@@ -289,32 +289,32 @@ namespace App.Carousel
 
         private void RunAnimation(IAnimation value)
         {
-            if (CurrentCommand != null)
+            if (CurrentAnimation != null)
             {
                 // Only one animation runs at a time; any earlier one is stopped and the player is
                 // cleared before the new one starts.
-                CurrentCommand.Stop();
+                CurrentAnimation.Stop();
             }
 
-            CurrentCommand = value;
+            CurrentAnimation = value;
             Animator.Shutdown();
             Animator.Clear();
-            Animator.Add(CurrentCommand);
+            Animator.Add(CurrentAnimation);
             Animator.StartThread(new Action(OnAnimationFinished));
         }
 
-        public override bool HitTestScaled(Point start, Point end, int velocity, Point origin)
+        public override bool HandleFlick(Point start, Point end, int elapsedMs, Point origin)
         {
-            if (CurrentCommand != null)
+            if (CurrentAnimation != null)
             {
-                CurrentCommand.Stop();
+                CurrentAnimation.Stop();
             }
 
-            if (!base.HitTestScaled(start, end, velocity, origin) && Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y)) //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
+            if (!base.HandleFlick(start, end, elapsedMs, origin) && Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y)) //если дельта по горизонтали больше вертикальной, считаем, что передвигаем плитку
             {
-                // A faster flick gives a longer duration, proportional to velocity, but never less
-                // than MinSwipeDuration, e.g. 600*v/runner floored at 200.
-                SwipeDuration = Math.Max(MinSwipeDuration, Duration * velocity / SwipeSettings.Default.AnimationRunner); //расчитываем время анимации в зависимости от силы удара
+                // A slower flick gives a longer snap: Duration times the flick's time over the
+                // longest flick time, never less than MinSwipeDuration; 600*100/500 = 120 gives 200.
+                SwipeDuration = Math.Max(MinSwipeDuration, Duration * elapsedMs / SwipeSettings.Default.FlickMaxMs); //расчитываем время анимации в зависимости от силы удара
                 HasPendingSwipe = true;
 
                 // Dragging left, a negative deltaX, moves to the next item; dragging right moves
@@ -329,29 +329,29 @@ namespace App.Carousel
             return true;
         }
 
-        public override bool HitTest(Point point)
+        public override bool HandleTap(Point point)
         {
             if (IsDragging)
             {
                 IsDragging = false;
                 SelectedIndex = SelectedIndex;
             }
-            return base.HitTest(point);
+            return base.HandleTap(point);
         }
 
-        public override bool HitTestRotated(Point start, Point end, bool value, Point origin)
+        public override bool HandleSlide(Point start, Point end, bool released, Point origin)
         {
-            if (CurrentCommand != null)
+            if (CurrentAnimation != null)
             {
-                CurrentCommand.Stop();
+                CurrentAnimation.Stop();
             }
 
-            if (!base.HitTestRotated(start, end, value, origin))
+            if (!base.HandleSlide(start, end, released, origin))
             {
-                // A value of false means the drag is still in progress, and true means it has
-                // ended and should snap to the nearest item.
-                IsDragging = !value;
-                if (!value)
+                // released is false while the drag goes on, and true once it has ended and should
+                // snap to the nearest item.
+                IsDragging = !released;
+                if (!released)
                 {
                     this.Busy = true;
                     Settings.Busy = true;
@@ -369,7 +369,7 @@ namespace App.Carousel
                     this.Invalidate();
                 }
 
-                if (value)
+                if (released)
                 {
                     SelectedIndex = SelectedIndex;
                 }
@@ -402,7 +402,7 @@ namespace App.Carousel
 
             // A wide tile is twice the panel width, but tiles are still placed one itemWidth
             // apart, so the empty filler Panel added after it reserves the second slot.
-            ((Widget)item).Size = new Size(((Widget)this).Size.Width * (wide ? 2 : 1), ((Widget)this).Size.Height - ((Widget)this.Track).Location.Y);
+            item.Size = new Size(this.Size.Width * (wide ? 2 : 1), this.Size.Height - this.Track.Location.Y);
             item.Location = new Point(itemWidth * this.Track.ChildCount, 0);
 
             this.Track.AddChild(item);
@@ -453,16 +453,16 @@ namespace App.Carousel
         {
             // The middle layer moves in proportion to how far it can travel compared with the
             // track; the back layer moves in proportion to the span of item positions.
-            double midRatio = (double)(((Widget)this.MidLayer).Size.Width - ((Widget)this).Size.Width) / (double)(((Widget)this.Track).Size.Width - ((Widget)this).Size.Width);
-            double backRatio = (double)(((Widget)this.BackLayer).Size.Width - ((Widget)this).Size.Width) / (double)(itemWidth * (this.Track.ChildCount - 1));
+            double midRatio = (double)(this.MidLayer.Size.Width - this.Size.Width) / (double)(this.Track.Size.Width - this.Size.Width);
+            double backRatio = (double)(this.BackLayer.Size.Width - this.Size.Width) / (double)(itemWidth * (this.Track.ChildCount - 1));
 
             // With one item or fewer the back ratio divides by zero, and a back layer narrower
             // than the panel gives a negative ratio; both cases pin the back layer at 0.
             if (backRatio < 0 || double.IsNaN(backRatio) || double.IsInfinity(backRatio)) backRatio = 0;
 
-            ((Widget)this.BackLayer).Location = new Point((int)(-RawOffset * backRatio), 0);
-            ((Widget)this.MidLayer).Location = new Point((int)(-RawOffset * midRatio), ((Widget)this.MidLayer).Location.Y);
-            ((Widget)this.Track).Location = new Point(-RawOffset, ((Widget)this.Track).Location.Y);
+            this.BackLayer.Location = new Point((int)(-RawOffset * backRatio), 0);
+            this.MidLayer.Location = new Point((int)(-RawOffset * midRatio), this.MidLayer.Location.Y);
+            this.Track.Location = new Point(-RawOffset, this.Track.Location.Y);
         }
     }
 }

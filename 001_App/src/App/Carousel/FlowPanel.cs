@@ -20,23 +20,23 @@ namespace App.Carousel
         /// Setting the column count lays the panel out again at once; it must not be zero, or the
         /// modulo in layout fails.
         /// </summary>
-        public new int Suspended
+        public int Columns
         {
             get { return columns; }
             set
             {
                 columns = value;
-                Size();
+                Relayout();
             }
         }
 
-        public new bool Location
+        public bool Vertical
         {
             get { return vertical; }
             set
             {
                 vertical = value;
-                Size();
+                Relayout();
             }
         }
 
@@ -51,40 +51,40 @@ namespace App.Carousel
             this.vertical = vertical;
             // Turns off the base panel's grow-on-add so this panel sizes itself through
             // UpdateSize.
-            base.Suspended = false;
+            base.AutoSize = false;
             Spacing = 0;
-            AddClicked(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
+            AddSizeChanged(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
         }
 
         private void OnSizeChanged(object sender, SizeChangedEventArgs e)
         {
-            Size();
+            Relayout();
         }
 
         public override void AddChild(Widget child)
         {
             base.AddChild(child);
-            child.AddClicked(new EventHandler(OnChildChanged));
-            Size();
+            child.AddStateChanged(new EventHandler(OnChildChanged));
+            Relayout();
         }
 
         public override void RemoveChild(Widget child)
         {
             base.RemoveChild(child);
-            child.RemoveClicked(new EventHandler(OnChildChanged));
-            Size();
+            child.RemoveStateChanged(new EventHandler(OnChildChanged));
+            Relayout();
         }
 
         private void OnChildChanged(object sender, EventArgs e)
         {
-            Size();
+            Relayout();
         }
 
         /// <summary>
         /// Each child is placed at its column offset; the line offset moves on only when the column
         /// wraps back to 0.
         /// </summary>
-        public new void Size()
+        public void Relayout()
         {
             if (layoutSuspended) return;
 
@@ -115,7 +115,7 @@ namespace App.Carousel
                 child.Size = new Size((int) ItemLength(), child.Size.Height);
             }
 
-            if (Location)
+            if (Vertical)
             {
                 child.OnLayoutX((int) ItemLength());
             }
@@ -132,20 +132,20 @@ namespace App.Carousel
 
             Size contentSize = MeasureContent();
 
-            // When not suspended the panel only grows along its flow direction and never shrinks.
-            if (base.Suspended)
+            // With AutoSize off the panel only grows along its flow direction and never shrinks.
+            if (base.AutoSize)
             {
-                ((Widget) this).Size = contentSize;
+                this.Size = contentSize;
             }
             else
             {
-                if (Location)
+                if (Vertical)
                 {
-                    if (contentSize.Height > ((Widget) this).Size.Height) Height = contentSize.Height;
+                    if (contentSize.Height > this.Size.Height) Height = contentSize.Height;
                 }
                 else
                 {
-                    if (contentSize.Width > ((Widget) this).Size.Width) Width = contentSize.Width;
+                    if (contentSize.Width > this.Size.Width) Width = contentSize.Width;
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace App.Carousel
         /// </summary>
         private double ItemLength()
         {
-            int length = Location ? Width : Height;
+            int length = Vertical ? Width : Height;
             return (double) length/(double) columns - Spacing*columns - Spacing;
         }
 
@@ -192,7 +192,7 @@ namespace App.Carousel
             // start at 0.
             if (column == 0)
             {
-                start = Location ? child.Location.X : child.Location.Y;
+                start = Vertical ? child.Location.X : child.Location.Y;
             }
 
             int gaps = Spacing*column;
@@ -205,7 +205,7 @@ namespace App.Carousel
             // Only when a line has just been filled is the offset moved on by the child's extent
             // plus spacing.
             if (column != 0) return lineOffset;
-            int extent = Location ? child.Size.Height : child.Size.Width;
+            int extent = Vertical ? child.Size.Height : child.Size.Width;
             return lineOffset + extent + Spacing;
         }
 
@@ -213,7 +213,7 @@ namespace App.Carousel
 
         private Point ToPoint(int offset, int lineOffset)
         {
-            return Location ? new Point(offset, lineOffset) : new Point(lineOffset, offset);
+            return Vertical ? new Point(offset, lineOffset) : new Point(lineOffset, offset);
         }
     }
 }

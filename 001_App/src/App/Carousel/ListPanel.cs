@@ -7,7 +7,7 @@ using App.Layout;
 namespace App.Carousel
 {
     /// <summary>
-    /// Scrolling list whose rows come from Content for each item, stacked top to bottom.
+    /// Scrolling list whose rows come from RowFactory for each item, stacked top to bottom.
     /// </summary>
     public class ListPanel : ScrollPanel
     {
@@ -18,7 +18,7 @@ namespace App.Carousel
         public ListPanel()
         {
             VerticalScroll = true;
-            AddClicked(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
+            AddSizeChanged(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
         }
 
         private void OnSizeChanged(object sender, SizeChangedEventArgs e)
@@ -41,19 +41,19 @@ namespace App.Carousel
 
                 foreach (object item in items)
                 {
-                    Widget child = Content.Invoke(item).Invoke(item);
+                    Widget child = RowFactory.Invoke(item).Invoke(item);
                     child.Location = new Point(0, top);
                     container.AddChild(child);
                     // Rows are stacked by their own heights with no gap between them.
                     top += child.Size.Height;
                 }
 
-                ((Widget) container).Size = new Size(((Widget) this).Size.Width, top);
+                container.Size = new Size(this.Size.Width, top);
 
-                Parent = container;
+                ContentWidget = container;
             }
         }
 
-        public new Func<object, Func<object, Widget>> Content { get; set; }
+        public Func<object, Func<object, Widget>> RowFactory { get; set; }
     }
 }

@@ -120,10 +120,10 @@ namespace App.Carousel
     {
       // Add the page, then refresh.
       pages.Add(page);
-      ((Widget)rightPanel).Size = new Size(((Widget)this).Size.Width - rightPanelLocation.X, ((Widget)this).Size.Height - rightPanelLocation.Y);
+      rightPanel.Size = new Size(this.Size.Width - rightPanelLocation.X, this.Size.Height - rightPanelLocation.Y);
       // Content fills the area from rightPanelLocation to the strip's lower right corner, measured
       // when the page is added. A 480x800 strip gives 459x650.
-      page.Content.Size = ((Widget)rightPanel).Size;
+      page.Content.Size = rightPanel.Size;
       page.Content.Location = new Point(0, 0);
       Relayout();
 
@@ -131,16 +131,16 @@ namespace App.Carousel
       if (pages.Count == 1) currentPage = page;
     }
 
-    /// <summary>Pressed moved.</summary>
-    public override bool HitTestRotated(Point from, Point to, bool pressed, Point offset)
+    /// <summary>Slid.</summary>
+    public override bool HandleSlide(Point from, Point to, bool released, Point offset)
     {
       // Reset the temporary offsets.
       dragOffset = 0;
       extraOffset = 0;
 
-      // A press while the strip is still offset springs it back to center. A horizontal move
+      // A release while the strip is still offset springs it back to center. A horizontal move
       // without that drags it.
-      if (pressed && scrollOffset != 0) AnimateSnapping();
+      if (released && scrollOffset != 0) AnimateSnapping();
       else if (SwipeDetector.IsHorizontal(from, to))
       {
         // Names follow the finger at half speed: a 40 px drag adds 20 to scrollOffset.
@@ -149,11 +149,11 @@ namespace App.Carousel
         return true;
       }
 
-      return base.HitTestRotated(from, to, pressed, offset);
+      return base.HandleSlide(from, to, released, offset);
     }
 
     /// <summary>Flicked.</summary>
-    public override bool HitTestScaled(Point from, Point to, int typeId, Point offset)
+    public override bool HandleFlick(Point from, Point to, int elapsedMs, Point offset)
     {
       // Have to animate out if the user registered a flick/swipe here.
       if (SwipeDetector.IsHorizontal(from, to))
@@ -184,7 +184,7 @@ namespace App.Carousel
       // Since we animate it anyway, lets snap
       if (scrollOffset != 0) AnimateSnapping();
 
-      return base.HitTestScaled(from, to, typeId, offset);
+      return base.HandleFlick(from, to, elapsedMs, offset);
     }
 
     /// <summary>Draws the strip.</summary>
@@ -194,9 +194,9 @@ namespace App.Carousel
       track.Location = new Point(scrollOffset + dragOffset + trackLocation.X, trackLocation.Y);
 
       // Place the content of the current page
-      rightPanel.Size();
+      rightPanel.Clear();
       currentPage.Content.Location = new Point(0, 0);
-      currentPage.Content.Size = ((Widget)rightPanel).Size;
+      currentPage.Content.Size = rightPanel.Size;
       // scrollOffset holds half the finger travel, so doubling it moves the content at full finger
       // speed.
       rightPanel.Location = new Point(rightPanelLocation.X + extraOffset + (scrollOffset * 2), rightPanelLocation.Y);
@@ -217,7 +217,7 @@ namespace App.Carousel
     {
       foreach (Page page in pages)
       {
-        context.WithMotion(inactiveStyle).SetFontFamily(page.Name).ScaleX(itemGap);
+        context.WithStyle(inactiveStyle).DrawString(page.Name).MoveByX(itemGap);
       }
     }
 
@@ -225,7 +225,7 @@ namespace App.Carousel
     private void AnimateSnapping()
     {
       var animation = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSquare);
-      animation.Position = 200;
+      animation.Duration = 200;
       animation.FromValue = scrollOffset;
       animation.ToValue = 0;
       // Each step writes scrollOffset and invalidates until it reaches 0.
@@ -244,29 +244,29 @@ namespace App.Carousel
 
       // Sliding window
       var slide = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSquare);
-      slide.Position = 300;
+      slide.Duration = 300;
       // Going forward, names start shifted right by the old name's width and slide left by exactly
       // that name. Going back, they start a full strip width to the left.
-      slide.FromValue = wrapped ? -((Widget)this).Size.Width : CalculateText(previousName).Width;
+      slide.FromValue = wrapped ? -this.Size.Width : CalculateText(previousName).Width;
       slide.ToValue = 0;
       slide.ValueChanged = SetDragOffset;
       animations[0] = slide;
 
       // Slide the content panel in
       var panelSlide = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSoft);
-      panelSlide.Position = 600;
+      panelSlide.Duration = 600;
       // Content enters from the right going forward, from the left going back.
-      panelSlide.FromValue = wrapped ? -((Widget)this).Size.Width : ((Widget)this).Size.Width;
+      panelSlide.FromValue = wrapped ? -this.Size.Width : this.Size.Width;
       panelSlide.ToValue = 0;
       panelSlide.ValueChanged = SetExtraOffset;
       animations[1] = panelSlide;
 
       // Animate the content of the current page in.
-      animations[2] = currentPage.AnimateTo(wrapped ? -((Widget)this).Size.Width : ((Widget)this).Size.Width);
+      animations[2] = currentPage.AnimateTo(wrapped ? -this.Size.Width : this.Size.Width);
 
       // Redraw when done
       var refresh = new TimedAnimation();
-      refresh.Position = 600;
+      refresh.Duration = 600;
       refresh.OnCompleted = Invalidate;
       animations[3] = refresh;
 
@@ -282,7 +282,7 @@ namespace App.Carousel
       // 100, 180 and 280, and contentWidth is 180.
       int acc = 0;
 
-      track.Size();
+      track.Clear();
       foreach (Page page in pages)
       {
         TextLabel label = CreateListNode(page, GetCurrentPage());
@@ -306,7 +306,7 @@ namespace App.Carousel
         acc += label.Size.Width + itemGap;
       }
 
-      ((Widget)track).Size = new Size(contentWidth, rowHeight);
+      track.Size = new Size(contentWidth, rowHeight);
     }
 
     /// <summary>Creates a label for a page name.</summary>
@@ -319,7 +319,7 @@ namespace App.Carousel
       // change when the current page changes.
       result.Size = CalculateText(page.Name);
       // Tapping a name selects its page and reports the tap handled.
-      result.HitTester = point => HandlePressed(page);
+      result.TapHandler = point => HandlePressed(page);
 
       return result;
     }
@@ -327,7 +327,7 @@ namespace App.Carousel
     /// <summary>Get the size of the text.</summary>
     private Size CalculateText(string text)
     {
-      return DpiHelper.Canvas.MoveTo(0, 0).WithMotion(activeStyle).MeasureString(text);
+      return DpiHelper.Canvas.MoveTo(0, 0).WithStyle(activeStyle).MeasureString(text);
     }
 
     /// <summary>Handles a pressing of a page name.</summary>
@@ -419,7 +419,7 @@ namespace App.Layout
         // Each child starts a quarter of the offset away and eases back, with integer division: an
         // offset of 240 starts it 60 px right, and -240 starts it 60 px left.
         var animation = new EasedAnimation(EasedAnimation.EasingFunctions.EaseInOutSquare) { FromValue = child.Location.X + (offset / 4), ToValue = child.Location.X };
-        animation.Position = 600;
+        animation.Duration = 600;
         animation.ValueChanged = value => child.Location = new Point(value, child.Location.Y);
         return animation;
       }));
@@ -444,7 +444,7 @@ namespace Adapters
     /// <summary>The measured height of the text.</summary>
     private int textHeight;
     /// <summary>Widget placed below the text.</summary>
-    private Widget parent;
+    private Widget child;
 
     /// <summary>Style of the text.</summary>
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -453,7 +453,7 @@ namespace Adapters
     /// <summary>Constructor.</summary>
     public TextBlock()
     {
-      AddClicked(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
+      AddSizeChanged(new EventHandler<SizeChangedEventArgs>(OnSizeChanged));
       Style = Theme.MutedCaptionStyle;
     }
 
@@ -472,15 +472,15 @@ namespace Adapters
     }
 
     /// <summary>Gets or sets the widget placed below the text.</summary>
-    public new Widget Parent
+    public Widget Child
     {
-      get { return parent; }
+      get { return child; }
       set
       {
         // Remeasuring runs only when a different widget is assigned.
-        if (parent != value)
+        if (child != value)
         {
-          parent = value;
+          child = value;
           UpdateHeight();
         }
       }
@@ -504,11 +504,11 @@ namespace Adapters
     /// <summary>Draws the text and the widget below it.</summary>
     public override void Render(IDrawingContext context)
     {
-      context.WithMotion(Style).SetTextBounds(text, Size.Width, textHeight);
+      context.WithStyle(Style).DrawString(text, Size.Width, textHeight);
       // The child is drawn in this block's coordinates, shifted by its own Location.
-      if (Parent != null)
+      if (Child != null)
       {
-        Parent.Render(context.MoveToPoint(Parent.Location));
+        Child.Render(context.MoveToPoint(Child.Location));
       }
     }
 
@@ -520,17 +520,17 @@ namespace Adapters
       if (!Size.IsEmpty && Size.Width > 0) canMeasure = text != null; else canMeasure = false;
       if (canMeasure)
       {
-        textHeight = DpiHelper.Canvas.WithMotion(Style).MeasureText(text, Size.Width);
+        textHeight = DpiHelper.Canvas.WithStyle(Style).MeasureText(text, Size.Width);
         // Height is text, 10 px of padding, then the child. With 42 px of text and a 30 px child,
         // the height is 82.
         int height = textHeight + 10;
-        if (Parent != null)
+        if (Child != null)
         {
-          Parent.OnLayoutX(Size.Width);
+          Child.OnLayoutX(Size.Width);
           // The child sits directly below the text at the current width, so it lies inside the 10
           // px padding area rather than after it.
-          Parent.Location = new Point(0, textHeight);
-          height += Parent.Size.Height;
+          Child.Location = new Point(0, textHeight);
+          height += Child.Size.Height;
         }
 
         Size = new Size(Size.Width, height);

@@ -33,19 +33,19 @@ namespace App.Carousel
       this.titleLabel = new TextLabel(title) { Style = Theme.SpacedCaptionStyle, Location = new Point(21, 9) };
       this.subtitleLabel = new TextLabel(subtitle) { Style = Theme.SpacedTitleStyle, Location = new Point(21, 30) };
 
-      var childHolder = new Panel();
-      ((Widget)childHolder).Size = new Size(ScaledSize.Width, ScaledSize.Height - 150);
-      childHolder.Location = new Point(0, 150);
-      HeaderPanel = childHolder;
+      var header = new Panel();
+      header.Size = new Size(ScaledSize.Width, ScaledSize.Height - 150);
+      header.Location = new Point(0, 150);
+      HeaderPanel = header;
 
-      var childHolder2 = new Panel();
-      ((Widget)childHolder2).Size = ScaledSize;
-      BodyPanel = childHolder2;
+      var body = new Panel();
+      body.Size = ScaledSize;
+      BodyPanel = body;
 
       Surface.AddOverlay(BodyPanel);
       Surface.AddOverlay(HeaderPanel);
-      Surface.AddOverlay(ScrollAnimations.BounceHorizontalEasedFluent(titleLabel, true));
-      Surface.AddOverlay(ScrollAnimations.BounceHorizontalEasedFluent(subtitleLabel, true));
+      Surface.AddOverlay(ScrollAnimations.BounceVerticalEasedFluent(titleLabel, true));
+      Surface.AddOverlay(ScrollAnimations.BounceVerticalEasedFluent(subtitleLabel, true));
     }
 
     #region props
@@ -110,7 +110,7 @@ namespace App.Layout
     private static Graphics measureGraphics;
 
     /// <summary>Shared scheduler.</summary>
-    private static CaptureScheduler localizer;
+    private static CaptureScheduler scheduler;
 
     /// <summary>Smoothing enabled.</summary>
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -230,14 +230,14 @@ namespace App.Layout
     }
 
     /// <summary>Gets the shared scheduler.</summary>
-    public static CaptureScheduler GetLocalizer()
+    public static CaptureScheduler GetScheduler()
     {
-      if (localizer == null)
+      if (scheduler == null)
       {
-        localizer = new CaptureScheduler();
+        scheduler = new CaptureScheduler();
       }
 
-      return localizer;
+      return scheduler;
     }
 
     /// <summary>Gets the image behind the measuring graphics.</summary>

@@ -34,7 +34,7 @@ namespace App.Layout
         /// Keeps the source size but moves it to location; any exception is reported as status 1,
         /// matching the uint status style of the store.
         /// </summary>
-        public uint CaptureAt(IntPtr target, Point location, Rectangle area)
+        public uint DrawAt(IntPtr target, Point location, Rectangle area)
         {
             try
             {
@@ -48,7 +48,7 @@ namespace App.Layout
                 return 1;
             }
         }
-        public uint CaptureRegion(IntPtr target, Rectangle region, Rectangle area)
+        public uint DrawRegion(IntPtr target, Rectangle region, Rectangle area)
         {
             try
             {
@@ -61,12 +61,12 @@ namespace App.Layout
             }
         }
         /// <summary>
-        /// Only refreshes the store; with BitmapFrame this drops its bitmap reference, so later
+        /// Only releases the store; with BitmapFrame this drops its bitmap reference, so later
         /// draws through it will fail.
         /// </summary>
         public void Dispose()
         {
-            this.Source.Refresh();
+            this.Source.Release();
         }
     }
 }

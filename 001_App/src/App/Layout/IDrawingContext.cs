@@ -5,8 +5,7 @@ using Adapters;
 namespace App.Layout
 {
     /// <summary>
-    /// Drawing surface in layout units; ImageCanvas draws it onto GDI+. The member names do not
-    /// always match what they draw: see ImageCanvas.
+    /// Drawing surface in layout units; ImageCanvas draws it onto GDI+.
     /// </summary>
     public interface IDrawingContext
     {
@@ -15,34 +14,34 @@ namespace App.Layout
         Rectangle ClipBounds { get; }
         IDrawingContext WithColor(Color c);
         IDrawingContext WithThickness(int w);
-        IDrawingContext WithOpacity(int fmt);
-        IDrawingContext WithText(string font);
+        IDrawingContext WithFontSize(int size);
+        IDrawingContext WithFont(string font);
         IDrawingContext WithBold(bool f);
-        IDrawingContext WithMotion(TextStyle editFont);
-        IDrawingContext MoveTo(int w, int h);
-        IDrawingContext ShiftX(int w);
-        IDrawingContext ShiftY(int h);
-        IDrawingContext ScaleX(int dx);
+        IDrawingContext WithStyle(TextStyle style);
+        IDrawingContext MoveTo(int x, int y);
+        IDrawingContext MoveToX(int x);
+        IDrawingContext MoveToY(int y);
+        IDrawingContext MoveByX(int dx);
+        IDrawingContext DrawLine(int x1, int y1, int x2, int y2);
+        IDrawingContext LineTo(int x2, int y2);
         IDrawingContext FillRectangle(int x1, int y1, int x2, int y2);
-        IDrawingContext DrawPoint(int x2, int y2);
-        IDrawingContext DrawEllipse(int x1, int y1, int x2, int y2);
-        IDrawingContext DrawRectangle(Rectangle r);
-        IDrawingContext DrawArc(int x1, int y1, int x2, int y2);
-        IDrawingContext DrawSymbol(CaptureSession pi, int x, int y, int w, int h);
-        IDrawingContext DrawSymbol(CaptureSession pi, Rectangle r);
-        IDrawingContext DrawLabel(string ImageName, Rectangle r);
-        IDrawingContext SetFontFamily(string s);
+        IDrawingContext FillRectangle(Rectangle r);
+        IDrawingContext FillEllipse(int x1, int y1, int x2, int y2);
+        IDrawingContext DrawImage(CaptureSession pi, int x, int y, int w, int h);
+        IDrawingContext DrawImage(CaptureSession pi, Rectangle r);
+        IDrawingContext DrawImageResource(string ImageName, Rectangle r);
+        IDrawingContext DrawString(string s);
         int MeasureText(string s, int w);
         Size MeasureString(string s);
         int FitText(string s, Size areaSize, out Size stringSize);
-        IDrawingContext SetTextBounds(string s, int w, int h);
+        IDrawingContext DrawString(string s, int w, int h);
         IDrawingContext MoveToPoint(Point origin, Transform2D tp);
         IDrawingContext MoveToPoint(Point origin);
         void Apply(Action<IDrawingContext> onscope);
-        BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap canver);
-        BufferedImagePainter DrawBitmapScaled(Rectangle bound, Bitmap canver);
-        int ComputeBearing(int y);
-        int ComputeCount(int orgX);
-        int ComputeLength(int orgY);
+        BufferedImagePainter DrawBitmap(Rectangle bound, Bitmap bitmap);
+        BufferedImagePainter DrawBitmapFlushed(Rectangle bound, Bitmap bitmap);
+        int ToPixelHeight(int y);
+        int ToPixelX(int orgX);
+        int ToPixelY(int orgY);
     }
 }

@@ -24,7 +24,7 @@ namespace App.Layout
             Adapters.ImageCanvas layout = Adapters.ImageCanvas.Create(DpiHelper.MeasureGraphics, DpiHelper.DummyImage, GetElement().Location.X, GetElement().Location.Y, GetElement().Size.Width);
             // The element is rendered into the layout before it is read back, so the location and
             // size below reflect what was actually drawn.
-            GetElement().Render((IDrawingContext)layout);
+            GetElement().Render(layout);
             // The element takes its position and size from the layout, so any location or size set
             // by hand is overwritten on every call.
             GetElement().Location = layout.GetOrigin();
@@ -53,52 +53,52 @@ namespace App.Layout
             element = value;
         }
 
-        private int slotIndex;
+        private int column;
 
-        public int GetSlotIndex()
+        public int GetColumn()
         {
-            return slotIndex;
+            return column;
         }
 
-        public void SetSlotIndex(int value)
+        public void SetColumn(int value)
         {
-            slotIndex = value;
+            column = value;
         }
 
-        private int left;
+        private int row;
 
-        public int GetLeft()
+        public int GetRow()
         {
-            return left;
+            return row;
         }
 
-        public void SetLeft(int value)
+        public void SetRow(int value)
         {
-            left = value;
+            row = value;
         }
 
-        private int top;
+        private int columnSpan;
 
-        public int GetTop()
+        public int GetColumnSpan()
         {
-            return top;
+            return columnSpan;
         }
 
-        public void SetTop(int value)
+        public void SetColumnSpan(int value)
         {
-            top = value;
+            columnSpan = value;
         }
 
-        private int order;
+        private int rowSpan;
 
-        public int GetOrder()
+        public int GetRowSpan()
         {
-            return order;
+            return rowSpan;
         }
 
-        public void SetOrder(int value)
+        public void SetRowSpan(int value)
         {
-            order = value;
+            rowSpan = value;
         }
 
         #endregion

@@ -210,8 +210,7 @@ namespace App.Layout
         {
             get
             {
-                // Size 8 is given as a literal and does not follow TinySize if that changes.
-                var style = new TextStyle(CaptionFont, 8, WhiteColor);
+                var style = new TextStyle(CaptionFont, TinySize, WhiteColor);
                 style.Padding = new Spacing(0, 20, 0);
                 return style;
             }
@@ -221,8 +220,7 @@ namespace App.Layout
         {
             get
             {
-                // Size 25 is given as a literal and does not follow HugeSize if that changes.
-                var style = new TextStyle(BodyFont, 25, WhiteColor);
+                var style = new TextStyle(BodyFont, HugeSize, WhiteColor);
                 style.Padding = new Spacing(0, 20, 0);
                 return style;
             }
@@ -253,7 +251,7 @@ namespace App.Layout
             {
                 // The title is shifted up by 90 first, and the subtitle lands 20 below the context
                 // height.
-                return (context, title, subtitle) => context.WithMotion(HugeHeadingStyle).WithBold(false).ShiftX(0).ShiftY(-90).SetFontFamily(title).ShiftX(0).ShiftY(context.Height).WithMotion(HeadingStyle).SetFontFamily(subtitle).ShiftY(context.Height + 20);
+                return (context, title, subtitle) => context.WithStyle(HugeHeadingStyle).WithBold(false).MoveToX(0).MoveToY(-90).DrawString(title).MoveToX(0).MoveToY(context.Height).WithStyle(HeadingStyle).DrawString(subtitle).MoveToY(context.Height + 20);
             }
         }
 
