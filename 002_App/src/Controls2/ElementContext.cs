@@ -166,7 +166,7 @@ namespace Controls2
             {
                 foreach (Widget child in panel.Elements)
                 {
-                    child.Size = ((Widget)panel).Size;
+                    child.Size = panel.Size;
                 }
             };
             return panel;
