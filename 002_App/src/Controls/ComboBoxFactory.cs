@@ -7,18 +7,18 @@ namespace Controls
 	public static class ComboBoxFactory
 	{
 		/// <summary>
-		/// Item 0 is a default entry that shows the mode's own choice (dx when mode is V.a,
+		/// Item 0 is a default entry that shows the mode's own choice (dx when mode is ComboMode.a,
 		/// otherwise dX). A null selection picks item 0, the LoadString235 value picks item 1, and
 		/// any other value picks item 2.
 		/// </summary>
-		public static ComboBox CreateModeCombo(V mode, string selected)
+		public static ComboBox CreateModeCombo(ComboMode mode, string selected)
 		{
 			return new ComboBox
 			{
 				DropDownStyle = ComboBoxStyle.DropDownList,
 				Items = 
 				{
-					global::App.Core.AppContext.Translate(StringTable.El()) + StringTable.LoadString4() + global::App.Core.AppContext.Translate((mode == V.a) ? StringTable.dx() : StringTable.dX()),
+					global::App.Core.AppContext.Translate(StringTable.El()) + StringTable.LoadString4() + global::App.Core.AppContext.Translate((mode == ComboMode.a) ? StringTable.dx() : StringTable.dX()),
 					global::App.Core.AppContext.Translate(StringTable.dx()),
 					global::App.Core.AppContext.Translate(StringTable.dX())
 				},
@@ -26,7 +26,7 @@ namespace Controls
 			};
 		}
 
-        public static ComboBox CreateDefaultCombo(V mode)
+        public static ComboBox CreateDefaultCombo(ComboMode mode)
         {
             return CreateModeCombo(mode, null);
         }

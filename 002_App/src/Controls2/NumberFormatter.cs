@@ -6,7 +6,7 @@ using Commands;
 
 namespace Controls2
 {
-    public class NumberFormatter : V
+    public class NumberFormatter : ComboMode
     {
         /// <summary>
         /// Doubles and floats are formatted by how far they sit from the nearest whole number: 2.5
