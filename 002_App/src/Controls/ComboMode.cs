@@ -1,6 +1,6 @@
-// The two modes of a value combo: a = the first of the two choices is the default, A = the second.
+// The two modes of a value combo: the first of the two choices is the default, or the second.
 public class ComboMode
 {
-    public static readonly ComboMode a = new ComboMode();
-    public static readonly ComboMode A = new ComboMode();
+    public static readonly ComboMode FirstIsDefault = new ComboMode();
+    public static readonly ComboMode SecondIsDefault = new ComboMode();
 }

@@ -289,7 +289,7 @@ namespace App.Forms
                 AddLabel(StringTable.Fh());
                 // The profile value is passed into CreateModeCombo, and ToFlagValue reads the
                 // selected index on save, so this list must follow the index 0/1/other layout.
-                AgProfileCostPerGallonCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.Fh()));
+                AgProfileCostPerGallonCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.Fh()));
                 Controls.Add(AgProfileCostPerGallonCtrl);
             }
             if (IsListed(StringTable.Euy()))
@@ -339,7 +339,7 @@ namespace App.Forms
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.ResourceText24142());
-                AgProfileFuelUsagePulseCoefficientCompanionCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.ResourceText24142()));
+                AgProfileFuelUsagePulseCoefficientCompanionCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.ResourceText24142()));
                 Controls.Add(AgProfileFuelUsagePulseCoefficientCompanionCtrl);
             }
             if (IsListed(StringTable.Euy()))
@@ -366,13 +366,13 @@ namespace App.Forms
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.EtF());
-                AgProfileOvertankFuelVolumetricConversionUnitOfLengthCompanionCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.EtF()));
+                AgProfileOvertankFuelVolumetricConversionUnitOfLengthCompanionCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.EtF()));
                 Controls.Add(AgProfileOvertankFuelVolumetricConversionUnitOfLengthCompanionCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.Ew());
-                AgProfileOvertankFuelUsagePulseCoefficientCompanionCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.A, AppContext.Repository.GetValue(StringTable.Ew()));
+                AgProfileOvertankFuelUsagePulseCoefficientCompanionCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.SecondIsDefault, AppContext.Repository.GetValue(StringTable.Ew()));
                 Controls.Add(AgProfileOvertankFuelUsagePulseCoefficientCompanionCtrl);
             }
             if (IsListed(StringTable.dn()))
@@ -399,7 +399,7 @@ namespace App.Forms
             if (IsListed(StringTable.ResourceText24146()))
             {
                 AddLabel(StringTable.ResourceText24147());
-                AgProfileFinalDriveRatioCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.A, AppContext.Repository.GetValue(StringTable.ResourceText24147()));
+                AgProfileFinalDriveRatioCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.SecondIsDefault, AppContext.Repository.GetValue(StringTable.ResourceText24147()));
                 Controls.Add(AgProfileFinalDriveRatioCtrl);
             }
             if (IsListed(StringTable.dn()))
@@ -573,13 +573,13 @@ namespace App.Forms
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.ResourceText23885());
-                AgProfileVehicleSurfaceAreaCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.ResourceText23885()));
+                AgProfileVehicleSurfaceAreaCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.ResourceText23885()));
                 Controls.Add(AgProfileVehicleSurfaceAreaCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.ResourceText24162());
-                AgProfileVehicleDragCoefficientCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.A, AppContext.Repository.GetValue(StringTable.ResourceText24162()));
+                AgProfileVehicleDragCoefficientCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.SecondIsDefault, AppContext.Repository.GetValue(StringTable.ResourceText24162()));
                 Controls.Add(AgProfileVehicleDragCoefficientCtrl);
             }
             if (IsListed(StringTable.dn()))
@@ -610,31 +610,31 @@ namespace App.Forms
             if (IsListed(StringTable.ResourceText24146()))
             {
                 AddLabel(StringTable.EYT());
-                AgProfileForceAmpCompanionCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.EYT()));
+                AgProfileForceAmpCompanionCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.EYT()));
                 Controls.Add(AgProfileForceAmpCompanionCtrl);
             }
             if (IsListed(StringTable.ResourceText24146()))
             {
                 AddLabel(StringTable.EYt());
-                AgProfileRuntimeExtensionPrimaryCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.EYt()));
+                AgProfileRuntimeExtensionPrimaryCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.EYt()));
                 Controls.Add(AgProfileRuntimeExtensionPrimaryCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.dE());
-                AgProfileRuntimeExtensionSecondaryCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.dE()));
+                AgProfileRuntimeExtensionSecondaryCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.dE()));
                 Controls.Add(AgProfileRuntimeExtensionSecondaryCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.Ete());
-                AgProfileRuntimeExtensionTernaryCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.Ete()));
+                AgProfileRuntimeExtensionTernaryCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.Ete()));
                 Controls.Add(AgProfileRuntimeExtensionTernaryCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.Etm());
-                AgProfileRuntimeExtensionTOPCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.Etm()));
+                AgProfileRuntimeExtensionTOPCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.Etm()));
                 Controls.Add(AgProfileRuntimeExtensionTOPCtrl);
             }
             if (IsListed(StringTable.Euy()))
@@ -701,7 +701,7 @@ namespace App.Forms
             if (IsListed(StringTable.EYY()))
             {
                 AddLabel(StringTable.ErR());
-                AgProfileTenthsLitersPerRevCompanionCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.A, AppContext.Repository.GetValue(StringTable.ErR()));
+                AgProfileTenthsLitersPerRevCompanionCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.SecondIsDefault, AppContext.Repository.GetValue(StringTable.ErR()));
                 Controls.Add(AgProfileTenthsLitersPerRevCompanionCtrl);
             }
             if (IsListed(StringTable.dn()))
@@ -762,19 +762,19 @@ namespace App.Forms
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.Etv());
-                AgProfileMapRPMCtrl2 = ComboBoxFactory.CreateModeCombo(ComboMode.A, AppContext.Repository.GetValue(StringTable.Etv()));
+                AgProfileMapRPMCtrl2 = ComboBoxFactory.CreateModeCombo(ComboMode.SecondIsDefault, AppContext.Repository.GetValue(StringTable.Etv()));
                 Controls.Add(AgProfileMapRPMCtrl2);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.EuP());
-                AgProfileMapOrientationCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.A, AppContext.Repository.GetValue(StringTable.EuP()));
+                AgProfileMapOrientationCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.SecondIsDefault, AppContext.Repository.GetValue(StringTable.EuP()));
                 Controls.Add(AgProfileMapOrientationCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.EyB());
-                AgProfileZonePosCtrl1 = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.EyB()));
+                AgProfileZonePosCtrl1 = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.EyB()));
                 Controls.Add(AgProfileZonePosCtrl1);
             }
             if (IsListed(StringTable.Euy()))
@@ -801,19 +801,19 @@ namespace App.Forms
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.Etf());
-                AgProfileTireRollingResistanceTmpCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.Etf()));
+                AgProfileTireRollingResistanceTmpCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.Etf()));
                 Controls.Add(AgProfileTireRollingResistanceTmpCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.EtG());
-                AgProfileTireRollingResistanceCoeffCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.A, AppContext.Repository.GetValue(StringTable.EtG()));
+                AgProfileTireRollingResistanceCoeffCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.SecondIsDefault, AppContext.Repository.GetValue(StringTable.EtG()));
                 Controls.Add(AgProfileTireRollingResistanceCoeffCtrl);
             }
             if (IsListed(StringTable.dn()))
             {
                 AddLabel(StringTable.eh());
-                AgProfileRuntimeExtensionMPHCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.a, AppContext.Repository.GetValue(StringTable.eh()));
+                AgProfileRuntimeExtensionMPHCtrl = ComboBoxFactory.CreateModeCombo(ComboMode.FirstIsDefault, AppContext.Repository.GetValue(StringTable.eh()));
                 Controls.Add(AgProfileRuntimeExtensionMPHCtrl);
             }
             if (IsListed(StringTable.Euy()))
@@ -840,7 +840,7 @@ namespace App.Forms
             if (IsListed(StringTable.Euy()))
             {
                 AddLabel(StringTable.EtE());
-                FuelEconomyLegacyOBDIICtrl = ComboBoxFactory.CreateModeCombo(ComboMode.A, AppContext.Repository.GetValue(StringTable.EtE()));
+                FuelEconomyLegacyOBDIICtrl = ComboBoxFactory.CreateModeCombo(ComboMode.SecondIsDefault, AppContext.Repository.GetValue(StringTable.EtE()));
                 Controls.Add(FuelEconomyLegacyOBDIICtrl);
             }
             if (IsListed(StringTable.ew()))
