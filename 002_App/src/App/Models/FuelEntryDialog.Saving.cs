@@ -8,7 +8,7 @@ using AppContext = App.Core.AppContext;
 namespace App.Models
 {
     // How a fueling corrects the fuel counted: not at all, or the consumption by this fueling, or both ways.
-    public enum w { A, a, B }
+    public enum FuelCorrection { A, a, B }
 
     public partial class FuelEntryDialog
     {

@@ -107,9 +107,9 @@ namespace App.Models
             this.dateBox = null;
             var corrections = new String[3]
                         {
-                            this.Localize(w.A.ToString()),
-                            this.Localize(w.a.ToString()),
-                            this.Localize(w.B.ToString())
+                            this.Localize(FuelCorrection.A.ToString()),
+                            this.Localize(FuelCorrection.a.ToString()),
+                            this.Localize(FuelCorrection.B.ToString())
                         };
             this.correctionBox = this.AddComboBox(StringTable.ResourceText23974(), corrections, null);
             this.correctionBox.SelectedIndex = 0;
