@@ -261,7 +261,7 @@ namespace Tests.App
             var dialog = Open(new global::App.Models.ProtocolSelector(owner));
             dialog.Controls.OfType<ComboBox>().First().SelectedIndex = 2;
             Press(dialog, StringTable.ResourceText23963());
-            Assert.Equal(global::App.Models.W.b, dialog.SelectedKind);
+            Assert.Equal(global::App.Models.ProtocolChoice.b, dialog.SelectedKind);
         }
 
         [Fact]

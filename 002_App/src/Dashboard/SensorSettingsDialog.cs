@@ -125,19 +125,19 @@ namespace Dashboard
 					    {
 						    this.StoreSelection();
 						    AppContext.StopEngine();
-						    // W.A has no follow-up step, but N() still runs after it.
+						    // ProtocolChoice.A has no follow-up step, but StartEngine() still runs after it.
 						    switch (selector.SelectedKind)
 						    {
-						    case W.a:
+						    case ProtocolChoice.a:
 							    Session.ResetTrip();
 							    break;
-						    case W.B:
+						    case ProtocolChoice.B:
 							    Session.ResetFuelUsed();
 							    break;
-						    case W.b:
+						    case ProtocolChoice.b:
 							    AppContext.StoreSettings();
 							    break;
-						    case W.A:
+						    case ProtocolChoice.A:
 							    break;
 						    }
 						    AppContext.StartEngine();

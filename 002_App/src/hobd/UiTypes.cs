@@ -20,8 +20,8 @@ namespace App.Core
 
 namespace App.Models
 {
-    // The data source kinds ProtocolSelector offers, in the order of its list.
-    public enum W { a, B, b, A }
+    // The choices ProtocolSelector offers, in the order of its list (what SensorSettingsDialog resets or stores after a protocol change).
+    public enum ProtocolChoice { a, B, b, A }
 
     // Base of the settings sets kept under a name prefix.
     public abstract class ConfigBase

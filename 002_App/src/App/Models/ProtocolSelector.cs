@@ -8,7 +8,7 @@ namespace App.Models
 {
     public class ProtocolSelector : FormBase
 	{
-		public W SelectedKind;
+		public ProtocolChoice SelectedKind;
 
 		public ProtocolSelector(Form owner) : base(owner)
 		{
@@ -34,7 +34,7 @@ namespace App.Models
 					// still closes with OK.
 					if (combo.SelectedIndex != -1)
 					{
-						SelectedKind = (W)combo.SelectedIndex;
+						SelectedKind = (ProtocolChoice)combo.SelectedIndex;
 					}
 					DialogResult = DialogResult.OK;
 				}
