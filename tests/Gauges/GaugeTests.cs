@@ -141,7 +141,7 @@ namespace Tests.Gauges
         {
             var registry = new Alerts.ElementRegistry(null);
             Assert.Equal(UIElementType.Default, registry.ElementType);
-            Assert.Equal(global::App.Core.B.DefaultValue, registry.ExportNames()[StringTable.dA()]);
+            Assert.Equal(global::App.Core.SettingValues.DefaultValue, registry.ExportNames()[StringTable.dA()]);
 
             registry.ElementType = UIElementType.RoundBar;
             Assert.Equal("roundbar", registry.ExportNames()[StringTable.dA()]);

@@ -261,7 +261,7 @@ namespace Alerts
         }
 
         /// <summary>
-        /// A stored value equal to App.Core.B.DefaultValue means Default. Any other value is parsed
+        /// A stored value equal to App.Core.SettingValues.DefaultValue means Default. Any other value is parsed
         /// case-insensitively, so the lowercase form written by the setter parses back. An
         /// unrecognised string makes Enum.Parse throw.
         /// </summary>
@@ -270,7 +270,7 @@ namespace Alerts
             get
             {
                 var entry = GetElementTypeEntry();
-                if (entry.Value == App.Core.B.DefaultValue)
+                if (entry.Value == App.Core.SettingValues.DefaultValue)
                 {
                     return UIElementType.Default;
                 }
@@ -279,13 +279,13 @@ namespace Alerts
             }
             set
             {
-                // Default is stored as App.Core.B.DefaultValue rather than its enum name, and other members
+                // Default is stored as App.Core.SettingValues.DefaultValue rather than its enum name, and other members
                 // are stored in lowercase.
                 GetElementTypeEntry().Value =
                     value != UIElementType.Default
                         ? value.ToString()
                             .ToLower()
-                        : App.Core.B.DefaultValue;
+                        : App.Core.SettingValues.DefaultValue;
             }
         }
 

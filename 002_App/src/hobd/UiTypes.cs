@@ -11,7 +11,7 @@ namespace hobd
 
 namespace App.Core
 {
-    public static class B
+    public static class SettingValues
     {
         // The stored value of a setting left at its default.
         public static readonly string DefaultValue = StringTable.LoadString2();

@@ -54,7 +54,7 @@ namespace App.Models
         private static class Symbols
         {
             // Marks the entry that leaves a setting at its default.
-            public static readonly string DefaultMarker = B.DefaultValue;
+            public static readonly string DefaultMarker = SettingValues.DefaultValue;
         }
 
         private static class Translations
