@@ -82,7 +82,7 @@ namespace App
                 string command = name;
                 layout.Actions[command] = element => view.Run(command, new Commands.ActionArgs { Value = element.Name, Target = element });
             }
-            var controller = new InteractionController(new PropertyGroup(), layout, new App.Core.U());
+            var controller = new InteractionController(new PropertyGroup(), layout, new App.Core.KeyedEventArgs());
             Widget home;
             using (var reader = XmlReader.Create(layoutFile))
                 home = new ElementContext(broker, 2, controller).ReadElement(reader);

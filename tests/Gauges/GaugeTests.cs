@@ -123,7 +123,7 @@ namespace Tests.Gauges
             string ran = null;
             layout.Actions["refresh"] = w => ran = w.Name + " refresh";
             layout.Actions[StringTable.LoadString293()] = w => ran = w.Name + " hold";
-            var controller = new InteractionController(new PropertyGroup(), layout, new global::App.Core.U());
+            var controller = new InteractionController(new PropertyGroup(), layout, new global::App.Core.KeyedEventArgs());
             string xml = string.Format("<{0}><text {1}='a'/><bar {1}='b' {2}='refresh'/></{0}>", StringTable.ResourceText23848(), Id, StringTable.dC());
             var home = Read(xml, null, controller);
             home.Size = new Size(200, 100);

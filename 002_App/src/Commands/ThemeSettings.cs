@@ -186,7 +186,7 @@ namespace Alerts
             this.OnAttached();
             // The same handler is subscribed twice, once per event-args type, so any of these
             // notifications triggers a re-check.
-            global::App.Core.AppContext.SettingsChanged.Subscribe(new EventHandler<global::App.Core.U>(this.OnSettingsChanged));
+            global::App.Core.AppContext.SettingsChanged.Subscribe(new EventHandler<global::App.Core.KeyedEventArgs>(this.OnSettingsChanged));
             global::App.Core.AppContext.SettingsChanged.Subscribe(new EventHandler<EventArgs>(this.OnSettingsChanged));
         }
 

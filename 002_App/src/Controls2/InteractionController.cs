@@ -27,7 +27,7 @@ namespace Controls2
         /// Every argument is checked for null before any field is set, so a failed check leaves no
         /// half-built controller behind.
         /// </summary>
-        public InteractionController(PropertyGroup propertyGroup, PageLayout layout, U context)
+        public InteractionController(PropertyGroup propertyGroup, PageLayout layout, KeyedEventArgs context)
         {
             if (propertyGroup == null)
             {

@@ -40,9 +40,9 @@ namespace Controls2
     {
         public readonly PropertyGroup Properties;
         public readonly PageLayout Layout;
-        public readonly U Context;
+        public readonly KeyedEventArgs Context;
 
-        public PropertyResolver(PropertyGroup properties, PageLayout layout, U context)
+        public PropertyResolver(PropertyGroup properties, PageLayout layout, KeyedEventArgs context)
         {
             Properties = properties;
             Layout = layout;

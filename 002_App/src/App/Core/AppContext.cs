@@ -150,15 +150,15 @@ namespace App.Core
 
         public class SettingsEvents
         {
-            private event EventHandler<U> changedKey;
+            private event EventHandler<KeyedEventArgs> changedKey;
             private event EventHandler<EventArgs> changed;
 
-            public void Subscribe(EventHandler<U> handler) { changedKey += handler; }
+            public void Subscribe(EventHandler<KeyedEventArgs> handler) { changedKey += handler; }
             public void Subscribe(EventHandler<EventArgs> handler) { changed += handler; }
 
             internal void Raise()
             {
-                if (changedKey != null) changedKey(null, new U());
+                if (changedKey != null) changedKey(null, new KeyedEventArgs());
                 if (changed != null) changed(null, EventArgs.Empty);
             }
         }

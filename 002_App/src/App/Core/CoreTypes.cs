@@ -19,7 +19,7 @@ namespace App.Core
     }
 
     // The context the home page's elements are read in; the args of a settings change.
-    public class U : EventArgs
+    public class KeyedEventArgs : EventArgs
     {
         public string Key;
     }
