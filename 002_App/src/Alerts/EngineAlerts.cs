@@ -20,7 +20,7 @@ namespace Alerts
         }
 
         // The alerts raised now: one for each alert type whose sensor reads other than zero.
-        public readonly System.Collections.Generic.List<u> Active = new System.Collections.Generic.List<u>();
+        public readonly System.Collections.Generic.List<KindInfo> Active = new System.Collections.Generic.List<KindInfo>();
 
         // What the alerts say: the engine's light, the tyre pressure, the trouble codes.
         public bool CheckEngine, TyrePressure, TroubleCodes;
@@ -37,7 +37,7 @@ namespace Alerts
             {
                 double value = AppContext.Sensors.Get(type).GetValue();
                 if (value != 0 && !double.IsNaN(value))
-                    Active.Add(new u(type));
+                    Active.Add(new KindInfo(type));
             }
             var filters = AlertFilters.Instance;
             CheckEngine = Active.Any(AlertFilters.FpFilter ?? (AlertFilters.FpFilter = filters.MatchesFp));

@@ -221,45 +221,45 @@ namespace Alerts
             /// These static delegate slots are cached on first use so that a filter delegate is not
             /// allocated on every call.
             /// </summary>
-            public static Func<global::App.Core.u, bool> FpFilter;
-            public static Func<global::App.Core.u, bool> EWhFilter;
-            public static Func<global::App.Core.u, bool> IdOrEWhFilter;
-            public static Func<global::App.Core.u, bool> IgFilter;
-            public static Func<global::App.Core.u, bool> IhFilter;
-            public static Func<global::App.Core.u, bool> IhOrIgFilter;
-            public static Func<global::App.Core.u, bool> FpFilterSecond;
+            public static Func<global::App.Core.KindInfo, bool> FpFilter;
+            public static Func<global::App.Core.KindInfo, bool> EWhFilter;
+            public static Func<global::App.Core.KindInfo, bool> IdOrEWhFilter;
+            public static Func<global::App.Core.KindInfo, bool> IgFilter;
+            public static Func<global::App.Core.KindInfo, bool> IhFilter;
+            public static Func<global::App.Core.KindInfo, bool> IhOrIgFilter;
+            public static Func<global::App.Core.KindInfo, bool> FpFilterSecond;
             public static readonly EngineAlerts.AlertFilters Instance = new EngineAlerts.AlertFilters();
 
             public AlertFilters()
             {
             }
 
-            internal bool MatchesFp(global::App.Core.u alert)
+            internal bool MatchesFp(global::App.Core.KindInfo alert)
             {
                 return alert.GetKind() == global::App.Strings.StringTable.fp();
             }
 
-            internal bool MatchesEWh(global::App.Core.u alert)
+            internal bool MatchesEWh(global::App.Core.KindInfo alert)
             {
                 return alert.GetKind() == global::App.Strings.StringTable.ResourceText23935();
             }
 
-            internal bool MatchesIdOrEWh(global::App.Core.u alert)
+            internal bool MatchesIdOrEWh(global::App.Core.KindInfo alert)
             {
                 return alert.GetKind() == global::App.Strings.StringTable.Id() || alert.GetKind() == global::App.Strings.StringTable.ResourceText23935();
             }
 
-            internal bool MatchesIg(global::App.Core.u alert)
+            internal bool MatchesIg(global::App.Core.KindInfo alert)
             {
                 return alert.GetKind() == global::App.Strings.StringTable.Ig();
             }
 
-            internal bool MatchesIh(global::App.Core.u alert)
+            internal bool MatchesIh(global::App.Core.KindInfo alert)
             {
                 return alert.GetKind() == global::App.Strings.StringTable.Ih();
             }
 
-            internal bool MatchesIhOrIg(global::App.Core.u alert)
+            internal bool MatchesIhOrIg(global::App.Core.KindInfo alert)
             {
                 return alert.GetKind() == global::App.Strings.StringTable.Ih() || alert.GetKind() == global::App.Strings.StringTable.Ig();
             }
@@ -267,7 +267,7 @@ namespace Alerts
             /// <summary>
             /// This gives the same result as MatchesFp.
             /// </summary>
-            internal bool MatchesFpStrict(global::App.Core.u alert)
+            internal bool MatchesFpStrict(global::App.Core.KindInfo alert)
             {
                 return alert.GetKind() == global::App.Strings.StringTable.fp();
             }

@@ -21,7 +21,7 @@ namespace Controls2
         private readonly PropertyGroup propertyGroup;
         private readonly PageLayout layout;
         private readonly PropertyResolver resolver;
-        private readonly u options;
+        private readonly KindInfo options;
 
         /// <summary>
         /// Every argument is checked for null before any field is set, so a failed check leaves no
@@ -46,7 +46,7 @@ namespace Controls2
             this.layout = layout;
             // Options start from null and only get a value when the current app context matches
             // the configured one.
-            options = new u(null);
+            options = new KindInfo(null);
             if (AppContext.Repository.Theme() == StringTable.LoadString337())
             {
                 options.Kind = StringTable.ResourceText23856();

@@ -3,11 +3,11 @@ using System;
 namespace App.Core
 {
     // An alert of the home page by its type, or the options of an element (Kind = its mode).
-    public class u
+    public class KindInfo
     {
         public string Kind;
 
-        public u(string type)
+        public KindInfo(string type)
         {
             Kind = type;
         }
