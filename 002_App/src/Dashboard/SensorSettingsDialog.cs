@@ -104,7 +104,7 @@ namespace Dashboard
 		/// <summary>
 		/// When the chosen source needs a protocol and the current one does not, a protocol must be
 		/// picked before saving. When the current source needs one and the new one does not, the
-		/// user confirms before the profile is deleted. In every other case it saves and deletes at
+		/// user confirms before the profile is applied. In every other case it saves and applies at
 		/// once.
 		/// </summary>
 		private void Save(string value)
@@ -154,7 +154,7 @@ namespace Dashboard
 						if (result == DialogResult.OK)
 						{
 							this.StoreSelection();
-							base.DeleteProfile();
+							base.ApplyProfile();
 							DialogResult = DialogResult.OK;
 						}
 					});
@@ -162,7 +162,7 @@ namespace Dashboard
 					return;
 				}
 				this.StoreSelection();
-				base.DeleteProfile();
+				base.ApplyProfile();
 				DialogResult = DialogResult.OK;
 			}
 		}

@@ -64,7 +64,7 @@ namespace App.Dialogs
             AddDefaultButton(delegate (string x)
             {
                 SaveSettings();
-                DeleteProfile();
+                ApplyProfile();
                 DialogResult = DialogResult.OK;
             });
 

@@ -284,14 +284,14 @@ namespace App.Dialogs
 
         /// <summary>
         /// Settings are written to the profile before it is saved as a new profile; the default
-        /// profile is deleted only when usesDefault is set.
+        /// profile is made the current one only when usesDefault is set.
         /// </summary>
         void FleetVerify(string x)
         {
             SaveSettings();
             SaveNewProfile();
             if (usesDefault)
-                DeleteProfile();
+                ApplyProfile();
             DialogResult = DialogResult.OK;
         }
 

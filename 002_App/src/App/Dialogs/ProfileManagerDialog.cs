@@ -179,7 +179,7 @@ namespace App.Dialogs
         void SelectProfile(string x)
         {
             SetResult(profileBox.Text);
-            DeleteProfile();
+            ApplyProfile();
             ProfileRepository.Refresh();
             DialogResult = DialogResult.OK;
         }

@@ -99,10 +99,10 @@ namespace App.Forms
         }
 
         /// <summary>
-        /// Removes the profile by name, then calls AppContext.Repository.SaveAll() and AppContext.NotifySettingsChanged(), in that
+        /// Makes the profile the current one by name, then calls AppContext.Repository.SaveAll() and AppContext.NotifySettingsChanged(), in that
         /// order.
         /// </summary>
-        protected virtual void DeleteProfile()
+        protected virtual void ApplyProfile()
         {
             AppContext.Repository.SetCurrent(profile.Name());
             AppContext.Repository.SaveAll();

@@ -264,8 +264,8 @@ namespace App.Forms
 
 		private void OnPeakSelectionChanged(object aa, EventArgs bb) {
 			UpdateEnabledStates(cboPeakCons.SelectedIndex);
-			// Changing the peak selection also runs DeleteProfile.
-			DeleteProfile();
+			// Changing the peak selection also runs ApplyProfile.
+			ApplyProfile();
 		}
 
 		private void OnPeakLostFocus(object aa, EventArgs bb) {
@@ -274,15 +274,15 @@ namespace App.Forms
 
 		private void OnApply(string aa) {
 			SaveSettings();
-			base.DeleteProfile();
+			base.ApplyProfile();
 		}
 
 		private void OnSave(string aa) {
 			SaveSettings();
-			// The new profile is saved before the default one may be deleted.
+			// The new profile is saved before it may be made the current one.
 			SaveNewProfile();
 			if (usesDefault)
-				DeleteProfile();
+				ApplyProfile();
 			DialogResult = DialogResult.OK;
 		}
 
