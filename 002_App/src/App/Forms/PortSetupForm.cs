@@ -113,7 +113,7 @@ namespace App.Forms {
 			Controls.Add(protocolCombo);
 			AddButton(StringTable.LoadString307(),OnApply);
 			ShowFallbackHelp();
-			DeleteProfile();
+			ListDevices();
 			HasChanges(true);
 			controlHeight=global::Commands.ThemeSettings.Current.RowHeight;
 		}
@@ -134,7 +134,7 @@ namespace App.Forms {
 		/// <summary>
 		/// Starts at most one scan at a time: scanThread is non-null while a scan runs and is
 		/// cleared by ScanPorts when discovery returns, so a rescan request during a scan only
-		/// clears the profile. scanResult is reset so OnActivated can tell a fresh scan from a
+		/// relists the devices. scanResult is reset so OnActivated can tell a fresh scan from a
 		/// finished one.
 		/// </summary>
 		private void StartScan(){
@@ -143,7 +143,7 @@ namespace App.Forms {
 				scanThread=new System.Threading.Thread(ScanPorts);
 				scanThread.Start();
 			}
-			DeleteProfile();
+			ListDevices();
 		}
 		/// <summary>
 		/// Static, so ports found by one instance of the form are seen by later ones and stop them

@@ -93,7 +93,7 @@ namespace App.Forms
         }
 
         // Lists the devices found by the last search.
-        private void DeleteProfile()
+        private void ListDevices()
         {
             knownDevices = discoveredPorts.GroupBy(port => port.GetListName()).ToDictionary(group => group.Key, group => group.First().Description);
             deviceCombo.Items.Clear();
@@ -113,7 +113,7 @@ namespace App.Forms
             discoveredPorts = args.DTCs ?? new List<PortItem>();
             scanResult = args.Exception == null ? null : args.Exception.Message;
             if (IsHandleCreated)
-                BeginInvoke(new Action(DeleteProfile));
+                BeginInvoke(new Action(ListDevices));
         }
     }
 
