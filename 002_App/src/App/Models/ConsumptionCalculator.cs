@@ -25,7 +25,7 @@ namespace App.Models
 
         private VehicleModel SelectedModel()
         {
-            // When nothing is selected, this falls back to A() instead of indexing models with -1.
+            // When nothing is selected, this falls back to DefaultModel() instead of indexing models with -1.
             if (this.modelBox.SelectedIndex == -1)
             {
                 return this.DefaultModel();
