@@ -208,8 +208,7 @@ namespace Dashboard
 		protected override void ShowSettings()
 		{
 			base.ShowSettings();
-			int num = (int)AppContext.Repository.CurrentProfile().GetSource();
-			this.sourceCombo.SelectedIndex = num;
+			this.sourceCombo.SelectedIndex = AppContext.Repository.CurrentProfile().GetSource();
 			this.firstValueBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(StringTable.GV(), AppContext.Repository.PrimaryTankCapacity()));
 			this.secondValueBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(StringTable.GV(), AppContext.Repository.SecondaryTankCapacity()));
 			if (string.IsNullOrWhiteSpace(this.modeTextBox.Text))

@@ -41,13 +41,13 @@ namespace App.Models
 		private void Build()
 		{
             this.Name = StringTable.ResourceText23964();
-            var vb = (int)AppContext.Repository.CurrentProfile().GetSource();
+            var source = AppContext.Repository.CurrentProfile().GetSource();
 		    // The hint and the second value appear only when the current source needs them.
 		    // Otherwise secondValueBox stays null.
 		    if (AppContext.Repository.CurrentProfile().NeedsProtocol())
                 {
 		        AddLabel(StringTable.ResourceText23949());
-		        AddLabel(StringTable.LoadString2()).Text = Localize(DeviceData.HintKey(DeviceData.FirstValueHints[vb]));
+		        AddLabel(StringTable.LoadString2()).Text = Localize(DeviceData.HintKey(DeviceData.FirstValueHints[source]));
 		    }
 		    this.firstValueBox = CreateTextBox(StringTable.EUt(), 1);
             firstValueBox.Text = Extensions.FormatCompact(AppContext.Repository.PrimaryFuelPrice());
@@ -60,7 +60,7 @@ namespace App.Models
                 var hintLabel = AddLabel(StringTable.LoadString2());
                 secondValueBox = CreateTextBox(StringTable.ResourceText23965(), 1);
                 secondValueBox.Text = Extensions.FormatCompact(AppContext.Repository.SecondaryFuelPrice());
-                hintLabel.Text = Localize(DeviceData.HintKey(DeviceData.SecondValueHints[vb]));
+                hintLabel.Text = Localize(DeviceData.HintKey(DeviceData.SecondValueHints[source]));
             }
 
 		    items = Presets.Rates.ToList();
