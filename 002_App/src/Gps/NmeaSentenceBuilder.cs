@@ -55,16 +55,16 @@ namespace Gps
         // Returns a command that sets the baud rate; empty for a rate outside 4800-19200
         public static string BuildBaudMessage(int baudRate) {
 
-            string b = StringTable.LoadString2();
+            string message = StringTable.LoadString2();
 
             // Only the range is checked, so any whole value from 4800 to 19200 is accepted.
             if (baudRate < 4800 || baudRate > 19200)
-                return b;
+                return message;
 
-            b = StringTable.LoadString230() + baudRate.ToString() + StringTable.LoadString231();
-            b = StringTable.LoadString228() + b + StringTable.LoadString229() + Checksum(b) + Convert.ToChar(13).ToString() + Convert.ToChar(10).ToString();
+            message = StringTable.LoadString230() + baudRate.ToString() + StringTable.LoadString231();
+            message = StringTable.LoadString228() + message + StringTable.LoadString229() + Checksum(message) + Convert.ToChar(13).ToString() + Convert.ToChar(10).ToString();
 
-            return b;
+            return message;
         }
     }
 }
