@@ -104,7 +104,7 @@ namespace Dashboard
 		/// <summary>
 		/// When the chosen source needs a protocol and the current one does not, a protocol must be
 		/// picked before saving. When the current source needs one and the new one does not, the
-		/// user confirms before the profile is deleted. In every other case it saves and deletes at
+		/// user confirms before the profile is applied. In every other case it saves and applies at
 		/// once.
 		/// </summary>
 		private void Save(string value)
@@ -125,19 +125,19 @@ namespace Dashboard
 					    {
 						    this.StoreSelection();
 						    AppContext.StopEngine();
-						    // W.A has no follow-up step, but N() still runs after it.
+						    // ProtocolChoice.A has no follow-up step, but StartEngine() still runs after it.
 						    switch (selector.SelectedKind)
 						    {
-						    case W.a:
+						    case ProtocolChoice.a:
 							    Session.ResetTrip();
 							    break;
-						    case W.B:
+						    case ProtocolChoice.B:
 							    Session.ResetFuelUsed();
 							    break;
-						    case W.b:
+						    case ProtocolChoice.b:
 							    AppContext.StoreSettings();
 							    break;
-						    case W.A:
+						    case ProtocolChoice.A:
 							    break;
 						    }
 						    AppContext.StartEngine();
@@ -154,7 +154,7 @@ namespace Dashboard
 						if (result == DialogResult.OK)
 						{
 							this.StoreSelection();
-							base.DeleteProfile();
+							base.ApplyProfile();
 							DialogResult = DialogResult.OK;
 						}
 					});
@@ -162,7 +162,7 @@ namespace Dashboard
 					return;
 				}
 				this.StoreSelection();
-				base.DeleteProfile();
+				base.ApplyProfile();
 				DialogResult = DialogResult.OK;
 			}
 		}
@@ -208,8 +208,7 @@ namespace Dashboard
 		protected override void ShowSettings()
 		{
 			base.ShowSettings();
-			int num = (int)AppContext.Repository.CurrentProfile().GetSource();
-			this.sourceCombo.SelectedIndex = num;
+			this.sourceCombo.SelectedIndex = AppContext.Repository.CurrentProfile().GetSource();
 			this.firstValueBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(StringTable.GV(), AppContext.Repository.PrimaryTankCapacity()));
 			this.secondValueBox.Text = Extensions.FormatDefault(AppContext.DisplayUnits.ToUnit(StringTable.GV(), AppContext.Repository.SecondaryTankCapacity()));
 			if (string.IsNullOrWhiteSpace(this.modeTextBox.Text))
