@@ -96,7 +96,8 @@ namespace Core
 
 		public bool IsEmpty()
 		{
-			return Lower.CompareTo(Upper) > 0 || (Lower.CompareTo(Upper) == 0 && !(IncludeLower && IncludeUpper));
+			int order = Lower.CompareTo(Upper);
+			return order > 0 || (order == 0 && !(IncludeLower && IncludeUpper));
 		}
 
 		public override string ToString()

@@ -30,7 +30,7 @@ namespace App.Layout
             Transform2D result = new Transform2D();
             result.ScaleX = ScaleX * other.ScaleX;
             result.ScaleY = ScaleY * other.ScaleY;
-            result.Translation = new Point(Translation.X + other.Translation.X, Translation.Y + other.Translation.Y);
+            result.Translation = PointExtensions.AddPoint(Translation, other.Translation);
             result.Opacity = Opacity * other.Opacity;
             return result;
         }
