@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Reflection;
 using Adapters;
 using App.Layout;
 using Xunit;
@@ -42,6 +43,42 @@ namespace Tests.Ui
             var drawn = Draw(new SourcePanel(image));
             Assert.Equal(Color.Red.ToArgb(), drawn.GetPixel(19, 9).ToArgb());
             Assert.Equal(Color.Black.ToArgb(), drawn.GetPixel(21, 11).ToArgb());
+        }
+
+        /// <summary>Finds red art only in the test assembly.</summary>
+        class OwnArt : IResourceLoader
+        {
+            public Bitmap LoadBitmap(string fileName, Assembly assembly)
+            {
+                if (assembly != typeof(ResourceTests).Assembly) return null;
+                var art = new Bitmap(10, 10);
+                using (var g = Graphics.FromImage(art)) g.Clear(Color.Red);
+                return art;
+            }
+            public Bitmap LoadBitmap(string fileName) => null;
+            public CaptureSession LoadResource(string fileName, Assembly assembly) => null;
+            public CaptureSession LoadResource(string fileName) => null;
+        }
+
+        [Fact]
+        public void ABitmapResourceIsTakenFromTheCallersAssembly()
+        {
+            ResourceCache.SetProvider(new OwnArt());
+            try
+            {
+                var image = new Bitmap(40, 40);
+                using (var g = Graphics.FromImage(image))
+                {
+                    g.Clear(Color.Black);
+                    var canvas = ImageCanvas.Create(g, image, new Rectangle(0, 0, 40, 40));
+                    canvas.DrawBitmapResource("own-art.png", new Rectangle(0, 0, 10, 10));
+                }
+                Assert.Equal(Color.Red.ToArgb(), image.GetPixel(5, 5).ToArgb());
+            }
+            finally
+            {
+                ResourceCache.SetProvider(null);
+            }
         }
 
         [Fact]

@@ -410,6 +410,9 @@ namespace Adapters
 
         public IDrawingContext DrawBitmapResource(string ImageName, Rectangle r)
         {
+            // The overload below would see this assembly as its caller, so the bitmap is loaded
+            // here from the caller's assembly; the overload then finds it cached by name.
+            ResourceCache.GetInstance().LoadBitmap(ImageName, Assembly.GetCallingAssembly());
             return DrawBitmapResource(ImageName, r.X, r.Y, r.Width, r.Height);
         }
 
