@@ -63,6 +63,17 @@ namespace Tests.Ui
         }
 
         [Fact]
+        public void CombiningWithIdentityKeepsTheTransform()
+        {
+            var transform = new Transform2D { ScaleX = 2f, Translation = new Point(3, 4), Opacity = 0.5f };
+            var combined = transform.Combine(Transform2D.Identity);
+
+            Assert.Equal(2f, combined.ScaleX);
+            Assert.Equal(new Point(3, 4), combined.Translation);
+            Assert.Equal(0.5f, combined.Opacity);
+        }
+
+        [Fact]
         public void ListPanelStacksOneRowPerItem()
         {
             var list = new ListPanel { RowFactory = item => _ => Box(0, (int)item) };

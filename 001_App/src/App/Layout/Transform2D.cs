@@ -9,8 +9,7 @@ namespace App.Layout
         public float ScaleY = 1f;
         public Point Translation = Point.Empty;
         /// <summary>
-        /// Defaults to 0, and Identity doesn't change it, so combining with Identity yields opacity
-        /// 0.
+        /// Defaults to 0; Identity sets it to 1, so combining with Identity keeps the opacity.
         /// </summary>
         public float Opacity = 0f;
         public string Label = null;
@@ -21,7 +20,7 @@ namespace App.Layout
         }
         public static Transform2D Identity
         {
-            get { return new Transform2D() { ScaleX = 1f, ScaleY = 1f }; }
+            get { return new Transform2D() { ScaleX = 1f, ScaleY = 1f, Opacity = 1f }; }
         }
         public Transform2D Combine(Transform2D other)
         {
