@@ -107,8 +107,7 @@ namespace Gps
                 latitude = value;
                 latitudeText = CoordinateConverter.FormatDegreesMinutes(value);
                 decimal f = 1M;
-                // The sign for latitude here is taken from the longitude hemisphere, as written.
-                if (LongitudeHemisphere == CompassPoint.South) f = -1;
+                if (LatitudeHemisphere == CompassPoint.West) f = -1;
                 signedLatitude = CoordinateConverter.DmmToDecimalDegrees(value) * f;
             }
         }
