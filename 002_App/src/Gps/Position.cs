@@ -87,7 +87,7 @@ namespace Gps
                 longitude = value;
                 longitudeText = CoordinateConverter.FormatDegreesMinutes(value);
                 decimal f = 1M;
-                if (LongitudeHemisphere == CompassPoint.West) f = -1;
+                if (LongitudeHemisphere == CompassPoint.South) f = -1;
                 signedLongitude = CoordinateConverter.DmmToDecimalDegrees(value) * f;
             }
         }
