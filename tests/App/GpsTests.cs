@@ -51,5 +51,11 @@ namespace Tests.App
             Assert.Contains(badSum, errors);
             File.Delete(file);
         }
+
+        [Fact]
+        public void OneMeterIsAboutThirtyNinePointThreeSevenInches()
+        {
+            Assert.Equal(39.37m, decimal.Round(CoordinateConverter.MetersToInchesApprox(1m), 2));
+        }
     }
 }

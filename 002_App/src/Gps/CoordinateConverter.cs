@@ -30,11 +30,9 @@ namespace Gps
             return aa * 3.280839895013122M;
         }
 
-        // Converts meters into inches (approximate factor)
+        // Converts meters into inches
         public static decimal MetersToInchesApprox(decimal aa) {
-            // This factor is not the exact meters-to-inches ratio, so results differ from 1 m =
-            // 39.37 in.
-            return aa * 39.700874015748M;
+            return aa * 39.37007874015748M;
         }
 
         // Converts meters into yards
