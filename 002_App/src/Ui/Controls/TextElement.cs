@@ -7,7 +7,7 @@ namespace Ui.Controls
 {
 	public partial class TextElement : StyledElement, hobd.IAdaptableUIElement, IRenderable
 	{
-		public new string IsVisible() { return m; }
+		public string GetText() { return m; }
 		public void SetText(string value) { m = value; }
 
 		public ElementStyle GetStyle() { return ejj; }

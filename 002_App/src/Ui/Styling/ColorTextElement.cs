@@ -8,7 +8,7 @@ namespace Ui.Styling
 {
 	public partial class ColorTextElement : TextElement
 	{
-		protected new ColorScheme IsVisible() { return ejn; }
+		protected ColorScheme GetColorScheme() { return ejn; }
 
 		protected Color GetColorForValue(double value)
 		{
@@ -18,9 +18,9 @@ namespace Ui.Styling
 			{
 				return BrushFactory.A(value, ejq);
 			}
-			if (IsVisible() != null)
+			if (GetColorScheme() != null)
 			{
-				return Color.FromArgb(BrushFactory.A(value, IsVisible()));
+				return Color.FromArgb(BrushFactory.A(value, GetColorScheme()));
 			}
 			return ColorHelpers.gwp.dhi;
 		}
