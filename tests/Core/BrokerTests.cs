@@ -29,6 +29,23 @@ namespace Tests.Core
         }
 
         [Fact]
+        public void AnInvalidReadingIsPublishedAsInvalid()
+        {
+            var broker = new MessageBroker();
+            var device = new EcuProfiles.SensorDevice("Engine", "Temp");
+            broker.RegisterItem(device);
+            bool? valid = null;
+            var called = new ManualResetEvent(false);
+            broker.Subscribe(device, s => { valid = s.IsEnabled; called.Set(); });
+            device.Activate(false, 90);
+
+            Assert.True(called.WaitOne(2000));
+            Assert.False(valid);
+            Assert.Equal(90, device.CurrentValue);
+            broker.Shutdown();
+        }
+
+        [Fact]
         public void AnUnsubscribedSensorIsNotDispatched()
         {
             var broker = new MessageBroker();

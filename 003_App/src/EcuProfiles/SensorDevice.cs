@@ -36,10 +36,10 @@ namespace EcuProfiles
         }
 
         public void Activate(bool valid, double value) {
-            IsValid = valid;
-            // Value sets valid to true, overriding the flag just set, so Activate(false, ...)
-            // still leaves the sensor valid.
+            // Value sets valid to true, so the flag is set after it and Activate(false, ...) leaves
+            // the sensor invalid.
             Value = value;
+            IsValid = valid;
             // Stamped with the synced clock before notifying the broker so listeners see a current
             // timestamp.
             Timestamp = global::Protocol.Clock.SyncedMilliseconds();
