@@ -41,6 +41,25 @@ namespace Tests.Profiles
             broker.Shutdown();
         }
 
+        // The loader first applies two profile files named from the string table; empty ones stand in
+        // for them in the working folder.
+        [Fact]
+        public void EachSignedMeasurementOfTheMe1797ReadsTheSharedFrame()
+        {
+            var files = new[] { Resources.StringTable.GetString2402(), Resources.StringTable.CachedText2836() };
+            foreach (var file in files) File.WriteAllText(file, "<Profile Prefix='x' />");
+            var broker = new MessageBroker();
+            var profile = new global::App.Ecu2.EcuLoader();
+            try { profile.Apply(broker); }
+            finally { foreach (var file in files) File.Delete(file); }
+
+            string Id(string key) => profile.keyPrefix + Resources.StringTable.GetString0() + key;
+            var neighbour = (EcuData.ConfigurableSensor)broker.FindItem(Id(Resources.StringTable.GetString2849()));
+            var entry = Assert.IsType<EcuData.ConfigurableSensor>(broker.FindItem(Id(Resources.StringTable.GetString2852())));
+            Assert.Equal(neighbour.SourceName, entry.SourceName);
+            broker.Shutdown();
+        }
+
         [Fact]
         public void SourceLoaderFindsAProfileByItsFileNameWithOrWithoutTheExtension()
         {

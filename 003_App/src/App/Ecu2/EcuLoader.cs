@@ -371,15 +371,13 @@ namespace App.Ecu2
 					}
 				}
 			});
-			// Transform is null here, while its neighbours at Index 12 and 14 use the shared
-			// LoadString1886 transform.
 			list.Add(new PidEntry
 			{
 				Key = StringTable.GetString2852(),
 				Mode = 0,
 				Channel = 0,
 				Source = null,
-				Transform = null,
+				Transform = StringTable.LoadString1886(),
 				Index = 13,
 				Length = 0,
 				Priority = -1,
