@@ -8,7 +8,7 @@ using Resources;
 namespace EcuProfiles3
 {
 	/// <summary>
-	/// Same layout as the other unit catalogs, but with twelve cell readings after the
+	/// Same layout as the other unit catalogs, but with eleven cell readings after the
 	/// supported-readings and status entries.
 	/// </summary>
 	public class Cmu2Catalog
@@ -72,7 +72,7 @@ namespace EcuProfiles3
 
 		/// <summary>
 		/// Order matters to Apply: the status entry comes before all entries that use it as
-		/// Transform. Twelve cell readings follow, using Variable strings 6084 through 6124 in
+		/// Transform. Eleven cell readings follow, using Variable strings 6084 through 6124 in
 		/// steps of four.
 		/// </summary>
 		private List<PidEntry> GetPIDs()

@@ -8,7 +8,7 @@ using Resources;
 namespace EcuProfiles3
 {
     /// <summary>
-    /// Third unit catalog. Its entry list matches Cmu2Catalog in structure, with twelve cell
+    /// Third unit catalog. Its entry list matches Cmu2Catalog in structure, with eleven cell
     /// readings, and differs only in the key and display strings.
     /// </summary>
     public class Cmu3Catalog
@@ -71,7 +71,7 @@ namespace EcuProfiles3
 		}
 
 		/// <summary>
-		/// The returned list sets the registration order. The status entry precedes the twelve cell
+		/// The returned list sets the registration order. The status entry precedes the eleven cell
 		/// readings that name it as Transform.
 		/// </summary>
 		private List<PidEntry> GetPIDs()
