@@ -61,6 +61,21 @@ namespace Tests.Profiles
         }
 
         [Fact]
+        public void EachLinkedActiveTestSharesItsLinkWithItsFollower()
+        {
+            var broker = new MessageBroker();
+            var profile = new EcuProfiles2.ActiveTestWriter();
+            profile.Apply(broker);
+
+            string Id(string key) => profile.keyPrefix + Resources.StringTable.GetString0() + key;
+            var linked = broker.FindItem(Id(Resources.StringTable.ActiveTestKey65()));
+            var follower = broker.FindItem(Id(Resources.StringTable.ActiveTestKey66()));
+            var key = Resources.StringTable.GetString62();
+            Assert.Equal(broker.GetRoute(follower, key).Value, broker.GetRoute(linked, key).Value);
+            broker.Shutdown();
+        }
+
+        [Fact]
         public void SourceLoaderFindsAProfileByItsFileNameWithOrWithoutTheExtension()
         {
             Assert.IsType<Ecu.PhevProfile>(SourceLoader.Load(Ecu.PhevProfile.PhevFileName));

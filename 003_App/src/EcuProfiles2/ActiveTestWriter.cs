@@ -1431,7 +1431,7 @@ namespace EcuProfiles2
             dictionary = new System.Collections.Generic.Dictionary<string, string[]>();
             dictionary.Add(global::Resources.StringTable.GetString62(), new string[]
             {
-                global::Resources.StringTable.ActiveTestLink61(),
+                global::Resources.StringTable.ActiveTestLink66(),
                 null,
                 null
             });
