@@ -150,14 +150,15 @@ namespace Tests.Core
         }
 
         [Fact]
-        public void EachLaterLogLevelTurnsOffOneMoreOfWarnAndInfoAndKeepsErrorOn()
+        public void ALogLevelTurnsOnItselfAndTheLevelsAboveIt()
         {
             Logger2.SetLevel(Resources.StringTable.GetText1677());
-            Assert.True(Logger2.ErrorEnabled && Logger2.WarnEnabled && Logger2.InfoEnabled && Logger2.TraceEnabled && Logger2.DebugEnabled);
+            Assert.True(Logger2.ErrorEnabled && Logger2.WarnEnabled);
+            Assert.False(Logger2.InfoEnabled || Logger2.TraceEnabled || Logger2.DebugEnabled);
             Logger2.SetLevel("unknown");
-            Assert.False(Logger2.WarnEnabled || Logger2.InfoEnabled);
-            Assert.True(Logger2.ErrorEnabled && Logger2.TraceEnabled && Logger2.DebugEnabled);
-            Logger2.SetLevel(Resources.StringTable.GetText1685());
+            Assert.True(Logger2.ErrorEnabled && Logger2.WarnEnabled && Logger2.InfoEnabled && Logger2.TraceEnabled);
+            Assert.False(Logger2.DebugEnabled);
+            Logger2.SetLevel(Resources.StringTable.GetText1684());
         }
     }
 }

@@ -119,28 +119,28 @@ namespace Protocol {
             catch (Exception) { }
         }
         /// <summary>
-        /// Each later branch turns off one more of Warn, Info and Trace. Error and Debug stay on in
-        /// every branch. Unknown text falls back to the branch tested with GetText1686, so the
-        /// recursion ends after one nested call.
+        /// A level turns on itself and the levels above it: each later branch turns on one more of
+        /// Info, Trace and Debug, and Error and Warn stay on in every branch. Unknown text falls
+        /// back to the branch tested with GetText1686, so the recursion ends after one nested call.
         /// </summary>
         public static void SetLevel(string level) {
             if (level == StringTable.GetText1684()) {
                 DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = true;
             }
             else if (level == StringTable.GetText1677()) {
-                DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = true;
+                ErrorEnabled = WarnEnabled = true;
+                DebugEnabled = TraceEnabled = InfoEnabled = false;
             }
             else if (level == StringTable.GetText1685()) {
-                WarnEnabled = false;
-                DebugEnabled = TraceEnabled = InfoEnabled = ErrorEnabled = true;
+                ErrorEnabled = WarnEnabled = InfoEnabled = true;
+                DebugEnabled = TraceEnabled = false;
             }
             else if (level == StringTable.GetText1686()) {
-                InfoEnabled = WarnEnabled = false;
-                TraceEnabled = DebugEnabled = ErrorEnabled = true;
+                InfoEnabled = WarnEnabled = ErrorEnabled = TraceEnabled = true;
+                DebugEnabled = false;
             }
             else if (level == StringTable.GetText1621()) {
-                TraceEnabled = InfoEnabled = WarnEnabled = false;
-                DebugEnabled = ErrorEnabled = true;
+                DebugEnabled = TraceEnabled = InfoEnabled = WarnEnabled = ErrorEnabled = true;
             }
             else {
                 SetLevel(StringTable.GetText1686());
