@@ -388,6 +388,20 @@ namespace Protocol
             // Flushes even if unsubscribing threw, so buffered data still reaches disk.
             FlushAll();
 
+            // A pending resubscribe is stopped, as no source is left to subscribe to;
+            // AttachSource subscribes every feed again with a fresh window.
+            lock (this)
+            {
+                foreach (DelayedTask feed in FeedConfigDictionary.Values)
+                {
+                    lock (feed)
+                    {
+                        if (feed.timer != null) feed.timer.Change(-1, -1);
+                        feed.StartTicks = 0;
+                    }
+                }
+            }
+
             Source = null;
         }
 
